@@ -1,0 +1,17 @@
+using System.Linq.Expressions;
+using Dominio.Models;
+using System.Data.Entity;
+using Dominio.Repositorio;
+namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
+{
+    /// <summary>
+    /// Repository for other-expense lines of the billing form.
+    /// </summary>
+    class BMGuiaSPSADT_OutrasDespesas_TISS_3_01_00 : BaseRepository<GUIA_GSOD_GuiaSADT_OutrasDespesas_TISS_3_02_00>
+    {
+        public BMGuiaSPSADT_OutrasDespesas_TISS_3_01_00():base(new Conexao())
+        {
+
+        }
+    }
+}

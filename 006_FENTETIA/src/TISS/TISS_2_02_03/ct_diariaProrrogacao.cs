@@ -1,0 +1,29 @@
+namespace FENTETIA.TISS.TISS_2_02_03 {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.208")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(ct_diariaProrrogacaoAutorizada))]
+    public partial class ct_diariaProrrogacao {
+        private st_tipoAcomodacao tipoAcomodacaoField;
+        private decimal quantidadeDiariaField;
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public st_tipoAcomodacao tipoAcomodacao {
+            get {
+                return this.tipoAcomodacaoField;
+            }
+            set {
+                this.tipoAcomodacaoField = value;
+            }
+        }
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public decimal quantidadeDiaria {
+            get {
+                return this.quantidadeDiariaField;
+            }
+            set {
+                this.quantidadeDiariaField = value;
+            }
+        }
+    }
+}

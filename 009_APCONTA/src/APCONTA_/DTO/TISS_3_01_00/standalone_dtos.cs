@@ -1,0 +1,834 @@
+namespace APCONTA_.DTO.TISS_3_01_00 {
+    /// <summary>
+    /// This DTO reads from the 3_02_00 SADT request entity even though its own name says 3_01_00;
+    /// the mapping is set by the Entity attribute, not by the class name.
+    /// </summary>
+    [Dominio.Utils.EntityAttribute(typeof(Dominio.Models.GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00))]
+    public class GuiaSolicitacaoProcedimentosDTO_TISS_3_01_00 {
+        /// <summary>
+        /// DefaultOrderBy marks the column used when no other sort is chosen, and IsPrimaryKey
+        /// marks it as the row key for this grid.
+        /// </summary>
+        [Dominio.Utils.DefaultOrderByAttribute]
+        [Dominio.Utils.IsPrimaryKeyAttribute]
+        public int iControleGSS { get; set; }
+
+        public string sRegistroANS { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Guia Prestador")]
+        public string sNumeroGuiaPrestador { get; set; }
+
+        public string sNumeroGuiaPrincipal { get; set; }
+
+        public string sNumeroGuiaOperadora { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Data Autorização")]
+        public System.Nullable<System.DateTime> dDataAutorizacao { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Senha Autorização")]
+        public string sSenha { get; set; }
+
+        public System.Nullable<System.DateTime> dDataValidadeSenha { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Nº Carteira")]
+        public string sNumeroCarteira { get; set; }
+
+        public string sAtendimentoRN { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Nome Beneficiário")]
+        public string sNomeBeneficiario { get; set; }
+
+        public string sNumeroCNS { get; set; }
+
+        public string sIdentificacaoBeneficiario { get; set; }
+
+        public string sTipoDocumentoContratadoSol { get; set; }
+
+        public string sNumeroDocumentoContratadoSol { get; set; }
+
+        public string sNomeContratadoSol { get; set; }
+
+        public string sNomeProfissionalSol { get; set; }
+
+        public string sConselhoProfissionalSol { get; set; }
+
+        public string sNumeroConselhoProfissional { get; set; }
+
+        public string sUFConselhoProfissional { get; set; }
+
+        public string sCBOSProfissional { get; set; }
+
+        public string sCaraterAtendimento { get; set; }
+
+        public System.DateTime dDataSolicitacao { get; set; }
+
+        public string sIndicacaoClinica { get; set; }
+
+        public string sCodigoExecutantenaOperadoraExec { get; set; }
+
+        public string sNomeContratadoExec { get; set; }
+
+        public string sCNESContratadoExe { get; set; }
+
+        public string sObservacao { get; set; }
+
+        public string sStatusSolicitacao { get; set; }
+
+        public string sExportarFat { get; set; }
+
+        public string sComplementado { get; set; }
+
+        public string com_sCodigoTipoAtendimento { get; set; }
+
+        public string com_sCodigoTipoSaida { get; set; }
+
+        public string sNumeroGuiaFaturamento { get; set; }
+
+        public string com_sCodigoIndicadorAcidente { get; set; }
+
+        /// <summary>
+        /// Unlike the other guides, this title is a fixed literal rather than a NomeGuiaTISS
+        /// description, so it does not follow changes to that enum.
+        /// </summary>
+        public static string nomeGuia {
+            get { return "Enviar Faturamento"; }
+        }
+
+
+        /// <summary>
+        /// This guide has no report selector; only the form binding is exposed.
+        /// </summary>
+        public static System.Type BindFormGuia {
+            get { return typeof(APCONTA_.Forms.TISS_3_01_00.GuiaSolicitacaoSADTForm_TISS3_01_00); }
+        }
+    }
+
+    /// <summary>
+    /// Plain lookup row with no Entity attribute, so it is not bound to a table through the same
+    /// mechanism as the guide DTOs.
+    /// </summary>
+    public class TabelasDTO {
+        public string Codigo { get; set; }
+        public string Descricao { get; set; }
+        public string Grupo { get; set; }
+        public string Tabela { get; set; }
+        public string Termo { get; set; }
+    }
+
+    /// <summary>
+    /// No PrimaryKey attribute is placed on any member here, unlike the guide DTOs; iControlePRC
+    /// carries only the default sort.
+    /// </summary>
+    [Dominio.Utils.EntityAttribute(typeof(Dominio.Models.TSW_PRC_Procedimentos_TISS_3_02_00))]
+    public class CadastroProcedimentoDTO_TISS_3_01_00 {
+        [Dominio.Utils.DefaultOrderByAttribute]
+        public int iControlePRC { get; set; }
+
+        public int iControlePRT { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Código")]
+        public string sCodigoProcedimento { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Tabela")]
+        public string sCodigoTabela { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Descrição")]
+        public string sDescricaoProcedimento { get; set; }
+
+        /// <summary>
+        /// The value is held as a string, so grid sorting and filtering on it compare text rather
+        /// than numbers.
+        /// </summary>
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Valor")]
+        public string nValor { get; set; }
+
+        /// <summary>
+        /// Shown in the grid but left out of filtering, since it has InsertGrid without IsFiltered.
+        /// </summary>
+        [Dominio.Utils.InsertGridAttribute]
+        public string sAutorizacaoPrevia { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        public string sFaturamentoLiberado { get; set; }
+
+        public static string nomeGuia {
+            get { return "Cadastro de Procedimento"; }
+        }
+
+
+        public static System.Type BindFormGuia {
+            get { return typeof(APCONTA_.Forms.CadastroProcedimento_TISS_3_01_00); }
+        }
+    }
+
+    /// <summary>
+    /// The key below uses APCONTA_.Utils.PrimaryKey, a different attribute from the Dominio
+    /// IsPrimaryKey used on the SADT request DTO.
+    /// </summary>
+    [Dominio.Utils.EntityAttribute(typeof(Dominio.Models.GUIA_GCS_GuiaConsulta_TISS_3_02_00))]
+    public class GuiaConsultaDTO_TISS_3_01_00 {
+        [Dominio.Utils.DefaultOrderByAttribute]
+        [APCONTA_.Utils.PrimaryKey]
+        public int iControleGCS { get; set; }
+
+        public string sRegistroANS { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Guia Prestador")]
+        public string sNumeroGuiaPrestador { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Guia Operadora")]
+        public string sNumeroGuiaOperadora { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Carteira")]
+        public string sNumeroCarteira { get; set; }
+
+        /// <summary>
+        /// Filterable but not shown as a grid column, since it carries IsFiltered without
+        /// InsertGrid.
+        /// </summary>
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Atendimento à RN")]
+        public string sAtendimentoRN { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Nome Beneficiário")]
+        public string sNomeBeneficiario { get; set; }
+
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Cartão Nacional de Saúde")]
+        public string sNumeroCNS { get; set; }
+
+        public string mIdentificadorBeneficiario { get; set; }
+
+        public int iControlePRT { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [System.ComponentModel.DisplayName("Profissional/Prestador Executante")]
+        public string sNomeProfissionalExec { get; set; }
+
+        public string sCodigoConselhoProfissional { get; set; }
+
+        public string sNumeroConselhoExec { get; set; }
+
+        public string sUFConselhoSiglaExec { get; set; }
+
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("CBOS - Executante")]
+        public string sCodigoCBOSExec { get; set; }
+
+        public string sCodigoIndicacaoAcidente { get; set; }
+
+        /// <summary>
+        /// Non-nullable, so a row always has an attendance date; an unset value becomes
+        /// DateTime.MinValue.
+        /// </summary>
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Data de Atendimento")]
+        public System.DateTime dDataAtendimento { get; set; }
+
+        public string sCodigoTipoConsulta { get; set; }
+
+        public string sCodigoTabelaProcedimento { get; set; }
+
+        public string sCodigoProcedimento { get; set; }
+
+        /// <summary>
+        /// Non-nullable decimal, so a missing value shows as zero in the "Total Geral" column.
+        /// </summary>
+        [Dominio.Utils.InsertGridAttribute]
+        [System.ComponentModel.DisplayName("Total Geral")]
+        public decimal cValorProcedimento { get; set; }
+
+        public string mObservacao { get; set; }
+
+        /// <summary>
+        /// Nullable because a guide may not yet belong to a batch; grid filtering must allow for
+        /// null here.
+        /// </summary>
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("N° Lote")]
+        public System.Nullable<int> iNumeroLote { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Data Cadastro Guia")]
+        public System.DateTime dDataCadastroGuia { get; set; }
+
+        public static string nomeGuia {
+            // The title comes from the Description of the NomeGuiaTISS value, so renaming the enum
+            // description changes the text shown to users.
+            get { return Dominio.Utils.Extensoes.EnumExtensions.ToDescription(Dominio.Utils.NomeGuiaTISS.CONSULTA); }
+        }
+
+
+        public static System.Type BindFormGuia {
+            get { return typeof(APCONTA_.Forms.TISS_3_01_00.GuiaConsultaForm_TISS_3_01_00); }
+        }
+
+        public static System.Type BindRelatorioGuia {
+            get {
+                {
+                    // Versions up to 30500 use the TISS 3.01.00 report layout; any later value of
+                    // the global iVersaoTISS gets the 4.00.00 layout. The threshold is inclusive,
+                    // so exactly 30500 still maps to the old report. The value is read each time
+                    // the property is accessed, so a change to the global takes effect on the next
+                    // report binding.
+                    if (APCONTA_.Utils.RI._Globais.iVersaoTISS <= 30500) {
+                        return typeof(APCONTA_.Forms.TISS_3_01_00.Relatorios.RConsulta_TISS_3_01_00);
+                    }
+                    return typeof(APCONTA_.Forms.TISS_4_00_00.Relatorios.RConsulta_TISS_4_00_00);
+                }
+            }
+        }
+    }
+
+    [Dominio.Utils.EntityAttribute(typeof(Dominio.Models.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00))]
+    public class GuiaHonorarioIndividualDTO_TISS_3_01_00 {
+        [Dominio.Utils.DefaultOrderByAttribute]
+        [APCONTA_.Utils.PrimaryKey]
+        public int iControleGHI { get; set; }
+
+        public string sRegistroANS { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Guia Prestador")]
+        public string sNumeroGuiaPrestador { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Data de Emissão")]
+        public System.DateTime dDataEmissaoGuia { get; set; }
+
+        public string sNumeroGuiaSolicInternacao { get; set; }
+
+        public string sSenha { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Guia Operadora")]
+        public string sNumeroGuiaOperadora { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Carteira")]
+        public string sNumeroCarteira { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Nome Beneficiário")]
+        public string sNomeBeneficiario { get; set; }
+
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Atendimento à RN")]
+        public string sAtendimentoRN { get; set; }
+
+        public string sTipoDocumentoLocalContratado { get; set; }
+
+        public string sNumeroDocumentoLocalContratado { get; set; }
+
+        public string sCodCNESLocalContratado { get; set; }
+
+        public string sTipoDocumentoContratadoExec { get; set; }
+
+        /// <summary>
+        /// The "Profissional/Prestador Executante" column here shows the executant's number rather
+        /// than the name held in sNomeContratadoExec.
+        /// </summary>
+        [Dominio.Utils.InsertGridAttribute]
+        [System.ComponentModel.DisplayName("Profissional/Prestador Executante")]
+        public string sNumeroContratadoExec { get; set; }
+
+        public string sNomeContratadoExec { get; set; }
+
+        public string sCodCNESContratadoExec { get; set; }
+
+        /// <summary>
+        /// Billing start and end dates are non-nullable here, whereas the SADT guide keeps its
+        /// dates nullable.
+        /// </summary>
+        public System.DateTime dDataInicioFaturamento { get; set; }
+
+        public System.DateTime dDataFimFaturamento { get; set; }
+
+        public string sObservacao { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [System.ComponentModel.DisplayName("Total Geral")]
+        public decimal cValorTotal_Geral { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("N° Lote")]
+        public System.Nullable<int> iNumeroLote { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Data Cadastro Guia")]
+        public System.DateTime dDataCadastroGuia { get; set; }
+
+        public int iControlePRT { get; set; }
+
+        public static string nomeGuia {
+            get { return Dominio.Utils.Extensoes.EnumExtensions.ToDescription(Dominio.Utils.NomeGuiaTISS.HONORARIO); }
+        }
+
+
+        public static System.Type BindFormGuia {
+            get { return typeof(APCONTA_.Forms.TISS_3_01_00.GuiaHonorarioIndividualForm_TISS_3_01_00); }
+        }
+
+        public static System.Type BindRelatorioGuia {
+            get {
+                {
+                    // Same inclusive cut at 30500 as the other guide reports; keep the four report
+                    // selectors in step if the threshold moves.
+                    if (APCONTA_.Utils.RI._Globais.iVersaoTISS <= 30500) {
+                        return typeof(APCONTA_.Forms.TISS_3_01_00.Relatorios.RGuiaHonorarioIndividual_TISS_3_01_00);
+                    }
+                    return typeof(APCONTA_.Forms.TISS_4_00_00.Relatorios.RGuiaHonorarioIndividual_TISS_4_00_00);
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The summary keeps one main diagnosis plus three optional ones (_OP1 to _OP3), each with its
+    /// own code, table and description.
+    /// </summary>
+    [Dominio.Utils.EntityAttribute(typeof(Dominio.Models.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00))]
+    public class GuiaResumoInternacaoDTO_TISS_3_01_00 {
+        [Dominio.Utils.DefaultOrderByAttribute]
+        [APCONTA_.Utils.PrimaryKey]
+        public int iControleGRI { get; set; }
+
+        public string sRegistroANS { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Guia Prestador")]
+        public string sNumeroGuiaPrestador { get; set; }
+
+        public string sNumeroGuiaSolicitacao { get; set; }
+
+        public string sNumeroGuiaOperadora { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Data de Autorização")]
+        public System.DateTime dDataAutorizacao { get; set; }
+
+        public string sSenhaAutorizacao { get; set; }
+
+        public System.Nullable<System.DateTime> dDataValidadeSenha { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Carteira")]
+        public string sNumeroCarteira { get; set; }
+
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Atendimento à RN")]
+        public string sAtendimentoRN { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Nome Beneficiário")]
+        public string sNomeBeneficiario { get; set; }
+
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Cartão Nacional de Saúde")]
+        public string sNumeroCNS { get; set; }
+
+        public string mIdentificadorBeneficiario { get; set; }
+
+        public string sTipoDocumentoContratadoExec { get; set; }
+
+        public string sNumeroDocumentoContratadoExec { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [System.ComponentModel.DisplayName("Profissional/Prestador Executante")]
+        public string sNomeContratadoExec { get; set; }
+
+        public string sCNESContratadoExec { get; set; }
+
+        public string sCodigoCaraterAtendimento { get; set; }
+
+        public string sCodigoTipoFaturamento { get; set; }
+
+        public System.DateTime dDataInicioFaturamento { get; set; }
+
+        public string sHoraInicioFaturamento { get; set; }
+
+        public System.DateTime dDataFinalFaturamento { get; set; }
+
+        public string sHoraFinalFaturamento { get; set; }
+
+        public string sCodigoTipoInternacao { get; set; }
+
+        public string sCodigoRegimeInternacao { get; set; }
+
+        public string sCodigoDiagnostico { get; set; }
+
+        public string sTabelasDiagnostico { get; set; }
+
+        public string mDescricaoDiagnostico { get; set; }
+
+        public string sCodigoDiagnostico_OP1 { get; set; }
+
+        public string sTabelasDiagnostico_OP1 { get; set; }
+
+        public string mDescricaoDiagnostico_OP1 { get; set; }
+
+        public string sCodigoDiagnostico_OP2 { get; set; }
+
+        public string sTabelasDiagnostico_OP2 { get; set; }
+
+        public string mDescricaoDiagnostico_OP2 { get; set; }
+
+        public string sCodigoDiagnostico_OP3 { get; set; }
+
+        public string sTabelasDiagnostico_OP3 { get; set; }
+
+        public string mDescricaoDiagnostico_OP3 { get; set; }
+
+        public string sCodigoIndicacaoAcidente { get; set; }
+
+        public string sCodigoMotivoSaida { get; set; }
+
+        /// <summary>
+        /// The component totals are nullable while cValorTotal_Geral is not, so a null component
+        /// cannot be told apart from zero in the general total.
+        /// </summary>
+        public System.Nullable<decimal> cValorTotal_Servicos { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Diarias { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Taxas { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Materiais { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Medicamentos { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Gases { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_OrtesesProteses { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [System.ComponentModel.DisplayName("Total Geral")]
+        public decimal cValorTotal_Geral { get; set; }
+
+        public string mObservacao { get; set; }
+
+        public int iControlePRT { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("N° Lote")]
+        public System.Nullable<int> iNumeroLote { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Data Cadastro Guia")]
+        public System.DateTime dDataCadastroGuia { get; set; }
+
+        public static string nomeGuia {
+            get { return Dominio.Utils.Extensoes.EnumExtensions.ToDescription(Dominio.Utils.NomeGuiaTISS.RESUMO); }
+        }
+
+
+        public static System.Type BindRelatorioGuia {
+            get {
+                {
+                    // Same inclusive cut at 30500 as the other guide reports; the form binding
+                    // below has no such switch and always opens the 3.01.00 form.
+                    if (APCONTA_.Utils.RI._Globais.iVersaoTISS <= 30500) {
+                        return typeof(APCONTA_.Forms.TISS_3_01_00.Relatorios.RGuiaResumoInternacao_TISS_3_01_00);
+                    }
+                    return typeof(APCONTA_.Forms.TISS_4_00_00.Relatorios.RGuiaResumoInternacao_TISS_4_00_00);
+                }
+            }
+        }
+
+
+        /// <summary>
+        /// Always opens the 3.01.00 form regardless of iVersaoTISS; only the report follows the
+        /// version switch.
+        /// </summary>
+        public static System.Type BindFormGuia {
+            get { return typeof(APCONTA_.Forms.TISS_3_01_00.GuiaResumoInternacaoForm_TISS_3_01_00); }
+        }
+    }
+
+    [Dominio.Utils.EntityAttribute(typeof(Dominio.Models.GUIA_GSD_GuiaSADT_TISS_3_02_00))]
+    public class GuiaSPSADTDTO_TISS_3_01_00 {
+        [Dominio.Utils.DefaultOrderByAttribute]
+        [APCONTA_.Utils.PrimaryKey]
+        public int iControleGSD { get; set; }
+
+        public string sRegistroANS { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Guia Prestador")]
+        public string sNumeroGuiaPrestador { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [System.ComponentModel.DisplayName("Número Guia Principal")]
+        public string sNumeroGuiaPrincipal { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Guia Operadora")]
+        public string sNumeroGuiaOperadora { get; set; }
+
+        public System.Nullable<System.DateTime> dDataAutorizacao { get; set; }
+
+        public string sSenhaAutorizacao { get; set; }
+
+        public System.Nullable<System.DateTime> dDataValidadeSenha { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Número Carteira")]
+        public string sNumeroCarteira { get; set; }
+
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Atendimento à RN")]
+        public string sAtendimentoRN { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Nome Beneficiário")]
+        public string sNomeBeneficiario { get; set; }
+
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Cartão Nacional de Saúde")]
+        public string sNumeroCNS { get; set; }
+
+        public string mIdentificadorBeneficiario { get; set; }
+
+        public string sTipoDocumentoContratadoSol { get; set; }
+
+        public string sNumeroDocumentoContratadoSol { get; set; }
+
+        public string sNomeContratadoSol { get; set; }
+
+        public string sNomeProfissionalSol { get; set; }
+
+        public string sCodConselhoProfissionalSol { get; set; }
+
+        public string sNumeroConselhoProfissionalSol { get; set; }
+
+        public string sUFConselhoProfissionalSol { get; set; }
+
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("CBOS - Prof. Solicitante")]
+        public string sCodigoCBOSProfissionalSol { get; set; }
+
+        public int iControlePRT { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Data da Solicitação")]
+        public System.Nullable<System.DateTime> dDataSolicitacao { get; set; }
+
+        public string sCodCareterAtendimento { get; set; }
+
+        public string sIndicacaoClinica { get; set; }
+
+        public string sTipoDocumentoContratadoExec { get; set; }
+
+        public string sNumeroContratadoExec { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [System.ComponentModel.DisplayName("Profissional/Prestador Executante")]
+        public string sNomeContratadoExec { get; set; }
+
+        public string sCodCNESContratadoExec { get; set; }
+
+        public string sCodTipoAtendimento { get; set; }
+
+        public string sCodIndicacaoAcidente { get; set; }
+
+        public string sCodTipoConsulta { get; set; }
+
+        public string sCodMotivoSaidaObito { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Servicos { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Diarias { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Taxas { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Materiais { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Medicamentos { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_Gases { get; set; }
+
+        public System.Nullable<decimal> cValorTotal_OrtesesProteses { get; set; }
+
+        /// <summary>
+        /// Nullable here, unlike the other guides' general totals, so the grid can show an empty
+        /// total.
+        /// </summary>
+        [Dominio.Utils.InsertGridAttribute]
+        [System.ComponentModel.DisplayName("Total Geral")]
+        public System.Nullable<decimal> cValorTotal_Geral { get; set; }
+
+        public string mObservacao { get; set; }
+
+        [Dominio.Utils.InsertGridAttribute]
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("N° Lote")]
+        public System.Nullable<int> iNumeroLote { get; set; }
+
+        /// <summary>
+        /// Filterable but not a grid column on this guide, although the other guides show it in the
+        /// grid.
+        /// </summary>
+        [Dominio.Utils.IsFilteredAttribute]
+        [System.ComponentModel.DisplayName("Data Cadastro Guia")]
+        public System.DateTime dDataCadastroGuia { get; set; }
+
+        public static string nomeGuia {
+            get { return Dominio.Utils.Extensoes.EnumExtensions.ToDescription(Dominio.Utils.NomeGuiaTISS.SADT); }
+        }
+
+
+        public static System.Type BindFormGuia {
+            get { return typeof(APCONTA_.Forms.TISS_3_01_00.GuiaSPSADTForm_TISS_3_01_00); }
+        }
+
+
+        public static System.Type BindRelatorioGuia {
+            get {
+                {
+                    // Same inclusive cut at 30500 as the other guide reports, choosing between the
+                    // 3.01.00 and 4.00.00 SP/SADT layouts.
+                    if (APCONTA_.Utils.RI._Globais.iVersaoTISS <= 30500) {
+                        return typeof(APCONTA_.Forms.TISS_3_01_00.Relatorios.RGuiaSPSADT_TISS_3_01_00);
+                    }
+                    return typeof(APCONTA_.Forms.TISS_4_00_00.Relatorios.RGuiaSPSADT_TISS_4_00_00);
+                }
+            }
+        }
+    }
+}
+
+namespace APCONTA_.DTO.Sistema {
+    /// <summary>
+    /// A generated batch record: sLog holds the batch text, tied to the provider and ANS
+    /// registration it was built for.
+    /// </summary>
+    public class LotesGeradosDTO {
+        public int iControleLTG { get; set; }
+        public string sCodigoPrestador { get; set; }
+        public string sRegistroANS { get; set; }
+        public string sLog { get; set; }
+        public System.DateTime dDataCadastro { get; set; }
+        public int iControlePRT { get; set; }
+    }
+
+    /// <summary>
+    /// Carries an update script with its version number, together with the application key,
+    /// provider code and ANS registration it applies to.
+    /// </summary>
+    public class RunScriptDTO {
+        public int iVersao { get; set; }
+        public string sChaveAplicativo { get; set; }
+        public string sCodPrestador { get; set; }
+        public string sRegistroANS { get; set; }
+        public string sScript { get; set; }
+    }
+
+    /// <summary>
+    /// Request for scripts; it holds the same identifying fields as RunScriptDTO without the
+    /// version or script body.
+    /// </summary>
+    public class SolicitaScriptDTO {
+        public string sChaveAplicativo { get; set; }
+        public string sCodPrestador { get; set; }
+        public string sRegistroANS { get; set; }
+    }
+}
+
+namespace APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA {
+    /// <summary>
+    /// Lists the TISS versions whose appeal structure this DTO fits, from 3_02_00 through 3_03_01.
+    /// </summary>
+    [Dominio.Utils.VersoesTISSCompativeisAttribute(new string[] { "3_02_00", "3_02_01", "3_02_02", "3_03_00", "3_03_01" })]
+    public class RecursoGlosa_Guia_Completa_DTO : Dominio.Models.Partials.GridEditable<RecursoGlosa_Guia_Completa_DTO> {
+        public int iControleGuiaCompleta {
+            get;
+            set;
+        }
+
+        public int iControleGuia {
+            get;
+            set;
+        }
+
+        public string sCodigoGlosaGuia {
+            get;
+            set;
+        }
+
+        public string sJustificativaGuia {
+            get;
+            set;
+        }
+
+        // Acceptance flag kept as text; when the appeal is not accepted, the refusal reason goes
+        // into sJustificativaOPSnaoAcatadoGuia.
+        public string sRecursoAcatado {
+            get;
+            set;
+        }
+
+        public string sVersaoTISS {
+            get;
+            set;
+        }
+
+        public string sJustificativaOPSnaoAcatadoGuia {
+            get;
+            set;
+        }
+
+        // Virtual, so Entity Framework can lazy-load the parent appeal guide through a proxy when
+        // proxy creation is enabled.
+        public virtual RecursoGlosa_Guia_DTO RGS_RecursoGlosa_Guia_TISS_3_02_00 {
+            get;
+            set;
+        }
+    }
+}

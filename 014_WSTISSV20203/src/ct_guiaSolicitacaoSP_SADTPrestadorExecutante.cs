@@ -1,0 +1,11 @@
+namespace WS_TISSV2_02_03 {
+    
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.ans.gov.br/padroes/tiss/schemas")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.208")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ct_guiaSolicitacaoSP_SADTPrestadorExecutante : ct_contratado {
+    }
+}

@@ -1,0 +1,100 @@
+namespace WS_TISSV2_02_03.tissLoteGuias {
+    using System.Xml.Serialization;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute("loteGuias", Namespace="http://www.ans.gov.br/tiss/ws/tipos/tissLoteGuias/v20203", IsNullable=false)]
+    public class ws_loteGuias {
+        
+        private cabecalhoTransacao cabecalhoField;
+        
+        private ct_loteGuias loteGuiasField;
+        
+        private string hashField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public cabecalhoTransacao cabecalho {
+            get {
+                return this.cabecalhoField;
+            }
+            set {
+                this.cabecalhoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ct_loteGuias loteGuias {
+            get {
+                return this.loteGuiasField;
+            }
+            set {
+                this.loteGuiasField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string hash {
+            get {
+                return this.hashField;
+            }
+            set {
+                this.hashField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlRootAttribute("protocoloRecebimento", Namespace="http://www.ans.gov.br/tiss/ws/tipos/tissLoteGuias/v20203", IsNullable=false)]
+    public class ws_protocoloRecebimento {
+        
+        private cabecalhoTransacao cabecalhoField;
+        
+        private ct_protocoloRecebimento protocoloRecebimentoField;
+        
+        private string hashField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public cabecalhoTransacao cabecalho {
+            get {
+                return this.cabecalhoField;
+            }
+            set {
+                this.cabecalhoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public ct_protocoloRecebimento protocoloRecebimento {
+            get {
+                return this.protocoloRecebimentoField;
+            }
+            set {
+                this.protocoloRecebimentoField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string hash {
+            get {
+                return this.hashField;
+            }
+            set {
+                this.hashField = value;
+            }
+        }
+    }
+}
