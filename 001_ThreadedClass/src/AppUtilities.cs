@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using System.Net.Sockets;
 using Seguranca;
 
-public class AppUtilities
+public class _RE
 {
 
     [DllImport("wininet.dll")]

@@ -336,7 +336,7 @@ public class _obj_plug
     {
         string chv_acesso = "";
 
-        chv_acesso = AppUtilities.Cripto((_registroans + '_' + Convert.ToString(ControlePRT)), "CHAVE_PLACEHOLDER");
+        chv_acesso = _RE.Cripto((_registroans + '_' + Convert.ToString(ControlePRT)), "CHAVE_PLACEHOLDER");
 
         return chv_acesso;
     }
@@ -563,7 +563,7 @@ public class _obj_plug
         oPlugin.Hash = RotinasExternas.Util._GERARHASH(RotinasExternas.Util._SERIALIZAR_OBJ(oPlugin));
 
         // fazendo serialização do objeto onde os dados finais estarao
-        arq = AppUtilities.Cripto(RotinasExternas.Util._SERIALIZAR_OBJ(
+        arq = _RE.Cripto(RotinasExternas.Util._SERIALIZAR_OBJ(
                             RotinasExternas.Util._COMPACTAR(
                                 RotinasExternas.Util._SERIALIZAR_OBJ(oPlugin))), chave);
 
@@ -579,7 +579,7 @@ public class _obj_plug
         try
         {
             XmlSerializer xsr = new XmlSerializer(typeof(byte[]));
-            StringReader srd = new StringReader(AppUtilities.DeCrip(arquivo, chave));
+            StringReader srd = new StringReader(_RE.DeCrip(arquivo, chave));
 
             byte[] _byte_decompact = (byte[])xsr.Deserialize(srd);
             byte[] _compact = _byte_decompact;

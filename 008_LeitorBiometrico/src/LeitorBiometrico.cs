@@ -36,7 +36,7 @@ namespace LeitorBiometrico
                             // Renaming a member changes the string the module receives.
                             string _tipo = padrao.ToString();
                             System.Reflection.Assembly _leitorx86 =
-                                         System.Reflection.Assembly.LoadFrom(Path.Combine(Application.StartupPath,"BiometriaX86\\BiometriaX86.dll"));
+                                         System.Reflection.Assembly.LoadFrom(Path.Combine(Application.StartupPath, "BiometriaX86", "BiometriaX86.dll"));
 
 
                             var _method = _leitorx86.GetTypes().Where(t => t.Name.Equals("BiometriaExecuteX86")).FirstOrDefault().GetMethods().Where(t => t.Name.Equals("Start")).FirstOrDefault();
@@ -44,10 +44,8 @@ namespace LeitorBiometrico
                             // the module fills it in. Its Value and Error are then read back by
                             // property name.
                             var _Resposta = Activator.CreateInstance(_leitorx86.GetTypes().Where(t => t.Name.Equals("RespostaBiometriaX86")).FirstOrDefault());
-                            // The X86 path passes the Type object itself as the target. Unlike the
-                            // X64 path, it creates no instance first.
                             if ((bool)_method.Invoke(
-                                _leitorx86.GetTypes().Where(t => t.Name.Equals("BiometriaExecuteX86")).FirstOrDefault(),
+                                Activator.CreateInstance(_leitorx86.GetTypes().Where(t => t.Name.Equals("BiometriaExecuteX86")).FirstOrDefault()),
                                 new object[] { _Resposta, _tipo }))
                             {
                                 _resposta.Error = null;
@@ -74,7 +72,7 @@ namespace LeitorBiometrico
                             // The module file is resolved under the application startup folder. If
                             // it is missing, LoadFrom throws and the catch reports the failure.
                             System.Reflection.Assembly _leitorx86 =
-                                         System.Reflection.Assembly.LoadFrom(Path.Combine(Application.StartupPath,"BiometriaX64\\BiometriaX64.dll"));
+                                         System.Reflection.Assembly.LoadFrom(Path.Combine(Application.StartupPath, "BiometriaX64", "BiometriaX64.dll"));
 
 
                             // A missing type makes FirstOrDefault return null. The chained call

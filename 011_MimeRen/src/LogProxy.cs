@@ -10,7 +10,6 @@ using Fendarix_RE.Util;
 using Newtonsoft.Json;
 using MimeRen.Library;
 using MimeRen.DTO;
-using MimeRen.wcf_log_reference;
 
 namespace MimeRen
 {
@@ -231,7 +230,7 @@ namespace MimeRen
                 sMetodoLTE = _expInfo.sMetodo,
                 sNameSpaceLTE = _expInfo.sNamespace,
                 sClasseLTE = _expInfo.sClasse,
-                sTypeLTE = _expInfo.GetType().Name,
+                sTypeLTE = _expInfo.sTipoExcecao,
                 sMensagemLTE = _expInfo.sMensagemExcecao,
                 sException = GetExceptions(exception)
             };
@@ -267,7 +266,7 @@ namespace MimeRen
         {
             // Unlike the other calls, this one creates its own WCF client instead of using the
             // shared Library.Service instance.
-            WCF_Log_ServiceClient oClient = new WCF_Log_ServiceClient();
+            wcf_log_reference.WCF_Log_ServiceClient oClient = new wcf_log_reference.WCF_Log_ServiceClient();
             return Newtonsoft.Json.JsonConvert.DeserializeObject<ObjetoDeRetorno<LOG_EXA_ExcecaoAplicacao>>(oClient.ObterException(id));
         }
 

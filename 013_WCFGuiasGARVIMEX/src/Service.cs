@@ -22,7 +22,7 @@ namespace WCF_GuiasGARVIMEX
                 // Indentity para o endereço
                 identity = EndpointIdentity.CreateUpnIdentity(WindowsIdentity.GetCurrent().Name);
                 // Endereço da WCF de GuiasGARVIMEX
-                enderecoWCF = new Uri("http://guias-service.example/Service.svc");
+                enderecoWCF = new Uri(System.Configuration.ConfigurationManager.AppSettings["URL_WCF_GUIAS"] ?? "http://guias-service.example/Service.svc");
                 // Endereço da comunicação
                 address = new EndpointAddress(enderecoWCF, identity);
 

@@ -3,7 +3,7 @@ using System;
 using Dominio.Models;
 using System.Linq.Expressions;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Collections.Generic;
 using System.Text;
 using Business.Objetos;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Business.BusinessManager.BusinessManager_TISS_3_01_00.IManager;
 using Dominio.Models;
 using Dominio.Repositorio;
 using System.Linq.Expressions;

@@ -1,4 +1,3 @@
-using Business.BusinessManager.BusinessManager_TISS_3_01_00.IManager;
 using Dominio.Models;
 using Dominio.Repositorio;
 using System.Linq.Expressions;

@@ -9,7 +9,7 @@ using FENTETIA.Fendarix.TISS_3_02_00.Dominios;
  
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00 
 { 
-    class BMDemonstrativoHistoricoProtocolo_TISS_3_01_00 : BaseRepository<DEMA_HistoricosProtocolos>
+    partial class BMDemonstrativoHistoricoProtocolo_TISS_3_01_00 : BaseRepository<DEMA_HistoricosProtocolos>
     { 
         /// <summary>
         /// imprimirTodasGuias 0 returns every protocol, 1 only protocols with a denial, and any

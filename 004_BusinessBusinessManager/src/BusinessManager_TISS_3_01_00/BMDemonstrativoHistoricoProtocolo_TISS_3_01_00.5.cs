@@ -6,7 +6,7 @@ using System.Linq;
 
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 {
-    internal class BMDemonstrativoHistoricoProtocolo_TISS_3_01_00 : Dominio.Repositorio.BaseRepository<DEMA_HistoricosProtocolos>
+    internal partial class BMDemonstrativoHistoricoProtocolo_TISS_3_01_00 : Dominio.Repositorio.BaseRepository<DEMA_HistoricosProtocolos>
     {
         public List<DEMA_HistoricosProtocolos> GetListProtocoloHistorico(DateTime dataInicial, DateTime dataFinal, int codPrestador, int imprimirTodasGuias, string versaoTISS)
         {

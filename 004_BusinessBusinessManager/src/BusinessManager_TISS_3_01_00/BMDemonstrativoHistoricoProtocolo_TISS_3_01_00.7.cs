@@ -2,11 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Dominio.Repositorio;
-using Business.Interface;
 using Dominio.Models;
-using Dominio.VO;
 using System.Data.Entity;
 using FENTETIA.Fendarix.TISS_3_02_00;
+using Dominios = FENTETIA.Fendarix.TISS_3_02_00.Dominios;
 
 
 
@@ -16,32 +15,32 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
     /// Loads protocol history entries of a payer statement together with their statement, payer,
     /// protocol, claims, denials and procedures.
     /// </summary>
-    class BMDemonstrativoHistoricoProtocolo_TISS_3_01_00 : BaseRepository<DEMA_HistoricosProtocolos>
+    partial class BMDemonstrativoHistoricoProtocolo_TISS_3_01_00 : BaseRepository<DEMA_HistoricosProtocolos>
     {
         public void PreencherHistorico(DEMA_HistoricosProtocolos his)
         {
-            his.DEM_Demonstrativos = db.DEM_Demonstrativos.FirstOrDefault(t => t.iControleDemonstrativo == his.iControleDemonstrativo);
+            his.DEM_Demonstrativos = ((Conexao)db).DEM_Demonstrativos.FirstOrDefault(t => t.iControleDemonstrativo == his.iControleDemonstrativo);
             // Uses his.DEM_Demonstrativos from the line above; if no statement matches, this
             // throws.
-            his.DEM_Demonstrativos.DEM_Convenios = db.DEM_Convenios.Where(t => t.iControleConvenio == his.DEM_Demonstrativos.iControleConvenio).FirstOrDefault();
+            his.DEM_Demonstrativos.DEM_Convenios = ((Conexao)db).DEM_Convenios.Where(t => t.iControleConvenio == his.DEM_Demonstrativos.iControleConvenio).FirstOrDefault();
 
             // Entries in situation "7" get no protocol, claims or procedures loaded; only
             // statement and payer are filled.
             if (his.sSituacaoProtocolo != "7")
             {
-                 his.DEMA_Protocolos = db.DEMA_Protocolos.FirstOrDefault(t => t.iControleProtocolo == his.iControleProtocolo);
+                 his.DEMA_Protocolos = ((Conexao)db).DEMA_Protocolos.FirstOrDefault(t => t.iControleProtocolo == his.iControleProtocolo);
                  // Replaces the protocol's claim collection with a fresh query result;
                  // FirstOrDefault above must find a protocol or this throws.
-                 his.DEMA_Protocolos.DEMA_Guias = db.DEMA_Guias.Where(t => t.iControleProtocolo == his.iControleProtocolo).ToList();
+                 his.DEMA_Protocolos.DEMA_Guias = ((Conexao)db).DEMA_Guias.Where(t => t.iControleProtocolo == his.iControleProtocolo).ToList();
 
                 foreach (var guia in his.DEMA_Protocolos.DEMA_Guias.ToList())
                 {
-                    guia.DEMA_GuiasGlosas = db.DEMA_GuiasGlosas.Where(t => t.iControleGuia == guia.iControleGuia).ToList();
-                    guia.DEMA_GuiasProcedimentos = db.DEMA_GuiasProcedimentos.Where(t => t.iControleGuia == guia.iControleGuia).ToList();
+                    guia.DEMA_GuiasGlosas = ((Conexao)db).DEMA_GuiasGlosas.Where(t => t.iControleGuia == guia.iControleGuia).ToList();
+                    guia.DEMA_GuiasProcedimentos = ((Conexao)db).DEMA_GuiasProcedimentos.Where(t => t.iControleGuia == guia.iControleGuia).ToList();
 
                     foreach (var proc in guia.DEMA_GuiasProcedimentos.ToList())
                     {
-                        proc.DEMA_ProcedimentosGlosas = db.DEMA_ProcedimentosGlosas.Where(t => t.iControleProcedimento == proc.iControleProcedimento).ToList();
+                        proc.DEMA_ProcedimentosGlosas = ((Conexao)db).DEMA_ProcedimentosGlosas.Where(t => t.iControleProcedimento == proc.iControleProcedimento).ToList();
                     }
                 }
             }
@@ -72,18 +71,18 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             //Reload all object
             lstHis_Pros.Where(x => x.DEM_Demonstrativos.DEM_Convenios.iControleCNV_STARTISS == Convert.ToInt32(codPrestador) && x.dDataCadastro >= dataInicial && x.dDataCadastro <= dataFinal).ToList().ForEach(his =>
             {
-                his.DEM_Demonstrativos = db.DEM_Demonstrativos.FirstOrDefault(t => t.iControleDemonstrativo == his.iControleDemonstrativo);
-                his.DEM_Demonstrativos.DEM_Convenios = db.DEM_Convenios.Where(t => t.iControleConvenio == his.DEM_Demonstrativos.iControleConvenio).FirstOrDefault();
+                his.DEM_Demonstrativos = ((Conexao)db).DEM_Demonstrativos.FirstOrDefault(t => t.iControleDemonstrativo == his.iControleDemonstrativo);
+                his.DEM_Demonstrativos.DEM_Convenios = ((Conexao)db).DEM_Convenios.Where(t => t.iControleConvenio == his.DEM_Demonstrativos.iControleConvenio).FirstOrDefault();
 
                 if (his.sSituacaoProtocolo != "7")
                 {
-                    his.DEMA_Protocolos = db.DEMA_Protocolos.FirstOrDefault(t => t.iControleProtocolo == his.iControleProtocolo);
-                    his.DEMA_Protocolos.DEMA_Guias = db.DEMA_Guias.Where(t => t.iControleProtocolo == his.iControleProtocolo).ToList();
+                    his.DEMA_Protocolos = ((Conexao)db).DEMA_Protocolos.FirstOrDefault(t => t.iControleProtocolo == his.iControleProtocolo);
+                    his.DEMA_Protocolos.DEMA_Guias = ((Conexao)db).DEMA_Guias.Where(t => t.iControleProtocolo == his.iControleProtocolo).ToList();
 
                     foreach (var guia in his.DEMA_Protocolos.DEMA_Guias.ToList())
                     {
-                        guia.DEMA_GuiasGlosas = db.DEMA_GuiasGlosas.Where(t => t.iControleGuia == guia.iControleGuia).ToList();
-                        guia.DEMA_GuiasProcedimentos = db.DEMA_GuiasProcedimentos.Where(t => t.iControleGuia == guia.iControleGuia).ToList();
+                        guia.DEMA_GuiasGlosas = ((Conexao)db).DEMA_GuiasGlosas.Where(t => t.iControleGuia == guia.iControleGuia).ToList();
+                        guia.DEMA_GuiasProcedimentos = ((Conexao)db).DEMA_GuiasProcedimentos.Where(t => t.iControleGuia == guia.iControleGuia).ToList();
 
                         foreach (var proc in guia.DEMA_GuiasProcedimentos.ToList())
                         {
@@ -99,7 +98,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         
                             guia.DEMA_GuiasProcedimentos.ToList().ForEach(proc =>
                             {
-                                proc.DEMA_ProcedimentosGlosas = db.DEMA_ProcedimentosGlosas.Where(t => t.iControleProcedimento == proc.iControleProcedimento).ToList();
+                                proc.DEMA_ProcedimentosGlosas = ((Conexao)db).DEMA_ProcedimentosGlosas.Where(t => t.iControleProcedimento == proc.iControleProcedimento).ToList();
                             });
                         
                     }

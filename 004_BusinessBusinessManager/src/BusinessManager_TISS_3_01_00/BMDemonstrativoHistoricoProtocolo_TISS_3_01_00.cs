@@ -6,7 +6,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
     /// <summary>
     /// Repository for DEMA_HistoricosProtocolos; all data access comes from BaseRepository.
     /// </summary>
-    class BMDemonstrativoHistoricoProtocolo_TISS_3_01_00 : BaseRepository<DEMA_HistoricosProtocolos>
+    partial class BMDemonstrativoHistoricoProtocolo_TISS_3_01_00 : BaseRepository<DEMA_HistoricosProtocolos>
     {
         /// <summary>
         /// Each instance opens its own new Conexao rather than sharing one.

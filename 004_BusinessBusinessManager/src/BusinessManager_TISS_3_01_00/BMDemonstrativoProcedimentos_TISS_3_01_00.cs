@@ -1,7 +1,5 @@
 using Dominio.Repositorio;
-using Business.Interface;
 using Dominio.Models;
-using Dominio.VO;
 using System.Data.Entity;
 
 

@@ -11,11 +11,10 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Text;
 using FENTETIA.Fendarix.TISS_3_02_00.Dominios;
 
-using DevExpress.XtraEditors;
 
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 {
@@ -356,7 +355,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     count++;
                 }
 
-                // The text is parsed by System.Linq.Dynamic, with values passed as parameters and
+                // The text is parsed by System.Linq.Dynamic.Core, with values passed as parameters and
                 // not spliced into the string; field and operator names are still taken as given.
                 return guias.Where(query.ToString(), queryParametros).ToList();
             }

@@ -1,6 +1,5 @@
 using Dominio.Repositorio;
 using Dominio.Models;
-using Dominio.ConstValues;
 using System.Linq.Expressions;
 
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00

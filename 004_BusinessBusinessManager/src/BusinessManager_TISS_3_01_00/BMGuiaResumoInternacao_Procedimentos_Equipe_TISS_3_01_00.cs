@@ -1,6 +1,5 @@
 using Dominio.Repositorio;
 using Dominio.Models;
-using Dominio.ConstValues;
 using System.Linq.Expressions;
 using System.Data.Entity.Migrations;
 

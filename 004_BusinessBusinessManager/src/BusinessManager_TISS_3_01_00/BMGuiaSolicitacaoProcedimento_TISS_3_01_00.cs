@@ -8,11 +8,8 @@ using Dominio.Repositorio;
 using Dominio.Utils;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
-using Dominio.Models.Objetos;
 using Newtonsoft.Json;
 using Business.Objetos;
-using Dominio.Models.ModelProcView;
-using Dominio.Models.ModelProcedure;
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 {
     /// <summary>

@@ -4,11 +4,8 @@ using System.Data.Entity;
 using Dominio.Repositorio;
 using Dominio.Utils;
 using Business.BusinessProcess;
-using Dominio.Models.Objetos;
 using Newtonsoft.Json;
 using Business.Objetos;
-using Dominio.Models.ModelProcView;
-using Dominio.Models.ModelProcedure;
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 {
     /// <summary>

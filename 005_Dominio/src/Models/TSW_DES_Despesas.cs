@@ -50,6 +50,14 @@ namespace Dominio.Models
 
         public string sVersaoTISS { get; set; }
 
+        public decimal? nValor { get; set; }
+
+        /// <summary>
+        /// Not a column: the selection checkbox of the expense grids.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public bool bSelecionado { get; set; }
+
         public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }        
     }
 }

@@ -18,5 +18,7 @@ namespace Dominio.Models
         public string sFaturamentoLiberado { get; set; }
 
         public string sCodigoTabela { get; set; }
+
+        public string nValor { get; set; }
     }
 }

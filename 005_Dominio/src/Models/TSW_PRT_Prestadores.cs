@@ -70,6 +70,8 @@ namespace Dominio.Models
         /// </summary>
         public string sCEP { get; set; }
         public string sBairro { get; set; }
+        public string sEmail { get; set; }
+        public string sTelefone { get; set; }
 
         /// <summary>
         /// Marked virtual so EF can lazy-load these collections through proxies when proxy creation

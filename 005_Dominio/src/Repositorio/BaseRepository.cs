@@ -140,6 +140,33 @@ namespace Dominio.Repositorio
             }
         }
 
+        /// <summary>
+        /// The stored row with the same key as <paramref name="entity"/>; null when there is none.
+        /// Other fields of the argument are ignored.
+        /// </summary>
+        public virtual T FindByEntity(T entity)
+        {
+            return db.Set<T>().Find(KeyValues(entity));
+        }
+
+        /// <summary>
+        /// As FindByEntity, detached from the context.
+        /// </summary>
+        public virtual T FindWithoutSessionByEntity(T entity)
+        {
+            T found = FindByEntity(entity);
+            if (found != null)
+                db.Entry(found).State = EntityState.Detached;
+            return found;
+        }
+
+        private object[] KeyValues(T entity)
+        {
+            var objectContext = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)db).ObjectContext;
+            var keyMembers = objectContext.CreateObjectSet<T>().EntitySet.ElementType.KeyMembers;
+            return keyMembers.Select(k => typeof(T).GetProperty(k.Name).GetValue(entity, null)).ToArray();
+        }
+
         public List<T> List(Expression<Func<T, bool>> expression)
         {
             return db.Set<T>().Where(expression).ToList();

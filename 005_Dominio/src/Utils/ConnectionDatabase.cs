@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Configuration;
 using System.Xml.Linq;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 
 namespace Dominio.Utils
 {

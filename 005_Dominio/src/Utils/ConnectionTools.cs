@@ -1,6 +1,6 @@
 using System;
 using System.Data.Entity;
-using System.Data.EntityClient;
+using System.Data.Entity.Core.EntityClient;
 using System.Data.SqlClient;
 using System.Configuration;
 

@@ -4,7 +4,6 @@ namespace MimeRen.DTO
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using System.Web.Mvc;
 
     public class LOG_USR_Usuario
     {
@@ -38,7 +37,7 @@ namespace MimeRen.DTO
         /// Validation fails unless this value equals sSenha exactly, so both fields must be posted
         /// together.
         /// </summary>
-        [System.Web.Mvc.Compare("sSenha", ErrorMessage= "As senhas não coincidem")]
+        [Compare("sSenha", ErrorMessage= "As senhas não coincidem")]
         [Required(ErrorMessage = "Campo obrigatório")]
         [DisplayName("Confirmar Senha")]
         public string sConfirmaSenha { get; set; }

@@ -6,7 +6,7 @@ namespace MimeRen.Library
     using MimeRen.DTO;
     using System.Configuration;
     using Tempro_RE.Email;
-    using Tempro_RE.Util;
+    using Fendarix_RE.Util;
     using Newtonsoft.Json;
 
     // Classe pública responsável por conter todos os métodos responsáveis por salvar uma mensagem de erros em um arquivo log.           
@@ -145,6 +145,7 @@ namespace MimeRen.Library
                 sNamespace = ex2.TargetSite.DeclaringType.Namespace,
                 sClasse = ex2.TargetSite.DeclaringType.Name,
                 sMetodo = ex2.TargetSite.Name,
+                sTipoExcecao = ex2.GetType().Name,
                 sMensagemExcecao = ex2.Message
             };
             return exceptionInfo;

@@ -2,8 +2,6 @@ namespace MimeRen.wcf_log_reference {
     using System;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WCF_Log_ServiceClient : System.ServiceModel.ClientBase<IWCF_Log_Service>, IWCF_Log_Service {
         public void AtualizarInteracaoAsync(string entity) {
             this.AtualizarInteracaoAsync(entity, null);

@@ -71,12 +71,12 @@ namespace MimeRen.wcf_log_reference {
         /// captured when the async call started.
         /// </summary>
         private void OnObterListaLogAplicacoesEmailCompleted(object state) {
-            // With no handler attached to ft the result, including any error, is discarded.
-            if ((this.ft != null)) {
+            // With no handler attached to ObterListaLogAplicacoesEmailCompleted the result, including any error, is discarded.
+            if ((this.ObterListaLogAplicacoesEmailCompleted != null)) {
                 // The state passed back by InvokeAsync is always this completed-args type, so the
                 // cast holds for this callback.
                 System.ServiceModel.ClientBase<IWCF_Log_Service>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWCF_Log_Service>.InvokeAsyncCompletedEventArgs)(state));
-                this.ft(this, new ObterListaLogAplicacoesEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ObterListaLogAplicacoesEmailCompleted(this, new ObterListaLogAplicacoesEmailCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -139,13 +139,13 @@ namespace MimeRen.wcf_log_reference {
         }
         
         /// <summary>
-        /// The handler in fu receives the error and the cancelled flag as well, so a failed call
+        /// The handler in LogEnvioEmailDataTableCompleted receives the error and the cancelled flag as well, so a failed call
         /// reaches it rather than being thrown here.
         /// </summary>
         private void OnLogEnvioEmailDataTableCompleted(object state) {
-            if ((this.fu != null)) {
+            if ((this.LogEnvioEmailDataTableCompleted != null)) {
                 System.ServiceModel.ClientBase<IWCF_Log_Service>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWCF_Log_Service>.InvokeAsyncCompletedEventArgs)(state));
-                this.fu(this, new LogEnvioEmailDataTableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.LogEnvioEmailDataTableCompleted(this, new LogEnvioEmailDataTableCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -204,12 +204,12 @@ namespace MimeRen.wcf_log_reference {
         }
         
         /// <summary>
-        /// Without a handler in fv the summary result is dropped silently.
+        /// Without a handler in ObterListaResumoAplicacoesCompleted the summary result is dropped silently.
         /// </summary>
         private void OnObterListaResumoAplicacoesCompleted(object state) {
-            if ((this.fv != null)) {
+            if ((this.ObterListaResumoAplicacoesCompleted != null)) {
                 System.ServiceModel.ClientBase<IWCF_Log_Service>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IWCF_Log_Service>.InvokeAsyncCompletedEventArgs)(state));
-                this.fv(this, new ObterListaResumoAplicacoesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ObterListaResumoAplicacoesCompleted(this, new ObterListaResumoAplicacoesCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -1,32 +1,5 @@
 namespace MimeRen.wcf_log_reference {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class WCF_Log_ServiceClient : System.ServiceModel.ClientBase<MimeRen.wcf_log_reference.IWCF_Log_Service>, MimeRen.wcf_log_reference.IWCF_Log_Service {
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.ExceptionsDataTableCompletedEventArgs> ExceptionsDataTableCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.ObterListaAplicacoesCompletedEventArgs> ObterListaAplicacoesCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.CadastrarAplicacaoCompletedEventArgs> CadastrarAplicacaoCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.DeletarAplicacaoCompletedEventArgs> DeletarAplicacaoCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.AtualizarAplicacaoCompletedEventArgs> AtualizarAplicacaoCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.ObterAplicacaoCompletedEventArgs> ObterAplicacaoCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.AplicacoesDataTableCompletedEventArgs> AplicacoesDataTableCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.ObterListaNotificacoesCompletedEventArgs> ObterListaNotificacoesCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.CadastrarLogEnvioEmailCompletedEventArgs> CadastrarLogEnvioEmailCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.ObterListaLogAplicacoesEmailCompletedEventArgs> ObterListaLogAplicacoesEmailCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.LogEnvioEmailDataTableCompletedEventArgs> LogEnvioEmailDataTableCompleted;
-
-        public event System.EventHandler<MimeRen.wcf_log_reference.ObterListaResumoAplicacoesCompletedEventArgs> ObterListaResumoAplicacoesCompleted;
-
         public string ObterListaInteracoesLote(int idLote) {
             return base.Channel.ObterListaInteracoesLote(idLote);
         }

@@ -609,7 +609,7 @@ namespace WS_TISSV2_02_03.tissSolicitaStatusAutorizacao
 
             try
             {
-                _result.tipoTransacao = tissSolicitaStatusAutorizacao.st_tipoTransacao.SOLICITA_STATUS_AUTORIZACAO;
+                _result.tipoTransacao = WS_TISSV2_02_03.st_tipoTransacao.SOLICITA_STATUS_AUTORIZACAO;
                 _result.sequencialTransacao = Linha["sNumeroGuiaPrestador"].ToString();
                 // The current date is formatted with the culture from Valida.FormatoDateTime() and
                 // then parsed back with the current culture. The two must agree on day/month

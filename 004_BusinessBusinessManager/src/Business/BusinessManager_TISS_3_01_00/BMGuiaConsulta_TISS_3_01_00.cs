@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Linq.Expressions;
 using System.Text;
 using Dominio.Models;
@@ -10,6 +10,7 @@ using System.Data.Entity;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
 using FENTETIA.Fendarix.TISS_3_02_00;
+using Dominios = FENTETIA.Fendarix.TISS_3_02_00.Dominios;
 using Business.Objetos;
 using Business.BusinessManager;
 using System.Data.Entity.Core.Objects;

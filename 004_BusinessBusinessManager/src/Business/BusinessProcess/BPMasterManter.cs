@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography;
 using Dominio.Models;
-using Business.Interface;
 using System.Reflection;
 using System.Linq.Expressions;
 using Business.Enuns;
 using Dominio.Utils;
 using System.Data;
-using Dominio.Utils.Helper;
 using System.Data.Entity.Core.Objects;
 using System.Data.Entity.Validation;
 using System.Diagnostics;
@@ -83,6 +81,7 @@ namespace Business.BusinessProcess
         private static Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPProcedimentos_TUSS_TISS_3_01_00 bpProcedimentos_TUSS_TISS_3_01_00 { get; set; }
         private static Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPProcedimentos_TISS_3_01_00 bpProcedimentos_TISS_3_01_00 { get; set; }
         private static Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaSPSADT_Procedimentos_Equipe_TISS_3_01_00 bpGuiaSPSADT_Procedimentos_Equipe_TISS_3_01_00 { get; set; }
+        private static Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaSPSADT_Procedimentos_TISS_3_01_00 bpGuiaSPSADT_Procedimentos_TISS_3_01_00 { get; set; }
         private static Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaHonorarioIndividualProcedimentos_Profissionais_TISS_3_01_00 bpGuiaHonorarioIndividualProcedimentos_Profissionais_TISS_3_01_00 { get; set; }
         private static Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaResumoInternacao_Procedimento_Equipe_TISS_3_01_00 bpGuiaResumoInternacao_Procedimento_Equipe_TISS_3_01_00 { get; set; }
         private static Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPProcedimentoSolicitacaoMotivoNegativa bpProcedimentoSolicitacaoMotivoNegativa { get; set; }

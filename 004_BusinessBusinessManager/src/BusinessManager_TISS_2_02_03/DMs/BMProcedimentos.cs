@@ -2,7 +2,7 @@ using Dominio.Repositorio;
 using System;
 using Dominio.Models;
 using System.Linq.Expressions;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 
 namespace Business.BusinessManager.BusinessManager_TISS_2_02_03.DMs
 {

@@ -2,7 +2,7 @@ using Dominio.Models;
 using System;
 using System.Collections.Generic;
 using System.Data.Entity;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;

@@ -9,10 +9,9 @@ using DevExpress.XtraReports.UI;
 using Dominio.Utils;
 using System.Reflection;
 using System.Configuration;
-using FendarixLogExceptionApi;
-using FendarixLogExceptionApi.Lib;
+using MimeRen;
+using MimeRen.Library;
 using APCONTA_.Utils.RI;
-using Startiss;
 
 namespace APCONTA_.Forms
 {
@@ -65,7 +64,7 @@ namespace APCONTA_.Forms
                 {
                     // The original error goes in as the inner exception of a wrapper with a blank
                     // message.
-                    new LogProxy().RegistrarLog(logError, new Exception(" ", erro), caminhoDaPastaLog);
+                    LogProxy.RegistrarLog(logError, new Exception(" ", erro), caminhoDaPastaLog);
                 }
                 catch { }
             }

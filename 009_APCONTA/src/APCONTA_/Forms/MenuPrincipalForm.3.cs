@@ -10,24 +10,20 @@ namespace APCONTA_.Forms
     using DevExpress.XtraEditors;
     using Dominio.Models;
     using Dominio.Utils;
-    using global::Utils;
     using LeitorBiometrico;
     using System;
     using System.Windows.Forms;
     using APCONTA_.Utils.Enuns;
     using APCONTA_.DTO;
-    using APCONTA_.Utils.ATUALIZADOR_STARTISS;
     using APCONTA_.Utils;
     using System.Data.SqlClient;
     using Microsoft.SqlServer.Management.Smo;
     using Microsoft.SqlServer.Management.Common;
     using System.Configuration.Assemblies;
     using APCONTA_.Utils.RI;
+    using RI = APCONTA_.Utils.RI;
     using APCONTA_.DTO.TISS_3_01_00;
     using Microsoft.Win32;
-    using CEP;
-    using Utils.BIBLIOTECA_DE_IMPORTACAO_EXPORTACAO;
-    using APCONTA_.Utils.Imports;
     using Dominio;
     using System.Runtime.Remoting.Activation;
     using System.IO.Compression;
@@ -35,9 +31,6 @@ namespace APCONTA_.Forms
     using System.Xml.Schema;
     using DevExpress.XtraCharts;
     using TelleVan.eTiss.WS;
-    using APCONTA_.Utils.Exceptions;
-    using Dominio.Exceptions;
-    using REMARKUPLOAD;
 
     #endregion using
 

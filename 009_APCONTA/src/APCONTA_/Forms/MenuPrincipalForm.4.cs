@@ -16,13 +16,13 @@ using System.Windows.Forms;
 using ThreadedClass;
 using System.Data.SqlClient;
 using System.Configuration;
-using APCONTA_.Forms.Francesa;
 using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
 using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
-using static APCONTA_.Utils.RI;
+using APCONTA_.Utils.RI;
+using RI = APCONTA_.Utils.RI;
 
 namespace APCONTA_.Forms
 {

@@ -1,4 +1,3 @@
-using APCONTA_.Rules;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
@@ -7,18 +6,9 @@ using Business.Utils;
 using Dominio.Models;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
-using Dominio.Models.Guia;
-using Dominio.Models.Hospitalar;
-using Dominio.Models.RegrasAcesso;
-using Dominio.Referencias;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
-using Dominio.Utils.Extensoes.TISS_2_02_03;
-using Dominio.Utils.Hospitalar;
-using Dominio.Utils.RegrasAcesso;
-using GANCTA.Tiss.Utils;
 using GerapWeb_Model;
-using GerapWeb_Model_1;
 using LeitorBiometrico;
 using System;
 using System.Linq;
@@ -33,7 +23,6 @@ namespace APCONTA_.Forms
         /// Holds the last marker row created by any of the one-time routines. It is overwritten on
         /// each insert.
         /// </summary>
-        private TSW_PRG_ParametrosGerais param { get; set; }
 
         /// <summary>
         /// Runs only for the Garvimex insurer and at most once per provider, recorded by a hidden

@@ -1,11 +1,9 @@
 using APCONTA_.Utils.RI;
 using Business;
-using Business.ApplicationException;
 using Business.BusinessProcess;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using Dominio.Models;
-using Dominio.Regras;
 using Dominio.Utils;
 using System;
 using System.Data;
@@ -13,8 +11,6 @@ using System.Linq;
 using System.Windows.Forms;
 using APCONTA_.Utils;
 using WCF_GuiasGARVIMEX;
-using _RotinasWEB.RotinasImportacao;
-using APCONTA_.App_Code;
 using System.Net.Sockets;
 
 namespace APCONTA_.Forms
@@ -25,7 +21,6 @@ namespace APCONTA_.Forms
         /// Shared by all four methods. Each method overwrites it just before inserting its marker
         /// row, so it only ever holds the last marker built.
         /// </summary>
-        private TSW_PRG_ParametrosGerais param { get; set; } = null;
 
         /// <summary>
         /// Método respnsável por atualizar os endereços do prestador logado

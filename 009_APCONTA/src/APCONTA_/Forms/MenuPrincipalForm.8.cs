@@ -7,27 +7,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
 
 using Business.BusinessProcess;
-using Business.DataAccess;
 using Dominio.Models;
-using Dominio.Interfaces.Parametros;
 using DevExpress.XtraBars.Helpers;
-using Dominio.Interfaces;
 using LeitorBiometrico;
 using Newtonsoft.Json;
-using APCONTA_.Utils.RI.Elegibilidade;
-using FendarixRI_ClassLibrary;
-using APCONTA_.Forms.ProcessorPrincipal;
-using APCONTA_.Forms.Estatiscas;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Card;
-using ObsaVex.Data;
-using APCONTA_.Integracao;
 using Atualizador_Startiss_FW;
-using APCONTA_.Forms.Conteudo;
 using Microsoft.Win32;
-using Security = APCONTA_.Utils.Security;
-using SmartCadastro_TISS_3_04_00.Classes;
-using Business.Translation;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
 
@@ -41,7 +28,6 @@ namespace APCONTA_.Forms
         /// This field is shared by all the upgrade methods as a scratch holder for the marker row
         /// being looked up or inserted. It holds no state between calls.
         /// </summary>
-        TSW_PRG_ParametrosGerais param { get; set; }
 
         #endregion
 

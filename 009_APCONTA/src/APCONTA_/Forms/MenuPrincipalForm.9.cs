@@ -17,7 +17,6 @@ using DevExpress.XtraBars.Docking2010.Views;
 using System.Windows.Forms;
 using APCONTA_.DTO;
 using APCONTA_.Forms.TISS_3_01_00;
-using APCONTA_.Forms._System;
 
 namespace APCONTA_.Forms
 {

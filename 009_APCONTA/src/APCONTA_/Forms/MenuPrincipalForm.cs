@@ -10,44 +10,23 @@ using DevExpress.Skins;
 using DevExpress.UserSkins;
 using DevExpress.XtraEditors.Controls;
 
-using Fendarix.Logger.Models;
 using APCONTA_.Utils.RI;
-using APCONTA_.DTO.Arquivo;
-using APCONTA_.DTO.PreAutorizacao;
-using APCONTA_.DTO.Login;
-using APCONTA_.Models._Models;
-using APCONTA_.DTOs.Sistema;
 
 using Dominio.Models;
-using APCONTA_.CustomForms.Outras;
-using Dominio.Models.Arquivos;
-using APCONTA_.DTO.LogErroAPI;
-using Atualizador_StarTISS.APP;
 using DevExpress.XtraBars;
 
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Net.Http.Formatting;
 
 using APCONTA_.DTO.Sistema;
 
 using Newtonsoft.Json;
 using Dominio.Utils.DTO;
-using APCONTA_.ImportarXMLs;
 using Dominio.Utils.Extensoes;
 using Dominio.Utils;
 using DevExpress.Utils;
-using Dominio.Models._Models;
-using AtualizacoesApps.Download;
-using AtualizacoesApps.Lib;
-using FendarixInformacoes;
-using APCONTA_.Utils.RIFaturarAutomatico;
 using System.Linq.Expressions;
-using Models;
-using APCONTA_.Exports;
-using Dominio.Models.Arquivos.Tnt;
 using LeitorBiometrico;
-using Atualizador_StarTISS;
 using Business.BusinessProcess;
 
 namespace APCONTA_.Forms

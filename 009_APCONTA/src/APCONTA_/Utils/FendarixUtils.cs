@@ -1,18 +1,13 @@
 using System;
 using System.Windows.Forms;
-using Business.BusinessProcess.BusinessProcess_Base;
 using System.Net.Http;
 using Business.BusinessProcess;
 using Newtonsoft.Json;
 using System.Net.Http.Headers;
 using Newtonsoft.Json.Linq;
 using Dominio.Models;
-using APCONTA_.Utils.Validadores;
 using APCONTA_.Utils.Enuns;
-using FendarixConsumoAPI.ConsumoAPI;
 using Dominio.Models.Partials;
-using FendarixLogExceptionApi.ReceberLogExceptionsAPI;
-using ObsaVex.Models;
 using APCONTA_.DTO.NOVA_ESTRUTURA._IMPORTACAO_SICLIM;
 using System.Security.Cryptography;
 using System.Linq.Expressions;
@@ -20,8 +15,6 @@ using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using System.Security.Cryptography.X509Certificates;
 using Dominio.Utils;
-using APCONTA_.WindowFormsExtension;
-using APCONTA_.WindowFormsExtension.FormExtensions;
 using APCONTA_.DTO.NOVA_ESTRUTURA._CANCELAMENTO_GUIA;
 
 namespace APCONTA_.Utils

@@ -12,7 +12,7 @@ namespace Dominio.Models
     /// </summary>
     [TableAttribute("GUIA_GSS")]
     [PeltariaAttribute(NomeDisplay: "Guia", Browse: true, Edit: false)]
-    public class GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00
+    public partial class GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00
     {
         /// <summary>
         /// The database does not generate this key. The value must be set before insert, and two

@@ -1,12 +1,12 @@
-using IXLALIO.Forms;
-using IXLALIO.Utils;
+using APCONTA_.Forms;
+using APCONTA_.Utils;
 using Dominio.Models;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
 using System;
 using System.ComponentModel;
 
-namespace IXLALIO.DTO
+namespace APCONTA_.DTO
 {
     /// <summary>
     /// Row type for billing batches, tied to GUIA_LTG_LotesGuias.

@@ -1,12 +1,12 @@
-using IXLALIO.Forms.TISS_2_02_03;
-using IXLALIO.Utils;
+using APCONTA_.Forms.TISS_2_02_03;
+using APCONTA_.Utils;
 using Dominio.Models;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
 using System;
 using System.ComponentModel;
 
-namespace IXLALIO.DTO
+namespace APCONTA_.DTO
 {
     /// <summary>
     /// Row type for consultation forms, tied to GUIA_GCS_GuiaConsulta. The attributes drive the

@@ -1,12 +1,12 @@
 using System;
 using System.ComponentModel;
-using IXLALIO.Forms.TISS_2_02_03;
-using IXLALIO.Utils;
+using APCONTA_.Forms.TISS_2_02_03;
+using APCONTA_.Utils;
 using Dominio.Models;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
 
-namespace IXLALIO.DTO
+namespace APCONTA_.DTO
 {
     /// <summary>
     /// Row type for individual-fee forms, tied to GUIA_GHI_GuiaHonorarioIndividual. Unlike the

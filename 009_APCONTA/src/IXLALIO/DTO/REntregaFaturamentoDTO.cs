@@ -1,11 +1,11 @@
-using IXLALIO.Utils;
+using APCONTA_.Utils;
 using Dominio.Models;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
 using System;
 using System.ComponentModel;
 
-namespace IXLALIO.DTO
+namespace APCONTA_.DTO
 {
     /// <summary>
     /// Second view over the same batch table, used only for the delivery report.

@@ -1,8 +1,8 @@
-using IXLALIO.DTO;
-using IXLALIO.DTO.TISS_3_01_00;
-using IXLALIO.ObjetosBind;
-using IXLALIO.Utils.RE;
-using IXLALIO.Utils.RI;
+using APCONTA_.DTO;
+using APCONTA_.DTO.TISS_3_01_00;
+using APCONTA_.ObjetosBind;
+using APCONTA_.Utils.RE;
+using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS;
 using DevExpress.XtraBars;
@@ -25,7 +25,7 @@ using FENTETIA.Fendarix.TISS_3_02_00.Dominios;
 using BusinessProcess = Business.BusinessProcess;
 using DominioTISS = FENTETIA.Fendarix.TISS_3_02_00.Comuns.Dominio;
 
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
 	public class CadastroProfissionalForm : MasterFormManterEntity
 	{
@@ -189,8 +189,8 @@ namespace IXLALIO.Forms
 							// The domain list comes back as a dynamic object and is cloned into
 							// CbosDTO so it can be searched with typed LINQ.
 							dynamic _ListaObjeto = _RI.GetDominioTISSClass<Cbos>();
-							List<IXLALIO.DTO.TISS_3_01_00.CbosDTO> listaCbos = _RI.Clonar<List<IXLALIO.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
-							IXLALIO.DTO.TISS_3_01_00.CbosDTO cbosDTO = listaCbos.FirstOrDefault((IXLALIO.DTO.TISS_3_01_00.CbosDTO t) => t.Codigo.Equals(_bsProfissional.sCodigoCBOS));
+							List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> listaCbos = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
+							APCONTA_.DTO.TISS_3_01_00.CbosDTO cbosDTO = listaCbos.FirstOrDefault((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Codigo.Equals(_bsProfissional.sCodigoCBOS));
 							if (cbosDTO != null && GetCBOSProfissional(_bsProfissional, _Globais._sVersaoTISS, cbosDTO.Codigo, cbosDTO.Descricao) != null)
 							{
 								bsProfissionais_CBOS.DataSource = GetCBOSProfissional(_bsProfissional, _Globais._sVersaoTISS, cbosDTO.Codigo, cbosDTO.Descricao);
@@ -356,23 +356,23 @@ namespace IXLALIO.Forms
 						if (_Globais.iVersaoTISS > 30500)
 						{
 							dynamic _ListaObjeto = _RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_4_00_00.Dominios.ConselhoProfissional>();
-							List<IXLALIO.DTO.TISS_3_01_00.CbosDTO> conselhos = _RI.Clonar<List<IXLALIO.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
+							List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> conselhos = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
 							// Maps the selected council code to its acronym, which the 2.02.03
 							// council table uses as its code.
-							Termo = conselhos.FirstOrDefault((IXLALIO.DTO.TISS_3_01_00.CbosDTO tmp) => tmp.Codigo.Equals(IdentificacaoConselhoSigla)).Termo;
+							Termo = conselhos.FirstOrDefault((APCONTA_.DTO.TISS_3_01_00.CbosDTO tmp) => tmp.Codigo.Equals(IdentificacaoConselhoSigla)).Termo;
 						}
 						else
 						{
 							dynamic _ListaObjeto = _RI.GetDominioTISSClass<ConselhoProfissional>();
-							List<IXLALIO.DTO.TISS_3_01_00.CbosDTO> conselhos = _RI.Clonar<List<IXLALIO.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
-							Termo = conselhos.FirstOrDefault((IXLALIO.DTO.TISS_3_01_00.CbosDTO tmp) => tmp.Codigo.Equals(IdentificacaoConselhoSigla)).Termo;
+							List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> conselhos = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
+							Termo = conselhos.FirstOrDefault((APCONTA_.DTO.TISS_3_01_00.CbosDTO tmp) => tmp.Codigo.Equals(IdentificacaoConselhoSigla)).Termo;
 						}
 						string codcbo = Termo;
 						dynamic _ListaObjeto2 = _RI.GetDominioTISSClass<UF>();
-						List<IXLALIO.DTO.TISS_3_01_00.CbosDTO> estadoObj = _RI.Clonar<List<IXLALIO.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto2);
+						List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> estadoObj = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto2);
 						// The state code is translated to its abbreviation through Termo, then
 						// matched in Estado.Lista, which is what the 2.02.03 UF editor binds to.
-						string estado = estadoObj.FirstOrDefault((IXLALIO.DTO.TISS_3_01_00.CbosDTO tmp) => tmp.Codigo.Equals(IdentificacaoUFConselhoSigla)).Termo;
+						string estado = estadoObj.FirstOrDefault((APCONTA_.DTO.TISS_3_01_00.CbosDTO tmp) => tmp.Codigo.Equals(IdentificacaoUFConselhoSigla)).Termo;
 						string sigla = Estado.Lista.FirstOrDefault((Estado t) => t.sSiglaUF.Equals(estado)).sSiglaUF;
 						string codSigla = BusinessProcess.BPMasterManter.Using<BPConselhoProfissional>().FindBy((DM_TCP_ConselhoProfissional t) => t.sCodigoConselhoProfissional.Equals(codcbo)).sCodigoConselhoProfissional;
 						if (identificacaoTISS_2_02_03 == null)
@@ -434,8 +434,8 @@ namespace IXLALIO.Forms
 							else
 							{
 								dynamic _ListaObjeto = _RI.GetDominioTISSClass<Cbos>();
-								List<IXLALIO.DTO.TISS_3_01_00.CbosDTO> listaCbos = _RI.Clonar<List<IXLALIO.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
-								IXLALIO.DTO.TISS_3_01_00.CbosDTO cbosDTO = listaCbos.FirstOrDefault((IXLALIO.DTO.TISS_3_01_00.CbosDTO t) => t.Codigo.Equals(CBOS));
+								List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> listaCbos = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
+								APCONTA_.DTO.TISS_3_01_00.CbosDTO cbosDTO = listaCbos.FirstOrDefault((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Codigo.Equals(CBOS));
 								CBOSProfissional = GetCBOSProfissional(entity, entity.sVersaoTISS, CBOS, (cbosDTO != null) ? cbosDTO.Descricao : BusinessProcess.BPMasterManter.Using<BPCBOS>().FindBy((DM_TCB_CBOS t) => t.sCodigoCBOS.Equals(CBOS)).sDescricaoCBOS);
 							}
 							// A row is inserted here only when it is new and already linked to a
@@ -459,8 +459,8 @@ namespace IXLALIO.Forms
 							else
 							{
 								dynamic _ListaObjeto2 = _RI.GetDominioTISSClass<Cbos>();
-								List<IXLALIO.DTO.TISS_3_01_00.CbosDTO> listaCbos2 = _RI.Clonar<List<IXLALIO.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto2);
-								IXLALIO.DTO.TISS_3_01_00.CbosDTO cbosDTO2 = listaCbos2.FirstOrDefault((IXLALIO.DTO.TISS_3_01_00.CbosDTO t) => t.Codigo.Equals(CBOS));
+								List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> listaCbos2 = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto2);
+								APCONTA_.DTO.TISS_3_01_00.CbosDTO cbosDTO2 = listaCbos2.FirstOrDefault((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Codigo.Equals(CBOS));
 								CBOSProfissional.sDescricaoCBOS = ((cbosDTO2 != null) ? cbosDTO2.Descricao : BusinessProcess.BPMasterManter.Using<BPCBOS>().FindBy((DM_TCB_CBOS t) => t.sCodigoCBOS.Equals(CBOS)).sDescricaoCBOS);
 							}
 							BusinessProcess.BPMasterManter.Using<BPProfissionaisCBOS>().Update(CBOSProfissional);
@@ -747,13 +747,13 @@ namespace IXLALIO.Forms
 				else
 				{
 					dynamic _ListaObjeto = _RI.GetDominioTISSClass<Cbos>();
-					List<IXLALIO.DTO.TISS_3_01_00.CbosDTO> cbosDTO = _RI.Clonar<List<IXLALIO.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
+					List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> cbosDTO = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
 					dynamic _ListaObjeto2 = _RI.GetDominioTISSClass<ConselhoProfissional>();
-					List<IXLALIO.DTO.TISS_3_01_00.CbosDTO> cbosDTO2 = _RI.Clonar<List<IXLALIO.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto2);
-					DM_CBOS.DataSource = cbosDTO.OrderBy((IXLALIO.DTO.TISS_3_01_00.CbosDTO t) => t.Codigo);
+					List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> cbosDTO2 = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto2);
+					DM_CBOS.DataSource = cbosDTO.OrderBy((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Codigo);
 					// In dental mode, only the council whose acronym is CRO is offered. Otherwise,
 					// all councils are offered, sorted by acronym.
-					DM_CONSELHO_PROFISSIONAL.DataSource = (OPR.IsOdonto ? cbosDTO2.Where((IXLALIO.DTO.TISS_3_01_00.CbosDTO t) => t.Termo.Equals("CRO")) : cbosDTO2.OrderBy((IXLALIO.DTO.TISS_3_01_00.CbosDTO t) => t.Termo));
+					DM_CONSELHO_PROFISSIONAL.DataSource = (OPR.IsOdonto ? cbosDTO2.Where((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Termo.Equals("CRO")) : cbosDTO2.OrderBy((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Termo));
 					DM_UF.DataSource = UF.GetLista();
 				}
 			});

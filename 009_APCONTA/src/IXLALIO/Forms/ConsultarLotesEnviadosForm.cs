@@ -5,20 +5,20 @@ using System.Linq.Expressions;
 using System.Reflection;
 using System.Windows.Forms;
 using Business.BusinessProcess;
-using IXLALIO.Utils.RI;
+using APCONTA_.Utils.RI;
 using DevExpress.XtraEditors;
-using IXLALIO.ObjetosBind;
+using APCONTA_.ObjetosBind;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraLayout.Utils;
-using IXLALIO.Utils;
-using IXLALIO.Utils.Enuns;
+using APCONTA_.Utils;
+using APCONTA_.Utils.Enuns;
 using Dominio.ModelBD.Xml.TISS_3_02_00.Comuns;
 using Dominio.ModelBD.Xml.TISS_3_02_00.Operadora.Lotes;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using FENTETIA.Fendarix.TISS_3_02_00.Operadora.Lotes;
 using Atualizador_Startiss_APP;
-using IXLALIO.Utils.RI.ExibicaoEstatica;
+using APCONTA_.Utils.RI.ExibicaoEstatica;
 using System.Data.SqlClient;
 using Dominio.Models;
 using Dominio.Utils;
@@ -32,7 +32,7 @@ using FENTETIA;
 using DevExpress.Utils;
 using Newtonsoft.Json;
 
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
     public partial class ConsultarLotesEnviadosForm : MasterBaseForm
     {

@@ -25,7 +25,7 @@ using GuiaSADT_TISS_3_02_00 = Dominio.Models.GUIA_GSD_GuiaSADT_TISS_3_02_00;
 
 #endregion
 
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
     public partial class EntregaLotes: MasterBaseForm
     {

@@ -1,4 +1,4 @@
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
     using Business;
     using Business.BusinessProcess;
@@ -34,10 +34,10 @@ namespace IXLALIO.Forms
     using FENTETIA.Fendarix.TISS_3_03_00.Consulta;
     using FENTETIA.Fendarix.TISS_3_03_00.Odonto;
     using TemproBibliotecas;
-    using IXLALIO.Utils.Async;
-    using IXLALIO.Utils.Enuns;
-    using IXLALIO.Utils;
-    using IXLALIO.Utils.RI;
+    using APCONTA_.Utils.Async;
+    using APCONTA_.Utils.Enuns;
+    using APCONTA_.Utils;
+    using APCONTA_.Utils.RI;
 
     public partial class LotesEnviarForm : MasterBaseForm
     {

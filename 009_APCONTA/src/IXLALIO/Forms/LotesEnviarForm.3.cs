@@ -11,8 +11,8 @@ using Dominio.Models;
 using Dominio.Models.GARVIMEX;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
-using IXLALIO.Dominio.Tempro.Models;
-using IXLALIO.Utils.Async;
+using APCONTA_.Dominio.Tempro.Models;
+using APCONTA_.Utils.Async;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,17 +21,17 @@ using System.Windows.Forms;
 using System.Xml;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using System.Linq.Expressions;
-using IXLALIO.Business.Tempro.BusinessProcess;
+using APCONTA_.Business.Tempro.BusinessProcess;
 #endregion
 #region Usings do Cliente
-using IXLALIO.ObjetosBind;
-using IXLALIO.ObjetosBind.Proxies;
-using IXLALIO.Utils;
-using IXLALIO.Utils.Enuns;
+using APCONTA_.ObjetosBind;
+using APCONTA_.ObjetosBind.Proxies;
+using APCONTA_.Utils;
+using APCONTA_.Utils.Enuns;
 using _RotinasExternas;
-using IXLALIO.Utils.RI;
+using APCONTA_.Utils.RI;
 using DevExpress.XtraGrid;
-using IXLALIO.Dominio.Tempro.Repositorio;
+using APCONTA_.Dominio.Tempro.Repositorio;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
 using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
@@ -60,7 +60,7 @@ using GerapWeb_RI;
 using System.Data.SqlClient;
 using System.Reflection;
 #endregion
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
     public partial class LotesEnviarForm : MasterBaseForm
     {

@@ -5,8 +5,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using IXLALIO.Utils;
-using IXLALIO.Utils.RI;
+using APCONTA_.Utils;
+using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
 using DevExpress.Data;
@@ -22,7 +22,7 @@ using WS_TISSV2_02_03;
 
 #endregion
 
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
     public partial class LotesEnviarForm : MasterBaseForm
     {

@@ -1,12 +1,12 @@
-using IXLALIO.Business;
-using IXLALIO.Business.LogicaAplicacao;
-using IXLALIO.Business.Validacoes;
-using IXLALIO.Forms.Forms_Desktop;
-using IXLALIO.Forms.Helpers;
-using IXLALIO.Forms.Lotes;
-using IXLALIO.Forms.Utils;
-using IXLALIO.Utils;
-using IXLALIO.Utils.RI;
+using APCONTA_.Business;
+using APCONTA_.Business.LogicaAplicacao;
+using APCONTA_.Business.Validacoes;
+using APCONTA_.Forms.Forms_Desktop;
+using APCONTA_.Forms.Helpers;
+using APCONTA_.Forms.Lotes;
+using APCONTA_.Forms.Utils;
+using APCONTA_.Utils;
+using APCONTA_.Utils.RI;
 using CNNEnvioDados;
 using Dominio;
 using Dominio.Models;
@@ -18,7 +18,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WS_TISSV2_02_03;
 
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
     public partial class LotesEnviarForm : MasterBaseForm
     {

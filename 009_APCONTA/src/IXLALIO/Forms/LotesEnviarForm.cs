@@ -1,6 +1,6 @@
-using IXLALIO.ObjetosBind;
-using IXLALIO.Utils.Central;
-using IXLALIO.Utils.RI;
+using APCONTA_.ObjetosBind;
+using APCONTA_.Utils.Central;
+using APCONTA_.Utils.RI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
     /// <summary>
     /// Tela de Enviar Lote de Guia.

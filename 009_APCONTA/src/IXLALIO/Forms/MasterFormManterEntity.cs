@@ -1,10 +1,10 @@
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
-using IXLALIO.Utils;
-using IXLALIO.Utils.Enuns;
-using IXLALIO.Utils.RI;
-using IXLALIO.Utils.RI.AttributesRI;
+using APCONTA_.Utils;
+using APCONTA_.Utils.Enuns;
+using APCONTA_.Utils.RI;
+using APCONTA_.Utils.RI.AttributesRI;
 using Dominio.Models;
 using Dominio.Utils;
 using Dominio.Utils.DTO;
@@ -25,9 +25,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Business.Objetos;
 using FENTETIA;
-using RI = IXLALIO.Utils.RI;
+using RI = APCONTA_.Utils.RI;
 
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
     /// <summary>
     /// Base window for keeping one entity record at a time through the toolbar: add, edit, delete,
@@ -134,11 +134,11 @@ namespace IXLALIO.Forms
                 // ready for a new record.
                 if (_bind != null && _bind.Current != null)
                 {
-                    DefinirItensVisualizacao(IXLALIO.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
+                    DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                 }
                 else
                 {
-                    DefinirItensVisualizacao(IXLALIO.Utils.Enuns.DefineItensHabilitados.INCLUIR);
+                    DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.INCLUIR);
                 }
                 this.GridBehavior();
             }
@@ -158,7 +158,7 @@ namespace IXLALIO.Forms
                 this.ExpressionDefault = ExpressionDefault;
                 validationProvider = _provider;
                 // This overload always opens in edit mode, whether or not bind has a current item.
-                DefinirItensVisualizacao(IXLALIO.Utils.Enuns.DefineItensHabilitados.ALTERAR);
+                DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.ALTERAR);
                 this.GridBehavior();
             }
             catch (Exception ex) { throw new Exception(ex.Message); }
@@ -198,7 +198,7 @@ namespace IXLALIO.Forms
                     bind.Clear();
                 }
                 bind.AddNew();
-                DefinirItensVisualizacao(IXLALIO.Utils.Enuns.DefineItensHabilitados.INCLUIR);
+                DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.INCLUIR);
                 form.Text = RI._RI.Mensagem("MSG07", BuscarNomeGuia());
 
                 ExecuteRefreshBinding(new RefreshBindingSourceEvents() { IsCancelEdit = false, IsNew = true });
@@ -215,7 +215,7 @@ namespace IXLALIO.Forms
                 CheckProfissionais();
                 if (IsDeletedMessage() == DialogResult.None)
                 {
-                    DefinirItensVisualizacao(IXLALIO.Utils.Enuns.DefineItensHabilitados.ALTERAR);
+                    DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.ALTERAR);
                     // Editing clears iNumeroLote on any entity that has it. The refresh shows the
                     // null in the bound controls at once.
                     if (bind != null && bind.Current != null && bind.Current.GetType().GetProperty("iNumeroLote") != null)
@@ -294,7 +294,7 @@ namespace IXLALIO.Forms
                 this.bindingSourceMestre = bind.Current;
                 RI._RI.LimparErros(ref validationProvider);
 
-                DefinirItensVisualizacao(IXLALIO.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
+                DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                 if (!flagNew)
                 {
                     // Reloads the stored version of the record. A null result means it is no
@@ -320,7 +320,7 @@ namespace IXLALIO.Forms
                             }
                             catch (Exception) { }
                             bind.DataSource = last;
-                            DefinirItensVisualizacao(IXLALIO.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
+                            DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                         }
                         else
                         {
@@ -360,7 +360,7 @@ namespace IXLALIO.Forms
                                 catch (Exception) { }
                                 this.bindingSourceMestre = last;
                                 bind.DataSource = last;
-                                DefinirItensVisualizacao(IXLALIO.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
+                                DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                             }
                         }
                         catch (Exception)
@@ -412,7 +412,7 @@ namespace IXLALIO.Forms
                     form.Text = RI._RI.Mensagem("MSG06", BuscarNomeGuia(), this.bindingSourceMestre.sNumeroGuiaPrestador, this.bindingSourceMestre.sNomeBeneficiario);
                 }
                 catch (Exception){ }
-                DefinirItensVisualizacao(IXLALIO.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
+                DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                 bind.CurrencyManager.Refresh();
                 XtraMessageBox.Show(RI._RI.Mensagem("MSG10"), "Sucesso!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
@@ -950,7 +950,7 @@ namespace IXLALIO.Forms
             // btnEnviarWebServiceMaster
             // 
             this.btnEnviarWebServiceMaster.Caption = "Enviar webservice";
-            this.btnEnviarWebServiceMaster.Glyph = global::IXLALIO.Properties.Resources._1438037666_network;
+            this.btnEnviarWebServiceMaster.Glyph = global::APCONTA_.Properties.Resources._1438037666_network;
             this.btnEnviarWebServiceMaster.Id = 8;
             this.btnEnviarWebServiceMaster.Name = "btnEnviarWebServiceMaster";
             this.btnEnviarWebServiceMaster.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -960,7 +960,7 @@ namespace IXLALIO.Forms
             // btnRecursarMaster
             // 
             this.btnRecursarMaster.Caption = "Recursar";
-            this.btnRecursarMaster.Glyph = global::IXLALIO.Properties.Resources.clipboard_task;
+            this.btnRecursarMaster.Glyph = global::APCONTA_.Properties.Resources.clipboard_task;
             this.btnRecursarMaster.Id = 10;
             this.btnRecursarMaster.Name = "btnRecursarMaster";
             this.btnRecursarMaster.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;

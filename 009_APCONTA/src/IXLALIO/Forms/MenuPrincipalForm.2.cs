@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
     public partial class MenuPrincipalForm : DevExpress.XtraBars.Ribbon.RibbonForm
     {

@@ -6,15 +6,12 @@ using DevExpress.XtraBars.Docking2010.Views.Tabbed;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraPrinting;
-using Dominio.Configurations;
 using Dominio.Models;
 using Dominio.Utils;
 using Dominio.Utils.DTO;
 using Dominio.Utils.Extensoes;
-using GerapWeb_Model_2._0;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
-using ParametrosTISS;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,26 +19,16 @@ using System.Linq.Expressions;
 using System.Net;
 using System.Security.Principal;
 using System.Windows.Forms;
-using WSTISS_3_01_02.Utils;
-using _RotinasExternas;
 using Atualizador_Startiss_APP.Utils;
 using AtualizacaoApps;
 using AtualizacaoApps.DTO;
-using BibliotecaCalendario;
 using Business.Utils;
-using WSTISS_2_03_03.Utils;
-using Dominio.Models.SistemaAtualizador;
 using System.Windows.Forms.VisualStyles;
-using Dominio.Utils.Interfaces;
-using WCF_GuiasGARVIMEX.Utils.Integration;
-using Dominio.Context;
-using Atualizador;
-using Atualizador.BO;
-using IXLALIO.DTO.Sistema;
-using IXLALIO.Utils.RI;
-using RI = IXLALIO.Utils.RI;
+using APCONTA_.DTO.Sistema;
+using APCONTA_.Utils.RI;
+using RI = APCONTA_.Utils.RI;
 
-namespace IXLALIO.Forms
+namespace APCONTA_.Forms
 {
     public partial class MenuPrincipalForm : DevExpress.XtraBars.Ribbon.RibbonForm
     {
@@ -504,7 +491,6 @@ namespace IXLALIO.Forms
             }
         }
 
-        private Dominio.Models.TSW_PRG_ParametrosGerais param { get; set; }
         Atualizador_Startiss_APP.Utils.VerificarAtualizacao AtualizacaoAutomatica { get; set; }
 
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>> lstLotesGerados { get; set; }

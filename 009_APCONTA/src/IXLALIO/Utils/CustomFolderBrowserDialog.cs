@@ -4,7 +4,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Drawing;
 
-namespace IXLALIO.Utils
+namespace APCONTA_.Utils
 {
     /// <summary>
     /// Diálogo customizado para seleção de pasta em ambientes virtualizados (Citrix)

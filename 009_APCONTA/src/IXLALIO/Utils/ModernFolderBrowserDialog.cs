@@ -2,7 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
-namespace IXLALIO.Utils
+namespace APCONTA_.Utils
 {
     /// <summary>
     /// Wrapper que usa o seletor de pasta moderno (IFileOpenDialog com FOS_PICKFOLDERS).

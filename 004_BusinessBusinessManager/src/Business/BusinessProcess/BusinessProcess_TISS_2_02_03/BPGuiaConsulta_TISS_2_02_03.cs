@@ -12,7 +12,7 @@ using Dominio.Models;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
 using Business.BusinessManager.BusinessManager_TISS_2_02_03.DMs;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using Business.Objetos;
 using Newtonsoft.Json;
 

@@ -6,23 +6,19 @@ using Dominio.Models;
 using System.Linq.Expressions;
 using Business.BusinessManager;
 using System.Collections;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using Business.Objetos;
 using System.Data.Entity;
 using Business.BusinessManager.BusinessManager_TISS_2_02_03;
 using Dominio.Utils;
 using Dominio;
 using System.Data;
-using WCF_GuiasGARVIMEX;
-using DevExpress.XtraEditors;
 using Newtonsoft.Json;
 using Dominio.Utils.Extensoes;
 using FENTETIA;
 using Business.Objetos.Relatorios;
 using Business.Library;
 using Business.BusinessManager.BusinessManager_TISS_2_02_03.DMs;
-using Business.BusinessManager.BusinessManager_TISS_2_02_03.AuxClasses;
-using Business.BusinessManager.BusinessManager_TISS_2_02_03.Factory;
 
 namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 {

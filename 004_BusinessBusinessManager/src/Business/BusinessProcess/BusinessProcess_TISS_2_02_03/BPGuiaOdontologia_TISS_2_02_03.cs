@@ -10,7 +10,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Text;
 
 namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03

@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Linq.Dynamic;
+using System.Linq.Dynamic.Core;
 using System.Text;
 using Business.BusinessManager.BusinessManager_TISS_2_02_03;
 using Dominio.Models;
@@ -12,7 +12,6 @@ using Business.Objetos;
 using Business.Objetos.Relatorios;
 using Business.BusinessManager.BusinessManager_TISS_2_02_03.DMs;
 using Newtonsoft.Json;
-using EZDeskSCC.Utilities;
 using Dominio.Utils.Extensoes;
 using System.Data;
 using System.Data.Common;
@@ -43,7 +42,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         {
             using (BMGuiaSPSADT bm = new BMGuiaSPSADT())
             {
-                GUIA_GSD_GuiaSADT guia = bm.FindBy<GUIA_GSD_GuiaSADT>(t => t.iControleGSD == ID);
+                GUIA_GSD_GuiaSADT guia = bm.FindBy(t => t.iControleGSD == ID);
 
                 if (guia != null)
                     return guia.iNumeroLote;
@@ -173,7 +172,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         {
             using (BMGuiaSPSADT bm = new BMGuiaSPSADT())
             {
-                return bm.FindBy<GUIA_GSD_GuiaSADT>(t => t.iControleGSD == entity.iControleGSD) != null;
+                return bm.FindBy(t => t.iControleGSD == entity.iControleGSD) != null;
             }
         }
 
@@ -687,7 +686,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                 {
                     // Excluding the target iControlePRT keeps forms that are already reassigned
                     // from being processed again.
-                    guias = bmGuia.ListWithRelationship<GUIA_GSD_GuiaSADT>(t => t.sRegistroANS.Equals(prestador.TSW_OPR_Operadoras.sCodFontePagadora) &&
+                    guias = bmGuia.ListWithRelationship(t => t.sRegistroANS.Equals(prestador.TSW_OPR_Operadoras.sCodFontePagadora) &&
                         t.TSW_PRT_Prestadores.sNumeroDocumento.Equals(prestador.sNumeroDocumento)
                         && t.iControlePRT != prestador.iControlePRT, t => t.GUIA_GSOD_GuiaSADT_OutrasDespesas,
                         t => t.GUIA_GSPC_GuiaSADT_Procedimentos.Select(p => p.GUIA_GSPE_GuiaSADT_ProcedimentosEquipe),

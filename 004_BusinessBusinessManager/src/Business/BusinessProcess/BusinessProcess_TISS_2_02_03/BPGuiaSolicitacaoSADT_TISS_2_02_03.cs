@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using Dominio.Models;
-using Business.Context;
 using Business.BusinessManager.BusinessManager_TISS_2_02_03;
 using Newtonsoft.Json;
 using Dominio.Utils;

@@ -7,10 +7,7 @@ using Dominio.Models;
 using Dominio.Utils;
 
 using Business.BusinessManager.BusinessManager_TISS_3_01_00;
-using Business.Utils;
 using Business.Objetos.Relatorios.TISS_3_01_00;
-using Business.Enums;
-using Business.Utils.TISS_3_01_00;
 
 namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
 {
@@ -326,6 +323,28 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
             using (BMGuiaResumoInternacao_TISS_3_01_00 instanceOfBM = new BMGuiaResumoInternacao_TISS_3_01_00())
             {
                 instanceOfBM.AtualizacaoGuias(sRegistroANS, sNumeroDocumento, icontrolePRT);
+            }
+        }
+
+        /// <summary>
+        /// True when the stay belongs to a medical account: an individual fee form
+        /// (Honorário Individual) of the same provider names this form as its hospital stay
+        /// request (sNumeroGuiaSolicInternacao). Such a form is not changed any more.
+        /// </summary>
+        public bool GuiaTemContaAssociada(int iControleGRI)
+        {
+            GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00 guia;
+            using (BMGuiaResumoInternacao_TISS_3_01_00 instanceOfBM = new BMGuiaResumoInternacao_TISS_3_01_00())
+            {
+                guia = instanceOfBM.FindBy(t => t.iControleGRI == iControleGRI);
+            }
+
+            if (guia == null || string.IsNullOrEmpty(guia.sNumeroGuiaPrestador))
+                return false;
+
+            using (BMGuiaHonorarioIndividual_TISS_3_01_00 bmHonorario = new BMGuiaHonorarioIndividual_TISS_3_01_00())
+            {
+                return bmHonorario.FindBy(t => t.iControlePRT == guia.iControlePRT && t.sNumeroGuiaSolicInternacao == guia.sNumeroGuiaPrestador) != null;
             }
         }
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using Dominio.Models;
-using Business.Context;
 using Business.BusinessManager.BusinessManager_TISS_3_01_00;
 using Dominio.Utils;
 

@@ -1,10 +1,10 @@
-namespace Dominio.Models.Partials.TISS_3_01_00
+namespace Dominio.Models
 {
     /// <summary>
-    /// Declared in the TISS_3_01_00 namespace even though the name carries 3_02_00; it is distinct
-    /// from the context's type of the same name in Dominio.Models.
+    /// The grid-editing part of the context's teeth entity; its columns are in
+    /// Models/GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00.cs.
     /// </summary>
-    public class GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00 : GridEditable<GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00>
+    public partial class GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00 : Partials.GridEditable<GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00>
     {
 
     }

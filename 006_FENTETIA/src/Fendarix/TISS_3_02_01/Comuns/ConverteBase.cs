@@ -5,7 +5,7 @@ using FENTETIA.Fendarix.TISS_3_02_01.Infra;
 
 namespace FENTETIA.Fendarix.TISS_3_02_01.Comuns
 {
-    public abstract class ConverteBase
+    public abstract partial class ConverteBase
     {
         /// <summary>
         /// Lists the instance methods, public and non-public, of the runtime type, so a derived

@@ -66,7 +66,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Infra
             }
         }
 
-        public static string ReplaceItem(Object obj)
+        public static string ReplaceItem(this Object obj)
         {
             if (obj == null) return null;
             // Reverses the "Item" prefix that XmlSerializer puts on enum members with numeric
@@ -220,7 +220,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Infra
             }
         }
 
-        public static T ParseEnum<T>(object objeto, string nomePropriedade, string valor) where T : struct
+        public static T ParseEnum<T>(this object objeto, string nomePropriedade, string valor) where T : struct
         {
             // If any member of the enum starts with "Item", the prefix is added to every input
             // value, matching the names XmlSerializer generates. Parsing ignores case.
@@ -236,7 +236,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Infra
             return valorEnum;
         }
 
-        public static T Parse<T>(object objeto, string nomePropriedade, object valor)
+        public static T Parse<T>(this object objeto, string nomePropriedade, object valor)
         {
             try
             {

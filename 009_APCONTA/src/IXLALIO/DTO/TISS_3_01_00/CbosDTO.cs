@@ -1,4 +1,4 @@
-namespace IXLALIO.DTO.TISS_3_01_00
+namespace APCONTA_.DTO.TISS_3_01_00
 {
     /// <summary>
     /// Plain record for a CBOS code row. It has no grid or filter attributes.

@@ -7,9 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
-using IXLALIO.Utils.RI;
+using APCONTA_.Utils.RI;
 
-namespace IXLALIO.Forms.TISS_2_02_03
+namespace APCONTA_.Forms.TISS_2_02_03
 {
     public partial class CadastroOPM_TISS_2_02_03 : MasterFormManterEntity
     {
@@ -92,7 +92,7 @@ namespace IXLALIO.Forms.TISS_2_02_03
                 // made for that provider.
                 modelo.iControlePRT = _Globais.PrestadorLogado.iControlePRT;
 
-                if (!BPMasterManter.Using<BPOrtesesProteses>().GetIsProcedimentoCadastrador(modelo, IXLALIO.Utils.RI._Globais.PrestadorLogado.iControlePRT))
+                if (!BPMasterManter.Using<BPOrtesesProteses>().GetIsProcedimentoCadastrador(modelo, APCONTA_.Utils.RI._Globais.PrestadorLogado.iControlePRT))
                 {
                     // The master entity must be set before the base save, which persists it.
                     bindingSourceMestre = modelo;

@@ -1,6 +1,6 @@
-using IXLALIO.Classes;
-using IXLALIO.Classes.Basicos;
-using IXLALIO.Classes.Compartilhado;
+using APCONTA_.Classes;
+using APCONTA_.Classes.Basicos;
+using APCONTA_.Classes.Compartilhado;
 using Business;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
@@ -13,7 +13,7 @@ using Dominio;
 using System;
 using System.Windows.Forms;
 
-namespace IXLALIO.Forms.TISS_2_02_03
+namespace APCONTA_.Forms.TISS_2_02_03
 {
     public partial class GuiaHonorarioIndividualForm_TISS_2_02_03 : MasterFormManterEntity
     {

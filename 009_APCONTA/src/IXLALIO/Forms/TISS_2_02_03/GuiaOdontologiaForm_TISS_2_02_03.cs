@@ -1,15 +1,15 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using IXLALIO.Utils;
-using IXLALIO.Utils.RI;
-using IXLALIO.Utils.Enuns;
+using APCONTA_.Utils;
+using APCONTA_.Utils.RI;
+using APCONTA_.Utils.Enuns;
 using Business.Objetos;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Dominio.Models;
 
-namespace IXLALIO.Forms.TISS_2_02_03
+namespace APCONTA_.Forms.TISS_2_02_03
 {
     public partial class GuiaOdontologiaForm_TISS_2_02_03 : MasterFormManterEntity
     {

@@ -1,4 +1,4 @@
-namespace IXLALIO.Forms.TISS_2_02_03
+namespace APCONTA_.Forms.TISS_2_02_03
 {
 	public partial class GuiaResumoInternacaoForm_TISS_2_02_03 : MasterFormManterEntity
 	{
@@ -88,7 +88,7 @@ namespace IXLALIO.Forms.TISS_2_02_03
 			this.bteNumCarteiraBeneficiario.Properties.Appearance.Options.UseBackColor = true;
 			serializableAppearanceObject1.Options.UseImage = true;
 			this.bteNumCarteiraBeneficiario.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, global::IXLALIO.Properties.Resources.RibbonPrintPreview_ShowNextPage, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, false)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, global::APCONTA_.Properties.Resources.RibbonPrintPreview_ShowNextPage, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, false)});
 			this.bteNumCarteiraBeneficiario.Properties.Mask.EditMask = "[0-9]{1,20}";
 			this.bteNumCarteiraBeneficiario.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
 			this.bteNumCarteiraBeneficiario.Properties.MaxLength = 20;

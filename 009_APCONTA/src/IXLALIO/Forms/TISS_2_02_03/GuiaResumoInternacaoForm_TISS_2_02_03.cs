@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using IXLALIO.Business.TISS.Class;
-using IXLALIO.Business.TISS.Forms.GuiaResumoInternacao;
-using IXLALIO.Business.TISS.Model;
+using APCONTA_.Business.TISS.Class;
+using APCONTA_.Business.TISS.Forms.GuiaResumoInternacao;
+using APCONTA_.Business.TISS.Model;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -14,7 +14,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 
 
-namespace IXLALIO.Forms.TISS_2_02_03
+namespace APCONTA_.Forms.TISS_2_02_03
 {
     public partial class GuiaResumoInternacaoForm_TISS_2_02_03 : MasterFormManterEntity
     {

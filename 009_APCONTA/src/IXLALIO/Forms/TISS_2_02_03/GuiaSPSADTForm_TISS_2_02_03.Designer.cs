@@ -1,4 +1,4 @@
-namespace IXLALIO.Forms.TISS_2_02_03 {
+namespace APCONTA_.Forms.TISS_2_02_03 {
     partial class GuiaSPSADTForm_TISS_2_02_03 {
         private void InitializeComponentPart3() {
             //
@@ -100,7 +100,7 @@ namespace IXLALIO.Forms.TISS_2_02_03 {
             // 
             this.bteNomeProfissionalAbaEquipe.AutoHeight = false;
             this.bteNomeProfissionalAbaEquipe.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, global::IXLALIO.Properties.Resources.RibbonPrintPreview_Zoom, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), new DevExpress.Utils.SerializableAppearanceObject(), "", null, null, true)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, global::APCONTA_.Properties.Resources.RibbonPrintPreview_Zoom, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), new DevExpress.Utils.SerializableAppearanceObject(), "", null, null, true)});
             this.bteNomeProfissionalAbaEquipe.MaxLength = 70;
             this.bteNomeProfissionalAbaEquipe.Name = "bteNomeProfissionalAbaEquipe";
             this.bteNomeProfissionalAbaEquipe.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteNomeProfissionalAbaEquipe_ButtonClick);

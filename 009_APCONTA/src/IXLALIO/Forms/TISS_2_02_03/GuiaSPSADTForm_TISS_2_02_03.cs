@@ -1,4 +1,4 @@
-using IXLALIO.Class;
+using APCONTA_.Class;
 using Business;
 using Business.TRANSACTION;
 using DevExpress.XtraBars;
@@ -15,7 +15,7 @@ using FENDARIX.BUSINESS;
 using TiSS;
 using TISS_CLASS;
  
-namespace IXLALIO.Forms.TISS_2_02_03
+namespace APCONTA_.Forms.TISS_2_02_03
 {
     public partial class GuiaSPSADTForm_TISS_2_02_03 : MasterFormManterEntity
     {

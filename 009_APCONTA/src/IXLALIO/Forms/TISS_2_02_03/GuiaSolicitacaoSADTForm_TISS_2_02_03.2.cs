@@ -1,4 +1,4 @@
-using IXLALIO.Utils.RI;
+using APCONTA_.Utils.RI;
 using Business;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
@@ -17,9 +17,9 @@ using TelleVan;
 using DevExpress.XtraEditors;
 using WS_TISSV2_02_03.tissVerificaElegibilidade;
 using WS_TISSV2_02_03;
-using IXLALIO.Utils;
+using APCONTA_.Utils;
 
-namespace IXLALIO.Forms.TISS_2_02_03
+namespace APCONTA_.Forms.TISS_2_02_03
 {
     public partial class GuiaSolicitacaoSADTForm_TISS_2_02_03 : Form
     {

@@ -1,4 +1,4 @@
-namespace IXLALIO.Forms.TISS_2_02_03
+namespace APCONTA_.Forms.TISS_2_02_03
 {
     public partial class GuiaSolicitacaoSADTForm_TISS_2_02_03
     {

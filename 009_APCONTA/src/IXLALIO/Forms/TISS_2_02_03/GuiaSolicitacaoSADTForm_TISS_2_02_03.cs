@@ -1,4 +1,4 @@
-using IXLALIO.Utils;
+using APCONTA_.Utils;
 using Compo.Medico;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
@@ -14,7 +14,7 @@ using Dominio.Services.ViewModels.TISS.WebServiceXml;
 using Tempro.Consumo.API;
 using DevExpress.XtraReports.UI;
 using Dominio.Services.ViewModels.TISS.WSViewModel;
-using IXLALIO.Utils.RI;
+using APCONTA_.Utils.RI;
 using Dominio.Enums.GuiaMedicoSADT.TipoTransacao;
 using Dominio.Services.ViewModels.TISS;
 using Dominio.Enums.GuiaMedicoSADT.TipoCarater;
@@ -29,14 +29,14 @@ using System.Runtime.InteropServices.ComTypes;
 using Dominio.Enums.GuiaMedicoSADT.StatusGuia;
 using Dominio.Enums.GuiaMedicoSADT.TipoGlosa;
 using DevExpress.Utils;
-using IXLALIO.Forms.TISS_2_02_03.Modais.ProprioBcard;
+using APCONTA_.Forms.TISS_2_02_03.Modais.ProprioBcard;
 using Dominio.Classes;
 using DevExpress.XtraPdfViewer.Barcode;
-using IXLALIO.Forms.TISS_2_02_03.Modais;
+using APCONTA_.Forms.TISS_2_02_03.Modais;
 using FENTETIA.Classes;
 using ObsaVex;
-using IXLALIO.Utils.GuiaMSSO;
-using IXLALIO.Utils.RN;
+using APCONTA_.Utils.GuiaMSSO;
+using APCONTA_.Utils.RN;
 using DevExpress.XtraGrid.Views.Grid;
 using ImportarGuias;
 using Microsoft.SqlServer.Management.Smo;
@@ -54,7 +54,7 @@ using Dominio.Services.ViewModels.TISS.VersaoTISSApp;
 using WS_TISSV2_02_03.tissSolicitaStatusAutorizacao;
 using WS_TISSV2_02_03.tissSolicitacaoProcedimento;
 
-namespace IXLALIO.Forms.TISS_2_02_03
+namespace APCONTA_.Forms.TISS_2_02_03
 {
     /// <summary>
     /// Guia de Solicitação de Procedimentos e Exames - Versão 2.02.03
@@ -63,7 +63,7 @@ namespace IXLALIO.Forms.TISS_2_02_03
     {
         private bool IsDetalhada { get; set; }
         private GUIA_GSS_GuiaSolicitacaoSADT guiaClone { get; set; }
-        IXLALIO.Utils.Async.ExecuteAsyncWebForms webAsyn = new IXLALIO.Utils.Async.ExecuteAsyncWebForms();
+        APCONTA_.Utils.Async.ExecuteAsyncWebForms webAsyn = new APCONTA_.Utils.Async.ExecuteAsyncWebForms();
         /// <summary>
         /// Starts true, so the procedures grid counts as free of errors until something sets it
         /// false.
@@ -186,7 +186,7 @@ namespace IXLALIO.Forms.TISS_2_02_03
         {
             // INIT runs inside ExecuteWithTryCath, so an error while loading is handled by that
             // wrapper and does not stop the form from opening.
-            IXLALIO.Utils.RI.Tratamento.ExecuteWithTryCath(() =>
+            APCONTA_.Utils.RI.Tratamento.ExecuteWithTryCath(() =>
             {
                 this.INIT();
             });
@@ -194,12 +194,12 @@ namespace IXLALIO.Forms.TISS_2_02_03
 
         private void btnNumeroCarteira_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            IXLALIO.Utils.RI.Tratamento.ExecuteWithTryCath(() =>
+            APCONTA_.Utils.RI.Tratamento.ExecuteWithTryCath(() =>
             {
                 // Eligibility is checked only when the proxy setting is "SIM" or the network
                 // reports that no proxy is needed; otherwise the user is sent to the system
                 // parameters screen and no request is made.
-                if (!IXLALIO.Utils.RI._Globais.vg_proxy_ativo.Equals("SIM") && IXLALIO.Utils.RI._RI.ProxyRequired())
+                if (!APCONTA_.Utils.RI._Globais.vg_proxy_ativo.Equals("SIM") && APCONTA_.Utils.RI._RI.ProxyRequired())
                 {
                     XtraMessageBox.Show(
                     "A rede necessita de proxy, favor verificar na tela de \"Parâmetros do Sistema\".",
@@ -227,7 +227,7 @@ namespace IXLALIO.Forms.TISS_2_02_03
 
         private void txtNomeProfissionalSolicitante_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            IXLALIO.Utils.RI.Tratamento.ExecuteWithTryCath(() =>
+            APCONTA_.Utils.RI.Tratamento.ExecuteWithTryCath(() =>
             {
                 // The professional lookup is laid exactly over the name box, at the same position
                 // and size, so its popup opens where the user clicked.

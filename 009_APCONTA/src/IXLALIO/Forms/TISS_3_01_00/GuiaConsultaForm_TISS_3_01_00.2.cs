@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using IXLALIO;
-using IXLALIO.Telas;
+using APCONTA_;
+using APCONTA_.Telas;
 using FENTETIA;
 using Empresas;
 using PrestadorSolicitante;
@@ -15,7 +15,7 @@ using Funcoes;
 using _serviceHonorarios;
 using FichaMedica;
 
-namespace IXLALIO.Forms.TISS_3_01_00
+namespace APCONTA_.Forms.TISS_3_01_00
 {
     public partial class GuiaConsultaForm_TISS_3_01_00 : MasterFormManterEntity
     {

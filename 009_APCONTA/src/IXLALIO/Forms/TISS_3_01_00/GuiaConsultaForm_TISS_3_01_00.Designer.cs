@@ -1,4 +1,4 @@
-namespace IXLALIO.Forms.TISS_3_01_00
+namespace APCONTA_.Forms.TISS_3_01_00
 {
     partial class GuiaConsultaForm_TISS_3_01_00
     {
@@ -824,7 +824,7 @@ namespace IXLALIO.Forms.TISS_3_01_00
             this.txtNomeProfissionalExecutante.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
             this.txtNomeProfissionalExecutante.Properties.Appearance.Options.UseBackColor = true;
             this.txtNomeProfissionalExecutante.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleLeft, global::IXLALIO.Properties.Resources.RibbonPrintPreview_ZoomIn, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, true)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleLeft, global::APCONTA_.Properties.Resources.RibbonPrintPreview_ZoomIn, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "", null, null, true)});
             this.txtNomeProfissionalExecutante.Properties.MaxLength = 70;
             this.txtNomeProfissionalExecutante.Size = new System.Drawing.Size(216, 22);
             this.txtNomeProfissionalExecutante.StyleController = this.lcPrincipalGuias;
@@ -887,7 +887,7 @@ namespace IXLALIO.Forms.TISS_3_01_00
             this.txtNumCarteiraBeneficiario.Location = new System.Drawing.Point(15, 113);
             this.txtNumCarteiraBeneficiario.Name = "txtNumCarteiraBeneficiario";
             this.txtNumCarteiraBeneficiario.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleLeft, global::IXLALIO.Properties.Resources.RibbonPrintPreview_ShowNextPage, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject2, "", null, null, true)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleLeft, global::APCONTA_.Properties.Resources.RibbonPrintPreview_ShowNextPage, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject2, "", null, null, true)});
             this.txtNumCarteiraBeneficiario.Properties.Mask.EditMask = "[a-zA-Z0-9]+";
             this.txtNumCarteiraBeneficiario.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.txtNumCarteiraBeneficiario.Properties.MaxLength = 20;

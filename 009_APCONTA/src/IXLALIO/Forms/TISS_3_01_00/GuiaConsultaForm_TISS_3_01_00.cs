@@ -1,5 +1,5 @@
-using IXLALIO.Utils.Enuns;
-using IXLALIO.Utils.RI;
+using APCONTA_.Utils.Enuns;
+using APCONTA_.Utils.RI;
 using Business;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
@@ -22,7 +22,7 @@ using System.Linq;
 using System.Windows.Forms;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 
-namespace IXLALIO.Forms.TISS_3_01_00
+namespace APCONTA_.Forms.TISS_3_01_00
 {
     public partial class GuiaConsultaForm_TISS_3_01_00 : MasterFormManterEntity
     {
@@ -311,7 +311,7 @@ namespace IXLALIO.Forms.TISS_3_01_00
                 // The care-regime check runs before anything else and only when the configured
                 // exchange version is above 30500, the same threshold the constructor uses to show
                 // the field; with an older version the empty field is accepted.
-                if ((IXLALIO.Utils.RI._Globais.iVersaoTISS > 30500) && valor == "")
+                if ((APCONTA_.Utils.RI._Globais.iVersaoTISS > 30500) && valor == "")
                 {
                     XtraMessageBox.Show("Campo Regime Atendimento é Obrigatório!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;

@@ -1,4 +1,4 @@
-namespace IXLALIO.Forms.TISS_3_01_00
+namespace APCONTA_.Forms.TISS_3_01_00
 {
     public partial class GuiaHonorarioIndividualForm_TISS_3_01_00 : MasterFormManterEntity
     {

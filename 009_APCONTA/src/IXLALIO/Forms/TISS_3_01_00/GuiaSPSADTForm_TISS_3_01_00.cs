@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using IXLALIO.Utils;
+using APCONTA_.Utils;
 using Business.Helpers;
 using Business.Objetos;
 using Business.Repository;
@@ -24,14 +24,14 @@ using Dominio.Utils;
 using Microsoft.Win32;
 using Business.BusinessProcess;
 using System.Linq.Expressions;
-using IXLALIO.Utils.RI;
+using APCONTA_.Utils.RI;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using System.Net.Http;
 using Dominio.Dtos;
 
-namespace IXLALIO.Forms.TISS_3_01_00
+namespace APCONTA_.Forms.TISS_3_01_00
 {
-    public partial class GuiaSPSADTForm_TISS_3_01_00 : IXLALIO.Forms.MasterForm.MasterFormManterEntity
+    public partial class GuiaSPSADTForm_TISS_3_01_00 : APCONTA_.Forms.MasterForm.MasterFormManterEntity
     {
         #region Eventos 
 
@@ -77,7 +77,7 @@ namespace IXLALIO.Forms.TISS_3_01_00
                     // and only the service type and accident indication are enabled.
                     if (string.IsNullOrEmpty(guia.iNumeroLote.ToString()) && !atendimento)
                     {
-                        IXLALIO.Utils.RI._RI._bloqueia_edicao(false, lcPrincipalGuiaSPSADT);
+                        APCONTA_.Utils.RI._RI._bloqueia_edicao(false, lcPrincipalGuiaSPSADT);
                         txtObeservacao.Enabled = false;
                         lueTipoAtendimento.Enabled = true;
                         lueIndicacaoAcidente.Enabled = true;
@@ -360,7 +360,7 @@ namespace IXLALIO.Forms.TISS_3_01_00
                     // on ToString of an empty nullable returning "".
                     if (string.IsNullOrEmpty(guia.iNumeroLote.ToString()))
                     {
-                        IXLALIO.Utils.RI._RI._bloqueia_edicao(false, lcPrincipalGuiaSPSADT);
+                        APCONTA_.Utils.RI._RI._bloqueia_edicao(false, lcPrincipalGuiaSPSADT);
                         txtObeservacao.Enabled = false;
                         lueTipoAtendimento.Enabled = true;
                         lueIndicacaoAcidente.Enabled = true;

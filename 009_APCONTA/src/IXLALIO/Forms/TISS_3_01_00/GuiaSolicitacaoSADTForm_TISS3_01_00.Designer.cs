@@ -1,4 +1,4 @@
-namespace IXLALIO.Forms.TISS_3_01_00
+namespace APCONTA_.Forms.TISS_3_01_00
 {
     partial class GuiaSolicitacaoSADTForm_TISS3_01_00
     {

@@ -6,34 +6,34 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Controls;
 using Dominio.Models;
-using IXLALIO.Utils;
+using APCONTA_.Utils;
 using Dominio;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Filtering.Templates;
-using IXLALIO.Utils.RI;
+using APCONTA_.Utils.RI;
 using Dominio.Utils.ConverteToTISS;
 using Dominio.Integracao.WebService.API;
 using Dominio.Utils.Interfaces;
-using IXLALIO.Utils.WS;
+using APCONTA_.Utils.WS;
 using Dominio.Utils.ConverteToTISS._3_02_00;
-using IXLALIO.Utils.Relatorios._3_02_00;
-using IXLALIO.Models.IntegracaoPlanoPRD;
+using APCONTA_.Utils.Relatorios._3_02_00;
+using APCONTA_.Models.IntegracaoPlanoPRD;
 using DevExpress.XtraPrinting;
 using System.Xml.Schema;
 using Business;
 
 
-namespace IXLALIO.Forms.TISS_3_01_00
+namespace APCONTA_.Forms.TISS_3_01_00
 {
     using Dominio.Models;
     using Utils;
-    using global::IXLALIO.Utils.RI;
+    using global::APCONTA_.Utils.RI;
 
     public partial class GuiaSolicitacaoSADTForm_TISS3_01_00 : Form
     {
-        IXLALIO.Utils.Async.ExecuteAsyncWebForms webAsyn;
+        APCONTA_.Utils.Async.ExecuteAsyncWebForms webAsyn;
         private GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 guiaClone { get; set; }
         private bool IsDetalhada { get; set; }
         private CabecalhoParametros parametrosCabecalho;

@@ -11,22 +11,22 @@ using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using System.Data.Entity;
 using FENTETIA.Fendarix.TISS_3_02_00.ComunsGuia.DadosBeneficiario;
 using DevExpress.XtraEditors;
-using IXLALIO.Forms._Cadastros;
+using APCONTA_.Forms._Cadastros;
 using DevExpress.XtraEditors.Repository;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteRecursoGlosa;
-using IXLALIO._Impressoes.TISS_3_01_00;
-using IXLALIO.Utils.Tiss;
+using APCONTA_._Impressoes.TISS_3_01_00;
+using APCONTA_.Utils.Tiss;
 using DevExpress.XtraPdfViewer;
-using IXLALIO.Forms.TISS_3_01_00;
+using APCONTA_.Forms.TISS_3_01_00;
 using _Tiss3_02_01 = FENTETIA.Fendarix.TISS_3_02_01;
 using FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP;
 using FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa;
 using _Tiss300 = FENTETIA.Fendarix.TISS_3_02_00;
 using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
 
-namespace IXLALIO.Forms.TISS_3_01_00
+namespace APCONTA_.Forms.TISS_3_01_00
 {
     public partial class RecursoGlosaForm : Form
     {
@@ -128,7 +128,7 @@ namespace IXLALIO.Forms.TISS_3_01_00
                 this.RecursoGlosa.sProtocoloRecursado = protocoloRecebimentoRecurso.NrProtocoloRecursoGlosa;
 
 
-                var recursoGlosaModel = IXLALIO.Utils.RI._RI.Clonar<_Modelo.RGS_RecursoGlosa_TISS_3_02_00>(RecursoGlosa);
+                var recursoGlosaModel = APCONTA_.Utils.RI._RI.Clonar<_Modelo.RGS_RecursoGlosa_TISS_3_02_00>(RecursoGlosa);
 
                 string retorno;
                 // A save failure only shows a message. The method still returns true, and the
@@ -171,7 +171,7 @@ namespace IXLALIO.Forms.TISS_3_01_00
                 var valorControleConvenio = GetCurrent().iControleConvenio;
                 // The convenio is fetched again by iControleConvenio and set on the current record
                 // before conversion, so the document carries the convenio found at send time.
-                this.GetCurrent().DEM_Convenios = IXLALIO.Utils.RI._RI.Clonar<IXLALIO.DTO.NOVA_ESTRUTURA._CONVENIO.Convenio_DTO>(Business.BusinessProcess.BPMasterManter.Using<BPConvenio_TISS_3_01_00>().FindBy(
+                this.GetCurrent().DEM_Convenios = APCONTA_.Utils.RI._RI.Clonar<APCONTA_.DTO.NOVA_ESTRUTURA._CONVENIO.Convenio_DTO>(Business.BusinessProcess.BPMasterManter.Using<BPConvenio_TISS_3_01_00>().FindBy(
                     x => x.iControleConvenio == valorControleConvenio)
                     );
 
@@ -233,7 +233,7 @@ namespace IXLALIO.Forms.TISS_3_01_00
 
                 //Buscando convenio para later ser colocado na guia
                 var valorControleConvenio = GetCurrent().iControleConvenio;
-                this.GetCurrent().DEM_Convenios = IXLALIO.Utils.RI._RI.Clonar<IXLALIO.DTO.NOVA_ESTRUTURA._CONVENIO.Convenio_DTO>(Business.BusinessProcess.BPMasterManter.Using<BPConvenio_TISS_3_01_00>().FindBy(
+                this.GetCurrent().DEM_Convenios = APCONTA_.Utils.RI._RI.Clonar<APCONTA_.DTO.NOVA_ESTRUTURA._CONVENIO.Convenio_DTO>(Business.BusinessProcess.BPMasterManter.Using<BPConvenio_TISS_3_01_00>().FindBy(
                     x => x.iControleConvenio == valorControleConvenio)
                     );
                 

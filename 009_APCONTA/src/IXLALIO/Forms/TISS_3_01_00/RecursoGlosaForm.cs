@@ -1,5 +1,5 @@
-using IXLALIO.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
-using IXLALIO.Utils.RI;
+using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
+using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using DevExpress.XtraEditors;
@@ -20,7 +20,7 @@ using System.Net;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 
-namespace IXLALIO.Forms.TISS_3_01_00
+namespace APCONTA_.Forms.TISS_3_01_00
 {
     public partial class RecursoGlosaForm : Form
     {

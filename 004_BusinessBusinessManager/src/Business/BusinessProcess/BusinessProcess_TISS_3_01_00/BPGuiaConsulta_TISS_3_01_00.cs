@@ -1,0 +1,190 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Linq.Expressions;
+using Dominio.Models;
+using Dominio.Utils;
+using Business.BusinessManager_TISS_3_01_00;
+using Business.Objetos;
+
+namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
+{
+    /// <summary>
+    /// Business rules over GUIA_GCS_GuiaConsulta_TISS_3_02_00, reached through BPMasterManter; each call opens its own
+    /// BMGuiaConsulta_TISS_3_01_00 and disposes it before returning.
+    /// </summary>
+    public partial class BPGuiaConsulta_TISS_3_01_00 : IBusinessProcess<GUIA_GCS_GuiaConsulta_TISS_3_02_00>
+    {
+        internal BPGuiaConsulta_TISS_3_01_00()
+        {
+        }
+
+        public List<GUIA_GCS_GuiaConsulta_TISS_3_02_00> List()
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.List();
+            }
+        }
+
+        public List<GUIA_GCS_GuiaConsulta_TISS_3_02_00> List(Expression<Func<GUIA_GCS_GuiaConsulta_TISS_3_02_00, bool>> expression)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.List(expression);
+            }
+        }
+
+        public GUIA_GCS_GuiaConsulta_TISS_3_02_00 FindBy(Expression<Func<GUIA_GCS_GuiaConsulta_TISS_3_02_00, bool>> expression)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.FindBy(expression);
+            }
+        }
+
+        public GUIA_GCS_GuiaConsulta_TISS_3_02_00 FindWithRelationship(Expression<Func<GUIA_GCS_GuiaConsulta_TISS_3_02_00, bool>> expressaoCondicao, params Expression<Func<GUIA_GCS_GuiaConsulta_TISS_3_02_00, object>>[] expressaoInclude)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.FindWithRelationship(expressaoCondicao, expressaoInclude);
+            }
+        }
+
+        public List<GUIA_GCS_GuiaConsulta_TISS_3_02_00> ListWithRelationship(Expression<Func<GUIA_GCS_GuiaConsulta_TISS_3_02_00, bool>> expressaoCondicao, params Expression<Func<GUIA_GCS_GuiaConsulta_TISS_3_02_00, object>>[] expressaoInclude)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.ListWithRelationship(expressaoCondicao, expressaoInclude);
+            }
+        }
+
+        public void Insert(GUIA_GCS_GuiaConsulta_TISS_3_02_00 entity)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                bm.Insert(entity);
+            }
+        }
+
+        public void Update(GUIA_GCS_GuiaConsulta_TISS_3_02_00 entity)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                bm.Update(entity);
+            }
+        }
+
+        public void Delete(GUIA_GCS_GuiaConsulta_TISS_3_02_00 entity)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                bm.Delete(entity);
+            }
+        }
+
+        public void UpdateProperty(GUIA_GCS_GuiaConsulta_TISS_3_02_00 entity, string property)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                bm.UpdateProperty(entity, property);
+            }
+        }
+
+        public void UpdateProperty(GUIA_GCS_GuiaConsulta_TISS_3_02_00 entity, params string[] properties)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                bm.UpdateProperty(entity, properties);
+            }
+        }
+
+        public bool ExistEntity(GUIA_GCS_GuiaConsulta_TISS_3_02_00 entity)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.ExistEntity(entity);
+            }
+        }
+
+        public GUIA_GCS_GuiaConsulta_TISS_3_02_00 FindByEntity(GUIA_GCS_GuiaConsulta_TISS_3_02_00 entity)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.FindByEntity(entity);
+            }
+        }
+
+        public GUIA_GCS_GuiaConsulta_TISS_3_02_00 LastOrDefault(string _defaultOrderBy, int? iControlePRT = null)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.LastOrDefault(_defaultOrderBy, iControlePRT);
+            }
+        }
+
+        public List<GUIA_GCS_GuiaConsulta_TISS_3_02_00> GetServerSideWindowsForms(PagingParameters paginacao)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.GetServerSideWindowsForms(paginacao);
+            }
+        }
+
+        public List<GUIA_GCS_GuiaConsulta_TISS_3_02_00> GetServerSideWindowsForms(PagingParameters paginacao, params Expression<Func<GUIA_GCS_GuiaConsulta_TISS_3_02_00, bool>>[] expressionQueries)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.GetServerSideWindowsForms(paginacao, expressionQueries);
+            }
+        }
+
+        public List<GUIA_GCS_GuiaConsulta_TISS_3_02_00> ReturnGuiasSemNumeroLote(PagingParameters paginacao)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.ReturnGuiasSemNumeroLote(paginacao);
+            }
+        }
+
+        public BeneficiarioBind BuscarBeneficiario(string _sNumCarteira)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.BuscarBeneficiario(_sNumCarteira);
+            }
+        }
+
+        public int? HasNumLote(int ID)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.HasNumLote(ID);
+            }
+        }
+
+        public GUIA_GCS_GuiaConsulta_TISS_3_02_00 GetRelatorio(int icontroleGuia = 0)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.GetRelatorio(icontroleGuia);
+            }
+        }
+
+        public List<GUIA_GCS_GuiaConsulta_TISS_3_02_00> GetFilterResult(List<FilterDTO> filtrosList = null)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                return bm.GetFilterResult(filtrosList);
+            }
+        }
+
+        public void AtualizacaoGuias(string sRegistroANS, string sNumeroDocumento, int icontrolePRT)
+        {
+            using (BMGuiaConsulta_TISS_3_01_00 bm = new BMGuiaConsulta_TISS_3_01_00())
+            {
+                bm.AtualizacaoGuias(sRegistroANS, sNumeroDocumento, icontrolePRT);
+            }
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using Dominio.Models;
+
+namespace Business.Objetos.Relatorios
+{
+    /// <summary>
+    /// Print data of a claim form: a JSON copy of GUIA_GHI_GuiaHonorarioIndividual whose code fields the business layer
+    /// turns into descriptions, plus the description and total fields the report shows.
+    /// </summary>
+    public class RGuiaHonorarioIndividual_DTO_TISS_2_02_03
+    {
+        public int iControleGHI { get; set; }
+        public decimal cValorTotal_Geral { get; set; }
+        public DateTime dDataEmissaoGuia { get; set; }
+        public int iControlePRT { get; set; }
+        public int? iNumeroLote { get; set; }
+        public string sCEPExec { get; set; }
+        public string sCodFontePagadora { get; set; }
+        public string sCodigoCNESExec { get; set; }
+        public string sCodigoGrauParticipacao { get; set; }
+        public string sCodigoIBGEExec { get; set; }
+        public string sCodigoTipoLogradouroExec { get; set; }
+        public string sComplementoExec { get; set; }
+        public string sLogradouroExec { get; set; }
+        public string sMunicipioExec { get; set; }
+        public string sNomeBeneficiario { get; set; }
+        public string sNomeContratadoExec { get; set; }
+        public string sNomePlano { get; set; }
+        public string sNumeroCNS { get; set; }
+        public string sNumeroCarteira { get; set; }
+        public string sNumeroDocumentoExec { get; set; }
+        public string sNumeroExec { get; set; }
+        public string sNumeroGuiaPrestador { get; set; }
+        public string sRegistroANS { get; set; }
+        public string sSiglaConselhoExec { get; set; }
+        public string sTipoDocumentoExec { get; set; }
+        public string sTipoFontePagadora { get; set; }
+        public string sUFExec { get; set; }
+        public ICollection<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos> GUIA_GHIP_GuiaHonorarioIndividualProcedimentos { get; set; }
+        public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
+        public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using Dominio.Models;
+
+namespace Business.Objetos.Relatorios.TISS_3_01_00
+{
+    /// <summary>
+    /// Print data of a claim form: a JSON copy of GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00 whose code fields the business layer
+    /// turns into descriptions, plus the description and total fields the report shows.
+    /// </summary>
+    public class RGuiaResumoInternacao_Procedimentos_DTO_TISS_3_01_00
+    {
+        public int iControleGRIP { get; set; }
+        public decimal cPercentualRedAcresc { get; set; }
+        public decimal cQuantidade { get; set; }
+        public decimal cValorTotal { get; set; }
+        public decimal cValorUnitario { get; set; }
+        public DateTime dDataProcedimento { get; set; }
+        public int iControleGRI { get; set; }
+        public int? iSequencialItem { get; set; }
+        public string sCodigoProcedimento { get; set; }
+        public string sCodigoTabela { get; set; }
+        public string sCodigoTecnicaUtilizada { get; set; }
+        public string sCodigoViaAcesso { get; set; }
+        public string sDescricaoProcedimento { get; set; }
+        public string sHoraFinalProcedimento { get; set; }
+        public string sHoraInicioProcedimento { get; set; }
+        public ICollection<GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00> GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00 { get; set; }
+        public GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00 GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00 { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace Dominio.Models
+{
+    public class DM_DEN_Dentes
+    {
+        public string sCodigoDentes { get; set; }
+        public string sDescricaoDentes { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+using System.Collections.Generic;
+
+namespace Dominio.Models
+{
+    public class DM_TTA_TipoAtendimento
+    {
+        public string sCodigoTipoAtendimento { get; set; }
+        public string sDescricaoTipoAtendimento { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+
+namespace Dominio.Models
+{
+    public class GUIA_GOPC_GuiaOdontologia_Procedimentos
+    {
+        public int iControleGOPC { get; set; }
+        public decimal? cFranquiaCopart { get; set; }
+        public decimal? cQuantidadeUS { get; set; }
+        public decimal? cValor { get; set; }
+        public DateTime dDataRealizacao { get; set; }
+        public int iControleGO { get; set; }
+        public int? iQuantidade { get; set; }
+        public string sDescricaoProcedimento { get; set; }
+
+        public virtual GUIA_GO_GuiaOdontologia GUIA_GO_GuiaOdontologia { get; set; }
+
+        /// <summary>
+        /// Not a column: dDataRealizacao as a nullable value for the grids (no date reads as null, a null sets no date).
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public DateTime? dDataRealizacaoNull
+        {
+            get { return dDataRealizacao == default(DateTime) ? (DateTime?)null : dDataRealizacao; }
+            set { dDataRealizacao = value ?? default(DateTime); }
+        }
+    }
+}

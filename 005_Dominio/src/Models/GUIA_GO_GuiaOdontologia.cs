@@ -1,0 +1,50 @@
+using System;
+using System.Collections.Generic;
+
+namespace Dominio.Models
+{
+    public class GUIA_GO_GuiaOdontologia
+    {
+        public GUIA_GO_GuiaOdontologia()
+        {
+            this.GUIA_GOOD_GuiaOdontologia_OutrasDespesas = new HashSet<GUIA_GOOD_GuiaOdontologia_OutrasDespesas>();
+            this.GUIA_GOPC_GuiaOdontologia_Procedimentos = new HashSet<GUIA_GOPC_GuiaOdontologia_Procedimentos>();
+        }
+
+        public int iControleGO { get; set; }
+        public decimal cValorTotal_Geral { get; set; }
+        public DateTime dDataEmissaoGuia { get; set; }
+        public int iControlePRT { get; set; }
+        public int? iNumeroLote { get; set; }
+        public string sCEP { get; set; }
+        public string sCodFontePagadora { get; set; }
+        public string sCodigoCNES { get; set; }
+        public string sCodigoIBGE { get; set; }
+        public string sCodigoTipoLogradouro { get; set; }
+        public string sComplemento { get; set; }
+        public string sLogradouro { get; set; }
+        public string sMunicipio { get; set; }
+        public string sNomeBeneficiario { get; set; }
+        public string sNomeContratado { get; set; }
+        public string sNomePlano { get; set; }
+        public string sNomeProfExec { get; set; }
+        public string sNumero { get; set; }
+        public string sNumeroCNS { get; set; }
+        public string sNumeroCarteira { get; set; }
+        public string sNumeroConselhoProfExec { get; set; }
+        public string sNumeroDocumento { get; set; }
+        public string sNumeroGuiaPrestador { get; set; }
+        public string sRegistroANS { get; set; }
+        public string sSiglaConselho { get; set; }
+        public string sSiglaConselhoProfExec { get; set; }
+        public string sTipoDocumento { get; set; }
+        public string sTipoFontePagadora { get; set; }
+        public string sUF { get; set; }
+        public string sUFConselhoProfExec { get; set; }
+
+        public virtual ICollection<GUIA_GOOD_GuiaOdontologia_OutrasDespesas> GUIA_GOOD_GuiaOdontologia_OutrasDespesas { get; set; }
+        public virtual ICollection<GUIA_GOPC_GuiaOdontologia_Procedimentos> GUIA_GOPC_GuiaOdontologia_Procedimentos { get; set; }
+        public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
+        public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+using System.Collections.Generic;
+
+namespace Dominio.Models
+{
+    public class GUIA_GRID_GuiaResumoInternacao_OutrasDespesas
+    {
+        public int iControleGRID { get; set; }
+        public decimal cQuantidade { get; set; }
+        public decimal? cValorTotal { get; set; }
+        public DateTime dDataRealizacao { get; set; }
+        public int iControleGRI { get; set; }
+        public int iControleGRIOD { get; set; }
+        public string sDescricaoProcedimento { get; set; }
+        public string sTipoDespesa { get; set; }
+
+        public virtual GUIA_GRI_GuiaResumoInternacao GUIA_GRI_GuiaResumoInternacao { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Collections.Generic;
+
+namespace Dominio.Models
+{
+    public class GUIA_GRIOB_GuiaResumoInternacao_Obito
+    {
+        public int iControleGRIOB { get; set; }
+        public int iControleGRI { get; set; }
+        public int iControleGRIO { get; set; }
+
+        public virtual GUIA_GRI_GuiaResumoInternacao GUIA_GRI_GuiaResumoInternacao { get; set; }
+    }
+}

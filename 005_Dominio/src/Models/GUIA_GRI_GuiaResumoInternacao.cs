@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+
+namespace Dominio.Models
+{
+    public class GUIA_GRI_GuiaResumoInternacao
+    {
+        public GUIA_GRI_GuiaResumoInternacao()
+        {
+            this.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas = new HashSet<GUIA_GRID_GuiaResumoInternacao_OutrasDespesas>();
+            this.GUIA_GRIN_GuiaResumoInternacao_Nascimento = new HashSet<GUIA_GRIN_GuiaResumoInternacao_Nascimento>();
+            this.GUIA_GRIOB_GuiaResumoInternacao_Obito = new HashSet<GUIA_GRIOB_GuiaResumoInternacao_Obito>();
+            this.GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais = new HashSet<GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais>();
+            this.GUIA_GRIP_GuiaResumoInternacao_Procedimentos = new HashSet<GUIA_GRIP_GuiaResumoInternacao_Procedimentos>();
+        }
+
+        public int iControleGRI { get; set; }
+        public decimal cValorTotal_Geral { get; set; }
+        public DateTime dDataEmissaoGuia { get; set; }
+        public DateTime dDataHoraInternacao { get; set; }
+        public DateTime dDataHoraSaidaInternacao { get; set; }
+        public int iControlePRT { get; set; }
+        public int? iNumeroLote { get; set; }
+        public string mObservacao { get; set; }
+        public string sCEP { get; set; }
+        public string sCodFontePagadora { get; set; }
+        public string sCodigoCNES { get; set; }
+        public string sCodigoCaraterAtendimento { get; set; }
+        public string sCodigoIBGE { get; set; }
+        public string sCodigoIndicacaoAcidente { get; set; }
+        public string sCodigoMotivoSaida { get; set; }
+        public string sCodigoObtoEmMulher { get; set; }
+        public string sCodigoRegimeInternacao { get; set; }
+        public string sCodigoTipoAcomodacao { get; set; }
+        public string sCodigoTipoFaturamento { get; set; }
+        public string sCodigoTipoInternacao { get; set; }
+        public string sCodigoTipoLogradouro { get; set; }
+        public string sComplemento { get; set; }
+        public string sLogradouro { get; set; }
+        public string sMunicipio { get; set; }
+        public string sNomeBeneficiario { get; set; }
+        public string sNomeContratado { get; set; }
+        public string sNomePlano { get; set; }
+        public string sNumero { get; set; }
+        public string sNumeroCarteira { get; set; }
+        public string sNumeroDocumento { get; set; }
+        public string sNumeroGuiaPrestador { get; set; }
+        public string sNumeroGuiaSolicitacao { get; set; }
+        public string sRegistroANS { get; set; }
+        public string sTipoDocumento { get; set; }
+        public string sTipoFontePagadora { get; set; }
+        public string sUF { get; set; }
+
+        public virtual ICollection<GUIA_GRID_GuiaResumoInternacao_OutrasDespesas> GUIA_GRID_GuiaResumoInternacao_OutrasDespesas { get; set; }
+        public virtual ICollection<GUIA_GRIN_GuiaResumoInternacao_Nascimento> GUIA_GRIN_GuiaResumoInternacao_Nascimento { get; set; }
+        public virtual ICollection<GUIA_GRIOB_GuiaResumoInternacao_Obito> GUIA_GRIOB_GuiaResumoInternacao_Obito { get; set; }
+        public virtual ICollection<GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais> GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais { get; set; }
+        public virtual ICollection<GUIA_GRIP_GuiaResumoInternacao_Procedimentos> GUIA_GRIP_GuiaResumoInternacao_Procedimentos { get; set; }
+        public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
+        public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
+    }
+}

@@ -1,0 +1,27 @@
+#!/usr/bin/env bash
+# Starts the program (009 APCONTA_.exe) with what it needs: the PostgreSQL database (db/create.sh
+# creates it when missing), the local TISS web-service stand-in when it is built, then the program
+# under Xvfb. An empty database opens the activation form (no prestador yet); to try the login,
+# load the test data first: bash 009_APCONTA/testdata/carregar.sh  (login teste / senha teste123).
+# Set DISPLAY to use a running X server instead of xvfb-run.
+set -euo pipefail
+ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
+cd "$ROOT"
+
+bash db/create.sh
+dotnet build -nologo -v q 009_APCONTA/APCONTA_.csproj
+
+PIDS=()
+TISS="stubs/TissServer/bin/Debug/TissServer.exe"
+if [ -f "$TISS" ]; then
+  mono "$TISS" & PIDS+=($!)
+fi
+trap 'for p in "${PIDS[@]:-}"; do [ -n "$p" ] && kill "$p" 2>/dev/null || true; done' EXIT
+
+cd 009_APCONTA/bin/Debug
+export MONO_IOMAP=all
+if [ -n "${DISPLAY:-}" ]; then
+  mono APCONTA_.exe
+else
+  xvfb-run -a mono APCONTA_.exe
+fi

@@ -1,0 +1,1611 @@
+// Stand-in for DevExpress.XtraGrid (DevExpress 14.1 is not served). GridControl is a DataGridView in
+// virtual mode; its MainView (GridView) reads and writes the rows of GridControl.DataSource (row handle =
+// index in that list) through the GridColumns' FieldName, builds the DataGridView columns from the
+// visible GridColumns (Caption, Width, VisibleIndex, ColumnEdit) and raises the view events the screens
+// subscribe (ValidateRow/InvalidRowException, CellValueChanged, RowUpdated, ShowingEditor, RowClick ...).
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+
+namespace DevExpress.XtraEditors.Container
+{
+    /// <summary>A control holding in-place editors: the repository items its columns use.</summary>
+    public class EditorContainer : DataGridView
+    {
+        public EditorContainer() { RepositoryItems = new RepositoryItemCollection(); }
+        public RepositoryItemCollection RepositoryItems { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraGrid
+{
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    public class GridControl : DevExpress.XtraEditors.Container.EditorContainer, ISupportInitialize, DevExpress.Utils.Menu.IDXMenuManager
+    {
+        public const int InvalidRowHandle = int.MinValue;
+        public const int NewItemRowHandle = int.MinValue + 1;
+        public const int AutoFilterRowHandle = int.MinValue + 2;
+
+        BaseView _mainView;
+        object _dataSource;
+        int _init;
+        FlowLayoutPanel _navigatorBar;
+        bool _useNavigator;
+
+        public GridControl()
+        {
+            VirtualMode = true;
+            AutoGenerateColumns = false;
+            AllowUserToAddRows = false;
+            AllowUserToDeleteRows = false;
+            AllowUserToResizeRows = false;
+            SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            MultiSelect = false;
+            RowHeadersWidth = 24;
+            BackgroundColor = SystemColors.Window;
+            ViewCollection = new ViewRepositoryCollection(this);
+            LevelTree = new GridLevelNode();
+            EmbeddedNavigator = new GridEmbeddedNavigator(this);
+            DataError += (s, e) => { e.ThrowException = false; };
+        }
+
+        public BaseView MainView
+        {
+            get { return _mainView; }
+            set
+            {
+                if (_mainView == value) return;
+                if (_mainView != null) _mainView.Detach();
+                _mainView = value;
+                if (value != null)
+                {
+                    if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
+                    value.Attach(this);
+                }
+                Rebind();
+            }
+        }
+
+        public BaseView DefaultView { get { return _mainView; } }
+        public BaseView FocusedView { get { return _mainView; } set { } }
+        public ViewRepositoryCollection ViewCollection { get; private set; }
+        public ViewRepositoryCollection Views { get { return ViewCollection; } }
+        public GridLevelNode LevelTree { get; private set; }
+        public bool ShowOnlyPredefinedDetails { get; set; }
+        public GridEmbeddedNavigator EmbeddedNavigator { get; private set; }
+        public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return DevExpress.LookAndFeel.UserLookAndFeel.Default; } }
+
+        public bool UseEmbeddedNavigator
+        {
+            get { return _useNavigator; }
+            set { _useNavigator = value; EmbeddedNavigator.Build(); }
+        }
+
+        internal FlowLayoutPanel NavigatorBar
+        {
+            get
+            {
+                if (_navigatorBar == null)
+                {
+                    _navigatorBar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 26, WrapContents = false };
+                    Controls.Add(_navigatorBar);
+                }
+                return _navigatorBar;
+            }
+        }
+
+        /// <summary>The grid's rows come from here (BindingSource, IList, IListSource, DataTable...).</summary>
+        public new object DataSource
+        {
+            get { return _dataSource; }
+            set
+            {
+                IBindingList old = ListHelper.ToList(_dataSource) as IBindingList;
+                if (old != null) old.ListChanged -= OnListChanged;
+                _dataSource = value;
+                IBindingList bl = ListHelper.ToList(_dataSource) as IBindingList;
+                if (bl != null) bl.ListChanged += OnListChanged;
+                Rebind();
+            }
+        }
+
+        public new string DataMember { get; set; }
+
+        internal IList Rows_
+        {
+            get
+            {
+                IList list = ListHelper.ToList(_dataSource);
+                return list;
+            }
+        }
+
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (InvokeRequired) { if (IsHandleCreated) BeginInvoke((Action)SyncRows); return; }
+            SyncRows();
+        }
+
+        public void BeginInit() { _init++; }
+        public void EndInit() { if (--_init <= 0) { _init = 0; Rebind(); } }
+        internal bool Initializing { get { return _init > 0; } }
+
+        internal void Rebind()
+        {
+            if (Initializing) return;
+            GridView gv = _mainView as GridView;
+            if (gv != null) gv.BuildColumns();
+            SyncRows();
+        }
+
+        /// <summary>Makes the DataGridView row count follow the list (plus the new-item row).</summary>
+        internal void SyncRows()
+        {
+            if (Initializing) return;
+            int count = Rows_.Count;
+            try
+            {
+                if (ColumnCount == 0) { RowCount = 0; return; }
+                if (AllowUserToAddRows) { if (RowCount != count + 1) RowCount = count + 1; }
+                else if (RowCount != count) RowCount = count;
+            }
+            catch (InvalidOperationException) { }
+            Invalidate();
+        }
+
+        public void RefreshDataSource() { GridView gv = _mainView as GridView; if (gv != null) gv.RefreshData(); else SyncRows(); }
+        public void ForceInitialize() { Rebind(); }
+        public BaseView GetViewAt(Point pt) { return _mainView; }
+        public void ShowPrintPreview() { }
+        public void Print() { }
+        public void ExportToXls(string path) { }
+        public void ExportToXlsx(string path) { }
+        public void ExportToPdf(string path) { }
+    }
+
+    public class GridEmbeddedNavigator
+    {
+        readonly GridControl _grid;
+        internal GridEmbeddedNavigator(GridControl grid)
+        {
+            _grid = grid;
+            Buttons = new NavigatorButtons();
+            Buttons.Changed += (s, e) => Build();
+        }
+        public NavigatorButtons Buttons { get; private set; }
+        public string TextStringFormat { get; set; } = "{0} / {1}";
+        public event NavigatorButtonClickEventHandler ButtonClick;
+
+        internal void Build()
+        {
+            if (!_grid.UseEmbeddedNavigator) return;
+            FlowLayoutPanel bar = _grid.NavigatorBar;
+            bar.Controls.Clear();
+            Add(bar, NavigatorButtonType.First, "|<"); Add(bar, NavigatorButtonType.Prev, "<");
+            Add(bar, NavigatorButtonType.Next, ">"); Add(bar, NavigatorButtonType.Last, ">|");
+            Add(bar, NavigatorButtonType.Append, "+"); Add(bar, NavigatorButtonType.Remove, "-");
+            Add(bar, NavigatorButtonType.EndEdit, "OK"); Add(bar, NavigatorButtonType.CancelEdit, "X");
+        }
+
+        void Add(FlowLayoutPanel bar, NavigatorButtonType type, string text)
+        {
+            NavigatorButton nb = Buttons[type];
+            if (!nb.Visible) return;
+            var b = new Button { Text = text, Width = 28, Height = 22, Enabled = nb.Enabled, Margin = new Padding(1) };
+            b.Click += (s, e) => PerformClick(nb);
+            bar.Controls.Add(b);
+        }
+
+        /// <summary>ButtonClick first (it may set Handled), then the button's own action on the main view.</summary>
+        public void PerformClick(NavigatorButton nb)
+        {
+            var e = new NavigatorButtonClickEventArgs(nb);
+            ButtonClick?.Invoke(_grid, e);
+            if (e.Handled) return;
+            GridView v = _grid.MainView as GridView;
+            if (v == null) return;
+            switch (nb.ButtonType)
+            {
+                case NavigatorButtonType.First: v.FocusedRowHandle = 0; break;
+                case NavigatorButtonType.Prev: v.FocusedRowHandle = Math.Max(0, v.FocusedRowHandle - 1); break;
+                case NavigatorButtonType.Next: v.FocusedRowHandle = Math.Min(v.DataRowCount - 1, v.FocusedRowHandle + 1); break;
+                case NavigatorButtonType.Last: v.FocusedRowHandle = v.DataRowCount - 1; break;
+                case NavigatorButtonType.Append: v.AddNewRow(); break;
+                case NavigatorButtonType.Remove: v.DeleteRow(v.FocusedRowHandle); break;
+                case NavigatorButtonType.EndEdit: v.UpdateCurrentRow(); break;
+                case NavigatorButtonType.CancelEdit: v.CancelUpdateCurrentRow(); break;
+            }
+        }
+    }
+
+    public class ViewRepositoryCollection : CollectionBase
+    {
+        readonly GridControl _grid;
+        internal ViewRepositoryCollection(GridControl grid) { _grid = grid; }
+        public BaseView this[int index] { get { return (BaseView)List[index]; } }
+        public int Add(BaseView view) { view.GridControl = _grid; return List.Add(view); }
+        public void AddRange(BaseView[] views) { foreach (var v in views) Add(v); }
+        public bool Contains(BaseView view) { return List.Contains(view); }
+        public void Remove(BaseView view) { List.Remove(view); }
+    }
+
+    /// <summary>Master-detail level: kept, the stand-in shows only the main view.</summary>
+    public class GridLevelNode
+    {
+        public GridLevelNode() { Nodes = new GridLevelNodeCollection(); }
+        public BaseView LevelTemplate { get; set; }
+        public string RelationName { get; set; }
+        public GridLevelNodeCollection Nodes { get; private set; }
+    }
+
+    public class GridLevelNodeCollection : CollectionBase
+    {
+        public GridLevelNode this[int index] { get { return (GridLevelNode)List[index]; } }
+        public GridLevelNode Add(string relationName, BaseView template) { var n = new GridLevelNode { RelationName = relationName, LevelTemplate = template }; List.Add(n); return n; }
+        public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) List.Add(n); }
+    }
+
+    public class StyleFormatCondition
+    {
+        public StyleFormatCondition() { Appearance = new AppearanceObject(); }
+        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1) : this()
+        { Condition = condition; Column = column; Tag = tag; Value1 = value1; }
+        public AppearanceObject Appearance { get; private set; }
+        public bool ApplyToRow { get; set; }
+        public FormatConditionEnum Condition { get; set; }
+        public GridColumn Column { get; set; }
+        public object Tag { get; set; }
+        public object Value1 { get; set; }
+        public object Value2 { get; set; }
+        public string Expression { get; set; }
+        public bool Enabled { get; set; } = true;
+
+        internal bool Matches(object value)
+        {
+            switch (Condition)
+            {
+                case FormatConditionEnum.Equal: return ListHelper.ValuesEqual(value, Value1);
+                case FormatConditionEnum.NotEqual: return !ListHelper.ValuesEqual(value, Value1);
+                default: return false;
+            }
+        }
+    }
+
+    public class StyleFormatConditionCollection : CollectionBase
+    {
+        public StyleFormatCondition this[int index] { get { return (StyleFormatCondition)List[index]; } }
+        public int Add(StyleFormatCondition c) { return List.Add(c); }
+        public void AddRange(StyleFormatCondition[] conditions) { foreach (var c in conditions) List.Add(c); }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class OptionsColumn
+    {
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public bool AllowMove { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; }
+        public DefaultBoolean AllowGroup { get; set; }
+        public bool FixedWidth { get; set; }
+        public bool ReadOnly { get; set; }
+        public bool ShowCaption { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public bool TabStop { get; set; } = true;
+    }
+
+    public class OptionsColumnFilter
+    {
+        public bool AllowAutoFilter { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+    }
+
+    public class GridSummaryItem
+    {
+        public GridSummaryItem() { }
+        public GridSummaryItem(SummaryItemType type, string fieldName, string displayFormat) { SummaryType = type; FieldName = fieldName; DisplayFormat = displayFormat; }
+        public SummaryItemType SummaryType { get; set; }
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+        public object SummaryValue { get; internal set; }
+    }
+
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(SummaryItemType type, string fieldName, string displayFormat) : base(type, fieldName, displayFormat) { }
+    }
+
+    public class GridColumnSummaryItemCollection : CollectionBase
+    {
+        public GridColumnSummaryItem this[int index] { get { return (GridColumnSummaryItem)List[index]; } }
+        public GridColumnSummaryItem Add(SummaryItemType type, string fieldName, string displayFormat)
+        { var s = new GridColumnSummaryItem(type, fieldName, displayFormat); List.Add(s); return s; }
+        public GridColumnSummaryItem Add(SummaryItemType type) { return Add(type, null, null); }
+        public void Add(GridColumnSummaryItem item) { List.Add(item); }
+        public void AddRange(GridColumnSummaryItem[] items) { foreach (var i in items) List.Add(i); }
+    }
+
+    /// <summary>A grid column: the field it shows, its caption, position, width, format and in-place editor.</summary>
+    public class GridColumn : Component
+    {
+        string _caption = "", _fieldName = "";
+        bool _visible;
+        int _visibleIndex = -1, _width = 75;
+        RepositoryItem _edit;
+        public GridColumn()
+        {
+            AppearanceCell = new AppearanceObject();
+            AppearanceHeader = new AppearanceObject();
+            DisplayFormat = new FormatInfo();
+            OptionsColumn = new OptionsColumn();
+            OptionsFilter = new OptionsColumnFilter();
+            Summary = new GridColumnSummaryItemCollection();
+            ImageIndex = -1;
+        }
+        internal ColumnView Owner { get; set; }
+        public ColumnView View { get { return Owner; } }
+        public string Name { get; set; }
+        public string Caption { get { return _caption; } set { _caption = value ?? ""; Changed(); } }
+        public string FieldName { get { return _fieldName; } set { _fieldName = value ?? ""; Changed(); } }
+        public string GetCaption() { return string.IsNullOrEmpty(_caption) ? _fieldName : _caption; }
+        public bool Visible
+        {
+            get { return _visible; }
+            set
+            {
+                _visible = value;
+                if (value && _visibleIndex < 0 && Owner != null) _visibleIndex = Owner.Columns.Cast<GridColumn>().Count(c => c != this && c._visible);
+                if (!value) _visibleIndex = -1;
+                Changed();
+            }
+        }
+        public int VisibleIndex
+        {
+            get { return _visibleIndex; }
+            set { _visibleIndex = value; _visible = value >= 0; Changed(); }
+        }
+        public int Width { get { return _width; } set { _width = value; Changed(); } }
+        public int MinWidth { get; set; }
+        public int MaxWidth { get; set; }
+        public RepositoryItem ColumnEdit { get { return _edit; } set { _edit = value; Changed(); } }
+        public AppearanceObject AppearanceCell { get; private set; }
+        public AppearanceObject AppearanceHeader { get; private set; }
+        public FormatInfo DisplayFormat { get; private set; }
+        public OptionsColumn OptionsColumn { get; private set; }
+        public OptionsColumnFilter OptionsFilter { get; private set; }
+        public GridColumnSummaryItemCollection Summary { get; private set; }
+        public GridColumnSummaryItem SummaryItem { get { return Summary.Count > 0 ? Summary[0] : null; } }
+        public StringAlignment ImageAlignment { get; set; }
+        public int ImageIndex { get; set; }
+        public Image Image { get; set; }
+        public object Tag { get; set; }
+        public ColumnSortOrder SortOrder { get; set; }
+        public int SortIndex { get; set; } = -1;
+        public int GroupIndex { get; set; } = -1;
+        public int AbsoluteIndex { get { return Owner == null ? -1 : Owner.Columns.IndexOf(this); } }
+        public bool ShowUnboundExpressionMenu { get; set; }
+        public string UnboundExpression { get; set; }
+        public UnboundColumnType UnboundType { get; set; }
+        public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
+        public string ToolTip { get; set; }
+        public DevExpress.XtraGrid.Columns.FixedStyle Fixed { get; set; }
+        public void BestFit() { }
+        void Changed() { if (Owner != null) Owner.OnColumnsChanged(); }
+        public override string ToString() { return GetCaption(); }
+    }
+
+    public enum FixedStyle { None, Left, Right }
+
+    public class GridColumnCollection : CollectionBase, IEnumerable<GridColumn>
+    {
+        readonly ColumnView _view;
+        internal GridColumnCollection(ColumnView view) { _view = view; }
+        public GridColumn this[int index] { get { return (GridColumn)List[index]; } }
+        public GridColumn this[string fieldName]
+        {
+            get
+            {
+                foreach (GridColumn c in List) if (string.Equals(c.FieldName, fieldName, StringComparison.Ordinal)) return c;
+                foreach (GridColumn c in List) if (string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase) || c.Name == fieldName) return c;
+                return null;
+            }
+        }
+        public GridColumn ColumnByFieldName(string fieldName) { return this[fieldName]; }
+        public GridColumn ColumnByName(string name) { foreach (GridColumn c in List) if (c.Name == name) return c; return null; }
+        public GridColumn Add() { var c = new GridColumn(); Add(c); return c; }
+        public void Add(GridColumn column) { column.Owner = _view; List.Add(column); _view.OnColumnsChanged(); }
+        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
+        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
+        public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
+        public void AddRange(GridColumn[] columns) { foreach (var c in columns) { c.Owner = _view; List.Add(c); } _view.OnColumnsChanged(); }
+        public void Remove(GridColumn column) { List.Remove(column); }
+        public int IndexOf(GridColumn column) { return List.IndexOf(column); }
+        public bool Contains(GridColumn column) { return List.Contains(column); }
+        protected override void OnClearComplete() { _view.OnColumnsChanged(); }
+        protected override void OnRemoveComplete(int index, object value) { _view.OnColumnsChanged(); }
+        IEnumerator<GridColumn> IEnumerable<GridColumn>.GetEnumerator() { foreach (GridColumn c in List) yield return c; }
+    }
+
+    public class GridColumnSortInfo
+    {
+        public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
+        public GridColumn Column { get; private set; }
+        public ColumnSortOrder SortOrder { get; private set; }
+    }
+
+    public class GridColumnSortInfoCollection : CollectionBase
+    {
+        public GridColumnSortInfo this[int index] { get { return (GridColumnSortInfo)List[index]; } }
+        public void Add(GridColumnSortInfo info) { List.Add(info); }
+        public void AddRange(GridColumnSortInfo[] infos) { foreach (var i in infos) { List.Add(i); i.Column.SortOrder = i.SortOrder; } }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowOnlyInEditor, ShowForFocusedCell }
+    public enum ShowFilterPanelMode { Default, ShowAlways, Never }
+    public enum ScrollVisibility { Never, Always, Auto }
+
+    public class ColumnViewOptionsFilter
+    {
+        public bool AllowColumnMRUFilterList { get; set; } = true;
+        public bool AllowFilterEditor { get; set; } = true;
+        public bool AllowMRUFilterList { get; set; } = true;
+        public bool AllowFilterIncrementalSearch { get; set; } = true;
+    }
+
+    /// <summary>A view of a GridControl: name, caption, the grid it belongs to.</summary>
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        int _init;
+        public string Name { get; set; }
+        public string ViewCaption { get; set; }
+        public int DetailHeight { get; set; } = 350;
+        public GridControl GridControl { get; set; }
+        public object Images { get; set; }
+        public object Tag { get; set; }
+        public bool IsDetailView { get { return false; } }
+        public BaseView ParentView { get { return null; } }
+        public virtual void BeginInit() { _init++; }
+        public virtual void EndInit() { if (--_init <= 0) { _init = 0; if (GridControl != null && GridControl.MainView == this) GridControl.Rebind(); } }
+        protected bool Initializing { get { return _init > 0 || (GridControl != null && GridControl.Initializing); } }
+        internal virtual void Attach(GridControl grid) { GridControl = grid; }
+        internal virtual void Detach() { }
+        public virtual void RefreshData() { }
+        public void LayoutChanged() { RefreshData(); }
+        public void Focus() { if (GridControl != null) GridControl.Focus(); }
+        public bool IsFocusedView { get { return GridControl != null && GridControl.Focused; } }
+    }
+
+    /// <summary>A view with columns over the rows of the grid's data source.</summary>
+    public abstract class ColumnView : BaseView
+    {
+        protected ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+            SortInfo = new GridColumnSortInfoCollection();
+            OptionsFilter = new ColumnViewOptionsFilter();
+            FormatConditions = new StyleFormatConditionCollection();
+        }
+        public GridColumnCollection Columns { get; private set; }
+        public GridColumnSortInfoCollection SortInfo { get; private set; }
+        public ColumnViewOptionsFilter OptionsFilter { get; private set; }
+        public StyleFormatConditionCollection FormatConditions { get; private set; }
+        public string ActiveFilterString { get; set; }
+        public virtual void OnColumnsChanged() { }
+        public void ClearColumnsFilter() { }
+        public void ClearSorting() { }
+    }
+
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public object Value { get; private set; }
+    }
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    public class RowObjectEventArgs : EventArgs
+    {
+        public RowObjectEventArgs(int rowHandle, object row) { RowHandle = rowHandle; Row = row; }
+        public int RowHandle { get; private set; }
+        public object Row { get; private set; }
+    }
+    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
+
+    public class ValidateRowEventArgs : RowObjectEventArgs
+    {
+        public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { Valid = true; }
+        public bool Valid { get; set; }
+        public string ErrorText { get; set; }
+    }
+    public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
+
+    public class InvalidRowExceptionEventArgs : EventArgs
+    {
+        public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText)
+        {
+            RowHandle = rowHandle; Row = row; ErrorText = errorText;
+            WindowCaption = "Error"; ExceptionMode = ExceptionMode.DisplayError;
+        }
+        public int RowHandle { get; private set; }
+        public object Row { get; private set; }
+        public string ErrorText { get; set; }
+        public string WindowCaption { get; set; }
+        public ExceptionMode ExceptionMode { get; set; }
+        public Exception Exception { get { return new Exception(ErrorText); } }
+    }
+    public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
+
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
+        public int PrevFocusedRowHandle { get; private set; }
+        public int FocusedRowHandle { get; private set; }
+    }
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class FocusedColumnChangedEventArgs : EventArgs
+    {
+        public FocusedColumnChangedEventArgs(GridColumn prev, GridColumn focused) { PrevFocusedColumn = prev; FocusedColumn = focused; }
+        public GridColumn PrevFocusedColumn { get; private set; }
+        public GridColumn FocusedColumn { get; private set; }
+    }
+    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
+
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+        public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object cell, object cellValue, Rectangle bounds)
+        { RowHandle = rowHandle; Column = column; Cell = cell; CellValue = cellValue; Bounds = bounds; Appearance = new AppearanceObject(); }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public object Cell { get; private set; }
+        public object CellValue { get; private set; }
+        public string DisplayText { get; set; }
+        public Rectangle Bounds { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+        public bool Handled { get; set; }
+        public Graphics Graphics { get; internal set; }
+    }
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
+
+    public class CustomColumnDisplayTextEventArgs : EventArgs
+    {
+        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string text) { Column = column; Value = value; DisplayText = text; }
+        public GridColumn Column { get; private set; }
+        public object Value { get; private set; }
+        public string DisplayText { get; set; }
+        public int ListSourceRowIndex { get; internal set; }
+    }
+    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
+
+    public class InitNewRowEventArgs : EventArgs
+    {
+        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; private set; }
+    }
+    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum NewItemRowPosition { None, Top, Bottom }
+    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
+    public enum GridEditingMode { Default, Inplace, EditForm, EditFormInplace, EditFormInplaceHideCurrentRow }
+
+    public class GridOptionsBehavior
+    {
+        internal event EventHandler Changed;
+        bool _editable = true, _readOnly;
+        DefaultBoolean _allowAdd, _allowDelete;
+        public bool Editable { get { return _editable; } set { _editable = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public bool ReadOnly { get { return _readOnly; } set { _readOnly = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public DefaultBoolean AllowAddRows { get { return _allowAdd; } set { _allowAdd = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public DefaultBoolean AllowDeleteRows { get { return _allowDelete; } set { _allowDelete = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public bool AutoSelectAllInEditor { get; set; } = true;
+        public EditorShowMode EditorShowMode { get; set; }
+        public bool KeepFocusedRowOnUpdate { get; set; } = true;
+        public bool KeepGroupExpandedOnSorting { get; set; } = true;
+        public bool SummariesIgnoreNullValues { get; set; }
+        public bool ImmediateUpdateRowPosition { get; set; } = true;
+        public GridEditingMode EditingMode { get; set; }
+    }
+
+    public class GridOptionsCustomization
+    {
+        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowColumnResizing { get; set; } = true;
+        public bool AllowFilter { get; set; } = true;
+        public bool AllowGroup { get; set; } = true;
+        public bool AllowRowSizing { get; set; }
+        public bool AllowSort { get; set; } = true;
+        public bool AllowQuickHideColumns { get; set; } = true;
+    }
+
+    public class GridOptionsDetail
+    {
+        public bool AllowExpandEmptyDetails { get; set; }
+        public bool AllowOnlyOneMasterRowExpanded { get; set; }
+        public bool EnableMasterViewMode { get; set; } = true;
+        public bool ShowDetailTabs { get; set; } = true;
+        public bool SmartDetailExpand { get; set; } = true;
+    }
+
+    public class GridOptionsEditForm { public int PopupEditFormWidth { get; set; } = 500; }
+
+    public class GridOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+        public bool EnableFooterMenu { get; set; } = true;
+        public bool EnableGroupPanelMenu { get; set; } = true;
+    }
+
+    public class GridOptionsNavigation { public bool AutoFocusNewRow { get; set; } public bool EnterMoveNextColumn { get; set; } }
+
+    public class GridOptionsSelection
+    {
+        internal event EventHandler Changed;
+        bool _multi;
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+        public bool EnableAppearanceHideSelection { get; set; } = true;
+        public bool MultiSelect { get { return _multi; } set { _multi = value; Changed?.Invoke(this, EventArgs.Empty); } }
+    }
+
+    public class GridOptionsView
+    {
+        internal event EventHandler Changed;
+        bool _autoWidth = true, _indicator = true;
+        NewItemRowPosition _newRow;
+        public bool AutoCalcPreviewLineCount { get; set; }
+        public bool ColumnAutoWidth { get { return _autoWidth; } set { _autoWidth = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
+        public FilterButtonShowMode HeaderFilterButtonShowMode { get; set; }
+        public NewItemRowPosition NewItemRowPosition { get { return _newRow; } set { _newRow = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public bool RowAutoHeight { get; set; }
+        public bool ShowAutoFilterRow { get; set; }
+        public ShowButtonModeEnum ShowButtonMode { get; set; }
+        public bool ShowDetailButtons { get; set; } = true;
+        public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+        public bool ShowFooter { get; set; }
+        public bool ShowGroupedColumns { get; set; }
+        public bool ShowGroupExpandCollapseButtons { get; set; } = true;
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ShowIndicator { get { return _indicator; } set { _indicator = value; Changed?.Invoke(this, EventArgs.Empty); } }
+        public bool ShowPreview { get; set; }
+        public bool ShowColumnHeaders { get; set; } = true;
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+    }
+
+    public class RowClickEventArgs : MouseEventArgs
+    {
+        public RowClickEventArgs(MouseEventArgs me, int rowHandle) : base(me.Button, me.Clicks, me.X, me.Y, me.Delta) { RowHandle = rowHandle; }
+        public int RowHandle { get; private set; }
+        public bool Handled { get; set; }
+        public HitInfo HitInfo { get; internal set; }
+    }
+    public class HitInfo { public GridColumn Column { get; internal set; } }
+    public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
+
+    public class RowCellClickEventArgs : RowClickEventArgs
+    {
+        public RowCellClickEventArgs(MouseEventArgs me, int rowHandle, GridColumn column, object value) : base(me, rowHandle) { Column = column; CellValue = value; }
+        public GridColumn Column { get; private set; }
+        public object CellValue { get; private set; }
+    }
+    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
+
+    public class RowCellStyleEventArgs : EventArgs
+    {
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+        public object CellValue { get; internal set; }
+    }
+    public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
+
+    public class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
+        public int RowHandle { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+    }
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
+    public class CustomRowCellEditEventArgs : EventArgs
+    {
+        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem item) { RowHandle = rowHandle; Column = column; RepositoryItem = item; }
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public RepositoryItem RepositoryItem { get; set; }
+        public object CellValue { get; internal set; }
+    }
+    public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
+
+    public class CustomMasterRowEventArgs : EventArgs
+    {
+        public CustomMasterRowEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public int RowHandle { get; private set; }
+        public int RelationIndex { get; private set; }
+    }
+    public delegate void CustomMasterRowEventHandler(object sender, CustomMasterRowEventArgs e);
+
+    /// <summary>A user control shown as the grid's edit form; bindings of its editors are only recorded.</summary>
+    public class EditFormUserControl : UserControl
+    {
+        readonly Dictionary<Control, string> _bound = new Dictionary<Control, string>();
+        public void SetBoundPropertyName(Control control, string propertyName) { _bound[control] = propertyName; }
+        public void SetBoundFieldName(Control control, string fieldName) { _bound[control] = fieldName; }
+        public string GetBoundPropertyName(Control control) { string s; return _bound.TryGetValue(control, out s) ? s : null; }
+    }
+
+    /// <summary>
+    /// The table view of a GridControl. Row handle = index in the grid's data list (the new-item row is
+    /// GridControl.NewItemRowHandle); values are read and written through the columns' FieldName.
+    /// </summary>
+    public class GridView : ColumnView
+    {
+        readonly Dictionary<DataGridViewColumn, object> _map = new Dictionary<DataGridViewColumn, object>();
+        readonly Dictionary<string, string> _errors = new Dictionary<string, string>();
+        readonly HashSet<string> _disabledButtons = new HashSet<string>();
+        int _focused = GridControl.InvalidRowHandle;
+        int _lastFocused = GridControl.InvalidRowHandle;
+        object _newRow;
+        int _dirtyRow = -1;
+        int _update;
+        bool _hooked;
+
+        public GridView()
+        {
+            OptionsBehavior = new GridOptionsBehavior();
+            OptionsCustomization = new GridOptionsCustomization();
+            OptionsDetail = new GridOptionsDetail();
+            OptionsEditForm = new GridOptionsEditForm();
+            OptionsMenu = new GridOptionsMenu();
+            OptionsNavigation = new GridOptionsNavigation();
+            OptionsSelection = new GridOptionsSelection();
+            OptionsView = new GridOptionsView();
+            OptionsBehavior.Changed += (s, e) => ApplyOptions();
+            OptionsView.Changed += (s, e) => ApplyOptions();
+            OptionsSelection.Changed += (s, e) => ApplyOptions();
+            Appearance = new GridViewAppearances();
+        }
+        public GridView(GridControl grid) : this() { GridControl = grid; }
+
+        public GridOptionsBehavior OptionsBehavior { get; private set; }
+        public GridOptionsCustomization OptionsCustomization { get; private set; }
+        public GridOptionsDetail OptionsDetail { get; private set; }
+        public GridOptionsEditForm OptionsEditForm { get; private set; }
+        public GridOptionsMenu OptionsMenu { get; private set; }
+        public GridOptionsNavigation OptionsNavigation { get; private set; }
+        public GridOptionsSelection OptionsSelection { get; private set; }
+        public GridOptionsView OptionsView { get; private set; }
+        public GridViewAppearances Appearance { get; private set; }
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public string ChildGridLevelName { get; set; }
+        public Rectangle CustomizationFormBounds { get; set; }
+        public DevExpress.XtraTab.TabHeaderLocation DetailTabHeaderLocation { get; set; }
+        public ScrollVisibility HorzScrollVisibility { get; set; }
+        public ScrollVisibility VertScrollVisibility { get; set; }
+        public int FooterPanelHeight { get; set; }
+        public string NewItemRowText { get; set; }
+        public int RowHeight { get { return _rowHeight; } set { _rowHeight = value; ApplyOptions(); } }
+        int _rowHeight = -1;
+        public int GroupCount { get { return 0; } }
+        public BaseEdit ActiveEditor { get { return null; } }
+        public bool IsEditing { get { return Grid != null && Grid.IsCurrentCellInEditMode; } }
+        public bool Editable { get { return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly; } }
+        public object DataSource { get { return GridControl == null ? null : GridControl.DataSource; } set { if (GridControl != null) GridControl.DataSource = value; } }
+        public GridColumn FocusedColumn
+        {
+            get
+            {
+                DataGridView g = Grid;
+                if (g != null && g.CurrentCell != null) return ColumnOf(g.Columns[g.CurrentCell.ColumnIndex]);
+                return null;
+            }
+            set
+            {
+                DataGridView g = Grid;
+                if (g == null || value == null) return;
+                foreach (var kv in _map)
+                    if (kv.Value == value && g.CurrentCell != null) { try { g.CurrentCell = g.Rows[g.CurrentCell.RowIndex].Cells[kv.Key.Index]; } catch (Exception) { } }
+            }
+        }
+
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event ValidateRowEventHandler ValidateRow;
+        public event InvalidRowExceptionEventHandler InvalidRowException;
+        public event RowObjectEventHandler RowUpdated;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor;
+        public event EventHandler HiddenEditor;
+        public event RowClickEventHandler RowClick;
+        public event RowCellClickEventHandler RowCellClick;
+        public event RowCellStyleEventHandler RowCellStyle;
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        public event BaseContainerValidateEditorEventHandler ValidatingEditor;
+        public event CustomMasterRowEventHandler MasterRowExpanded;
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
+        public event InitNewRowEventHandler InitNewRow;
+        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
+        public event EventHandler SelectionChanged;
+        public event EventHandler Click;
+        public event EventHandler DoubleClick;
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+        public event MouseEventHandler MouseMove;
+        public event KeyEventHandler KeyDown;
+        public event KeyEventHandler KeyUp;
+        public event KeyPressEventHandler KeyPress;
+
+        GridControl Grid { get { return GridControl != null && GridControl.MainView == this ? GridControl : null; } }
+        IList Rows { get { return GridControl == null ? new ArrayList() : GridControl.Rows_; } }
+
+        GridColumn ColumnOf(DataGridViewColumn c)
+        {
+            object o;
+            if (c != null && _map.TryGetValue(c, out o)) { var bc = o as ButtonCol; return bc != null ? bc.Column : o as GridColumn; }
+            return null;
+        }
+
+        class ButtonCol { public GridColumn Column; public EditorButton Button; public RepositoryItemButtonEdit Item; }
+
+        internal override void Attach(GridControl grid)
+        {
+            base.Attach(grid);
+            if (_hooked) return;
+            _hooked = true;
+            grid.CellValueNeeded += OnCellValueNeeded;
+            grid.CellValuePushed += OnCellValuePushed;
+            grid.NewRowNeeded += OnNewRowNeeded;
+            grid.RowValidating += OnRowValidating;
+            grid.RowValidated += OnRowValidated;
+            grid.CancelRowEdit += (s, e) => { if (Grid != null) { _newRow = null; _dirtyRow = -1; } };
+            grid.CellBeginEdit += (s, e) =>
+            {
+                if (Grid == null) return;
+                var ce = new CancelEventArgs();
+                ShowingEditor?.Invoke(this, ce);
+                e.Cancel = ce.Cancel;
+            };
+            grid.EditingControlShowing += (s, e) => { if (Grid != null) ShownEditor?.Invoke(this, EventArgs.Empty); };
+            grid.CellEndEdit += (s, e) => { if (Grid != null) HiddenEditor?.Invoke(this, EventArgs.Empty); };
+            grid.CellValidating += (s, e) =>
+            {
+                if (Grid == null || !grid.IsCurrentCellInEditMode || ValidatingEditor == null) return;
+                var ve = new BaseContainerValidateEditorEventArgs(e.FormattedValue);
+                ValidatingEditor(this, ve);
+                if (!ve.Valid) { e.Cancel = true; grid.Rows[e.RowIndex].ErrorText = ve.ErrorText; }
+            };
+            grid.CurrentCellDirtyStateChanged += (s, e) =>
+            {
+                if (Grid == null || !grid.IsCurrentCellDirty) return;
+                if (grid.CurrentCell is DataGridViewCheckBoxCell || grid.CurrentCell is DataGridViewComboBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                else CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(HandleOf(grid.CurrentCell.RowIndex), ColumnOf(grid.Columns[grid.CurrentCell.ColumnIndex]), grid.CurrentCell.EditedFormattedValue));
+            };
+            grid.CurrentCellChanged += (s, e) =>
+            {
+                if (Grid == null) return;
+                int h = FocusedRowHandle;
+                if (h != _lastFocused)
+                {
+                    int prev = _lastFocused;
+                    _lastFocused = h;
+                    FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, h));
+                }
+            };
+            grid.SelectionChanged += (s, e) => { if (Grid != null) SelectionChanged?.Invoke(this, EventArgs.Empty); };
+            grid.CellFormatting += OnCellFormatting;
+            grid.CellContentClick += OnCellContentClick;
+            grid.CellMouseClick += (s, e) =>
+            {
+                if (Grid == null || e.RowIndex < 0) return;
+                var re = new RowClickEventArgs(e, HandleOf(e.RowIndex)) { HitInfo = new HitInfo { Column = e.ColumnIndex >= 0 ? ColumnOf(grid.Columns[e.ColumnIndex]) : null } };
+                RowClick?.Invoke(this, re);
+                if (e.ColumnIndex >= 0)
+                    RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, re.RowHandle, re.HitInfo.Column, GetRowCellValue(re.RowHandle, re.HitInfo.Column)));
+            };
+            grid.CellPainting += OnCellPainting;
+            grid.Click += (s, e) => { if (Grid != null) Click?.Invoke(this, e); };
+            grid.DoubleClick += (s, e) => { if (Grid != null) DoubleClick?.Invoke(this, e); };
+            grid.MouseDown += (s, e) => { if (Grid != null) MouseDown?.Invoke(this, e); };
+            grid.MouseUp += (s, e) => { if (Grid != null) MouseUp?.Invoke(this, e); };
+            grid.MouseMove += (s, e) => { if (Grid != null) MouseMove?.Invoke(this, e); };
+            grid.KeyDown += (s, e) => { if (Grid != null) KeyDown?.Invoke(this, e); };
+            grid.KeyUp += (s, e) => { if (Grid != null) KeyUp?.Invoke(this, e); };
+            grid.KeyPress += (s, e) => { if (Grid != null) KeyPress?.Invoke(this, e); };
+            grid.UserDeletingRow += (s, e) =>
+            {
+                if (Grid == null) return;
+                e.Cancel = true;
+                DeleteRow(e.Row.Index);
+            };
+        }
+
+        public override void OnColumnsChanged() { if (!Initializing && Grid != null) { BuildColumns(); GridControl.SyncRows(); } }
+
+        void ApplyOptions()
+        {
+            GridControl g = Grid;
+            if (g == null) return;
+            bool editable = OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
+            g.ReadOnly = !editable;
+            bool add = OptionsBehavior.AllowAddRows == DefaultBoolean.True
+                || (OptionsBehavior.AllowAddRows == DefaultBoolean.Default && OptionsView.NewItemRowPosition != NewItemRowPosition.None);
+            add &= editable && !(Rows.IsFixedSize || Rows.IsReadOnly) && GridControl.DataSource != null;
+            if (g.AllowUserToAddRows != add)
+            {
+                try { g.AllowUserToAddRows = add; } catch (InvalidOperationException) { }
+            }
+            g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True && editable;
+            g.RowHeadersVisible = OptionsView.ShowIndicator;
+            g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            g.MultiSelect = OptionsSelection.MultiSelect;
+            if (_rowHeight > 0) g.RowTemplate.Height = _rowHeight;
+        }
+
+        /// <summary>One DataGridView column per visible GridColumn, in VisibleIndex order (button editors: one per button).</summary>
+        internal void BuildColumns()
+        {
+            GridControl g = Grid;
+            if (g == null) return;
+            int focused = _focused;
+            g.Columns.Clear();
+            _map.Clear();
+            var visible = Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
+            foreach (GridColumn col in visible)
+            {
+                RepositoryItem item = col.ColumnEdit;
+                var be = item as RepositoryItemButtonEdit;
+                bool buttonsOnly = be != null && !(item is RepositoryItemPopupBase) && (be.TextEditStyle != TextEditStyles.Standard || string.IsNullOrEmpty(col.FieldName));
+                if (!buttonsOnly) AddDataColumn(g, col, item);
+                if (be != null && !(item is RepositoryItemPopupBase))
+                {
+                    bool first = true;
+                    foreach (EditorButton b in be.Buttons)
+                    {
+                        if (!b.Visible) continue;
+                        var bc = new DataGridViewButtonColumn
+                        {
+                            HeaderText = buttonsOnly && first ? col.GetCaption() : "",
+                            Text = !string.IsNullOrEmpty(b.ToolTip) ? b.ToolTip : !string.IsNullOrEmpty(b.Caption) ? b.Caption : "...",
+                            UseColumnTextForButtonValue = true,
+                            Width = b.Width > 0 ? b.Width + 10 : 30,
+                            AutoSizeMode = DataGridViewAutoSizeColumnMode.None,
+                            ToolTipText = b.ToolTip,
+                            SortMode = DataGridViewColumnSortMode.NotSortable
+                        };
+                        g.Columns.Add(bc);
+                        _map[bc] = new ButtonCol { Column = col, Button = b, Item = be };
+                        first = false;
+                    }
+                }
+            }
+            ApplyOptions();
+            _focused = focused;
+        }
+
+        void AddDataColumn(GridControl g, GridColumn col, RepositoryItem item)
+        {
+            DataGridViewColumn dc;
+            var check = item as RepositoryItemCheckEdit;
+            var look = item as RepositoryItemLookUpEditBase;
+            var combo = item as RepositoryItemComboBox;
+            Type t = null;
+            IList rows = Rows;
+            if (rows.Count > 0) t = ListHelper.MemberType(rows[0], col.FieldName);
+            if (check != null || (item == null && (t == typeof(bool) || t == typeof(bool?))))
+                dc = new DataGridViewCheckBoxColumn
+                {
+                    ThreeState = false,
+                    TrueValue = check != null ? check.ValueChecked : true,
+                    FalseValue = check != null ? check.ValueUnchecked : false
+                };
+            else if (look != null || combo != null)
+                dc = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+            else
+                dc = new DataGridViewTextBoxColumn();
+            dc.Name = string.IsNullOrEmpty(col.Name) ? col.FieldName : col.Name;
+            dc.HeaderText = col.OptionsColumn.ShowCaption ? col.GetCaption() : "";
+            dc.Width = col.Width > 0 ? col.Width : 75;
+            if (col.MinWidth > 2) dc.MinimumWidth = col.MinWidth;
+            dc.ReadOnly = !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly || (item != null && item.ReadOnly);
+            dc.SortMode = DataGridViewColumnSortMode.NotSortable;
+            dc.ToolTipText = col.ToolTip;
+            if (col.OptionsColumn.FixedWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+            if (col.AppearanceCell.Options.UseBackColor && !col.AppearanceCell.BackColor.IsEmpty) dc.DefaultCellStyle.BackColor = col.AppearanceCell.BackColor;
+            if (col.AppearanceCell.Options.UseTextOptions)
+            {
+                HorzAlignment h = col.AppearanceCell.TextOptions.HAlignment;
+                dc.DefaultCellStyle.Alignment = h == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter : h == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
+            }
+            g.Columns.Add(dc);
+            var cc = dc as DataGridViewComboBoxColumn;
+            if (cc != null && look != null)
+            {
+                var items = new List<KeyValuePair<object, string>>();
+                foreach (object r in look.GetRows()) items.Add(new KeyValuePair<object, string>(ListHelper.GetValue(r, look.ValueMember), Convert.ToString(ListHelper.GetValue(r, look.DisplayMember))));
+                cc.ValueType = typeof(object);
+                cc.DataSource = items;
+                cc.ValueMember = "Key";
+                cc.DisplayMember = "Value";
+            }
+            else if (cc != null && combo != null)
+            {
+                foreach (object o in combo.Items) { var ic = o as ImageComboBoxItem; cc.Items.Add(ic != null ? ic.Value : o); }
+            }
+            _map[dc] = col;
+        }
+
+        int HandleOf(int rowIndex)
+        {
+            return rowIndex >= Rows.Count ? GridControl.NewItemRowHandle : rowIndex;
+        }
+
+        int IndexOf(int rowHandle)
+        {
+            return rowHandle == GridControl.NewItemRowHandle ? Rows.Count : rowHandle;
+        }
+
+        void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            if (Grid == null) return;
+            object o;
+            if (!_map.TryGetValue(Grid.Columns[e.ColumnIndex], out o)) return;
+            GridColumn col = o as GridColumn;
+            if (col == null) return;
+            object v = GetRowCellValue(HandleOf(e.RowIndex), col);
+            var combo = Grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (combo != null && combo.DataSource is List<KeyValuePair<object, string>>)
+            {
+                foreach (var kv in (List<KeyValuePair<object, string>>)combo.DataSource)
+                    if (ListHelper.ValuesEqual(kv.Key, v)) { v = kv.Key; break; }
+            }
+            e.Value = v;
+        }
+
+        void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            if (Grid == null) return;
+            GridColumn col = ColumnOf(Grid.Columns[e.ColumnIndex]);
+            if (col == null || Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn) return;
+            object value = e.Value;
+            if (value is string && ((string)value).Length == 0) value = null;
+            try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
+            catch (Exception) { }
+            _dirtyRow = e.RowIndex;
+        }
+
+        void OnNewRowNeeded(object sender, DataGridViewRowEventArgs e)
+        {
+            if (Grid == null) return;
+            _newRow = CreateNewItem();
+            _dirtyRow = Rows.Count;
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(GridControl.NewItemRowHandle));
+        }
+
+        object CreateNewItem()
+        {
+            IList rows = Rows;
+            Type t = ItemType(rows);
+            try { return t != null ? Activator.CreateInstance(t) : null; }
+            catch (Exception) { return null; }
+        }
+
+        static Type ItemType(IList rows)
+        {
+            if (rows.Count > 0 && rows[0] != null) return rows[0].GetType();
+            Type lt = rows.GetType();
+            foreach (Type i in lt.GetInterfaces())
+                if (i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>)) return i.GetGenericArguments()[0];
+            BindingSource bs = rows as BindingSource;
+            if (bs != null && bs.DataSource is Type) return (Type)bs.DataSource;
+            return null;
+        }
+
+        void OnRowValidating(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            if (Grid == null || e.RowIndex != _dirtyRow) return;
+            if (!RunValidateRow(HandleOf(e.RowIndex))) e.Cancel = true;
+        }
+
+        void OnRowValidated(object sender, DataGridViewCellEventArgs e)
+        {
+            if (Grid == null || e.RowIndex != _dirtyRow) return;
+            _dirtyRow = -1;
+            int handle = HandleOf(e.RowIndex);
+            if (handle == GridControl.NewItemRowHandle && _newRow != null)
+            {
+                object row = _newRow;
+                _newRow = null;
+                IList rows = Rows;
+                rows.Add(row);
+                handle = rows.IndexOf(row);
+                Grid.BeginInvoke((Action)GridControl.SyncRows);
+                RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, row));
+            }
+            else RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, GetRow(handle)));
+        }
+
+        /// <summary>ValidateRow; when it fails InvalidRowException, which by default shows the error text.</summary>
+        bool RunValidateRow(int handle)
+        {
+            var ve = new ValidateRowEventArgs(handle, GetRow(handle));
+            ValidateRow?.Invoke(this, ve);
+            if (ve.Valid) return true;
+            var ie = new InvalidRowExceptionEventArgs(handle, ve.Row, ve.ErrorText);
+            InvalidRowException?.Invoke(this, ie);
+            if (ie.ExceptionMode == ExceptionMode.DisplayError || ie.ExceptionMode == ExceptionMode.Default)
+                MessageBox.Show(ie.ErrorText + Environment.NewLine + "Deseja corrigir o valor?", ie.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            else if (ie.ExceptionMode == ExceptionMode.ThrowException) throw new Exception(ie.ErrorText);
+            return ie.ExceptionMode == ExceptionMode.NoAction || ie.ExceptionMode == ExceptionMode.Ignore;
+        }
+
+        void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (Grid == null || e.RowIndex < 0) return;
+            object o;
+            if (!_map.TryGetValue(Grid.Columns[e.ColumnIndex], out o)) return;
+            GridColumn col = o as GridColumn;
+            if (col == null) return;
+            int handle = HandleOf(e.RowIndex);
+            if (!(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn))
+            {
+                string text = GetRowCellDisplayText(handle, col);
+                if (CustomColumnDisplayText != null)
+                {
+                    var ce = new CustomColumnDisplayTextEventArgs(col, e.Value, text) { ListSourceRowIndex = e.RowIndex };
+                    CustomColumnDisplayText(this, ce);
+                    text = ce.DisplayText;
+                }
+                e.Value = text;
+                e.FormattingApplied = true;
+            }
+            string err;
+            if (_errors.TryGetValue(handle + "|" + col.FieldName, out err)) Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = err;
+            foreach (StyleFormatCondition fc in FormatConditions)
+            {
+                if (!fc.Enabled || fc.Column == null) continue;
+                if ((fc.ApplyToRow || fc.Column == col) && fc.Matches(GetRowCellValue(handle, fc.Column))) ApplyAppearance(e.CellStyle, fc.Appearance);
+            }
+            if (RowStyle != null)
+            {
+                var ra = new AppearanceObject();
+                RowStyle(this, new RowStyleEventArgs(handle, ra));
+                ApplyAppearance(e.CellStyle, ra);
+            }
+            if (RowCellStyle != null)
+            {
+                var ap = new AppearanceObject();
+                RowCellStyle(this, new RowCellStyleEventArgs(handle, col, ap) { CellValue = GetRowCellValue(handle, col) });
+                ApplyAppearance(e.CellStyle, ap);
+            }
+        }
+
+        static void ApplyAppearance(DataGridViewCellStyle style, AppearanceObject ap)
+        {
+            if (ap.Options.UseBackColor && !ap.BackColor.IsEmpty) { style.BackColor = ap.BackColor; style.SelectionBackColor = ap.BackColor; }
+            if (ap.Options.UseForeColor && !ap.ForeColor.IsEmpty) { style.ForeColor = ap.ForeColor; style.SelectionForeColor = ap.ForeColor; }
+            if (ap.Options.UseFont && ap.Font != null) style.Font = ap.Font;
+        }
+
+        void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (Grid == null || e.RowIndex < 0 || e.ColumnIndex < 0 || CustomDrawCell == null) return;
+            object o;
+            if (!_map.TryGetValue(Grid.Columns[e.ColumnIndex], out o)) return;
+            var bc = o as ButtonCol;
+            GridColumn col = bc != null ? bc.Column : o as GridColumn;
+            int handle = HandleOf(e.RowIndex);
+            ButtonEditViewInfoHolder holder = null;
+            object viewInfo = null;
+            if (bc != null)
+            {
+                holder = new ButtonEditViewInfoHolder(bc.Item);
+                viewInfo = holder.Info;
+            }
+            var cell = new GridCellInfo(col, handle, viewInfo);
+            var ce = new RowCellCustomDrawEventArgs(handle, col, cell, GetRowCellValue(handle, col), e.CellBounds) { Graphics = e.Graphics };
+            CustomDrawCell(this, ce);
+            if (holder != null)
+            {
+                string key = handle + "|" + bc.Item.Buttons.IndexOf(bc.Button);
+                if (holder.IsDisabled(bc.Button)) _disabledButtons.Add(key); else _disabledButtons.Remove(key);
+            }
+        }
+
+        class ButtonEditViewInfoHolder
+        {
+            public readonly DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo Info;
+            public ButtonEditViewInfoHolder(RepositoryItemButtonEdit item)
+            {
+                var edit = new ButtonEdit();
+                foreach (EditorButton b in item.Buttons) edit.Properties.Buttons.Add(b);
+                Info = new DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo(edit);
+            }
+            public bool IsDisabled(EditorButton b)
+            {
+                foreach (var a in Info.RightButtons) if (a.Button == b) return a.State == DevExpress.Utils.Drawing.ObjectState.Disabled;
+                foreach (var a in Info.LeftButtons) if (a.Button == b) return a.State == DevExpress.Utils.Drawing.ObjectState.Disabled;
+                return false;
+            }
+        }
+
+        void OnCellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (Grid == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            object o;
+            if (!_map.TryGetValue(Grid.Columns[e.ColumnIndex], out o)) return;
+            var bc = o as ButtonCol;
+            if (bc == null || !bc.Button.Enabled) return;
+            int handle = HandleOf(e.RowIndex);
+            if (_disabledButtons.Contains(handle + "|" + bc.Item.Buttons.IndexOf(bc.Button))) return;
+            FocusedRowHandle = handle;
+            var editor = new ButtonEdit();
+            editor.EditValue = GetRowCellValue(handle, bc.Column);
+            bc.Item.RaiseButtonClick(editor, new ButtonPressedEventArgs(bc.Button));
+        }
+
+        // ---- rows and values ----
+
+        public int DataRowCount { get { return Rows.Count; } }
+        public int RowCount { get { return Rows.Count + (_newRow != null ? 1 : 0); } }
+        public bool IsValidRowHandle(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle ? _newRow != null : rowHandle >= 0 && rowHandle < Rows.Count; }
+        public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
+        public bool IsDataRow(int rowHandle) { return rowHandle >= 0; }
+        public bool IsGroupRow(int rowHandle) { return false; }
+        public int GetVisibleIndex(int rowHandle) { return rowHandle; }
+        public int GetVisibleRowHandle(int visibleIndex) { return visibleIndex; }
+        public int GetDataSourceRowIndex(int rowHandle) { return rowHandle; }
+        public int GetRowHandle(int dataSourceIndex) { return dataSourceIndex; }
+
+        public int FocusedRowHandle
+        {
+            get
+            {
+                GridControl g = Grid;
+                if (g != null && g.CurrentCell != null && g.CurrentCell.RowIndex >= 0) return HandleOf(g.CurrentCell.RowIndex);
+                int n = Rows.Count;
+                if (n == 0) return GridControl.InvalidRowHandle;
+                if (_focused == GridControl.InvalidRowHandle || _focused < 0 || _focused >= n) return _focused == GridControl.NewItemRowHandle ? _focused : 0;
+                return _focused;
+            }
+            set
+            {
+                int prev = FocusedRowHandle;
+                _focused = value;
+                GridControl g = Grid;
+                if (g != null)
+                {
+                    int idx = IndexOf(value);
+                    if (idx >= 0 && idx < g.RowCount && g.ColumnCount > 0)
+                    {
+                        int col = g.CurrentCell != null ? g.CurrentCell.ColumnIndex : FirstVisibleColumn(g);
+                        try { if (col >= 0) g.CurrentCell = g.Rows[idx].Cells[col]; } catch (Exception) { }
+                    }
+                }
+                int now = FocusedRowHandle;
+                if (prev != now && (g == null || g.CurrentCell == null))
+                {
+                    _lastFocused = now;
+                    FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
+                }
+            }
+        }
+
+        static int FirstVisibleColumn(DataGridView g)
+        {
+            foreach (DataGridViewColumn c in g.Columns) if (c.Visible) return c.Index;
+            return -1;
+        }
+
+        public object GetRow(int rowHandle)
+        {
+            if (rowHandle == GridControl.NewItemRowHandle) return _newRow;
+            IList rows = Rows;
+            return rowHandle >= 0 && rowHandle < rows.Count ? rows[rowHandle] : null;
+        }
+
+        public System.Data.DataRow GetDataRow(int rowHandle) { var drv = GetRow(rowHandle) as System.Data.DataRowView; return drv == null ? null : drv.Row; }
+        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
+        public System.Data.DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
+
+        public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
+        public object GetRowCellValue(int rowHandle, string fieldName)
+        {
+            object row = GetRow(rowHandle);
+            if (row == null) return null;
+            object v = ListHelper.GetValue(row, fieldName);
+            return v == DBNull.Value ? v : v;
+        }
+        public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
+        public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(FocusedRowHandle, fieldName); }
+
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        {
+            if (column == null) return "";
+            object v = GetRowCellValue(rowHandle, column);
+            if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(v);
+            return column.DisplayFormat.Format(v);
+        }
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }); }
+        public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(FocusedRowHandle, column); }
+        public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(FocusedRowHandle, fieldName); }
+
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            if (column == null) return;
+            object row = GetRow(rowHandle);
+            if (row == null) return;
+            ListHelper.SetValue(row, column.FieldName, value);
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            if (_update == 0 && Grid != null) Grid.InvalidateRow(Math.Min(IndexOf(rowHandle), Grid.RowCount - 1) < 0 ? 0 : Math.Min(IndexOf(rowHandle), Grid.RowCount - 1));
+        }
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            GridColumn c = Columns[fieldName] ?? new GridColumn { FieldName = fieldName };
+            SetRowCellValue(rowHandle, c, value);
+        }
+        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
+        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
+        public void SetFocusedValue(object value) { SetFocusedRowCellValue(FocusedColumn, value); }
+        public object GetFocusedValue() { return GetFocusedRowCellValue(FocusedColumn); }
+        public object EditingValue { get { return Grid != null && Grid.IsCurrentCellInEditMode ? Grid.CurrentCell.EditedFormattedValue : GetFocusedValue(); } set { SetFocusedValue(value); } }
+
+        // ---- errors ----
+
+        /// <summary>Marks a cell of the focused row (or the row, for a null column) as wrong; empty text clears it.</summary>
+        public void SetColumnError(GridColumn column, string errorText) { SetColumnError(column, errorText, ErrorType.Default); }
+        public void SetColumnError(GridColumn column, string errorText, ErrorType errorType)
+        {
+            int handle = FocusedRowHandle;
+            string key = handle + "|" + (column == null ? "" : column.FieldName);
+            if (string.IsNullOrEmpty(errorText)) _errors.Remove(key); else _errors[key] = errorText;
+            GridControl g = Grid;
+            if (g == null) return;
+            int idx = IndexOf(handle);
+            if (idx < 0 || idx >= g.RowCount) return;
+            if (column == null) { g.Rows[idx].ErrorText = errorText ?? ""; return; }
+            foreach (var kv in _map) if (kv.Value == column) g.Rows[idx].Cells[kv.Key.Index].ErrorText = errorText ?? "";
+        }
+        public string GetColumnError(GridColumn column)
+        {
+            string s;
+            return _errors.TryGetValue(FocusedRowHandle + "|" + (column == null ? "" : column.FieldName), out s) ? s : "";
+        }
+        public bool HasColumnErrors { get { string prefix = FocusedRowHandle + "|"; return _errors.Keys.Any(k => k.StartsWith(prefix)); } }
+        public void ClearColumnErrors() { string prefix = FocusedRowHandle + "|"; foreach (var k in _errors.Keys.Where(k => k.StartsWith(prefix)).ToList()) _errors.Remove(k); if (Grid != null) Grid.Invalidate(); }
+
+        // ---- editing ----
+
+        public void AddNewRow()
+        {
+            IList rows = Rows;
+            object row = null;
+            IBindingList bl = rows as IBindingList;
+            if (bl != null && bl.AllowNew) row = bl.AddNew();
+            else
+            {
+                row = CreateNewItem();
+                if (row != null && !rows.IsFixedSize) rows.Add(row);
+            }
+            if (row == null) return;
+            ICancelAddNew can = rows as ICancelAddNew;
+            if (can != null) can.EndNew(rows.IndexOf(row));
+            if (GridControl != null) GridControl.SyncRows();
+            int h = rows.IndexOf(row);
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
+            FocusedRowHandle = h;
+            _dirtyRow = h;
+        }
+
+        public void DeleteRow(int rowHandle)
+        {
+            IList rows = Rows;
+            if (rowHandle == GridControl.NewItemRowHandle) { _newRow = null; return; }
+            if (rowHandle < 0 || rowHandle >= rows.Count || rows.IsFixedSize || rows.IsReadOnly) return;
+            rows.RemoveAt(rowHandle);
+            if (GridControl != null) GridControl.SyncRows();
+        }
+        public void DeleteSelectedRows() { foreach (int h in GetSelectedRows().OrderByDescending(x => x)) DeleteRow(h); }
+
+        public int[] GetSelectedRows()
+        {
+            GridControl g = Grid;
+            if (g != null && g.SelectedRows.Count > 0) return g.SelectedRows.Cast<DataGridViewRow>().Select(r => HandleOf(r.Index)).OrderBy(x => x).ToArray();
+            int f = FocusedRowHandle;
+            return f >= 0 ? new[] { f } : new int[0];
+        }
+        public void SelectRow(int rowHandle) { GridControl g = Grid; int i = IndexOf(rowHandle); if (g != null && i >= 0 && i < g.RowCount) g.Rows[i].Selected = true; }
+        public void UnselectRow(int rowHandle) { GridControl g = Grid; int i = IndexOf(rowHandle); if (g != null && i >= 0 && i < g.RowCount) g.Rows[i].Selected = false; }
+        public void SelectAll() { if (Grid != null) Grid.SelectAll(); }
+        public void ClearSelection() { if (Grid != null) Grid.ClearSelection(); }
+        public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
+
+        /// <summary>Ends the cell edit, writing the editor's value into the row.</summary>
+        public bool PostEditor()
+        {
+            GridControl g = Grid;
+            if (g == null || !g.IsCurrentCellInEditMode) return true;
+            return g.EndEdit();
+        }
+        public void CloseEditor() { PostEditor(); }
+        public void HideEditor() { if (Grid != null) Grid.CancelEdit(); }
+        public void ShowEditor() { if (Grid != null) Grid.BeginEdit(true); }
+
+        /// <summary>Posts the editor and validates the focused row (ValidateRow); RowUpdated when it is valid.</summary>
+        public bool UpdateCurrentRow()
+        {
+            PostEditor();
+            int h = FocusedRowHandle;
+            if (!IsValidRowHandle(h)) return true;
+            if (!RunValidateRow(h)) return false;
+            if (h == GridControl.NewItemRowHandle && _newRow != null)
+            {
+                Rows.Add(_newRow);
+                h = Rows.IndexOf(_newRow);
+                _newRow = null;
+                if (GridControl != null) GridControl.SyncRows();
+            }
+            _dirtyRow = -1;
+            RowUpdated?.Invoke(this, new RowObjectEventArgs(h, GetRow(h)));
+            return true;
+        }
+        public void CancelUpdateCurrentRow() { if (Grid != null) Grid.CancelEdit(); _newRow = null; _dirtyRow = -1; }
+
+        public override void RefreshData()
+        {
+            if (GridControl == null) return;
+            if (Grid != null && Grid.ColumnCount == 0) BuildColumns();
+            GridControl.SyncRows();
+            if (Grid != null) Grid.Invalidate();
+        }
+        public void RefreshRow(int rowHandle) { RefreshData(); }
+        public void BeginDataUpdate() { _update++; }
+        public void EndDataUpdate() { if (--_update <= 0) { _update = 0; RefreshData(); } }
+        public void BeginUpdate() { BeginDataUpdate(); }
+        public void EndUpdate() { EndDataUpdate(); }
+        public void BeginSort() { }
+        public void EndSort() { }
+        public void MoveFirst() { FocusedRowHandle = 0; }
+        public void MoveLast() { FocusedRowHandle = DataRowCount - 1; }
+        public void MoveNext() { FocusedRowHandle = Math.Min(DataRowCount - 1, FocusedRowHandle + 1); }
+        public void MovePrev() { FocusedRowHandle = Math.Max(0, FocusedRowHandle - 1); }
+        public void BestFitColumns() { if (Grid != null) Grid.AutoResizeColumns(); }
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public void ExpandMasterRow(int rowHandle) { MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0)); }
+        public void CollapseMasterRow(int rowHandle) { }
+        public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
+        public void ShowCustomization() { }
+        public void InvalidateRow(int rowHandle) { if (Grid != null) Grid.Invalidate(); }
+        public void ShowFilterEditor(GridColumn column) { }
+
+        /// <summary>What lies at a point of the grid: row, column, header.</summary>
+        public GridHitInfo CalcHitInfo(Point pt)
+        {
+            var hi = new GridHitInfo { RowHandle = GridControl.InvalidRowHandle };
+            GridControl g = Grid;
+            if (g == null) return hi;
+            DataGridView.HitTestInfo t = g.HitTest(pt.X, pt.Y);
+            if (t.ColumnIndex >= 0) hi.Column = ColumnOf(g.Columns[t.ColumnIndex]);
+            if (t.RowIndex >= 0) hi.RowHandle = HandleOf(t.RowIndex);
+            hi.InColumn = t.Type == DataGridViewHitTestType.ColumnHeader;
+            hi.InRow = t.RowIndex >= 0;
+            hi.InRowCell = t.Type == DataGridViewHitTestType.Cell;
+            hi.HitPoint = pt;
+            return hi;
+        }
+        public GridHitInfo CalcHitInfo(int x, int y) { return CalcHitInfo(new Point(x, y)); }
+
+        /// <summary>Header geometry: one header per shown column with its glyph area (the header cell).</summary>
+        public object GetViewInfo()
+        {
+            var vi = new GridViewInfo();
+            GridControl g = Grid;
+            if (g == null) return vi;
+            foreach (DataGridViewColumn c in g.Columns)
+            {
+                GridColumn col = ColumnOf(c);
+                if (col == null) continue;
+                var args = new GridColumnInfoArgs { Column = col, Bounds = g.GetCellDisplayRectangle(c.Index, -1, false) };
+                args.InnerElements.Add(new DevExpress.Utils.Drawing.DrawElementInfo { ElementInfo = new DevExpress.Utils.Drawing.GlyphElementInfoArgs { Bounds = args.Bounds } });
+                vi.ColumnsInfo.Add(args);
+            }
+            return vi;
+        }
+    }
+
+    public class GridViewAppearances
+    {
+        public GridViewAppearances()
+        {
+            Row = new AppearanceObject(); FocusedRow = new AppearanceObject(); HeaderPanel = new AppearanceObject();
+            SelectedRow = new AppearanceObject(); EvenRow = new AppearanceObject(); OddRow = new AppearanceObject();
+            FocusedCell = new AppearanceObject(); FooterPanel = new AppearanceObject(); GroupPanel = new AppearanceObject();
+        }
+        public AppearanceObject Row { get; private set; }
+        public AppearanceObject FocusedRow { get; private set; }
+        public AppearanceObject FocusedCell { get; private set; }
+        public AppearanceObject SelectedRow { get; private set; }
+        public AppearanceObject HeaderPanel { get; private set; }
+        public AppearanceObject EvenRow { get; private set; }
+        public AppearanceObject OddRow { get; private set; }
+        public AppearanceObject FooterPanel { get; private set; }
+        public AppearanceObject GroupPanel { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
+{
+    public class GridHitInfo
+    {
+        public GridColumn Column { get; internal set; }
+        public int RowHandle { get; internal set; }
+        public bool InColumn { get; internal set; }
+        public bool InRow { get; internal set; }
+        public bool InRowCell { get; internal set; }
+        public Point HitPoint { get; internal set; }
+        public bool IsValid { get { return true; } }
+    }
+
+    public class GridColumnInfoArgs : DevExpress.Utils.Drawing.HeaderObjectInfoArgs
+    {
+        public GridColumn Column { get; internal set; }
+    }
+
+    public class GridColumnsInfo : List<GridColumnInfoArgs> { }
+
+    public class GridViewInfo
+    {
+        public GridViewInfo() { ColumnsInfo = new GridColumnsInfo(); }
+        public GridColumnsInfo ColumnsInfo { get; private set; }
+    }
+
+    public class GridCellInfo
+    {
+        public GridCellInfo(GridColumn column, int rowHandle, object viewInfo) { Column = column; RowHandle = rowHandle; ViewInfo = viewInfo; }
+        public GridColumn Column { get; private set; }
+        public int RowHandle { get; private set; }
+        public object ViewInfo { get; private set; }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Layout
+{
+    public class LayoutView : DevExpress.XtraGrid.Views.Base.ColumnView { }
+}
+
+namespace DevExpress.XtraGrid.Views.Card
+{
+    public class CardView : DevExpress.XtraGrid.Views.Base.ColumnView { }
+}

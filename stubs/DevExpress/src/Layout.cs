@@ -1,0 +1,522 @@
+// Stand-in for DevExpress.XtraLayout (DevExpress 14.1 is not served). LayoutControl is a Panel holding the
+// item controls at the positions the Designer gave them; its layout items (LayoutControlItem, groups,
+// tabbed groups) add a caption label beside each control, show or hide the controls with the items'
+// Visibility, draw group captions/borders, and turn tabbed groups into a row of tab buttons that show
+// one page's controls at a time.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraLayout.Utils;
+
+namespace DevExpress.XtraLayout.Utils
+{
+    public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
+    public enum LayoutType { Horizontal, Vertical }
+
+    public struct Padding
+    {
+        public Padding(int all) : this(all, all, all, all) { }
+        public Padding(int left, int right, int top, int bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
+        public int Left { get; set; }
+        public int Right { get; set; }
+        public int Top { get; set; }
+        public int Bottom { get; set; }
+        public int All { get { return Left; } set { Left = Right = Top = Bottom = value; } }
+        public static Padding Empty { get { return new Padding(0); } }
+    }
+
+    public class BaseItemCollection : CollectionBase, IEnumerable<BaseLayoutItem>
+    {
+        internal event EventHandler Changed;
+        public BaseLayoutItem this[int index] { get { return (BaseLayoutItem)List[index]; } }
+        public int Add(BaseLayoutItem item) { int i = List.Add(item); Changed?.Invoke(this, EventArgs.Empty); return i; }
+        public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) List.Add(i); Changed?.Invoke(this, EventArgs.Empty); }
+        public void Remove(BaseLayoutItem item) { List.Remove(item); Changed?.Invoke(this, EventArgs.Empty); }
+        public bool Contains(BaseLayoutItem item) { return List.Contains(item); }
+        public int IndexOf(BaseLayoutItem item) { return List.IndexOf(item); }
+        IEnumerator<BaseLayoutItem> IEnumerable<BaseLayoutItem>.GetEnumerator() { foreach (BaseLayoutItem i in List) yield return i; }
+    }
+}
+
+namespace DevExpress.XtraLayout
+{
+    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom, Fixed }
+    public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, AutoSizeInGroups }
+    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
+
+    public class LayoutAppearance
+    {
+        public LayoutAppearance() { Options = new AppearanceOptions(); TextOptions = new TextOptions(); }
+        public Color BackColor { get; set; }
+        public Color BackColor2 { get; set; }
+        public Color BorderColor { get; set; }
+        public Color ForeColor { get; set; }
+        public Font Font { get; set; }
+        public AppearanceOptions Options { get; private set; }
+        public TextOptions TextOptions { get; private set; }
+    }
+
+    public class OptionsItemText
+    {
+        public int TextToControlDistance { get; set; } = 5;
+        public TextAlignModeGroup TextAlignMode { get; set; }
+    }
+
+    /// <summary>Common part of layout items: caption, position, size and visibility.</summary>
+    public abstract class BaseLayoutItem : Component, ISupportInitialize
+    {
+        LayoutVisibility _visibility;
+        string _text = "";
+        bool _textVisible = true, _enabled = true;
+        protected BaseLayoutItem()
+        {
+            AppearanceItemCaption = new LayoutAppearance();
+            TextToControlDistance = 5;
+        }
+        public string Name { get; set; }
+        public string Text { get { return _text; } set { _text = value ?? ""; Changed(); } }
+        public bool TextVisible { get { return _textVisible; } set { _textVisible = value; Changed(); } }
+        public Locations TextLocation { get; set; }
+        public Size TextSize { get; set; }
+        public int TextToControlDistance { get; set; }
+        public Point Location { get; set; }
+        public Size Size { get; set; }
+        public int Width { get { return Size.Width; } set { Size = new Size(value, Size.Height); } }
+        public int Height { get { return Size.Height; } set { Size = new Size(Size.Width, value); } }
+        public Size MinSize { get; set; }
+        public Size MaxSize { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Padding { get; set; }
+        public DevExpress.XtraLayout.Utils.Padding Spacing { get; set; }
+        public string CustomizationFormText { get; set; }
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public bool AllowHotTrack { get; set; } = true;
+        public bool AllowHide { get; set; } = true;
+        public object Tag { get; set; }
+        public LayoutAppearance AppearanceItemCaption { get; private set; }
+        public SizeConstraintsType SizeConstraintsType { get; set; }
+        public TextAlignModeItem TextAlignMode { get; set; }
+        public LayoutVisibility Visibility { get { return _visibility; } set { _visibility = value; Changed(); } }
+        public bool Enabled { get { return _enabled; } set { _enabled = value; Changed(); } }
+        public bool Visible { get { return _visibility == LayoutVisibility.Always || _visibility == LayoutVisibility.OnlyInRuntime; } }
+        public LayoutGroup Parent { get; internal set; }
+        public LayoutControl Owner { get; internal set; }
+        public virtual void BeginInit() { }
+        public virtual void EndInit() { Changed(); }
+        public void RestoreFromCustomization() { Visibility = LayoutVisibility.Always; }
+        public void HideToCustomization() { Visibility = LayoutVisibility.Never; }
+        protected void Changed() { if (Owner != null) Owner.Arrange(); }
+    }
+
+    public class LayoutItem : BaseLayoutItem { }
+
+    /// <summary>Places one control: its caption label goes left of it (or above, TextLocation Top).</summary>
+    public class LayoutControlItem : LayoutItem
+    {
+        Control _control;
+        internal Label CaptionLabel;
+        public Control Control { get { return _control; } set { _control = value; Changed(); } }
+        public ContentAlignment ControlAlignment { get; set; }
+        public ContentAlignment ImageAlignment { get; set; }
+        public Image Image { get; set; }
+        public int ImageIndex { get; set; } = -1;
+        public bool ContentVisible { get; set; } = true;
+        public bool FillControlToClientArea { get; set; } = true;
+        public DevExpress.Utils.SuperToolTip OptionsToolTip { get; set; }
+    }
+
+    public class EmptySpaceItem : LayoutControlItem { }
+    public class SplitterItem : LayoutControlItem { public bool IsVertical { get; set; } }
+    public class SimpleSeparator : LayoutControlItem { }
+
+    /// <summary>A caption with no control: drawn by the layout control at the item's place.</summary>
+    public class SimpleLabelItem : LayoutControlItem { }
+
+    public class LayoutItemContainer : BaseLayoutItem
+    {
+        public LayoutItemContainer() { AppearanceGroup = new LayoutAppearance(); AppearanceTabPage = new LayoutAppearance(); }
+        public LayoutAppearance AppearanceGroup { get; private set; }
+        public LayoutAppearance AppearanceTabPage { get; private set; }
+    }
+
+    /// <summary>Items and groups under one caption.</summary>
+    public class LayoutGroup : LayoutItemContainer
+    {
+        public LayoutGroup()
+        {
+            Items = new BaseItemCollection();
+            Items.Changed += (s, e) => { foreach (BaseLayoutItem i in Items) i.Parent = this; Changed(); };
+            OptionsItemText = new OptionsItemText();
+            GroupBordersVisible = true;
+        }
+        public BaseItemCollection Items { get; private set; }
+        public bool GroupBordersVisible { get; set; }
+        public bool ExpandButtonVisible { get; set; }
+        public bool Expanded { get; set; } = true;
+        public GroupElementLocation ExpandButtonLocation { get; set; }
+        public GroupElementLocation HeaderButtonsLocation { get; set; }
+        public bool BackgroundImageVisible { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
+        public Image CaptionImage { get; set; }
+        public OptionsItemText OptionsItemText { get; private set; }
+        public LayoutType DefaultLayoutType { get; set; }
+        public bool AllowDrawBackground { get; set; } = true;
+        public void Remove(BaseLayoutItem item) { Items.Remove(item); }
+        public LayoutControlItem AddItem(string text, Control control)
+        {
+            var i = new LayoutControlItem { Text = text, Control = control };
+            Items.Add(i);
+            return i;
+        }
+        public LayoutControlItem AddItem() { var i = new LayoutControlItem(); Items.Add(i); return i; }
+        public void BeginUpdate() { }
+        public void EndUpdate() { Changed(); }
+    }
+
+    public class LayoutControlGroup : LayoutGroup { }
+
+    public class LayoutTabPageChangedEventArgs : EventArgs
+    {
+        public LayoutTabPageChangedEventArgs(LayoutGroup prevPage, LayoutGroup page) { PrevPage = prevPage; Page = page; }
+        public LayoutGroup PrevPage { get; private set; }
+        public LayoutGroup Page { get; private set; }
+    }
+    public delegate void LayoutTabPageChangedEventHandler(object sender, LayoutTabPageChangedEventArgs e);
+
+    public class TabbedGroupPageCollection : BaseItemCollection
+    {
+        public new LayoutControlGroup this[int index] { get { return (LayoutControlGroup)base[index]; } }
+        public void AddRange(LayoutControlGroup[] pages) { base.AddRange(pages); }
+        public LayoutControlGroup Add() { var g = new LayoutControlGroup(); base.Add(g); return g; }
+    }
+
+    /// <summary>Pages (groups) of which one shows at a time; the layout control draws a button per page.</summary>
+    public class TabbedGroup : LayoutItemContainer
+    {
+        int _selected;
+        internal FlowLayoutPanel Strip;
+        public TabbedGroup()
+        {
+            TabPages = new TabbedGroupPageCollection();
+            TabPages.Changed += (s, e) => { foreach (BaseLayoutItem i in TabPages) i.Parent = null; Changed(); };
+        }
+        public TabbedGroupPageCollection TabPages { get; private set; }
+        public DevExpress.XtraTab.TabHeaderLocation HeaderLocation { get; set; }
+        public bool ShowTabHeader { get; set; } = true;
+        public LayoutGroup SelectedTabPage
+        {
+            get { return _selected >= 0 && _selected < TabPages.Count ? (LayoutGroup)TabPages[_selected] : null; }
+            set { int i = TabPages.IndexOf(value); if (i >= 0) SelectedTabPageIndex = i; }
+        }
+        public int SelectedTabPageIndex
+        {
+            get { return _selected; }
+            set
+            {
+                if (value == _selected) return;
+                LayoutGroup prev = SelectedTabPage;
+                _selected = value;
+                Changed();
+                var e = new LayoutTabPageChangedEventArgs(prev, SelectedTabPage);
+                SelectedPageChanged?.Invoke(this, e);
+                SelectedPageChangedTab?.Invoke(this, new DevExpress.XtraTab.TabPageChangedEventArgs(null, null));
+            }
+        }
+        public event LayoutTabPageChangedEventHandler SelectedPageChanged;
+        internal event DevExpress.XtraTab.TabPageChangedEventHandler SelectedPageChangedTab;
+        public LayoutControlGroup AddTabPage(string text) { var g = new LayoutControlGroup { Text = text }; TabPages.Add(g); return g; }
+    }
+
+    public class TabbedControlGroup : TabbedGroup { }
+
+    public class OptionsCustomizationForm
+    {
+        public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
+        public bool ShowLoadButton { get; set; } = true;
+        public bool ShowSaveButton { get; set; } = true;
+        public bool ShowPropertyGrid { get; set; }
+    }
+
+    public class LayoutOptionsView
+    {
+        public bool AllowItemSkinning { get; set; }
+        public bool DrawItemBorders { get; set; }
+        public bool HighlightFocusedItem { get; set; }
+        public bool UseDefaultDragAndDropRendering { get; set; } = true;
+    }
+
+    public class LayoutFocusHelper
+    {
+        readonly LayoutControl _owner;
+        internal LayoutFocusHelper(LayoutControl owner) { _owner = owner; }
+        /// <summary>Focuses a control of the layout (selecting its tab page first when it is on one).</summary>
+        public void FocusElement(Control control, bool visibleOnly)
+        {
+            if (control == null) return;
+            _owner.ShowPageOf(control);
+            control.Focus();
+        }
+        public void FocusElement(BaseLayoutItem item, bool visibleOnly)
+        {
+            var ci = item as LayoutControlItem;
+            if (ci != null) FocusElement(ci.Control, visibleOnly);
+        }
+        public void FocusFirst() { }
+    }
+
+    public class LayoutControl : Panel, ISupportInitialize, DevExpress.XtraEditors.IStyleController
+    {
+        LayoutControlGroup _root;
+        int _init;
+        readonly List<Label> _simpleLabels = new List<Label>();
+
+        public LayoutControl()
+        {
+            HiddenItems = new BaseItemCollection();
+            HiddenItems.Changed += (s, e) => Arrange();
+            OptionsCustomizationForm = new OptionsCustomizationForm();
+            OptionsView = new LayoutOptionsView();
+            OptionsItemText = new OptionsItemText();
+            FocusHelper = new LayoutFocusHelper(this);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+        }
+
+        public LayoutControlGroup Root
+        {
+            get { if (_root == null) { _root = new LayoutControlGroup { Name = "Root", TextVisible = false, GroupBordersVisible = false, Owner = this }; } return _root; }
+            set { _root = value; if (value != null) value.Owner = this; Arrange(); }
+        }
+        public BaseItemCollection HiddenItems { get; private set; }
+        public bool AllowCustomization { get; set; } = true;
+        public bool AllowCustomizationMenu { get; set; } = true;
+        public OptionsCustomizationForm OptionsCustomizationForm { get; private set; }
+        public LayoutOptionsView OptionsView { get; private set; }
+        public OptionsItemText OptionsItemText { get; private set; }
+        public LayoutFocusHelper FocusHelper { get; private set; }
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return DevExpress.LookAndFeel.UserLookAndFeel.Default; } }
+        public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
+
+        public IEnumerable<BaseLayoutItem> Items { get { return All(Root); } }
+
+        public void BeginInit() { _init++; }
+        public void EndInit() { if (--_init <= 0) { _init = 0; Arrange(); } }
+        public void BeginUpdate() { _init++; }
+        public void EndUpdate() { EndInit(); }
+        public void BestFit() { }
+        public void ShowCustomizationForm() { }
+        public void HideCustomizationForm() { }
+        public void RestoreDefaultLayout() { }
+        public void SaveLayoutToXml(string path) { }
+        public void RestoreLayoutFromXml(string path) { }
+        public LayoutControlItem GetItemByControl(Control control) { return All(Root).OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control); }
+        public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Root.Items.Add(g); return g; }
+        public LayoutControlItem AddItem(string text, Control control) { if (!Controls.Contains(control)) Controls.Add(control); return Root.AddItem(text, control); }
+
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Arrange(); }
+
+        static IEnumerable<BaseLayoutItem> All(BaseLayoutItem item)
+        {
+            if (item == null) yield break;
+            yield return item;
+            var g = item as LayoutGroup;
+            if (g != null) foreach (BaseLayoutItem c in g.Items) foreach (var x in All(c)) yield return x;
+            var t = item as TabbedGroup;
+            if (t != null) foreach (BaseLayoutItem c in t.TabPages) foreach (var x in All(c)) yield return x;
+        }
+
+        internal void ShowPageOf(Control control)
+        {
+            foreach (BaseLayoutItem it in All(Root))
+            {
+                var t = it as TabbedGroup;
+                if (t == null) continue;
+                for (int i = 0; i < t.TabPages.Count; i++)
+                    if (All(t.TabPages[i]).OfType<LayoutControlItem>().Any(ci => ci.Control == control)) t.SelectedTabPageIndex = i;
+            }
+        }
+
+        /// <summary>Shows each item's control (with its caption) when the item and all its groups are visible.</summary>
+        internal void Arrange()
+        {
+            if (_init > 0 || _root == null) return;
+            SuspendLayout();
+            try
+            {
+                foreach (var l in _simpleLabels) { Controls.Remove(l); l.Dispose(); }
+                _simpleLabels.Clear();
+                Place(_root, true);
+                foreach (BaseLayoutItem h in HiddenItems) Place(h, false);
+            }
+            finally { ResumeLayout(false); }
+            Invalidate();
+        }
+
+        void Place(BaseLayoutItem item, bool visible)
+        {
+            item.Owner = this;
+            visible = visible && item.Visible && !HiddenItems.Contains(item);
+            var ci = item as LayoutControlItem;
+            if (ci != null && ci.Control != null)
+            {
+                Control c = ci.Control;
+                if (c.Parent == null) Controls.Add(c);
+                c.Visible = visible;
+                if (!ci.Enabled) c.Enabled = false;
+                PlaceCaption(ci, visible);
+                return;
+            }
+            var sl = item as SimpleLabelItem;
+            if (sl != null && visible && sl.TextVisible && sl.Text.Length > 0 && !sl.Size.IsEmpty)
+            {
+                var l = new Label { Text = sl.Text, AutoSize = false, TextAlign = ContentAlignment.MiddleLeft, BackColor = Color.Transparent };
+                if (sl.AppearanceItemCaption.Options.UseFont && sl.AppearanceItemCaption.Font != null) l.Font = sl.AppearanceItemCaption.Font;
+                l.Bounds = new Rectangle(AbsoluteLocation(sl), sl.Size);
+                Controls.Add(l);
+                _simpleLabels.Add(l);
+                return;
+            }
+            var g = item as LayoutGroup;
+            if (g != null) { foreach (BaseLayoutItem c in g.Items) Place(c, visible); return; }
+            var t = item as TabbedGroup;
+            if (t != null)
+            {
+                for (int i = 0; i < t.TabPages.Count; i++)
+                {
+                    BaseLayoutItem page = t.TabPages[i];
+                    page.Owner = this;
+                    Place(page, visible && i == t.SelectedTabPageIndex);
+                }
+                PlaceStrip(t, visible);
+            }
+        }
+
+        /// <summary>Where an item sits in the layout control: its location plus those of its groups.</summary>
+        Point AbsoluteLocation(BaseLayoutItem item)
+        {
+            int x = item.Location.X, y = item.Location.Y;
+            for (LayoutGroup p = item.Parent; p != null; p = p.Parent)
+            {
+                x += p.Location.X; y += p.Location.Y;
+                if (p == _root) { x += 2; y += 2; }
+                else if (p.GroupBordersVisible && p.TextVisible) { x += 2; y += 20; }
+            }
+            return new Point(x, y);
+        }
+
+        void PlaceCaption(LayoutControlItem ci, bool visible)
+        {
+            bool show = visible && ci.TextVisible && !string.IsNullOrEmpty(ci.Text) && !(ci.TextSize.Width == 0 && ci.TextSize.Height == 0 && ci.TextToControlDistance == 0);
+            if (!show)
+            {
+                if (ci.CaptionLabel != null) ci.CaptionLabel.Visible = false;
+                return;
+            }
+            Label l = ci.CaptionLabel;
+            if (l == null)
+            {
+                l = new Label { AutoSize = false, BackColor = Color.Transparent, TextAlign = ContentAlignment.MiddleLeft };
+                ci.CaptionLabel = l;
+                Controls.Add(l);
+            }
+            l.Text = ci.Text;
+            if (ci.AppearanceItemCaption.Options.UseFont && ci.AppearanceItemCaption.Font != null) l.Font = ci.AppearanceItemCaption.Font;
+            if (ci.AppearanceItemCaption.Options.UseForeColor && !ci.AppearanceItemCaption.ForeColor.IsEmpty) l.ForeColor = ci.AppearanceItemCaption.ForeColor;
+            Control c = ci.Control;
+            int w = ci.TextSize.Width > 0 ? ci.TextSize.Width : TextRenderer.MeasureText(ci.Text, l.Font).Width + 2;
+            int h = ci.TextSize.Height > 0 ? ci.TextSize.Height : l.Font.Height + 2;
+            int dist = ci.TextToControlDistance;
+            if (ci.TextLocation == Locations.Top)
+                l.Bounds = new Rectangle(c.Left, c.Top - h - Math.Max(dist, 1), Math.Max(w, c.Width), h);
+            else if (ci.TextLocation == Locations.Right)
+                l.Bounds = new Rectangle(c.Right + dist, c.Top, w, c.Height);
+            else if (ci.TextLocation == Locations.Bottom)
+                l.Bounds = new Rectangle(c.Left, c.Bottom + dist, Math.Max(w, c.Width), h);
+            else
+                l.Bounds = new Rectangle(c.Left - dist - w, c.Top, w, Math.Max(c.Height, h));
+            l.Visible = true;
+        }
+
+        IEnumerable<Control> ControlsOf(BaseLayoutItem item)
+        {
+            return All(item).OfType<LayoutControlItem>().Where(i => i.Control != null).Select(i => i.Control);
+        }
+
+        void PlaceStrip(TabbedGroup t, bool visible)
+        {
+            if (t.Strip == null)
+            {
+                t.Strip = new FlowLayoutPanel { WrapContents = false, AutoSize = false, Height = 22, BackColor = Color.Transparent };
+                Controls.Add(t.Strip);
+            }
+            FlowLayoutPanel strip = t.Strip;
+            strip.Controls.Clear();
+            strip.Visible = visible && t.ShowTabHeader;
+            if (!strip.Visible) return;
+            for (int i = 0; i < t.TabPages.Count; i++)
+            {
+                BaseLayoutItem page = t.TabPages[i];
+                if (!page.Visible) continue;
+                int index = i;
+                var b = new RadioButton
+                {
+                    Appearance = System.Windows.Forms.Appearance.Button,
+                    Text = page.Text,
+                    AutoSize = true,
+                    Checked = i == t.SelectedTabPageIndex,
+                    Margin = new System.Windows.Forms.Padding(0),
+                    Height = 22
+                };
+                b.Click += (s, e) => t.SelectedTabPageIndex = index;
+                strip.Controls.Add(b);
+            }
+            var rects = t.TabPages.Cast<BaseLayoutItem>().SelectMany(ControlsOf).Select(c => c.Bounds).ToList();
+            Rectangle area = rects.Count > 0 ? rects.Aggregate(Rectangle.Union) : new Rectangle(AbsoluteLocation(t), t.Size);
+            strip.Bounds = new Rectangle(area.Left, Math.Max(0, area.Top - 26), Math.Max(area.Width, 100), 22);
+            strip.BringToFront();
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (_root == null) return;
+            foreach (BaseLayoutItem item in All(_root))
+            {
+                var g = item as LayoutGroup;
+                if (g == null || g == _root || !g.GroupBordersVisible || !IsShown(g)) continue;
+                if (g.Parent == null && !(item.Owner == this && HiddenItems.Contains(item)) && IsTabPage(g)) continue;
+                var rects = ControlsOf(g).Where(c => c.Visible).Select(c => c.Bounds).ToList();
+                if (rects.Count == 0) continue;
+                Rectangle r = rects.Aggregate(Rectangle.Union);
+                r.Inflate(4, 4);
+                int captionHeight = g.TextVisible ? Font.Height + 4 : 0;
+                r.Y -= captionHeight; r.Height += captionHeight;
+                e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
+                if (g.TextVisible && !string.IsNullOrEmpty(g.Text))
+                    TextRenderer.DrawText(e.Graphics, g.Text, Font, new Point(r.X + 4, r.Y + 2), ForeColor);
+            }
+        }
+
+        bool IsTabPage(LayoutGroup g) { return All(_root).OfType<TabbedGroup>().Any(t => t.TabPages.Contains(g)); }
+
+        bool IsShown(BaseLayoutItem item)
+        {
+            if (!item.Visible) return false;
+            foreach (TabbedGroup t in All(_root).OfType<TabbedGroup>())
+                if (t.TabPages.Contains(item)) return t.SelectedTabPage == item && IsShown(t);
+            return item.Parent == null || IsShown(item.Parent);
+        }
+    }
+
+    public class LayoutAppearanceCollection
+    {
+        public LayoutAppearance Control { get; } = new LayoutAppearance();
+        public LayoutAppearance ControlFocused { get; } = new LayoutAppearance();
+        public LayoutAppearance ControlDisabled { get; } = new LayoutAppearance();
+        public LayoutAppearance ControlReadOnly { get; } = new LayoutAppearance();
+        public LayoutAppearance DisabledLayoutItem { get; } = new LayoutAppearance();
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using System.Threading;
+using MimeRen;
+using MimeRen.Library;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace MimeRen.Tests
+{
+    public class LogProxyTests
+    {
+        static Exception ErroLancado(string mensagem)
+        {
+            try
+            {
+                throw new InvalidOperationException(mensagem);
+            }
+            catch (Exception erro)
+            {
+                // As MasterBaseForm.Logar sends it: the error wrapped in an exception with a blank message.
+                return new Exception(" ", erro);
+            }
+        }
+
+        static string Aguardar(Func<string> ler)
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                string texto = ler();
+                if (texto != null)
+                    return texto;
+                Thread.Sleep(100);
+            }
+            return null;
+        }
+
+        static string PastaTemporaria()
+        {
+            string pasta = Path.Combine(Path.GetTempPath(), "mimeren_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(pasta);
+            return pasta;
+        }
+
+        [Fact]
+        public void RegistrarLogChegaAoServicoLocalQueGuardaOErro()
+        {
+            string marca = Guid.NewGuid().ToString("N");
+            string pastaServico = PastaTemporaria();
+            ServicoLog.Servico servico = new ServicoLog.Servico(pastaServico);
+            ServiceHost host = ServicoLog.Servico.Iniciar(servico, ServicoLog.Servico.EnderecoPadrao);
+            try
+            {
+                LogProxy.RegistrarLog(new LogError { iCodigoAplicacao = 7, sNomePrestador = "Prestador " + marca, sVersaoAplicacao = "1.0" },
+                    ErroLancado("falha " + marca), PastaTemporaria());
+
+                string linha = Aguardar(() => File.Exists(servico.Arquivo) ? File.ReadAllLines(servico.Arquivo).FirstOrDefault(l => l.Contains(marca)) : null);
+                Assert.NotNull(linha);
+                JObject registro = JObject.Parse(linha);
+                Assert.Equal("Prestador " + marca, (string)registro["exception"]["sNomePrestador"]);
+                Assert.Equal("DESCONHECIDO", (string)registro["exception"]["sUsuarioAplicacao"]);
+                Assert.Equal(7, (int)registro["lote"]["iControleAPP"]);
+                Assert.Equal("falha " + marca, (string)registro["lote"]["sMensagemLTE"]);
+                Assert.Equal("InvalidOperationException", (string)registro["lote"]["sTypeLTE"]);
+                Assert.Equal("CRITICA", (string)registro["lote"]["sPrioridadeLTE"]);
+            }
+            finally
+            {
+                host.Close();
+                Directory.Delete(pastaServico, true);
+            }
+        }
+
+        [Fact]
+        public void ComServicoForaDoArGravaArquivoDeLogLocal()
+        {
+            string marca = Guid.NewGuid().ToString("N");
+            string pastaLog = PastaTemporaria();
+            try
+            {
+                LogProxy.RegistrarLog(new LogError { sNomePrestador = "Prestador " + marca, sCodigoPrestador = "123" }, ErroLancado("falha " + marca), pastaLog);
+
+                string texto = Aguardar(() => Directory.GetFiles(pastaLog, "*.txt").Select(File.ReadAllText).FirstOrDefault(t => t.Contains(marca)));
+                Assert.NotNull(texto);
+                Assert.Contains("Nome do Prestador     : Prestador " + marca, texto);
+                Assert.Contains("Erro Secundário", texto);
+            }
+            finally
+            {
+                Directory.Delete(pastaLog, true);
+            }
+        }
+    }
+}
