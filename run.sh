@@ -11,10 +11,17 @@ cd "$ROOT"
 bash db/create.sh
 dotnet build -nologo -v q 009_APCONTA/APCONTA_.csproj
 
+# stand-in servers on 127.0.0.1 (started when built): the operadora's TISS web service (port 8090,
+# the addresses of the .config and of the prestador's parameters) and the log service of 011
 PIDS=()
 TISS="stubs/TissServer/bin/Debug/TissServer.exe"
 if [ -f "$TISS" ]; then
-  mono "$TISS" & PIDS+=($!)
+  mono "$TISS" 8090 & PIDS+=($!)
+fi
+LOGSRV="stubs/ServicoLog/bin/Debug/ServicoLog.exe"
+if [ -f "$LOGSRV" ]; then
+  mkdir -p /tmp/apconta-log
+  mono "$LOGSRV" http://127.0.0.1:18733/WCF_Log_Service.svc /tmp/apconta-log & PIDS+=($!)
 fi
 trap 'for p in "${PIDS[@]:-}"; do [ -n "$p" ] && kill "$p" 2>/dev/null || true; done' EXIT
 

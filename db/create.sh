@@ -18,6 +18,10 @@ PASS=apconta
 FRESH=0
 [ "${1:-}" = "--fresh" ] && FRESH=1
 
+# one run at a time on this machine
+exec 9>/tmp/apconta-db-create.lock
+flock 9
+
 as_pg() {
   if [ "$(id -un)" = postgres ]; then "$@";
   elif command -v runuser >/dev/null 2>&1; then runuser -u postgres -- "$@";
@@ -25,7 +29,12 @@ as_pg() {
 }
 psql_pg() { PGOPTIONS="-c client_min_messages=warning" as_pg psql -X -q -v ON_ERROR_STOP=1 -p 5432 "$@"; }
 
-# 1. the cluster: create it on a new machine, start it when down
+# 1. the server: install it when the machine lacks it (Debian's postgresql is 15), create the cluster
+#    on a new machine, start it when down
+if ! command -v pg_ctlcluster >/dev/null 2>&1 || [ ! -x /usr/lib/postgresql/$VER/bin/postgres ]; then
+  DEBIAN_FRONTEND=noninteractive apt-get install -y -q postgresql-$VER postgresql-client-$VER >/dev/null \
+    || { apt-get update -q >/dev/null && DEBIAN_FRONTEND=noninteractive apt-get install -y -q postgresql-$VER postgresql-client-$VER >/dev/null; }
+fi
 if ! pg_lsclusters -h 2>/dev/null | awk '{print $1"/"$2}' | grep -qx "$VER/$CLUSTER"; then
   pg_createcluster "$VER" "$CLUSTER" --port 5432 >/dev/null
 fi

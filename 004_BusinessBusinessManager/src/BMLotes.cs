@@ -28,7 +28,7 @@ namespace Business.BusinessManager
         public override void Insert(GUIA_LTG_LotesGuias entity)
         {
             entity.dDataGeracao = DateTime.Now;
-            entity.sSituacaoLote = SituacaoLoteTISS.Gerado.ToDescription();
+            entity.sSituacaoLote = SituacaoLoteTISS.GERADO.ToDescription();
             base.Insert(entity);
         }
 
@@ -59,7 +59,7 @@ namespace Business.BusinessManager
             lote.Guias = new List<Guia_DTO>();
             lote.cTotalLote = 0;
 
-            if (lote.sVersaoTISS.Equals(VersaoTISS.Tiss_02_02_03.ToDescription()))
+            if (lote.sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()))
             {
                 switch (TipoGuiaTISS.Consulta.GetItem<TipoGuiaTISS>(lote.sTipoLote, "Dominio"))
                 {
@@ -77,7 +77,7 @@ namespace Business.BusinessManager
                             iQtdGuias++;
                         }
                         break;
-                    case TipoGuiaTISS.Sadt:
+                    case TipoGuiaTISS.SPSADT:
                         lote.iQtdGuias = 0;
                         foreach (GUIA_GSD_GuiaSADT guiaCurrent in Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GSD_GuiaSADT).GUIA_GSD_GuiaSADT)
                         {
@@ -187,9 +187,9 @@ namespace Business.BusinessManager
             }
             else
             {
-                switch (TipoGuiaTISS_3_01_00.CONSULTA.GetItem<TipoGuiaTISS_3_01_00>(lote.sTipoLote, "Dominio"))
+                switch (TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.GetItem<TipoGuiaTISS_3_01_00>(lote.sTipoLote, "Dominio"))
                 {
-                    case TipoGuiaTISS_3_01_00.CONSULTA:
+                    case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                         lote.iQtdGuias = 1;
                         foreach (GUIA_GCS_GuiaConsulta_TISS_3_02_00 detalheGuia in Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GCS_GuiaConsulta_TISS_3_02_00).GUIA_GCS_GuiaConsulta_TISS_3_02_00)
                         {
@@ -205,7 +205,7 @@ namespace Business.BusinessManager
                             iQtdGuias++;
                         }
                         break;
-                    case TipoGuiaTISS_3_01_00.SADT:
+                    case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                         lote.iQtdGuias = 0;
                         foreach (GUIA_GSD_GuiaSADT_TISS_3_02_00 guiaCurrent in Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GSD_GuiaSADT_TISS_3_02_00).GUIA_GSD_GuiaSADT_TISS_3_02_00)
                         {
@@ -228,7 +228,7 @@ namespace Business.BusinessManager
                             iQtdGuias++;
                         }
                         break;
-                    case TipoGuiaTISS_3_01_00.RESUMO_INTERNACAO:
+                    case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                         lote.iQtdGuias = 0;
                         foreach (GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00 guiaCurrent in Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00).GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00)
                         {
@@ -254,7 +254,7 @@ namespace Business.BusinessManager
                             iQtdGuias++;
                         }
                         break;
-                    case TipoGuiaTISS_3_01_00.HONORARIO_INDIVIDUAL:
+                    case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                         lote.iQtdGuias = 0;
                         foreach (GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00 guiaCurrent in Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00).GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00)
                         {
@@ -276,7 +276,7 @@ namespace Business.BusinessManager
                             iQtdGuias++;
                         }
                         break;
-                    case TipoGuiaTISS_3_01_00.ODONTOLOGIA:
+                    case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                         lote.iQtdGuias = 0;
                         foreach (GUIA_GO_GuiaOdontologia_TISS_3_02_00 guiaCurrent in Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GO_GuiaOdontologia_TISS_3_02_00).GUIA_GO_GuiaOdontologia_TISS_3_02_00)
                         {
@@ -325,13 +325,13 @@ namespace Business.BusinessManager
                 lote.sNumeroprotocolo = loteCurrent.sNumeroprotocolo;
                 lote.sSituacaoLote = loteCurrent.sSituacaoLote;
                 lote.cValorTotal = 0;
-                if (loteCurrent.sVersaoTISS.Equals(VersaoTISS.Tiss_02_02_03.ToDescription()))
+                if (loteCurrent.sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()))
                 {
                     switch (TipoGuiaTISS.Consulta.GetItem<TipoGuiaTISS>(loteCurrent.sTipoLote, "Dominio"))
                     {
                         case TipoGuiaTISS.Consulta:
                             break;
-                        case TipoGuiaTISS.Sadt:
+                        case TipoGuiaTISS.SPSADT:
                             guiaLote = Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == loteCurrent.iNumeroLote, x => x.GUIA_GSD_GuiaSADT);
                             lote.cValorTotal = guiaLote.GUIA_GSD_GuiaSADT.Sum(x => x.cValorTotal_Geral);
                             break;
@@ -353,25 +353,25 @@ namespace Business.BusinessManager
                 }
                 else
                 {
-                    switch (TipoGuiaTISS_3_01_00.CONSULTA.GetItem<TipoGuiaTISS_3_01_00>(loteCurrent.sTipoLote, "Dominio"))
+                    switch (TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.GetItem<TipoGuiaTISS_3_01_00>(loteCurrent.sTipoLote, "Dominio"))
                     {
-                        case TipoGuiaTISS_3_01_00.CONSULTA:
+                        case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                             guiaLote = Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GCS_GuiaConsulta_TISS_3_02_00);
                             lote.cValorTotal = guiaLote.GUIA_GCS_GuiaConsulta_TISS_3_02_00.Sum(x => x.cValorProcedimento);
                             break;
-                        case TipoGuiaTISS_3_01_00.SADT:
+                        case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                             guiaLote = Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GSD_GuiaSADT_TISS_3_02_00);
                             lote.cValorTotal = guiaLote.GUIA_GSD_GuiaSADT_TISS_3_02_00.Sum(x => x.cValorTotal_Geral);
                             break;
-                        case TipoGuiaTISS_3_01_00.RESUMO_INTERNACAO:
+                        case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                             guiaLote = Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00);
                             lote.cValorTotal = guiaLote.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.Sum(x => x.cValorTotal_Geral);
                             break;
-                        case TipoGuiaTISS_3_01_00.HONORARIO_INDIVIDUAL:
+                        case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                             guiaLote = Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00);
                             lote.cValorTotal = guiaLote.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00.Sum(x => x.cValorTotal_Geral);
                             break;
-                        case TipoGuiaTISS_3_01_00.ODONTOLOGIA:
+                        case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                             guiaLote = Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BPLotes>().FindWithRelationship(x => x.iNumeroLote == lote.iNumeroLote, x => x.GUIA_GO_GuiaOdontologia_TISS_3_02_00);
                             lote.cValorTotal = guiaLote.GUIA_GO_GuiaOdontologia_TISS_3_02_00.Sum(x => x.cValorTotalProcedimentos);
                             break;

@@ -165,6 +165,11 @@ namespace LeitorBiometrico
         /// The member order fixes the underlying integer values. Only the names are sent to the
         /// module by Start.
         /// </summary>
-        MINCONV_TYPE_MAX
+        MINCONV_TYPE_MAX,
+        /// <summary>
+        /// Default of the PADRAO_BIOMETRIA parameter (MenuPrincipalForm). It has no NITGEN export format,
+        /// so a capture started with it is refused by the module.
+        /// </summary>
+        UPEK
     }
 }

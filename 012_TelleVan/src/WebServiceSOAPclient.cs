@@ -1203,6 +1203,10 @@ namespace TelleVan
             else
             {
                 _hasError = true;
+                // A refused or unresolved connection brings no HTTP response: the server was not found.
+                WebException semResposta = ex as WebException;
+                if (semResposta != null && (semResposta.Status == WebExceptionStatus.ConnectFailure || semResposta.Status == WebExceptionStatus.NameResolutionFailure))
+                    _servidorNaoLocalizado = true;
                 responseBodyMessage = "Ocorreu um erro no processo da mensagem de solicitação. " + System.Environment.NewLine +
                                       "Tente novamente. Se o erro persiste entre em contato com a operadora" + System.Environment.NewLine +
                                       "Informação técnica: " + ex.Message;

@@ -22,7 +22,7 @@ namespace Database.Tests
         public void Insert_leitura_paginada_UpdateProperty_e_Delete()
         {
             string codigo = Unico();
-            var novo = new TSW_DGT_Diagnostico { sCodigoDiagnostico = codigo, sCodigoTabelasDiagnostico = "1", sDescricaoDiagnostico = "Descricao " + codigo };
+            var novo = new TSW_DGT_Diagnostico { sCodigoDiagnostico = codigo, sCodigoTabelasDiagnostico = "CID-10", sDescricaoDiagnostico = "Descricao " + codigo };
             using (var repo = new BaseRepository<TSW_DGT_Diagnostico>(new Conexao()))
                 repo.Insert(novo);
             Assert.True(novo.iControleDGT > 0);
@@ -32,7 +32,7 @@ namespace Database.Tests
             {
                 var pagina = repo.GetServerSideWindowsForms(
                     new PagingParameters { Page = 1, PageSize = 5, OrderBy = "iControleDGT", OrderBySortDirection = "descending" },
-                    d => d.sCodigoTabelasDiagnostico == "1" && d.sCodigoDiagnostico == codigo);
+                    d => d.sCodigoTabelasDiagnostico == "CID-10" && d.sCodigoDiagnostico == codigo);
                 Assert.Equal(novo.iControleDGT, Assert.Single(pagina).iControleDGT);
             }
 
@@ -54,7 +54,7 @@ namespace Database.Tests
         public void Busca_da_grade_em_coluna_texto_e_numerica()
         {
             string codigo = Unico();
-            var novo = new TSW_DGT_Diagnostico { sCodigoDiagnostico = codigo, sCodigoTabelasDiagnostico = "1", sDescricaoDiagnostico = "Busca" };
+            var novo = new TSW_DGT_Diagnostico { sCodigoDiagnostico = codigo, sCodigoTabelasDiagnostico = "CID-10", sDescricaoDiagnostico = "Busca" };
             using (var repo = new BaseRepository<TSW_DGT_Diagnostico>(new Conexao()))
                 repo.Insert(novo);
             try
@@ -81,15 +81,15 @@ namespace Database.Tests
         public void Include_da_colecao_filha()
         {
             string codigo = Unico();
-            var filho = new TSW_DGT_Diagnostico { sCodigoDiagnostico = codigo, sCodigoTabelasDiagnostico = "1", sDescricaoDiagnostico = "Filho" };
+            var filho = new TSW_DGT_Diagnostico { sCodigoDiagnostico = codigo, sCodigoTabelasDiagnostico = "CID-10", sDescricaoDiagnostico = "Filho" };
             using (var repo = new BaseRepository<TSW_DGT_Diagnostico>(new Conexao()))
                 repo.Insert(filho);
             try
             {
                 using (var repo = new BaseRepository<TSW_TDG_TabelaDiagnostico>(new Conexao()))
                 {
-                    var tabela = repo.FindWithRelationship(t => t.sCodigoTabelasDiagnostico == "1", t => t.TSW_DGT_Diagnostico);
-                    Assert.Equal("CID-10", tabela.sDescricaoTabelaDiagnostico);
+                    var tabela = repo.FindWithRelationship(t => t.sCodigoTabelasDiagnostico == "CID-10", t => t.TSW_DGT_Diagnostico);
+                    Assert.StartsWith("CID-10", tabela.sDescricaoTabelaDiagnostico);
                     Assert.Contains(tabela.TSW_DGT_Diagnostico, d => d.iControleDGT == filho.iControleDGT && d.sCodigoDiagnostico == codigo);
                 }
             }
@@ -98,6 +98,20 @@ namespace Database.Tests
                 using (var repo = new BaseRepository<TSW_DGT_Diagnostico>(new Conexao()))
                     repo.Delete(repo.FindBy(d => d.iControleDGT == filho.iControleDGT));
             }
+        }
+
+        [Fact]
+        public void Schema_sql_tem_cada_tabela_e_coluna_do_modelo()
+        {
+            // every entity set of Conexao read once: a table or column missing from schema.sql fails here
+            var falhas = new System.Collections.Generic.List<string>();
+            using (var db = new Conexao())
+                foreach (var set in typeof(Conexao).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(System.Data.Entity.DbSet<>)))
+                {
+                    try { ((IQueryable<object>)set.GetValue(db)).Take(1).ToList(); }
+                    catch (Exception e) { falhas.Add(set.Name + ": " + (e.InnerException ?? e).Message); }
+                }
+            Assert.Empty(falhas);
         }
 
         [Fact]

@@ -311,6 +311,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         foreach (var guia in itensGHI)
                         {
                             guia.iControlePRT = prestador.iControlePRT;
+                            guia.TSW_PRT_Prestadores = null;
                             //Se o número de lote não for igual mas o lote antigo não pertencer mais ao novo prestador
                             if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
                             {

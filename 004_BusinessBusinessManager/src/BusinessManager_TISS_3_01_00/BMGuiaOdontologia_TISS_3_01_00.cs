@@ -467,12 +467,13 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         // The guia is moved to the current provider before it is taken out of a
                         // batch that belongs to another provider record.
                         guia.iControlePRT = prestador.iControlePRT;
+                        guia.TSW_PRT_Prestadores = null;
 
                         if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
                         {
                             //Pesquisa guias do lote da migração para remover ou alterar o lote
                             lote = bmLotes.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GO_GuiaOdontologia_TISS_3_02_00);
-                            string sSituacaoLoteCadastro = SituacaoLoteTISS.Pendente.ToDescription();
+                            string sSituacaoLoteCadastro = SituacaoLoteTISS.PENDENTE.ToDescription();
                             // Counts the other guias left in the old batch once this one leaves;
                             // zero means this guia was its only member.
                             int count = lote.GUIA_GO_GuiaOdontologia_TISS_3_02_00.Count(t => t.iControleGO != guia.iControleGO);

@@ -554,6 +554,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     foreach (var guia in listGuias)
                     {
                         guia.iControlePRT = prestador.iControlePRT;
+                        guia.TSW_PRT_Prestadores = null;
 
                         // verificar se a guia possuia um lote de envio
                         if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
@@ -561,7 +562,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                             // busca o objeto que estava referenciando esta guia para atualizar a quantidade das guias deste lote.
                             loteGuia = objLotes.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00);
 
-                            var situacao = SituacaoLoteTISS.Sucesso.ToDescription(); //Sucesso
+                            var situacao = SituacaoLoteTISS.SUCESSO.ToDescription(); //Sucesso
                             int countGuias = loteGuia.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.Count(t => t.iControleGRI != guia.iControleGRI);
 
                             // verifica se o lote enviado é null ou igual a zero quando não tiver nenhuma guia.

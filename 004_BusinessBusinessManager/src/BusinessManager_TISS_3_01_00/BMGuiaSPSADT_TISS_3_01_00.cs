@@ -691,6 +691,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         // The guide is reassigned before any batch handling. It is still saved
                         // even when it had no batch.
                         guia.iControlePRT = prestador.iControlePRT;
+                        guia.TSW_PRT_Prestadores = null;
                         if (guia.GUIA_LTG_LotesGuias != null)
                         {
                             // A guide is detached only when its batch belongs to another
@@ -699,7 +700,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                             {
                                 loteAtual = repositorioLote.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GSD_GuiaSADT_TISS_3_02_00);
 
-                                string sMigracao = SituacaoLoteTISS.Pendente.ToDescription();
+                                string sMigracao = SituacaoLoteTISS.PENDENTE.ToDescription();
 
                                 // Pending batches are matched by their enum description or by the
                                 // literal "PENDENTE". If this guide is the only one left in the

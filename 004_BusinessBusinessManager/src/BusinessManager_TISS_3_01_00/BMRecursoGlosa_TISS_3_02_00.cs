@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.Data.Entity.Validation;
 using System.Linq;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
+using TipoRecurso = Dominio.Utils.TipoRecurso;
 using Dominios = FENTETIA.Fendarix.TISS_3_02_00.Dominios;
 
 namespace Business.BusinessManager.BusinessManager_TISS_3_01_00

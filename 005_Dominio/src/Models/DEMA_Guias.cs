@@ -11,7 +11,7 @@ namespace Dominio.Models
             this.DEMA_GuiasProcedimentos = new HashSet<DEMA_GuiasProcedimentos>();
         }
 
-        public DateTime dDataFimFat { get; set; }
+        public DateTime? dDataFimFat { get; set; }
         public DateTime dDataInicioFat { get; set; }
         public int iControleGuia { get; set; }
         public int iControleProtocolo { get; set; }

@@ -9,7 +9,7 @@ namespace Dominio.Models
         public int iControleDemonstrativo { get; set; }
         public int iControleHistoricoProtocolo { get; set; }
         public int iControleProtocolo { get; set; }
-        public decimal nValorGlosaProtocolo { get; set; }
+        public decimal? nValorGlosaProtocolo { get; set; }
         public decimal nValorInformadoProtocolo { get; set; }
         public decimal nValorLiberadoProtocolo { get; set; }
         public decimal nValorProcessadoProtocolo { get; set; }

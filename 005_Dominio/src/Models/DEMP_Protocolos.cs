@@ -6,7 +6,7 @@ namespace Dominio.Models
     public class DEMP_Protocolos
     {
         public DateTime dDataProtocolo { get; set; }
-        public decimal nValorGlosa { get; set; }
+        public decimal? nValorGlosa { get; set; }
         public decimal nValorInformado { get; set; }
         public decimal nValorLiberado { get; set; }
         public decimal nValorProcessado { get; set; }

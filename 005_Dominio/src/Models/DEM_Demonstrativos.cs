@@ -18,7 +18,7 @@ namespace Dominio.Models
         public int iControleDemonstrativo { get; set; }
         public decimal nTotalCreditosDemonstrativo { get; set; }
         public decimal nTotalDebitosDemonstrativo { get; set; }
-        public decimal nValorGlosaBruto { get; set; }
+        public decimal? nValorGlosaBruto { get; set; }
         public decimal nValorInformadoBruto { get; set; }
         public decimal nValorLiberadoBruto { get; set; }
         public decimal nValorLiberadoDemonstrativo { get; set; }

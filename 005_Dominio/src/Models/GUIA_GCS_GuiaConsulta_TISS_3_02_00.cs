@@ -34,6 +34,10 @@ namespace Dominio.Models
         public string sTipoDocumentoContratadoExec { get; set; }
         public string sUFConselhoSiglaExec { get; set; }
         public string sVersaoTISS { get; set; }
+        public string sSaudeOcupacional { get; set; }
+        public string sCoberturaEspecial { get; set; }
+        public string sRegimeAtendimento { get; set; }
+        public string sNomeSocial { get; set; }
 
         public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }

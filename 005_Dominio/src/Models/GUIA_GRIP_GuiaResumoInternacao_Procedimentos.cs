@@ -18,6 +18,12 @@ namespace Dominio.Models
         public string sCodigoProcedimento { get; set; }
         public string sCodigoTabela { get; set; }
         public string sDescricaoProcedimento { get; set; }
+        public string sCodigoViaAcesso { get; set; }
+        public string sCodigoTecnicaUtilizada { get; set; }
+        public decimal cPercentualRedAcresc { get; set; }
+        public decimal cValorUnitario { get; set; }
+        public DateTime dHoraInicioProcedimento { get; set; }
+        public DateTime dHoraFinalProcedimento { get; set; }
 
         public virtual ICollection<GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe> GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe { get; set; }
         public virtual GUIA_GRI_GuiaResumoInternacao GUIA_GRI_GuiaResumoInternacao { get; set; }

@@ -50,6 +50,46 @@ namespace Dominio.Models
         public string sTipoDocumento { get; set; }
         public string sTipoFontePagadora { get; set; }
         public string sUF { get; set; }
+        public string sNumeroGuiaOperadora { get; set; }
+        public DateTime dValidadeCarteira { get; set; }
+        public string sNumeroCNS { get; set; }
+        public string mIdentificadorBeneficiario { get; set; }
+        public DateTime dDataAutorizacao { get; set; }
+        public string sSenhaAutorizacao { get; set; }
+        public DateTime dDataValidadeSenha { get; set; }
+        public string sEmGestacao { get; set; }
+        public string sAborto { get; set; }
+        public string sTranstornoMarternoGravidez { get; set; }
+        public string sComplicacaoPeriodoPuerperio { get; set; }
+        public string sAtendimentoRNSalaParto { get; set; }
+        public string sComplicacaoNeoNatal { get; set; }
+        public string sBaixoPeso { get; set; }
+        public string sPartoCesareo { get; set; }
+        public string sPartoNormal { get; set; }
+        public int iQtdNascidosVivosTermo { get; set; }
+        public int iQtdNascidosMortos { get; set; }
+        public int iQtdVivosPrematuros { get; set; }
+        public string sTipoObito { get; set; }
+        public int iQtdObito { get; set; }
+        public string sCodigoDiagnostico { get; set; }
+        public string sTabelasDiagnostico { get; set; }
+        public string mDescricaoDiagnostico { get; set; }
+        public string sCodigoDiagnostico_OP1 { get; set; }
+        public string sTabelasDiagnostico_OP1 { get; set; }
+        public string mDescricaoDiagnostico_OP1 { get; set; }
+        public string sCodigoDiagnostico_OP2 { get; set; }
+        public string sTabelasDiagnostico_OP2 { get; set; }
+        public string mDescricaoDiagnostico_OP2 { get; set; }
+        public string sCodigoDiagnostico_OP3 { get; set; }
+        public string sTabelasDiagnostico_OP3 { get; set; }
+        public string mDescricaoDiagnostico_OP3 { get; set; }
+        public decimal cValorTotal_Servicos { get; set; }
+        public decimal cValorTotal_Diarias { get; set; }
+        public decimal cValorTotal_Taxas { get; set; }
+        public decimal cValorTotal_Materiais { get; set; }
+        public decimal cValorTotal_Medicamentos { get; set; }
+        public decimal cValorTotal_Gases { get; set; }
+        public decimal cValorTotal_OrtesesProteses { get; set; }
 
         public virtual ICollection<GUIA_GRID_GuiaResumoInternacao_OutrasDespesas> GUIA_GRID_GuiaResumoInternacao_OutrasDespesas { get; set; }
         public virtual ICollection<GUIA_GRIN_GuiaResumoInternacao_Nascimento> GUIA_GRIN_GuiaResumoInternacao_Nascimento { get; set; }

@@ -77,6 +77,16 @@ namespace Dominio.Models
         public string sUFConselhoSiglaExec { get; set; }
         public string sUFConselhoSiglaSol { get; set; }
         public string sUFSol { get; set; }
+        public string mIdentificadorBeneficiario { get; set; }
+        public string sCodigoCBOSExec { get; set; }
+        public int iValorTempoDoenca { get; set; }
+        public decimal cValorTotal_Diarias { get; set; }
+        public decimal cValorTotal_Taxas { get; set; }
+        public decimal cValorTotal_Materiais { get; set; }
+        public decimal cValorTotal_Medicamentos { get; set; }
+        public decimal cValorTotal_Gases { get; set; }
+        public decimal cValorTotal_OrtesesProteses { get; set; }
+        public string sNumeroGuiaFaturamento { get; set; }
 
         public virtual ICollection<GUIA_GSOD_GuiaSADT_OutrasDespesas> GUIA_GSOD_GuiaSADT_OutrasDespesas { get; set; }
         public virtual ICollection<GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais> GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais { get; set; }

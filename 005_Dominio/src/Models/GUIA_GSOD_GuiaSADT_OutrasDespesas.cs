@@ -12,6 +12,12 @@ namespace Dominio.Models
         public int iControleGSD { get; set; }
         public string sDescricaoProcedimento { get; set; }
         public string sTipoDespesa { get; set; }
+        public string sCodigoProcedimento { get; set; }
+        public string sCodigoTabela { get; set; }
+        public DateTime dHoraInicio { get; set; }
+        public DateTime dHoraFinal { get; set; }
+        public decimal cPercentualRedAcresc { get; set; }
+        public decimal cValorUnitario { get; set; }
 
         public virtual GUIA_GSD_GuiaSADT GUIA_GSD_GuiaSADT { get; set; }
     }

@@ -10,6 +10,10 @@ namespace Dominio.Models
         public decimal? cValorTotal { get; set; }
         public int iControleGSD { get; set; }
         public string sDescricaoProcedimento { get; set; }
+        public string sCodigoProcedimento { get; set; }
+        public string sCodigoTabela { get; set; }
+        public string sCodBarra { get; set; }
+        public decimal cValorUnitario { get; set; }
 
         public virtual GUIA_GSD_GuiaSADT GUIA_GSD_GuiaSADT { get; set; }
     }

@@ -16,8 +16,8 @@ namespace Dominio.Models
         public decimal? cValorTotal { get; set; }
         public decimal cValorUnitario { get; set; }
         public DateTime dDataProcedimento { get; set; }
-        public DateTime dHoraFinalProcedimento { get; set; }
-        public DateTime dHoraInicioProcedimento { get; set; }
+        public DateTime? dHoraFinalProcedimento { get; set; }
+        public DateTime? dHoraInicioProcedimento { get; set; }
         public int iControleGSD { get; set; }
         public string sCodigoProcedimento { get; set; }
         public string sCodigoTabela { get; set; }

@@ -15,8 +15,8 @@ namespace Dominio.Models
         public decimal? com_cValorTotal { get; set; }
         public decimal? com_cValorUnitario { get; set; }
         public DateTime? com_dDataProcedimento { get; set; }
-        public DateTime com_dHoraFinalProcedimento { get; set; }
-        public DateTime com_dHoraInicioProcedimento { get; set; }
+        public DateTime? com_dHoraFinalProcedimento { get; set; }
+        public DateTime? com_dHoraInicioProcedimento { get; set; }
         public string com_sCodigoTecnicaUtilizada { get; set; }
         public string com_sCodigoViaAcesso { get; set; }
         public int? iQtdAutorizada { get; set; }

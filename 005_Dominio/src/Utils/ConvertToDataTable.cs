@@ -251,7 +251,7 @@ namespace Dominio.Utils
             AddColumn("cValorUnitario");
             AddColumn("cValorTotal");
 
-            SetDataTableValue<GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais>(entity);
+            SetDataTableValue<GUIA_GSOD_GuiaSADT_OutrasDespesas>(entity);
             return _dataTable;
         }
 
@@ -266,7 +266,7 @@ namespace Dominio.Utils
             AddColumn("cValorUnitario");
             AddColumn("cValorTotal");
 
-            SetDataTableValue<GUIA_GSOD_GuiaSADT_OutrasDespesas>(entity);
+            SetDataTableValue<GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais>(entity);
             return _dataTable;
         }
 
@@ -278,10 +278,10 @@ namespace Dominio.Utils
             return GetSADTProcedimentosEquipe(entity);
         }
         private static DataTable GetGuia(List<GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais> entity) {
-            return GetSADTOrtesesProtesesMateriais(entity);
+            return GetSADTOutrasDespesas(entity);
         }
         private static DataTable GetGuia(List<GUIA_GSOD_GuiaSADT_OutrasDespesas> entity) {
-            return GetSADTOutrasDespesas(entity);
+            return GetSADTOrtesesProtesesMateriais(entity);
         }
         private static DataTable GetGuia(List<GUIA_GSPC_GuiaSADT_Procedimentos> entity) {
             return GetSADTProcedimentos(entity);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Xml.Serialization;
 using System.Linq.Expressions;
 using System.Reflection;
@@ -12,7 +13,6 @@ using FENTETIA.Fendarix.TISS_3_02_00.Elegibilidade;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteRecursoGlosa;
 using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa;
 using FENTETIA.Fendarix.TISS_3_02_00.CancelaGuia;
-using FENTETIA.Fendarix.TISS_3_02_00.HistoricoUtilizacao;
 
 namespace Dominio.Utils
 {
@@ -70,7 +70,7 @@ namespace Dominio.Utils
                     SequencialTransacao = numLote.ToString(),
                     TipoIdentificacaoOrigem = parametrosCabecalho.TipoDocumentoContratadoExe,
                     IdentificacaoOrigem = parametrosCabecalho.NumeroDocumentoContratadoExec,
-                    TipoIdentificacaoDestino = TipoIdentificacao.CNPJ,
+                    TipoIdentificacaoDestino = TipoIdentificacao.Cnpj,
                     IdentificacaoDestino = parametrosCabecalho.NumeroDocumentoOperadora,
                     DataRegistroTransacao = DateTime.Now,
                     HoraRegistroTransacao = DateTime.Now,
@@ -540,6 +540,56 @@ namespace Dominio.Utils
 
 
             return retFinal;
+        }
+
+        /// <summary>
+        /// GetXML for a lote built from the model of any TISS version FENTETIA holds: objects of
+        /// the 3.02.00 model go to GetXML as they are; objects of another version's model are
+        /// first copied by a JSON round-trip to the 3.02.00 class of the same name, and the
+        /// header's VersaoTISS picks the version written, as in GetXML. Objects of a version
+        /// without a model in FENTETIA give an erro and no XML.
+        /// </summary>
+        public static Utils.DTO.RetornoTISS_DTO GetXMLGenerico(object lote, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao tipoRetorno30200, CabecalhoParametros parametrosCabecalho, int numLote = 0, string Login = null, string senha = null)
+        {
+            try
+            {
+                var itens = ((System.Collections.IEnumerable)lote).Cast<object>().ToList();
+                Type tipoItem = itens.Count > 0 ? itens[0].GetType() : lote.GetType().GetGenericArguments()[0];
+                Type tipo30200 = tipoItem.Namespace != null && tipoItem.Namespace.Contains(".TISS_3_02_00")
+                    ? tipoItem
+                    : BuscarClassPorVersaoTiss(tipoItem.Name, "3_02_00", tipoItem.Namespace == null ? null : tipoItem.Namespace.Substring(tipoItem.Namespace.LastIndexOf('.') + 1));
+                if (tipo30200 == null)
+                    throw new NotSupportedException("Não há modelo TISS 3.02.00 para " + tipoItem.FullName + ".");
+
+                // GetXML dispatches on the element type of a List<T>, so the lote is rebuilt as
+                // a List of the 3.02.00 class.
+                var lista = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(tipo30200));
+                foreach (var item in itens)
+                    lista.Add(item.GetType() == tipo30200 ? item : Newtonsoft.Json.JsonConvert.DeserializeObject(Newtonsoft.Json.JsonConvert.SerializeObject(item), tipo30200));
+                return GetXML(lista, tipoRetorno30200, parametrosCabecalho, numLote, Login, senha);
+            }
+            catch (Exception ex)
+            {
+                return new Utils.DTO.RetornoTISS_DTO { retorno = false, conteudoXML = string.Empty, erro = new ErroTiss(ex, "Erro ao serializar guia.") };
+            }
+        }
+
+        /// <summary>
+        /// The FENTETIA class named <paramref name="nomeClasse"/> of TISS version
+        /// <paramref name="versaoTISS"/> ("3_02_01", "30201" or "3.02.01"), optionally inside the
+        /// sub-namespace <paramref name="subNamespace"/> (e.g. "Comuns"); null when that version
+        /// has no such class.
+        /// </summary>
+        public static Type BuscarClassPorVersaoTiss(string nomeClasse, string versaoTISS, string subNamespace = null)
+        {
+            string digitos = new string((versaoTISS ?? string.Empty).Where(char.IsDigit).ToArray());
+            if (digitos.Length != 5) return null;
+            string versao = ".TISS_" + digitos.Substring(0, 1) + "_" + digitos.Substring(1, 2) + "_" + digitos.Substring(3, 2);
+            return typeof(FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss).Assembly.GetTypes()
+                .Where(t => t.Name == nomeClasse && t.Namespace != null && (t.Namespace + ".").Contains(versao + ".")
+                    && (subNamespace == null || t.Namespace.EndsWith("." + subNamespace)))
+                .OrderBy(t => t.Namespace.Length)
+                .FirstOrDefault();
         }
         #endregion
     }

@@ -30,6 +30,10 @@ namespace Dominio.Utils
         public string ExpressionDefault { get; set; }
         public string DefaultOrderBy { get; set; }
         public List<object[]> lstDefaultsParameters { get; set; }
+        /// <summary>
+        /// The logged provider the search was built for.
+        /// </summary>
+        public int iControlePRT { get; set; }
     }
 
     /// <summary>

@@ -13,7 +13,6 @@ using Business.BusinessProcess;
 using Microsoft.Win32;
 using System.Configuration;
 using Dominio.Utils;
-using Atualizador_Startiss_FW.Utils;
 using FENTETIA.Fendarix.TISS_3_02_00.Dominios;
 
 namespace APCONTA_

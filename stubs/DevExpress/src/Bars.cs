@@ -164,10 +164,6 @@ namespace DevExpress.XtraBars
         public bool DropDownEnabled { get; set; } = true;
     }
 
-    public class BarLargeButtonItem : BarButtonItem { }
-    public class BarStaticItem : BarItem { public bool AutoSize { get; set; } }
-    public class BarHeaderItem : BarItem { }
-
     public class BarCheckItem : BarItem
     {
         bool _checked;
@@ -234,13 +230,6 @@ namespace DevExpress.XtraBars
         public void Clear() { _owner.ItemLinks.Clear(); }
     }
 
-    public class BarEditItem : BarItem
-    {
-        public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
-        public object EditValue { get; set; }
-        public int EditWidth { get; set; }
-    }
-
     /// <summary>An item placed in one container (page group, bar, menu): width, group start, visibility.</summary>
     public class BarItemLink
     {
@@ -279,12 +268,9 @@ namespace DevExpress.XtraBars
     {
         public LinkPersistInfo(BarItem item) : this(item, false) { }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, bool beginGroup) : this(item, beginGroup) { }
         public BarItem Item { get; private set; }
         public bool BeginGroup { get; private set; }
     }
-
-    public enum BarLinkUserDefines { None, Caption, PaintStyle, Width }
 
     public class LinksInfo : CollectionBase
     {
@@ -448,7 +434,6 @@ namespace DevExpress.XtraBars.Ribbon
 {
     [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
     public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, MacOffice, TabletOffice, OfficeUniversal }
-    public enum ShowPageHeadersMode { Default, Show, ShowOnMultiplePages, Hide }
 
     public class RibbonPageChangingEventArgs : CancelEventArgs
     {
@@ -604,7 +589,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonControlStyle RibbonStyle { get; set; }
         public DefaultBoolean ShowApplicationButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; } = true;
-        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
         public bool ShowExpandCollapseButton { get; set; } = true;
         public bool Minimized { get; set; }
         public RibbonStatusBar StatusBar { get; set; }
@@ -667,7 +651,6 @@ namespace DevExpress.XtraBars.Ribbon
         public bool RibbonVisibility { get; set; } = true;
     }
 
-    public class ApplicationMenu : PopupMenu { }
 }
 
 namespace DevExpress.XtraBars.Ribbon.ViewInfo
@@ -710,9 +693,6 @@ namespace DevExpress.XtraBars.Docking
         public void EndInit() { }
     }
 
-    public static class StringCollectionExtensions
-    {
-    }
 }
 
 namespace DevExpress.XtraBars.Docking2010.Views
@@ -748,8 +728,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
     using DevExpress.XtraBars.Docking2010.Views;
 
     public class Document : BaseDocument { internal Document(Control c) : base(c) { } }
-
-    public class DocumentGroup { public List<Document> Items { get; } = new List<Document>(); }
 
     public class DockingContainer { public object Element { get; set; } }
 

@@ -28,18 +28,11 @@ namespace DevExpress.XtraEditors
 
     public interface IStyleController { }
 
-    public class StyleController : Component, IStyleController
-    {
-        public StyleController() { Appearance = new AppearanceObject(); }
-        public StyleController(IContainer container) : this() { container?.Add(this); }
-        public AppearanceObject Appearance { get; private set; }
-    }
-
     public class BaseControl : Control, ISupportInitialize
     {
         ToolTip _tip;
         string _toolTip = "";
-        public BaseControl() { SetStyle(ControlStyles.Selectable, false); }
+        public BaseControl() { SetStyle(ControlStyles.Selectable, false); SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
         public IStyleController StyleController { get; set; }
         public string ToolTip
         {
@@ -182,6 +175,27 @@ namespace DevExpress.XtraEditors
         {
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             _properties.RaiseEditValueChanged(this);
+            WriteBindings();
+        }
+
+        /// <summary>
+        /// A changed value goes to the bound field of the data source (as the editor's value is posted
+        /// when it is left), unless the field already holds it.
+        /// </summary>
+        void WriteBindings()
+        {
+            foreach (Binding b in DataBindings)
+            {
+                if (b.PropertyName != "EditValue" || b.DataSourceUpdateMode == DataSourceUpdateMode.Never || b.BindingManagerBase == null) continue;
+                try
+                {
+                    if (b.BindingManagerBase.Count == 0 || b.BindingManagerBase.Position < 0) continue;
+                    object current = ListHelper.GetValue(b.BindingManagerBase.Current, b.BindingMemberInfo.BindingField);
+                    if (ListHelper.ValuesEqual(current, _editValue)) continue;
+                    b.WriteValue();
+                }
+                catch (Exception) { }
+            }
         }
 
         public override string Text
@@ -192,8 +206,8 @@ namespace DevExpress.XtraEditors
 
         public override Color BackColor
         {
-            get { return Inner != null ? Inner.BackColor : base.BackColor; }
-            set { if (Inner != null) Inner.BackColor = value; base.BackColor = value; }
+            get { return base.BackColor; }
+            set { base.BackColor = value; if (Inner != null && value != Color.Transparent) Inner.BackColor = value; }
         }
 
         public new bool TabStop { get { return Inner.TabStop; } set { Inner.TabStop = value; base.TabStop = value; } }
@@ -486,13 +500,6 @@ namespace DevExpress.XtraEditors
         public override void ClosePopup() { if (_drop != null && _drop.Visible) _drop.Close(); }
     }
 
-    public class TimeEdit : ButtonEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTimeEdit(); }
-        public new RepositoryItemTimeEdit Properties { get { return (RepositoryItemTimeEdit)base.Properties; } }
-        public DateTime Time { get { return EditValue is DateTime ? (DateTime)EditValue : DateTime.MinValue; } set { EditValue = value; } }
-    }
-
     /// <summary>Combo box editor: the items of Properties.Items; EditValue is the chosen item (or the typed text).</summary>
     public class ComboBoxEdit : PopupBaseEdit
     {
@@ -605,8 +612,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemImageComboBox Properties { get { return (RepositoryItemImageComboBox)base.Properties; } }
     }
 
-    public class MRUEdit : ComboBoxEdit { }
-
     /// <summary>
     /// Look-up editor: shows the DisplayMember of the rows of Properties.DataSource; EditValue is the
     /// ValueMember of the chosen row (kept as given when no row has it).
@@ -631,12 +636,27 @@ namespace DevExpress.XtraEditors
         {
             base.ApplyProperties();
             Combo.DropDownStyle = ComboBoxStyle.DropDownList;
+            RefreshRowsIfChanged();
+        }
+
+        object _filledFrom;
+        string _filledMembers;
+        int _filledCount = -1;
+
+        void RefreshRowsIfChanged()
+        {
+            IList rows = Properties.GetRows();
+            string members = Properties.DisplayMember + "|" + Properties.ValueMember;
+            if (ReferenceEquals(rows, _filledFrom) && members == _filledMembers && rows.Count == _filledCount) return;
             RefreshRows();
         }
 
         void RefreshRows()
         {
             IList rows = Properties.GetRows();
+            _filledFrom = rows;
+            _filledMembers = Properties.DisplayMember + "|" + Properties.ValueMember;
+            _filledCount = rows.Count;
             IBindingList bl = rows as IBindingList;
             if (_hooked != bl)
             {
@@ -743,29 +763,11 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
     }
 
-    public class SearchLookUpEdit : GridLookUpEditBase
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemSearchLookUpEdit(); }
-        public new RepositoryItemSearchLookUpEdit Properties { get { return (RepositoryItemSearchLookUpEdit)base.Properties; } }
-    }
-
     /// <summary>Memo with a drop-down: a single-line TextBox here.</summary>
     public class MemoExEdit : PopupBaseEdit
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoExEdit(); }
         public new RepositoryItemMemoExEdit Properties { get { return (RepositoryItemMemoExEdit)base.Properties; } }
-    }
-
-    public class CalcEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCalcEdit(); }
-        public new RepositoryItemCalcEdit Properties { get { return (RepositoryItemCalcEdit)base.Properties; } }
-        protected override object ParseText(string text)
-        {
-            decimal d;
-            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out d) ? (object)d : null;
-        }
-        public decimal Value { get { return EditValue == null ? 0 : Convert.ToDecimal(EditValue); } set { EditValue = value; } }
     }
 
     /// <summary>Number editor on a NumericUpDown; EditValue is a decimal. MinValue = MaxValue = 0 means no limits.</summary>
@@ -1029,9 +1031,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class CheckButton : SimpleButton { public bool Checked { get; set; } }
-    public class DropDownButton : SimpleButton { public object DropDownControl { get; set; } }
-
     /// <summary>Label drawn with the Appearance font, color and text options.</summary>
     public class LabelControl : BaseStyleControl
     {
@@ -1042,7 +1041,6 @@ namespace DevExpress.XtraEditors
             Size = new Size(63, 13);
         }
         public ImageAlignToText ImageAlignToText { get; set; }
-        public LabelAutoSizeMode AutoSizeMode { get; set; }
         public bool AllowHtmlString { get; set; }
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
         protected override void OnPaint(PaintEventArgs e)
@@ -1065,39 +1063,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public enum LabelAutoSizeMode { Default, None, Horizontal, Vertical }
-
-    public class PanelControl : Panel, ISupportInitialize
-    {
-        public PanelControl() { Appearance = new AppearanceObject(); }
-        public AppearanceObject Appearance { get; private set; }
-        public new BorderStyles BorderStyle { get; set; }
-        public void BeginInit() { }
-        public void EndInit() { }
-    }
-
-    public class GroupControl : PanelControl
-    {
-        public GroupControl() { AppearanceCaption = new AppearanceObject(); }
-        public AppearanceObject AppearanceCaption { get; private set; }
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            TextRenderer.DrawText(e.Graphics, Text, Font, new Point(4, 2), ForeColor);
-            e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
-        }
-    }
-
-    public class PictureEdit : BaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPictureEdit(); }
-        protected override Control CreateInner() { return new PictureBox { SizeMode = PictureBoxSizeMode.Zoom }; }
-        public Image Image { get { return ((PictureBox)Inner).Image; } set { ((PictureBox)Inner).Image = value; } }
-        protected override void ShowValue(object value) { ((PictureBox)Inner).Image = value as Image; }
-    }
-
-    public class HyperLinkEdit : ButtonEdit { }
-
     public static class XtraMessageBox
     {
         public static DialogResult Show(string text) { return MessageBox.Show(text); }
@@ -1117,10 +1082,6 @@ namespace DevExpress.XtraEditors
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return DevExpress.LookAndFeel.UserLookAndFeel.Default; } }
         public bool AllowFormSkin { get; set; }
     }
-
-    public class XtraUserControl : UserControl { }
-
-    public class XtraScrollableControl : ScrollableControl { }
 
     public class NavigatorButton
     {
@@ -1265,19 +1226,6 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public enum NavigatorButtonsBorderStyle { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
-
-    public class ControlNavigator : DataNavigator { public object NavigatableControl { get; set; } }
-
-    public class SplitContainerControl : SplitContainer, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
-        public SplitterPanel Panel1Control { get { return Panel1; } }
-    }
-
-    public class HScrollBar : System.Windows.Forms.HScrollBar { }
-    public class VScrollBar : System.Windows.Forms.VScrollBar { }
 }
 
 namespace DevExpress.XtraEditors.ViewInfo

@@ -112,8 +112,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum ShowDropDown { Never, SingleClick, DoubleClick }
     public enum StyleIndeterminate { Unchecked, Checked, Grayed, Inactive, InactiveChecked }
     public enum PopupCloseMode { Normal, Cancel, Immediate, ButtonClick, CloseUpKey }
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
-    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter }
 
     public class EditorButton
     {
@@ -294,13 +292,6 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
 
-    public class ConvertEditValueEventArgs : EventArgs
-    {
-        public ConvertEditValueEventArgs(object value) { Value = value; }
-        public object Value { get; set; }
-        public bool Handled { get; set; }
-    }
-    public delegate void ConvertEditValueEventHandler(object sender, ConvertEditValueEventArgs e);
 }
 
 namespace DevExpress.XtraEditors.Repository
@@ -340,8 +331,6 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler Leave;
         public event EventHandler Enter;
         public event EventHandler Validating;
-        public event ConvertEditValueEventHandler FormatEditValue;
-        public event ConvertEditValueEventHandler ParseEditValue;
         public virtual void BeginInit() { }
         public virtual void EndInit() { OnChanged(); }
         public void BeginUpdate() { }
@@ -472,8 +461,6 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment GlyphAlignment { get; set; }
     }
 
-    public class RepositoryItemMRUEdit : RepositoryItemComboBox { }
-
     public class RepositoryItemLookUpEditBase : RepositoryItemPopupBaseAutoSearchEdit
     {
         object _dataSource;
@@ -481,8 +468,6 @@ namespace DevExpress.XtraEditors.Repository
         public object DataSource { get { return _dataSource; } set { _dataSource = value; OnChanged(); } }
         public string DisplayMember { get { return _displayMember; } set { _displayMember = value ?? ""; OnChanged(); } }
         public string ValueMember { get { return _valueMember; } set { _valueMember = value ?? ""; OnChanged(); } }
-        public BestFitMode BestFitMode { get; set; }
-        public SearchMode SearchMode { get; set; }
         public event EventHandler ProcessNewValue;
 
         /// <summary>The rows of DataSource as a list (BindingSource, IList, IListSource, any enumerable).</summary>
@@ -533,7 +518,6 @@ namespace DevExpress.XtraEditors.Repository
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase { }
-    public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase { }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
     {
@@ -671,9 +655,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowTitle { get; set; }
     }
 
-    public class RepositoryItemPictureEdit : RepositoryItem { public PictureBoxSizeMode SizeMode { get; set; } }
-    public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit { }
-
     public class RepositoryItemCollection : CollectionBase
     {
         public RepositoryItem this[int index] { get { return (RepositoryItem)List[index]; } }
@@ -688,9 +669,4 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemCollection Items { get; private set; }
     }
 
-    public class PersistentRepository : EditorsRepositoryBase
-    {
-        public PersistentRepository() { }
-        public PersistentRepository(IContainer container) : base(container) { }
-    }
 }

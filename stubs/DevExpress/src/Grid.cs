@@ -81,6 +81,18 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>The navigator sits along the bottom edge of the grid.</summary>
+        void PlaceNavigator()
+        {
+            if (_navigatorBar == null) return;
+            int w = 0;
+            foreach (Control c in _navigatorBar.Controls) w += c.Width + c.Margin.Horizontal;
+            _navigatorBar.SetBounds(1, Math.Max(0, Height - 27), Math.Min(Math.Max(w + 4, 60), Math.Max(60, Width - 2)), 26);
+            _navigatorBar.BringToFront();
+        }
+
+        protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); PlaceNavigator(); }
+
         public BaseView DefaultView { get { return _mainView; } }
         public BaseView FocusedView { get { return _mainView; } set { } }
         public ViewRepositoryCollection ViewCollection { get; private set; }
@@ -103,8 +115,9 @@ namespace DevExpress.XtraGrid
             {
                 if (_navigatorBar == null)
                 {
-                    _navigatorBar = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 26, WrapContents = false };
+                    _navigatorBar = new FlowLayoutPanel { Height = 26, WrapContents = false };
                     Controls.Add(_navigatorBar);
+                    PlaceNavigator();
                 }
                 return _navigatorBar;
             }
@@ -136,9 +149,17 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        bool _syncPending;
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            if (InvokeRequired) { if (IsHandleCreated) BeginInvoke((Action)SyncRows); return; }
+            // The list may change inside a grid event, where the row count cannot change: sync afterwards.
+            if (IsHandleCreated)
+            {
+                if (_syncPending) return;
+                _syncPending = true;
+                BeginInvoke((Action)(() => { _syncPending = false; SyncRows(); }));
+                return;
+            }
             SyncRows();
         }
 
@@ -201,6 +222,7 @@ namespace DevExpress.XtraGrid
             Add(bar, NavigatorButtonType.Next, ">"); Add(bar, NavigatorButtonType.Last, ">|");
             Add(bar, NavigatorButtonType.Append, "+"); Add(bar, NavigatorButtonType.Remove, "-");
             Add(bar, NavigatorButtonType.EndEdit, "OK"); Add(bar, NavigatorButtonType.CancelEdit, "X");
+            _grid.PerformLayout();
         }
 
         void Add(FlowLayoutPanel bar, NavigatorButtonType type, string text)
@@ -404,16 +426,12 @@ namespace DevExpress.XtraGrid.Columns
         public int AbsoluteIndex { get { return Owner == null ? -1 : Owner.Columns.IndexOf(this); } }
         public bool ShowUnboundExpressionMenu { get; set; }
         public string UnboundExpression { get; set; }
-        public UnboundColumnType UnboundType { get; set; }
         public DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum ShowButtonMode { get; set; }
         public string ToolTip { get; set; }
-        public DevExpress.XtraGrid.Columns.FixedStyle Fixed { get; set; }
         public void BestFit() { }
         void Changed() { if (Owner != null) Owner.OnColumnsChanged(); }
         public override string ToString() { return GetCaption(); }
     }
-
-    public enum FixedStyle { None, Left, Right }
 
     public class GridColumnCollection : CollectionBase, IEnumerable<GridColumn>
     {
@@ -566,14 +584,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
-    public class FocusedColumnChangedEventArgs : EventArgs
-    {
-        public FocusedColumnChangedEventArgs(GridColumn prev, GridColumn focused) { PrevFocusedColumn = prev; FocusedColumn = focused; }
-        public GridColumn PrevFocusedColumn { get; private set; }
-        public GridColumn FocusedColumn { get; private set; }
-    }
-    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
-
     public class RowCellCustomDrawEventArgs : EventArgs
     {
         public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object cell, object cellValue, Rectangle bounds)
@@ -590,22 +600,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
 
-    public class CustomColumnDisplayTextEventArgs : EventArgs
-    {
-        public CustomColumnDisplayTextEventArgs(GridColumn column, object value, string text) { Column = column; Value = value; DisplayText = text; }
-        public GridColumn Column { get; private set; }
-        public object Value { get; private set; }
-        public string DisplayText { get; set; }
-        public int ListSourceRowIndex { get; internal set; }
-    }
-    public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
-
-    public class InitNewRowEventArgs : EventArgs
-    {
-        public InitNewRowEventArgs(int rowHandle) { RowHandle = rowHandle; }
-        public int RowHandle { get; private set; }
-    }
-    public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -613,7 +607,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
     public enum NewItemRowPosition { None, Top, Bottom }
     public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
-    public enum GridEditingMode { Default, Inplace, EditForm, EditFormInplace, EditFormInplaceHideCurrentRow }
 
     public class GridOptionsBehavior
     {
@@ -630,7 +623,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool KeepGroupExpandedOnSorting { get; set; } = true;
         public bool SummariesIgnoreNullValues { get; set; }
         public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public GridEditingMode EditingMode { get; set; }
     }
 
     public class GridOptionsCustomization
@@ -710,14 +702,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class HitInfo { public GridColumn Column { get; internal set; } }
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
-    public class RowCellClickEventArgs : RowClickEventArgs
-    {
-        public RowCellClickEventArgs(MouseEventArgs me, int rowHandle, GridColumn column, object value) : base(me, rowHandle) { Column = column; CellValue = value; }
-        public GridColumn Column { get; private set; }
-        public object CellValue { get; private set; }
-    }
-    public delegate void RowCellClickEventHandler(object sender, RowCellClickEventArgs e);
-
     public class RowCellStyleEventArgs : EventArgs
     {
         public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; }
@@ -727,14 +711,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object CellValue { get; internal set; }
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
-
-    public class RowStyleEventArgs : EventArgs
-    {
-        public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) { RowHandle = rowHandle; Appearance = appearance; }
-        public int RowHandle { get; private set; }
-        public AppearanceObject Appearance { get; private set; }
-    }
-    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
     public class CustomRowCellEditEventArgs : EventArgs
     {
@@ -777,7 +753,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         object _newRow;
         int _dirtyRow = -1;
         int _update;
-        bool _hooked;
+        bool _hooked, _committing;
 
         public GridView()
         {
@@ -846,17 +822,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event EventHandler ShownEditor;
         public event EventHandler HiddenEditor;
         public event RowClickEventHandler RowClick;
-        public event RowCellClickEventHandler RowCellClick;
         public event RowCellStyleEventHandler RowCellStyle;
-        public event RowStyleEventHandler RowStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event CustomMasterRowEventHandler MasterRowExpanded;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
-        public event InitNewRowEventHandler InitNewRow;
-        public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event EventHandler SelectionChanged;
         public event EventHandler Click;
         public event EventHandler DoubleClick;
@@ -915,6 +886,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CurrentCellChanged += (s, e) =>
             {
                 if (Grid == null) return;
+                if (_dirtyRow >= 0 && grid.CurrentCell != null && grid.CurrentCell.RowIndex != _dirtyRow && !_committing)
+                {
+                    _committing = true;
+                    try
+                    {
+                        int back = _dirtyRow;
+                        if (!CommitDirtyRow() && back < grid.RowCount)
+                            grid.BeginInvoke((Action)(() => { try { grid.CurrentCell = grid.Rows[back].Cells[grid.CurrentCell.ColumnIndex]; } catch (Exception) { } }));
+                    }
+                    finally { _committing = false; }
+                }
                 int h = FocusedRowHandle;
                 if (h != _lastFocused)
                 {
@@ -931,8 +913,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (Grid == null || e.RowIndex < 0) return;
                 var re = new RowClickEventArgs(e, HandleOf(e.RowIndex)) { HitInfo = new HitInfo { Column = e.ColumnIndex >= 0 ? ColumnOf(grid.Columns[e.ColumnIndex]) : null } };
                 RowClick?.Invoke(this, re);
-                if (e.ColumnIndex >= 0)
-                    RowCellClick?.Invoke(this, new RowCellClickEventArgs(e, re.RowHandle, re.HitInfo.Column, GetRowCellValue(re.RowHandle, re.HitInfo.Column)));
             };
             grid.CellPainting += OnCellPainting;
             grid.Click += (s, e) => { if (Grid != null) Click?.Invoke(this, e); };
@@ -1023,6 +1003,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             Type t = null;
             IList rows = Rows;
             if (rows.Count > 0) t = ListHelper.MemberType(rows[0], col.FieldName);
+            else
+            {
+                Type itemType = ItemType(rows);
+                PropertyDescriptor pd = itemType == null || string.IsNullOrEmpty(col.FieldName) ? null : TypeDescriptor.GetProperties(itemType).Find(col.FieldName, true);
+                if (pd != null) t = pd.PropertyType;
+            }
             if (check != null || (item == null && (t == typeof(bool) || t == typeof(bool?))))
                 dc = new DataGridViewCheckBoxColumn
                 {
@@ -1100,6 +1086,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (col == null || Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn) return;
             object value = e.Value;
             if (value is string && ((string)value).Length == 0) value = null;
+            if (HandleOf(e.RowIndex) == GridControl.NewItemRowHandle && _newRow == null) OnNewRowNeeded(sender, null);
             try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
             catch (Exception) { }
             _dirtyRow = e.RowIndex;
@@ -1110,7 +1097,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Grid == null) return;
             _newRow = CreateNewItem();
             _dirtyRow = Rows.Count;
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(GridControl.NewItemRowHandle));
         }
 
         object CreateNewItem()
@@ -1129,20 +1115,28 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>)) return i.GetGenericArguments()[0];
             BindingSource bs = rows as BindingSource;
             if (bs != null && bs.DataSource is Type) return (Type)bs.DataSource;
+            if (bs != null && bs.List != null && !ReferenceEquals(bs.List, rows)) return ItemType(bs.List);
             return null;
         }
 
         void OnRowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (Grid == null || e.RowIndex != _dirtyRow) return;
-            if (!RunValidateRow(HandleOf(e.RowIndex))) e.Cancel = true;
+            if (!CommitDirtyRow()) e.Cancel = true;
         }
 
-        void OnRowValidated(object sender, DataGridViewCellEventArgs e)
+        void OnRowValidated(object sender, DataGridViewCellEventArgs e) { }
+
+        /// <summary>
+        /// Leaving an edited row: ValidateRow (InvalidRowException when it fails), then the new-item row
+        /// joins the list, and RowUpdated.
+        /// </summary>
+        bool CommitDirtyRow()
         {
-            if (Grid == null || e.RowIndex != _dirtyRow) return;
+            if (_dirtyRow < 0) return true;
+            int handle = _newRow != null && _dirtyRow >= Rows.Count ? GridControl.NewItemRowHandle : _dirtyRow;
+            if (!RunValidateRow(handle)) return false;
             _dirtyRow = -1;
-            int handle = HandleOf(e.RowIndex);
             if (handle == GridControl.NewItemRowHandle && _newRow != null)
             {
                 object row = _newRow;
@@ -1150,10 +1144,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 IList rows = Rows;
                 rows.Add(row);
                 handle = rows.IndexOf(row);
-                Grid.BeginInvoke((Action)GridControl.SyncRows);
+                if (Grid != null && Grid.IsHandleCreated) Grid.BeginInvoke((Action)GridControl.SyncRows);
                 RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, row));
             }
             else RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, GetRow(handle)));
+            return true;
         }
 
         /// <summary>ValidateRow; when it fails InvalidRowException, which by default shows the error text.</summary>
@@ -1165,7 +1160,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var ie = new InvalidRowExceptionEventArgs(handle, ve.Row, ve.ErrorText);
             InvalidRowException?.Invoke(this, ie);
             if (ie.ExceptionMode == ExceptionMode.DisplayError || ie.ExceptionMode == ExceptionMode.Default)
-                MessageBox.Show(ie.ErrorText + Environment.NewLine + "Deseja corrigir o valor?", ie.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ie.ErrorText, ie.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             else if (ie.ExceptionMode == ExceptionMode.ThrowException) throw new Exception(ie.ErrorText);
             return ie.ExceptionMode == ExceptionMode.NoAction || ie.ExceptionMode == ExceptionMode.Ignore;
         }
@@ -1181,12 +1176,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (!(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn))
             {
                 string text = GetRowCellDisplayText(handle, col);
-                if (CustomColumnDisplayText != null)
-                {
-                    var ce = new CustomColumnDisplayTextEventArgs(col, e.Value, text) { ListSourceRowIndex = e.RowIndex };
-                    CustomColumnDisplayText(this, ce);
-                    text = ce.DisplayText;
-                }
                 e.Value = text;
                 e.FormattingApplied = true;
             }
@@ -1196,12 +1185,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (!fc.Enabled || fc.Column == null) continue;
                 if ((fc.ApplyToRow || fc.Column == col) && fc.Matches(GetRowCellValue(handle, fc.Column))) ApplyAppearance(e.CellStyle, fc.Appearance);
-            }
-            if (RowStyle != null)
-            {
-                var ra = new AppearanceObject();
-                RowStyle(this, new RowStyleEventArgs(handle, ra));
-                ApplyAppearance(e.CellStyle, ra);
             }
             if (RowCellStyle != null)
             {
@@ -1423,7 +1406,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (can != null) can.EndNew(rows.IndexOf(row));
             if (GridControl != null) GridControl.SyncRows();
             int h = rows.IndexOf(row);
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(h));
             FocusedRowHandle = h;
             _dirtyRow = h;
         }
@@ -1602,10 +1584,8 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 namespace DevExpress.XtraGrid.Views.Layout
 {
-    public class LayoutView : DevExpress.XtraGrid.Views.Base.ColumnView { }
 }
 
 namespace DevExpress.XtraGrid.Views.Card
 {
-    public class CardView : DevExpress.XtraGrid.Views.Base.ColumnView { }
 }

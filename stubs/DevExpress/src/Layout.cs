@@ -16,7 +16,6 @@ using DevExpress.XtraLayout.Utils;
 namespace DevExpress.XtraLayout.Utils
 {
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
-    public enum LayoutType { Horizontal, Vertical }
 
     public struct Padding
     {
@@ -47,7 +46,6 @@ namespace DevExpress.XtraLayout
 {
     public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom, Fixed }
     public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize, AutoSizeInGroups }
-    public enum TextAlignModeGroup { UseParentOptions, AlignLocal, AlignWithChildren, AutoSize, CustomSize }
 
     public class LayoutAppearance
     {
@@ -64,7 +62,6 @@ namespace DevExpress.XtraLayout
     public class OptionsItemText
     {
         public int TextToControlDistance { get; set; } = 5;
-        public TextAlignModeGroup TextAlignMode { get; set; }
     }
 
     /// <summary>Common part of layout items: caption, position, size and visibility.</summary>
@@ -131,7 +128,6 @@ namespace DevExpress.XtraLayout
 
     public class EmptySpaceItem : LayoutControlItem { }
     public class SplitterItem : LayoutControlItem { public bool IsVertical { get; set; } }
-    public class SimpleSeparator : LayoutControlItem { }
 
     /// <summary>A caption with no control: drawn by the layout control at the item's place.</summary>
     public class SimpleLabelItem : LayoutControlItem { }
@@ -163,7 +159,6 @@ namespace DevExpress.XtraLayout
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public Image CaptionImage { get; set; }
         public OptionsItemText OptionsItemText { get; private set; }
-        public LayoutType DefaultLayoutType { get; set; }
         public bool AllowDrawBackground { get; set; } = true;
         public void Remove(BaseLayoutItem item) { Items.Remove(item); }
         public LayoutControlItem AddItem(string text, Control control)
@@ -427,14 +422,15 @@ namespace DevExpress.XtraLayout
             if (ci.AppearanceItemCaption.Options.UseForeColor && !ci.AppearanceItemCaption.ForeColor.IsEmpty) l.ForeColor = ci.AppearanceItemCaption.ForeColor;
             Control c = ci.Control;
             int w = ci.TextSize.Width > 0 ? ci.TextSize.Width : TextRenderer.MeasureText(ci.Text, l.Font).Width + 2;
-            int h = ci.TextSize.Height > 0 ? ci.TextSize.Height : l.Font.Height + 2;
+            // The font here may be taller than the Designer's text height: the label gets room for it.
+            int h = Math.Max(ci.TextSize.Height, l.Font.Height + 1);
             int dist = ci.TextToControlDistance;
             if (ci.TextLocation == Locations.Top)
-                l.Bounds = new Rectangle(c.Left, c.Top - h - Math.Max(dist, 1), Math.Max(w, c.Width), h);
+                l.Bounds = new Rectangle(c.Left, c.Top - h - Math.Max(Math.Min(dist, 3), 1), c.Width, h);
             else if (ci.TextLocation == Locations.Right)
-                l.Bounds = new Rectangle(c.Right + dist, c.Top, w, c.Height);
+                l.Bounds = new Rectangle(c.Right + dist, c.Top, w, Math.Max(c.Height, h));
             else if (ci.TextLocation == Locations.Bottom)
-                l.Bounds = new Rectangle(c.Left, c.Bottom + dist, Math.Max(w, c.Width), h);
+                l.Bounds = new Rectangle(c.Left, c.Bottom + 1, c.Width, h);
             else
                 l.Bounds = new Rectangle(c.Left - dist - w, c.Top, w, Math.Max(c.Height, h));
             l.Visible = true;
@@ -488,7 +484,8 @@ namespace DevExpress.XtraLayout
                 var g = item as LayoutGroup;
                 if (g == null || g == _root || !g.GroupBordersVisible || !IsShown(g)) continue;
                 if (g.Parent == null && !(item.Owner == this && HiddenItems.Contains(item)) && IsTabPage(g)) continue;
-                var rects = ControlsOf(g).Where(c => c.Visible).Select(c => c.Bounds).ToList();
+                var rects = All(g).OfType<LayoutControlItem>().Where(i => i.Control != null && i.Control.Visible)
+                    .SelectMany(i => i.CaptionLabel != null && i.CaptionLabel.Visible ? new[] { i.Control.Bounds, i.CaptionLabel.Bounds } : new[] { i.Control.Bounds }).ToList();
                 if (rects.Count == 0) continue;
                 Rectangle r = rects.Aggregate(Rectangle.Union);
                 r.Inflate(4, 4);

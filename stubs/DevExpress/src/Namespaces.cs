@@ -30,3 +30,5 @@ namespace DevExpress.Utils.Extensions { internal static class NamespaceMarker { 
 namespace DevExpress.XtraLayout.Converter { internal static class NamespaceMarker { } }
 namespace DevExpress.Printing.XtraPrintDesigner { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraReports { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Card { internal static class NamespaceMarker { } }

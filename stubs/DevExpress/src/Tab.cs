@@ -9,8 +9,6 @@ using DevExpress.Utils;
 namespace DevExpress.XtraTab
 {
     public enum TabHeaderLocation { Top, Bottom, Left, Right }
-    public enum TabButtonShowMode { Default, Always, WhenNeeded, Never }
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InTabControlHeader, InActiveTabPageAndTabControlHeader }
 
     public class TabPageChangedEventArgs : EventArgs
     {
@@ -19,13 +17,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage Page { get; private set; }
     }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
-
-    public class TabPageChangingEventArgs : TabPageChangedEventArgs
-    {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page) { }
-        public bool Cancel { get; set; }
-    }
-    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
 
     public class XtraTabPage : TabPage
     {
@@ -73,11 +64,8 @@ namespace DevExpress.XtraTab
         }
 
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public event TabPageChangingEventHandler SelectedPageChanging;
         public event EventHandler CloseButtonClick;
         public XtraTabPageAppearance AppearancePage { get; private set; }
-        public TabButtonShowMode HeaderButtonsShowMode { get; set; }
-        public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get { return DevExpress.LookAndFeel.UserLookAndFeel.Default; } }
         public void BeginInit() { }
         public void EndInit() { }
@@ -107,15 +95,6 @@ namespace DevExpress.XtraTab
         }
 
         public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
-
-        protected override void OnSelecting(TabControlCancelEventArgs e)
-        {
-            base.OnSelecting(e);
-            if (SelectedPageChanging == null) return;
-            var ce = new TabPageChangingEventArgs(SelectedTab as XtraTabPage, e.TabPage as XtraTabPage);
-            SelectedPageChanging(this, ce);
-            e.Cancel = ce.Cancel;
-        }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {

@@ -17,14 +17,12 @@ namespace DevExpress.Utils
     public enum Locations { Default, Left, Top, Right, Bottom }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
 
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
-        public Trimming Trimming { get; set; }
 
         internal ContentAlignment ToContentAlignment(ContentAlignment fallback)
         {
@@ -133,13 +131,6 @@ namespace DevExpress.Utils
         }
     }
 
-    public class ImageCollection : Component
-    {
-        public ImageCollection() { Images = new List<Image>(); }
-        public ImageCollection(IContainer container) : this() { container?.Add(this); }
-        public List<Image> Images { get; private set; }
-        public Size ImageSize { get; set; }
-    }
 }
 
 namespace DevExpress.Utils.Drawing
@@ -167,7 +158,6 @@ namespace DevExpress.Data
 {
     public enum ColumnSortOrder { None, Ascending, Descending }
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
 
     public static class CurrencyDataController
     {
@@ -191,12 +181,10 @@ namespace DevExpress.Skins
 namespace DevExpress.UserSkins
 {
     public static class OfficeSkins { public static void Register() { } }
-    public static class BonusSkins { public static void Register() { } }
 }
 
 namespace DevExpress.LookAndFeel
 {
-    public enum LookAndFeelStyle { Flat, UltraFlat, Style3D, Office2003, Skin }
 
     public class UserLookAndFeel
     {
@@ -204,17 +192,10 @@ namespace DevExpress.LookAndFeel
         public static UserLookAndFeel Default { get { return _default; } }
         public string ActiveSkinName { get { return SkinName ?? "DevExpress Style"; } }
         public string SkinName { get; set; }
-        public LookAndFeelStyle Style { get; set; }
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
 
     public static class LookAndFeelHelper { public static void ForceDefaultLookAndFeelChanged() { } }
 
-    public class DefaultLookAndFeel : Component
-    {
-        public DefaultLookAndFeel() { }
-        public DefaultLookAndFeel(IContainer container) { container?.Add(this); }
-        public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
-    }
 }

@@ -10,7 +10,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
 {
     public enum ErrorType { None, Default, Information, Warning, Critical, User1, User2, User3, User4, User5, User6, User7, User8, User9 }
     public enum ConditionOperator { None, Equals, NotEquals, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, BeginsWith, EndsWith, Contains, NotContains, Like, NotLike, IsBlank, IsNotBlank, AnyOf, NotAnyOf }
-    public enum ValidationMode { Manual, Auto, Default }
     public enum CompareControlOperator { None, Equals, NotEquals, Less, Greater, GreaterOrEqual, LessOrEqual }
 
     public abstract class ValidationRuleBase
@@ -74,16 +73,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         }
     }
 
-    public class ValidationFailedEventArgs : EventArgs
-    {
-        public ValidationFailedEventArgs(Control control, string errorText) { InvalidControl = control; ErrorText = errorText; }
-        public Control InvalidControl { get; private set; }
-        public string ErrorText { get; set; }
-    }
-    public delegate void ValidationFailedEventHandler(object sender, ValidationFailedEventArgs e);
-
     /// <summary>Holds the rule of each control; Validate() checks them all and marks the failing ones.</summary>
-    public class DXValidationProvider : Component
+    public class DXValidationProvider : Component, ISupportInitialize
     {
         readonly Dictionary<Control, ValidationRuleBase> _rules = new Dictionary<Control, ValidationRuleBase>();
         readonly List<Control> _invalid = new List<Control>();
@@ -92,9 +83,8 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) : this() { container?.Add(this); }
 
-        public ValidationMode ValidationMode { get; set; }
-        public event ValidationFailedEventHandler ValidationFailed;
-        public event EventHandler ValidationSucceeded;
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public void SetValidationRule(Control control, ValidationRuleBase rule)
         {
@@ -135,13 +125,11 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             {
                 _invalid.Remove(control);
                 _errors.SetError(control, "");
-                ValidationSucceeded?.Invoke(this, EventArgs.Empty);
             }
             else
             {
                 if (!_invalid.Contains(control)) _invalid.Add(control);
                 _errors.SetError(control, rule.ErrorText ?? "");
-                ValidationFailed?.Invoke(this, new ValidationFailedEventArgs(control, rule.ErrorText));
             }
             return valid;
         }
@@ -161,16 +149,4 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         protected override void Dispose(bool disposing) { if (disposing) _errors.Dispose(); base.Dispose(disposing); }
     }
 
-    public class DXErrorProvider : Component
-    {
-        readonly ErrorProvider _errors = new ErrorProvider();
-        public DXErrorProvider() { }
-        public DXErrorProvider(IContainer container) { container?.Add(this); }
-        public void SetError(Control control, string text) { _errors.SetError(control, text); }
-        public void SetError(Control control, string text, ErrorType type) { _errors.SetError(control, text); }
-        public string GetError(Control control) { return _errors.GetError(control); }
-        public void ClearErrors() { _errors.Clear(); }
-        public bool HasErrors { get { return false; } }
-        public ContainerControl ContainerControl { get; set; }
-    }
 }

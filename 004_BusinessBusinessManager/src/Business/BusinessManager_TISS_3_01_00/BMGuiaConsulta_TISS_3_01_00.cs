@@ -198,10 +198,11 @@ namespace Business.BusinessManager_TISS_3_01_00
                     foreach (var guia in listTemp)
                     {
                         guia.iControlePRT = prestador.iControlePRT;
+                        guia.TSW_PRT_Prestadores = null;
                         if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
                         {
                             lotetemp = lotesManager.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GCS_GuiaConsulta_TISS_3_02_00);
-                            var AbertoEnumDescription = SituacaoLoteTISS.Aberto.ToDescription();
+                            var AbertoEnumDescription = SituacaoLoteTISS.ABERTO.ToDescription();
                             var quanatitateguias = lotetemp.GUIA_GCS_GuiaConsulta_TISS_3_02_00.Count(t => t.iControleGCS != guia.iControleGCS);
                             if (lotetemp.sSituacaoLote.Equals(AbertoEnumDescription) || lotetemp.sSituacaoLote.Equals("PENDENTE"))
                             {

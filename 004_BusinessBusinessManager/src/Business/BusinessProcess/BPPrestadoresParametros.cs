@@ -145,5 +145,13 @@ namespace Business.BusinessProcess
                 return bm.ReturnGuiasSemNumeroLote(paginacao);
             }
         }
+
+        public void Insert(int _IDPrestador, string _sNomeParametro, string sDescricaoParametro, string sValorParametro, string sVisivel)
+        {
+            using (BMPrestadoresParametros bm = new BMPrestadoresParametros())
+            {
+                bm.Insert(_IDPrestador, _sNomeParametro, sDescricaoParametro, sValorParametro, sVisivel);
+            }
+        }
     }
 }

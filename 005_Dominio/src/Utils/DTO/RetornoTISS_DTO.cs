@@ -1,8 +1,6 @@
 namespace Dominio.Utils.DTO
 {
     using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
-    using FENTETIA.Fendarix.TISS_3_02_00.Elegibilidade.Operadora;
-    using FENTETIA.Fendarix.TISS_3_02_00.Verificacao.Operadora;
 
     /// <summary>
     /// Outcome of an exchange: success flag, the XML content, and an error when present.

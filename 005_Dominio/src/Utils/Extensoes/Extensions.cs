@@ -157,7 +157,7 @@ namespace Dominio.Utils.Extensoes
         /// This version opens its own Conexao and returns every matching row with no Skip or Take.
         /// PageSize and Page only decide which branch is taken.
         /// </summary>
-        public static List<T> GetServerSideItensWindowsForms<T>(PagingParameters _parametros, Expression<Func<T, bool>>[] expressionQueries = null) where T : class
+        public static List<T> GetServerSideItensWindowsForms<T>(this PagingParameters _parametros, Expression<Func<T, bool>>[] expressionQueries = null) where T : class
         {
             IQueryable<T> query = null;
 

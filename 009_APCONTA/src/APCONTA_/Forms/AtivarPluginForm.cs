@@ -48,7 +48,7 @@ namespace APCONTA_.Forms
             this.btnSelecionar = new Button { Text = "Selecionar..." };
             this.btnSelecionar.SetBounds(375, 53, 80, 26);
             this.btnSelecionar.Click += btnSelecionar_Click;
-            this.lblChave = new Label { Text = "Chave de acesso:" };
+            this.lblChave = new Label { Text = "Chave:" };
             this.lblChave.SetBounds(15, 92, 85, 20);
             this.txtChave = new TextBox { Name = "txtChave" };
             this.txtChave.SetBounds(100, 89, 355, 22);

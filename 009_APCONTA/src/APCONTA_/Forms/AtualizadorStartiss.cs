@@ -54,10 +54,10 @@ namespace APCONTA_.Forms
                     proxy = new WebProxy();
                     CredentialCache _credentialCache = new CredentialCache();
                     NetworkCredential _netWorkCred = new NetworkCredential();
-                    _netWorkCred.UserName = Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.USUARIO_PROXY) as string;
-                    _netWorkCred.Password = Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.SENHA_PROXY) as string;
-                    _netWorkCred.Domain = Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.DOMINIO_PROXY) as string;
-                    _credentialCache.Add("http://" + Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.ENDERECO_PROXY)?.ToString(), Convert.ToInt32(Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.PORTA_PROXY) as string), "Basic", _netWorkCred);
+                    _netWorkCred.UserName = Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.ProxyUsuario) as string;
+                    _netWorkCred.Password = Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.ProxySenha) as string;
+                    _netWorkCred.Domain = Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.ProxyDominio) as string;
+                    _credentialCache.Add("http://" + Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.PortaProxy) as string), "Basic", _netWorkCred);
                     proxy.Credentials = _credentialCache;
                     SolicitacaoAplicativo.proxyStatic = proxy;
                     proxy = proxy;

@@ -133,7 +133,7 @@ namespace APCONTA_.Forms
                         foreach (var lote in lotesSelecionados)
                         {
                             var tipoLote = EnumExtensions
-                                .GetEnumDescriptions(TipoGuiaTISSGeracaoLotes.PRC, true)
+                                .GetEnumDescriptions(TipoGuiaTISSGeracaoLotes.Todos, true)
                                 .ToList()
                                 .Where(t => t.Description.Equals(lote.sTipoLote))
                                 .FirstOrDefault();

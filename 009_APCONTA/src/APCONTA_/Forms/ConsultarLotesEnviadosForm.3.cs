@@ -48,7 +48,7 @@ namespace APCONTA_.Forms
 
             switch(_Globais.VersaoTiss)
             {
-                case VersaoTISS.v02_03_02:
+                case VersaoTISS.TISS_2_03_02:
                     try
                     {
                         i=0;
@@ -80,16 +80,16 @@ namespace APCONTA_.Forms
                                 case TipoGuiaTISS.Consulta:
                                     caminhoArquivo = f.EnviaGuiaConsulta_TISS_2_02_03(lote.iNumeroLote, ref err, TipoConversao.UTF8);
                                     break;
-                                case TipoGuiaTISS.SADT:
+                                case TipoGuiaTISS.SPSADT:
                                     caminhoArquivo = f.EnviaGuiaSADT_TISS_2_02_03(lote.iNumeroLote, ref err, TipoConversao.UTF8);
                                     break;
                                 case TipoGuiaTISS.ResumoInternacao:
                                     caminhoArquivo = f.EnviaGuiaResumoInternacao_TISS_2_02_03(lote.iNumeroLote, ref err, TipoConversao.UTF8);
                                     break;
-                                case TipoGuiaTISS.Honorario:
+                                case TipoGuiaTISS.HonorarioIndividual:
                                     caminhoArquivo = f.EnviaGuiaHonorario_TISS_2_02_03(lote.iNumeroLote, ref err, TipoConversao.UTF8);
                                     break;
-                                case TipoGuiaTISS.Odonto:
+                                case TipoGuiaTISS.Odontologia:
                                     caminhoArquivo = f.EnviaGuiaOdonto_TISS_2_02_03(lote.iNumeroLote, ref err, TipoConversao.UTF8);
                                     break;
 
@@ -165,7 +165,7 @@ namespace APCONTA_.Forms
                         arrs = new string[lotesSelecionados.Count];
                         foreach (var lote in lotesSelecionados)
                         {
-                            var itemDTO = TipoGuiaTISS_3_01_00.Consulta.GetEnumDescriptions(true).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
+                            var itemDTO = TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.GetEnumDescriptions(true).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
                             Type classe = Assembly.Load("Dominio").GetTypes().Where(t => t.Name.Equals(itemDTO.Value)).FirstOrDefault();
                             TipoGuiaTISS_3_01_00 tipoGuiaTISS = (TipoGuiaTISS_3_01_00)Enum.Parse(typeof(TipoGuiaTISS_3_01_00), classe.Name);
                             // Same rule as in the 2.02.03 branch: err must be set to null by the
@@ -178,19 +178,19 @@ namespace APCONTA_.Forms
 
                             switch (tipoGuiaTISS)
                             {
-                                case TipoGuiaTISS_3_01_00.Consulta:
+                                case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                                     caminhoArquivo = EnviaGuiaConsulta_TISS_3_01_00(lote.iNumeroLote, ref err, TipoConversao.UTF8);
                                     break;
-                                case TipoGuiaTISS_3_01_00.SADT:
+                                case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                                     caminhoArquivo = EnviaGuiaSPSADT_TISS_3_01_00(lote.iNumeroLote, ref err, TipoConversao.UTF8);
                                     break;
-                                case TipoGuiaTISS_3_01_00.ResumoInternacao:
+                                case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                                     caminhoArquivo = EnviaGuiaResumoInternacao_TISS_3_01_00(lote.iNumeroLote, ref err, TipoConversao.UTF8);
                                     break;
-                                case TipoGuiaTISS_3_01_00.Honorario:
+                                case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                                     caminhoArquivo = EnviaGuiaHonorarioIndividual_TISS_3_01_00(lote.iNumeroLote, ref err, TipoConversao.UTF8);
                                     break;
-                                case TipoGuiaTISS_3_01_00.Odonto:
+                                case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                                     caminhoArquivo = EnviaGuiaOdonto_TISS_3_01_00(lote.iNumeroLote, ref err, TipoConversao.UTF8);
                                     break;
 

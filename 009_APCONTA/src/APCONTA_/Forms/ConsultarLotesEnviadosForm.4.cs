@@ -24,7 +24,7 @@ using DevExpress.XtraLayout.Utils;
 using System.Net.Security;
 using System.Web.Http;
 using FENTETIA.Fendarix.TISS_3_02_00;
-using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
+using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
 using FENTETIA.Fendarix.TISS_3_02_00.Demonstrativos;
 using APCONTA_.Properties;

@@ -39,7 +39,7 @@ namespace APCONTA_.Forms
                         // The XML is built before the send; if building fails, soapXMLEnvio holds
                         // an empty string and _erro is already set, but the send still runs with
                         // it.
-                        var parametrosSoap = new FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap()
+                        var parametrosSoap = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap()
                         {
                             soapXMLEnvio       = GetXMLEnvioGuiaResumoInternacao_TISS_3_01_00(_numLote, tipoConversao, ref _erro),
                             enderecoWebService = "http://homologacao.example:2005/v30100/tissLoteGuias.asmx"
@@ -142,7 +142,7 @@ namespace APCONTA_.Forms
                 {
                     case TipoConversao.SOAP:
 
-                        var parametrosSoap = new FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap()
+                        var parametrosSoap = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap()
                         {
                             soapXMLEnvio       = GetXMLEnvioGuiaOdonto_TISS_3_01_00(_numLote, tipoConversao, ref _erro)
                         };

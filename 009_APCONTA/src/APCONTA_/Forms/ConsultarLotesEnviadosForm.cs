@@ -139,8 +139,8 @@ namespace APCONTA_.Forms
                 NumeroDocumentoOperadora = _Globais.OperadoraAtual.sCodFontePagadora, // Numero da operadora (Cod da Fonte Pagadora)
                 TipoDocumentoOperadora = TipoIdentificacao.ENUM_TIPO_IDENTIFICACAO_CPJ, // Tipo do documento (Caso seja CPS, passar o codigo do plano equivalente a ele [CPJ: 3 CPF: 0 CNES:10] 
                 SequencialTransacao = "1", // Numero de controle no Web Service, aumenta de acordo coma quantidade de usuarios logados
-                LoginWebService = APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.Login_WebService) as string, // (OPCIONAL) CAso nao use o login do WebService com o TISS_TV3 preenchido passar o login aqui para usar AUTENTICACAO
-                SenhaWebService = APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.Senha_WebService) as string, // (OPCIONAL) CAso nao use o login do WebService com o TISS_TV3 preenchido passar o senha aqui para usar AUTENTICACAO
+                LoginWebService = APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.LOGIN_WEBSERVICE) as string, // (OPCIONAL) CAso nao use o login do WebService com o TISS_TV3 preenchido passar o login aqui para usar AUTENTICACAO
+                SenhaWebService = APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.SENHA_WEBSERVICE) as string, // (OPCIONAL) CAso nao use o login do WebService com o TISS_TV3 preenchido passar o senha aqui para usar AUTENTICACAO
                 UsarAutenticacao = !string.IsNullOrEmpty(APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.Use_CaixaPrestador_WebService) as string)
                         ? (APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.Use_CaixaPrestador_WebService) as string).Equals("SIM")
                         : true // (OPCIONAL) CAso nao use o login do WebService com o TISS_TV3 preenchido passar o senha aqui para usar AUTENTICACAO
@@ -172,8 +172,8 @@ namespace APCONTA_.Forms
                 NumeroDocumentoOperadora = _Globais.OperadoraAtual.sCodFontePagadora, // Numero da operadora (Cod da Fonte Pagadora)
                 TipoDocumentoOperadora = TipoIdentificacao.ENUM_TIPO_IDENTIFICACAO_CPJ, // Tipo do documento (Caso seja CPS, passar o codigo do plano equivalente a ele [CPJ: 3 CPF: 0 CNES:10] 
                 SequencialTransacao = "1", // Numero de controle no Web Service, aumenta de acordo coma quantidade de usuarios logados
-                LoginWebService = APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.Login_WebService) as string, // (OPCIONAL) CAso nao use o login do WebService com o TISS_TV3 preenchido passar o login aqui para usar AUTENTICACAO
-                SenhaWebService = APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.Senha_WebService) as string, // (OPCIONAL) CAso nao use o login do WebService com o TISS_TV3 preenchido passar o senha aqui para usar AUTENTICACAO
+                LoginWebService = APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.LOGIN_WEBSERVICE) as string, // (OPCIONAL) CAso nao use o login do WebService com o TISS_TV3 preenchido passar o login aqui para usar AUTENTICACAO
+                SenhaWebService = APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.SENHA_WEBSERVICE) as string, // (OPCIONAL) CAso nao use o login do WebService com o TISS_TV3 preenchido passar o senha aqui para usar AUTENTICACAO
                 UsarAutenticacao = !string.IsNullOrEmpty(APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.Use_CaixaPrestador_WebService) as string)
                         ? (APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.Use_CaixaPrestador_WebService) as string).Equals("SIM")
                         : true // (OPCIONAL) CAso nao use o login do WebService com o TISS_TV3 preenchido passar o senha aqui para usar AUTENTICACAO
@@ -193,15 +193,15 @@ namespace APCONTA_.Forms
                 // list.
                 switch (_Globais.VersaoTiss)
                 {
-                    case VersaoTISS.TISS302:
-                        bsTipoGuiaTISS.DataSource = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.ENUM_TISS_302_01_01_SP_SADT).ToList();
+                    case VersaoTISS.TISS_3_02_00:
+                        bsTipoGuiaTISS.DataSource = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.SPSADT).ToList();
                         break;
 
                     case VersaoTISS.TISS302_305:
                     case VersaoTISS.TISS302_310:
-                    case VersaoTISS.TISS400:
+                    case VersaoTISS.TISS_4_00_00:
                     default:
-                        List<EnumItemDTO> lstTiposGuias = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.ENUM_8931_GUIA_SUBST).ToList();
+                        List<EnumItemDTO> lstTiposGuias = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToList();
                         // For odontology operators, the list keeps only the types whose
                         // description contains "Odontologia". This is a case-sensitive substring
                         // match on the enum description text.
@@ -217,8 +217,8 @@ namespace APCONTA_.Forms
                 // Pre-selects the lookup by display text, so the description of the chosen
                 // TipoGuiaTISSGeracaoLotes value has to match a description in the list bound
                 // above.
-                this.lueTipoGuiaTiss.Text = RI.OPR.IsOdonto ? TipoGuiaTISSGeracaoLotes.ENUM_TISS_Odonto.ToDescription()
-                        : TipoGuiaTISSGeracaoLotes.ENUM_TISS_301_01_00.ToDescription();
+                this.lueTipoGuiaTiss.Text = RI.OPR.IsOdonto ? TipoGuiaTISSGeracaoLotes.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToDescription()
+                        : TipoGuiaTISSGeracaoLotes.Todos.ToDescription();
 
                 cbePropriedadeFiltro.ItemIndex = 0;
                 cbeExpressao.ItemIndex = 0;

@@ -148,7 +148,7 @@ namespace APCONTA_.Forms
                             // batch is removed while its forms keep their lot number.
                             switch (tipoGuia)
                             {
-                                case TipoGuiaTISS_3_01_00.Consulta:
+                                case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
 
                                     var guiasConsulta = BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().List<GUIA_GCS_GuiaConsulta_TISS_3_02_00>(t => t.iNumeroLote == lote.iNumeroLote);
                                     // The lot number is nulled in memory first so that
@@ -160,7 +160,7 @@ namespace APCONTA_.Forms
                                     });
 
                                     break;
-                                case TipoGuiaTISS_3_01_00.SADT:
+                                case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
 
                                     var guiaSadt = BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().List<GUIA_GSD_GuiaSADT_TISS_3_02_00>(t => t.iNumeroLote == lote.iNumeroLote);
                                     guiaSadt.ForEach(t => { t.iNumeroLote = null; });
@@ -170,7 +170,7 @@ namespace APCONTA_.Forms
                                     });
 
                                     break;
-                                case TipoGuiaTISS_3_01_00.ResumoInternacao:
+                                case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
 
                                     var guiaResumo = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00>(t => t.iNumeroLote == lote.iNumeroLote);
                                     guiaResumo.ForEach(t => { t.iNumeroLote = null; });
@@ -180,7 +180,7 @@ namespace APCONTA_.Forms
                                     });
 
                                     break;
-                                case TipoGuiaTISS_3_01_00.HonorarioIndividual:
+                                case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
 
                                     var guiaHonorario = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().List<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>(t => t.iNumeroLote == lote.iNumeroLote);
                                     guiaHonorario.ForEach(t => { t.iNumeroLote = null; });

@@ -42,7 +42,7 @@ namespace APCONTA_.Forms
                     // Matches the batch's type text against the enum descriptions; an unmatched
                     // text gives null here and the following member access throws, which the outer
                     // catch reports.
-                    var sTipoLoteSelecionado = (from t in EnumExtensions.GetEnumDescriptions<TipoGuiaTISSGeracaoLotes>(TipoGuiaTISSGeracaoLotes.guiaSPSADTV301, true).ToList()
+                    var sTipoLoteSelecionado = (from t in EnumExtensions.GetEnumDescriptions<TipoGuiaTISSGeracaoLotes>(TipoGuiaTISSGeracaoLotes.GUIA_GSD_GuiaSADT_TISS_3_02_00, true).ToList()
                         where t.Description.Equals(lote.sTipoLote)
                         select t).FirstOrDefault();
 
@@ -62,16 +62,16 @@ namespace APCONTA_.Forms
                     // A type with no case below leaves XMLLote empty.
                     switch (tipoLote)
                     {
-                        case TipoGuiaTISS_3_01_00.guiaConsultaV301:
+                        case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                             XMLLote = EnviaGuiaConsulta_TISS_3_01_00(lote.iNumeroLote, ref erro, TipoConversao.Arquivo);
                             break;
-                        case TipoGuiaTISS_3_01_00.guiaSPSADTV301:
+                        case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                             XMLLote = EnviaGuiaSPSADT_TISS_3_01_00(lote.iNumeroLote, ref erro, TipoConversao.Arquivo);
                             break;
-                        case TipoGuiaTISS_3_01_00.guiaResumoInternacaoV301:
+                        case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                             XMLLote = EnviaGuiaResumoInternacao_TISS_3_01_00(lote.iNumeroLote, ref erro, TipoConversao.Arquivo);
                             break;
-                        case TipoGuiaTISS_3_01_00.guiaHonorarioV301:
+                        case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                             XMLLote = EnviaGuiaHonorarioIndividual_TISS_3_01_00(lote.iNumeroLote, ref erro, TipoConversao.Arquivo);
                             break;
                     }

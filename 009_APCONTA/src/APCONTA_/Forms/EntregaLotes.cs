@@ -192,7 +192,7 @@ namespace APCONTA_.Forms
                 // Builds the list from the descriptions of TipoGuiaTISSGeracaoLotes, passing
                 // Serpro and true to GetEnumDescriptions. Setting the text to Manual on the next
                 // line only matches an entry if Manual's description is in this list.
-                bsTipoGuiaTISS.DataSource = EnumExtensions.GetEnumDescriptions<TipoGuiaTISSGeracaoLotes>(TipoGuiaTISSGeracaoLotes.Serpro, true).ToList();
+                bsTipoGuiaTISS.DataSource = EnumExtensions.GetEnumDescriptions<TipoGuiaTISSGeracaoLotes>(TipoGuiaTISSGeracaoLotes.Todos, true).ToList();
 
                 lueTipoGuiaTiss.Text = TipoGuiaTISSGeracaoLotes.Manual.ToDescription();
 

@@ -31,7 +31,7 @@ namespace APCONTA_.Forms
 {
     public partial class LotesEnviarForm : MasterBaseForm
     {
-        private void EnviaWebServiceLoteGuias(FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros, ref FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento recebimento30200, ref FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss _erro)
+        private void EnviaWebServiceLoteGuias(FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros, ref FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento recebimento30200, ref FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss _erro)
         {
             try
             {
@@ -46,10 +46,10 @@ namespace APCONTA_.Forms
                     return;
 
 
-                FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_00.protocoloRecebimentoWS> _EnvioLote30200 = new FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_00.protocoloRecebimentoWS>();
-                FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS> _EnvioLote30201 = new FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS>();
-                FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_02.protocoloRecebimentoWS> _EnvioLote30202 = new FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_02.protocoloRecebimentoWS>();
-                FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_03_00.protocoloRecebimentoWS> _EnvioLote30300 = new FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_03_00.protocoloRecebimentoWS>();
+                FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_00.protocoloRecebimentoWS> _EnvioLote30200 = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_00.protocoloRecebimentoWS>();
+                FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS> _EnvioLote30201 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS>();
+                FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_02.protocoloRecebimentoWS> _EnvioLote30202 = new FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_02.protocoloRecebimentoWS>();
+                FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_03_00.protocoloRecebimentoWS> _EnvioLote30300 = new FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_03_00.protocoloRecebimentoWS>();
                 FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ProtocoloRecebimento retorno30201 = null;
                 FENTETIA.Fendarix.TISS_3_02_02.LoteGuias.ProtocoloRecebimento retorno30202 = null;
                 FENTETIA.Fendarix.TISS_3_03_00.LoteGuias.ProtocoloRecebimento retorno30300 = null;
@@ -83,27 +83,27 @@ namespace APCONTA_.Forms
                 // passed in.
                 switch (_Globais.VersaoTiss)
                 {
-                    case VersaoTISS.V302:
+                    case VersaoTISS.TISS_3_02_00:
                         _EnvioLote30200.SendWebServiceAndConvertTO(_parametros, ref recebimento30200);
                         break;
-                    case VersaoTISS.V30201:
+                    case VersaoTISS.TISS_3_02_01:
                         // Each later version has its own ParametrosSoap type, so the 3.02.00
                         // parameters, with proxy, service type and URL already set, are cloned
                         // into it; those fields must be assigned before this point to be carried
                         // over.
-                        FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap paramEnvioLote201 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                        FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap paramEnvioLote201 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                         // The receipt is created before the call so that a non-null retorno marks
                         // which version ran, which the result handling below relies on.
                         retorno30201 = new FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ProtocoloRecebimento();
                         _EnvioLote30201.SendWebServiceAndConvertTO(paramEnvioLote201, ref retorno30201);
                         break;
-                    case VersaoTISS.V30202:
-                        FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.Utils.ParametrosSoap paramEnvioLote202 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                    case VersaoTISS.TISS_3_02_02:
+                        FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap paramEnvioLote202 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                         retorno30202 = new FENTETIA.Fendarix.TISS_3_02_02.LoteGuias.ProtocoloRecebimento();
                         _EnvioLote30202.SendWebServiceAndConvertTO(paramEnvioLote202, ref retorno30202);
                         break;
-                    case VersaoTISS.V30300:
-                        FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap paramEnvioLote303 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                    case VersaoTISS.TISS_3_03_00:
+                        FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap paramEnvioLote303 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                         retorno30300 = new FENTETIA.Fendarix.TISS_3_03_00.LoteGuias.ProtocoloRecebimento();
                         _EnvioLote30300.SendWebServiceAndConvertTO(paramEnvioLote303, ref retorno30300);
                         break;
@@ -160,7 +160,7 @@ namespace APCONTA_.Forms
         }
 
 
-        private void EnviaWebServiceLoteGuiasGenerico(FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros, ref FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento recebimento30200, ref FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss _erro)
+        private void EnviaWebServiceLoteGuiasGenerico(FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros, ref FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento recebimento30200, ref FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss _erro)
         {
             try
             {

@@ -121,8 +121,8 @@ namespace APCONTA_.Forms
 		}
 		private void AtualizarParametrosCabecalho()
 		{
-			this.parametrosCabecalho.LoginWebService = _RI.GetParametro(TipoInformacaoParametro.LoginWebService) as string;
-			this.parametrosCabecalho.SenhaWebService = _RI.GetParametro(TipoInformacaoParametro.SenhaWebService) as string;
+			this.parametrosCabecalho.LoginWebService = _RI.GetParametro(TipoInformacaoParametro.LOGIN_WEBSERVICE) as string;
+			this.parametrosCabecalho.SenhaWebService = _RI.GetParametro(TipoInformacaoParametro.SENHA_WEBSERVICE) as string;
 			// Authentication is on when the parameter is missing or empty, or exactly "SIM"
 			// (case-sensitive).
 			this.parametrosCabecalho.UsarAutenticacao = String.IsNullOrEmpty(_RI.GetParametro(TipoInformacaoParametro.UsarAutenticacaoNoSOAPHeader) as string) || (_RI.GetParametro(TipoInformacaoParametro.UsarAutenticacaoNoSOAPHeader) as string).Equals("SIM");

@@ -156,7 +156,7 @@ namespace APCONTA_.Forms
                                                     if (erroTiss == null)
                                                         dadosEnvioProtocoloRecebimento = EnviaWebServiceTISS_2_02_03(envioLote, ref erroTiss);
                                                     break;
-                                                case TipoGuiaTISS.Odonto:
+                                                case TipoGuiaTISS.Odontologia:
                                                     envioLote = EnviaGuiaOdonto_TISS_2_02_03(lote.iNumeroLote, ref erroTiss);
                                                     if (erroTiss == null)
                                                         dadosEnvioProtocoloRecebimento = EnviaWebServiceTISS_2_02_03(envioLote, ref erroTiss);
@@ -247,7 +247,7 @@ namespace APCONTA_.Forms
                                             // 2.02.03 path, but against TipoGuiaTISS_3_01_00. The
                                             // Dominio type name must equal one of its member
                                             // names.
-                                            Dominio.Utils.DTO.EnumItemDTO itemDTO = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GuiaConsulta).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
+                                            Dominio.Utils.DTO.EnumItemDTO itemDTO = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
 
                                             Type type = Assembly.Load("Dominio").GetTypes().Where(t => t.Name.Equals(itemDTO.Value)).FirstOrDefault();
 
@@ -266,19 +266,19 @@ namespace APCONTA_.Forms
 
                                             switch (tipoGuiaTISS_3_01_00)
                                             {
-                                                case TipoGuiaTISS_3_01_00.GuiaConsulta:
+                                                case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                                                     envioLoteRetorno = EnviaGuiaConsulta_TISS_3_01_00(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                     break;
-                                                case TipoGuiaTISS_3_01_00.GuiaSPSADT:
+                                                case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                                                     envioLoteRetorno = EnviaGuiaSPSADT_TISS_3_01_00(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                     break;
-                                                case TipoGuiaTISS_3_01_00.GuiaResumoInternacao:
+                                                case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                                                     envioLoteRetorno = EnviaGuiaResumoInternacao_TISS_3_01_00(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                     break;
-                                                case TipoGuiaTISS_3_01_00.GuiaHonorarioIndividual:
+                                                case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                                                     envioLoteRetorno = EnviaGuiaHonorarioIndividual_TISS_3_01_00(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                     break;
-                                                case TipoGuiaTISS_3_01_00.GuiaOdontologia:
+                                                case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                                                     envioLoteRetorno = EnviaGuiaOdonto_TISS_3_01_00(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                     break;
                                             }
@@ -370,7 +370,7 @@ namespace APCONTA_.Forms
                                         // Enum mapping identical to the 3.x path. A stored type
                                         // with no matching description throws and ends the loop
                                         // through the catch.
-                                        Dominio.Utils.DTO.EnumItemDTO itemDTO = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GuiaConsulta).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
+                                        Dominio.Utils.DTO.EnumItemDTO itemDTO = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
 
                                         Type type = Assembly.Load("Dominio").GetTypes().Where(t => t.Name.Equals(itemDTO.Value)).FirstOrDefault();
 
@@ -384,19 +384,19 @@ namespace APCONTA_.Forms
 
                                         switch (tipoGuiaTISS_3_01_00)
                                         {
-                                            case TipoGuiaTISS_3_01_00.GuiaConsulta:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                                                 envioLoteRetorno = EnviaGuiaConsultaGenerico(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.GuiaSPSADT:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                                                 envioLoteRetorno = EnviaGuiaSPSADTGenerico(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.GuiaResumoInternacao:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                                                 envioLoteRetorno = EnviaGuiaResumoInternacaoGenerico(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.GuiaHonorarioIndividual:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                                                 envioLoteRetorno = EnviaGuiaHonorarioIndividualGenerico(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.GuiaOdontologia:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                                                 envioLoteRetorno = EnviaGuiaOdontoGenerico(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                 break;
                                         }

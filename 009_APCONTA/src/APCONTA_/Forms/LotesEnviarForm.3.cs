@@ -33,12 +33,12 @@ namespace APCONTA_.Forms
         {
             switch (_Globais.VersaoTiss)
             {
-                case VersaoTISS.tiss_2_02_03:
+                case VersaoTISS.TISS_2_02_03:
                     if (XtraMessageBox.Show("Confirma o cancelamento do(s) lote(s) selecionado(s) ?", "Confirmar", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.Yes)
                     {
                         foreach (GUIA_LTG_LotesGuias lote in lotesSelecionados)
                         {
-                            var typeEnumeration = ((List<EnumItemDTO>)EnumExtensions.GetEnumDescriptions<TipoGuiaTISS>(TipoGuiaTISS.tiss2_02_03_GuiaConsulta, true)).Where(t => t.Description.Equals(lote.sTipoLote)).ToList().FirstOrDefault();
+                            var typeEnumeration = ((List<EnumItemDTO>)EnumExtensions.GetEnumDescriptions<TipoGuiaTISS>(TipoGuiaTISS.Consulta, true)).Where(t => t.Description.Equals(lote.sTipoLote)).ToList().FirstOrDefault();
                             // Resolves the batch's form type by matching its sTipoLote text
                             // against the enum descriptions, then finding a Dominio type whose
                             // name equals that enum value. If no description matches,
@@ -51,22 +51,22 @@ namespace APCONTA_.Forms
                             // identical; renaming any one makes Enum.Parse fail.
                             switch ((TipoGuiaTISS)Enum.Parse(typeof(TipoGuiaTISS), type.Name))
                             {
-                                case TipoGuiaTISS.tiss2_02_03_GuiaConsulta:
+                                case TipoGuiaTISS.Consulta:
                                     // Forms are found only by iNumeroLote, so every form carrying
                                     // this batch number is released, whichever grid row was
                                     // selected.
                                     CancelaLoteGenerico<GUIA_GCS_GuiaConsulta>(BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(t => t.iNumeroLote == lote.iNumeroLote));
                                     break;
-                                case TipoGuiaTISS.tiss2_02_03_GuiaSPSADT:
+                                case TipoGuiaTISS.SPSADT:
                                     CancelaLoteGenerico<GUIA_GSD_GuiaSADT>(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(t => t.iNumeroLote == lote.iNumeroLote));
                                     break;
-                                case TipoGuiaTISS.tiss2_02_03_GuiaResumoInternacao:
+                                case TipoGuiaTISS.ResumoInternacao:
                                     CancelaLoteGenerico<GUIA_GRI_GuiaResumoInternacao>(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(t => t.iNumeroLote == lote.iNumeroLote));
                                     break;
-                                case TipoGuiaTISS.tiss2_02_03_GuiaHonorarioIndividual:
+                                case TipoGuiaTISS.HonorarioIndividual:
                                     CancelaLoteGenerico<GUIA_GHI_GuiaHonorarioIndividual>(BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().List(t => t.iNumeroLote == lote.iNumeroLote));
                                     break;
-                                case TipoGuiaTISS.tiss2_02_03_GuiaOdontologia:
+                                case TipoGuiaTISS.Odontologia:
                                     CancelaLoteGenerico<GUIA_GO_GuiaOdontologia>(BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().List(t => t.iNumeroLote == lote.iNumeroLote));
                                     break;
                             }
@@ -96,27 +96,27 @@ namespace APCONTA_.Forms
                     {
                         foreach (GUIA_LTG_LotesGuias lote in lotesSelecionados)
                         {
-                            var typeEnumeration = ((List<EnumItemDTO>)EnumExtensions.GetEnumDescriptions<TipoGuiaTISS_3_01_00>(TipoGuiaTISS_3_01_00.tiss_3_01_00_GuiaConsulta, true)).Where(t => t.Description.Equals(lote.sTipoLote)).ToList().FirstOrDefault();
+                            var typeEnumeration = ((List<EnumItemDTO>)EnumExtensions.GetEnumDescriptions<TipoGuiaTISS_3_01_00>(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00, true)).Where(t => t.Description.Equals(lote.sTipoLote)).ToList().FirstOrDefault();
                             var type = Assembly.Load("Dominio").GetTypes().Where(t => t.Name.Equals(typeEnumeration.Value)).ToList().FirstOrDefault();
 
                             switch ((TipoGuiaTISS_3_01_00)Enum.Parse(typeof(TipoGuiaTISS_3_01_00), type.Name))
                             {
-                                case TipoGuiaTISS_3_01_00.tiss_3_01_00_GuiaConsulta:
+                                case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                                     // Forms are read through the 3.01.00 business process but
                                     // typed as the 3.02.00 models, so both must map to the same
                                     // stored forms.
                                     CancelaLoteGenerico<GUIA_GCS_GuiaConsulta_TISS_3_02_00>(BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().List(t => t.iNumeroLote == lote.iNumeroLote));
                                     break;
-                                case TipoGuiaTISS_3_01_00.tiss_3_01_00_GuiaSPSADT:
+                                case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                                     CancelaLoteGenerico<GUIA_GSD_GuiaSADT_TISS_3_02_00>(BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().List(t => t.iNumeroLote == lote.iNumeroLote));
                                     break;
-                                case TipoGuiaTISS_3_01_00.tiss_3_01_00_GuiaResumoInternacao:
+                                case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                                     CancelaLoteGenerico<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00>(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(t => t.iNumeroLote == lote.iNumeroLote));
                                     break;
-                                case TipoGuiaTISS_3_01_00.tiss_3_01_00_GuiaHonorarioIndividual:
+                                case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                                     CancelaLoteGenerico<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>(BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().List(t => t.iNumeroLote == lote.iNumeroLote));
                                     break;
-                                case TipoGuiaTISS_3_01_00.tiss_3_01_00_GuiaOdontologia:
+                                case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                                     CancelaLoteGenerico<GUIA_GO_GuiaOdontologia_TISS_3_02_00>(BPMasterManter.Using<BPGuiaOdontologia_TISS_3_01_00>().List(t => t.iNumeroLote == lote.iNumeroLote));
                                     break;
                             }

@@ -65,7 +65,7 @@ namespace APCONTA_.Forms
                 {
                     // The 2.02.03 layout uses TipoGuiaTISS and the *_TISS_2_02_03 builders. Only
                     // this branch calls SetLotMigracao after a successful save.
-                    case VersaoTISS._2_02_03:
+                    case VersaoTISS.TISS_2_02_03:
                         try
                         {
                             // A null or empty selection skips everything, including the control
@@ -105,7 +105,7 @@ namespace APCONTA_.Forms
                                         // Description matches. If nothing matches, itemDTO is null
                                         // and the next step throws, which the per-batch catch
                                         // reports for this batch alone.
-                                        EnumItemDTO itemDTO = ((List<EnumItemDTO>)EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.ConsultaEletiva, true)).Where(t => t.Description == lote.sTipoLote).ToList().FirstOrDefault();
+                                        EnumItemDTO itemDTO = ((List<EnumItemDTO>)EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.Consulta, true)).Where(t => t.Description == lote.sTipoLote).ToList().FirstOrDefault();
 
                                         // Finds a type in the Dominio assembly named after the
                                         // item Value, then uses that type's name to parse the
@@ -122,19 +122,19 @@ namespace APCONTA_.Forms
                                         // depends on whatever value _erro already has.
                                         switch (enumType)
                                         {
-                                            case TipoGuiaTISS.ConsultaEletiva:
+                                            case TipoGuiaTISS.Consulta:
                                                 XMLMsgTiss = this.EnviaGuiaConsulta_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Envio);
                                                 break;
-                                            case TipoGuiaTISS.SPSADTExameEletivo:
+                                            case TipoGuiaTISS.SPSADT:
                                                 XMLMsgTiss = this.EnviaGuiaSADT_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Envio);
                                                 break;
                                             case TipoGuiaTISS.ResumoInternacao:
                                                 XMLMsgTiss = this.EnviaGuiaResumoInternacao_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Envio);
                                                 break;
-                                            case TipoGuiaTISS.HonorarioIndividualEletivo:
+                                            case TipoGuiaTISS.HonorarioIndividual:
                                                 XMLMsgTiss = this.EnviaGuiaHonorario_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Envio);
                                                 break;
-                                            case TipoGuiaTISS.OdontologiaEletiva:
+                                            case TipoGuiaTISS.Odontologia:
                                                 XMLMsgTiss = this.EnviaGuiaOdonto_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Envio);
                                                 break;
                                         }
@@ -262,10 +262,10 @@ namespace APCONTA_.Forms
 
                     // All 3.02.xx versions share the *_TISS_3_01_00 builders and the
                     // TipoGuiaTISS_3_01_00 mapping. No migration step is done here.
-                    case VersaoTISS._3_02_03:
-                    case VersaoTISS._3_02_02:
-                    case VersaoTISS._3_02_01:
-                    case VersaoTISS._3_02_00:
+                    case VersaoTISS.TISS_3_02_03:
+                    case VersaoTISS.TISS_3_02_02:
+                    case VersaoTISS.TISS_3_02_01:
+                    case VersaoTISS.TISS_3_02_00:
 
                         try
                         {
@@ -295,7 +295,7 @@ namespace APCONTA_.Forms
                                         // If the batch type text matches no description, itemDTO
                                         // is null and only this batch fails, through the catch
                                         // below.
-                                        EnumItemDTO itemDTO = ((List<EnumItemDTO>)EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.ConsultaLote, true))
+                                        EnumItemDTO itemDTO = ((List<EnumItemDTO>)EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00, true))
                                             .Where(t => t.Description == lote.sTipoLote).ToList().FirstOrDefault();
 
                                         var myType = (from t in Assembly.Load("Dominio").GetTypes()
@@ -309,22 +309,22 @@ namespace APCONTA_.Forms
                                         // previous batch left them.
                                         switch (enumType)
                                         {
-                                            case TipoGuiaTISS_3_01_00.ConsultaLote:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                                                 XMLMsgTiss = this.GetXMLEnvioGuiaConsulta_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.LoteSPSADT:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                                                 XMLMsgTiss = this.GetXMLEnvioGuiaSPSADT_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
 
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.ResumoInternacaoLote:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                                                 XMLMsgTiss = this.GetXMLEnvioGuiaResumoInternacao_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
 
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.HonorarioIndividualLote:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                                                 XMLMsgTiss = this.GetXMLEnvioGuiaHonorarioIndividual_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
 
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.OdontologiaLote:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                                                 XMLMsgTiss = this.GetXMLEnvioGuiaOdonto_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
                                                 break;
 
@@ -449,7 +449,7 @@ namespace APCONTA_.Forms
                                         // The description lookup and the type-name parse follow
                                         // the same rules as above. A missing match throws and is
                                         // reported against this batch only.
-                                        EnumItemDTO itemDTO = ((List<EnumItemDTO>)EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.ConsultaLote, true))
+                                        EnumItemDTO itemDTO = ((List<EnumItemDTO>)EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00, true))
                                             .Where(t => t.Description == lote.sTipoLote).ToList().FirstOrDefault();
 
                                         var myType = (from t in Assembly.Load("Dominio").GetTypes()
@@ -461,21 +461,21 @@ namespace APCONTA_.Forms
 
                                         switch (enumType)
                                         {
-                                            case TipoGuiaTISS_3_01_00.ConsultaLote:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                                                 XMLMsgTiss = this.GetXMLConsultaGenerico(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
 
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.LoteSPSADT:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                                                 XMLMsgTiss = this.GetXMLEnvioGuiaSPSADTGenerico(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
 
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.ResumoInternacaoLote:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                                                 XMLMsgTiss = this.GetXMLEnvioGuiaResumoInternacaoGenerico(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.HonorarioIndividualLote:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                                                 XMLMsgTiss = this.GetXMLEnvioGuiaHonorarioIndividualGenerico(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
                                                 break;
-                                            case TipoGuiaTISS_3_01_00.OdontologiaLote:
+                                            case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                                                 XMLMsgTiss = this.GetXMLEnvioGuiaOdontoGenerico(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
                                                 break;
 

@@ -7,7 +7,7 @@ using Dominio.Utils;
 using Dominio.Utils.DTO;
 using APCONTA_.Utils.RI;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
-using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
+using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using Comuns = FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 
 namespace APCONTA_.Forms

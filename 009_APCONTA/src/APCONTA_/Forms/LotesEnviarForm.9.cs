@@ -22,8 +22,8 @@ using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
 using System.IO.Compression;
 using DevExpress.XtraGrid.Columns;
 using APCONTA_.Utils.RI;
-using TEMPRO_TISS_SOAP;
-using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
+using FENDARIX_TISS_SOAP;
+using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.Utils.Menu;
 

@@ -95,7 +95,7 @@ namespace APCONTA_.Forms
                         // above, and the TISS version is always 3.02.03.
                         string tipoLote = dicionario == null ? key : dicionario.FirstOrDefault().Key;
                         lote.sTipoLote = tipoLote;
-                        lote.sVersaoTISS = exibeMensagem ? APCONTA_.Utils.RI._Globais.VersaoTiss.ToDescription() : Dominio.Utils.VersaoTISS._3_02_03.ToDescription();
+                        lote.sVersaoTISS = exibeMensagem ? APCONTA_.Utils.RI._Globais.VersaoTiss.ToDescription() : Dominio.Utils.VersaoTISS.TISS_3_02_03.ToDescription();
                         #endregion
 
                         lote.iQuantidadeGuias = item.Count;

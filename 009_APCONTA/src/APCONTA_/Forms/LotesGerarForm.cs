@@ -242,12 +242,12 @@ namespace APCONTA_.Forms
                 // of dicionarioTipos.
                 switch (_Globais.VersaoTiss)
                 {
-                    case VersaoTISS.VERSAO_2_02_03:
-                        bsTipoGuiaTISS.DataSource = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.rdbTodos).ToList().Where(t => !t.Description.Equals("Todos", StringComparison.CurrentCultureIgnoreCase));
-                        lueTipoGuiaTiss.EditValue = TipoGuiaTISS.rdbGuiaSADTSP.ToString();
+                    case VersaoTISS.TISS_2_02_03:
+                        bsTipoGuiaTISS.DataSource = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.Todos).ToList().Where(t => !t.Description.Equals("Todos", StringComparison.CurrentCultureIgnoreCase));
+                        lueTipoGuiaTiss.EditValue = TipoGuiaTISS.SPSADT.ToString();
                         break;
                     default:
-                        var Lista = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.rdbTodos).ToList()
+                        var Lista = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.Todos).ToList()
                                                     .Where(t => !t.Description.Equals("Todos", StringComparison.CurrentCultureIgnoreCase));
                         // With OPR.IsOdonto only the dental form types are offered and dental is
                         // preselected; otherwise SP/SADT is preselected.
@@ -256,7 +256,7 @@ namespace APCONTA_.Forms
                             Lista = Lista.Where(t => t.Description.Contains("Odontologia")).ToList();
                         }
                         bsTipoGuiaTISS.DataSource = Lista;
-                        lueTipoGuiaTiss.EditValue = OPR.IsOdonto ? TipoGuiaTISS_3_01_00.rdbGuiaOdonto.ToString() : TipoGuiaTISS_3_01_00.rdbGuiaSADTSP.ToString();
+                        lueTipoGuiaTiss.EditValue = OPR.IsOdonto ? TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToString() : TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToString();
                         break;
                 }
                 cbePropriedadeFiltro.ItemIndex = 0;

@@ -1,6 +1,8 @@
 using APCONTA_.Forms;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
+using BusinessProcess_TISS_2_02_03 = Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
+using BusinessProcess_TISS_3_01_00 = Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraSplashScreen;
@@ -35,7 +37,7 @@ namespace APCONTA_.Forms
             {
                 switch (tipoLote)
                 {
-                    case TipoGuiaTISS.CONSULTA:
+                    case TipoGuiaTISS.Consulta:
                         // lstGuiasResetadas is keyed by the batch-type description, and each key
                         // holds a list of the claim class for that type. Claims detached across
                         // several calls with the same type accumulate in one list.
@@ -80,7 +82,7 @@ namespace APCONTA_.Forms
                         }
 
                         break;
-                    case TipoGuiaTISS.RI:
+                    case TipoGuiaTISS.ResumoInternacao:
                         if (!lstGuiasResetadas.ContainsKey(sTipoLote))
                             lstGuiasResetadas.Add(sTipoLote, new List<GUIA_GRI_GuiaResumoInternacao>());
 
@@ -98,7 +100,7 @@ namespace APCONTA_.Forms
                             }
                         }
                         break;
-                    case TipoGuiaTISS.HONORARIO:
+                    case TipoGuiaTISS.HonorarioIndividual:
                         if (!lstGuiasResetadas.ContainsKey(sTipoLote))
                             lstGuiasResetadas.Add(sTipoLote, new List<GUIA_GHI_GuiaHonorarioIndividual>());
 
@@ -118,7 +120,7 @@ namespace APCONTA_.Forms
                         break;
                     // ODONTOLOGIA and SPSADT_OPME batches have no claims detached, yet their batch
                     // count below is still set to 1.
-                    case TipoGuiaTISS.ODONTOLOGIA:
+                    case TipoGuiaTISS.Odontologia:
                         break;
                     case TipoGuiaTISS.SPSADT_OPME:
                         break;
@@ -162,10 +164,10 @@ namespace APCONTA_.Forms
                             {
                                 switch (versaoTISS)
                                 {
-                                    case VersaoTISS.VERSAO_2_02_03:
+                                    case VersaoTISS.TISS_2_02_03:
                                         CorrigiLoteVersaoTISS_2_02_03(Lote);
                                         break;
-                                    case VersaoTISS.VERSAO_3_02_00:
+                                    case VersaoTISS.TISS_3_02_00:
                                         CorrigiLoteVersaoTISS_3_02_00(Lote);
                                         break;
                                     // Batches of any other version, or whose version text parses
@@ -242,10 +244,10 @@ namespace APCONTA_.Forms
                     {
                         switch (TipoLote)
                         {
-                            case TipoGuiaTISS.CONSULTA:
+                            case TipoGuiaTISS.Consulta:
                                 if (lstConsultas.FirstOrDefault() != null)
                                 {
-                                    tipoGuiaTISSCorreto = TipoGuiaTISS.CONSULTA;
+                                    tipoGuiaTISSCorreto = TipoGuiaTISS.Consulta;
                                 }
                                 break;
                             case TipoGuiaTISS.SPSADT:
@@ -254,24 +256,24 @@ namespace APCONTA_.Forms
                                     tipoGuiaTISSCorreto = TipoGuiaTISS.SPSADT;
                                 }
                                 break;
-                            case TipoGuiaTISS.RI:
+                            case TipoGuiaTISS.ResumoInternacao:
                                 if (lstRI.FirstOrDefault() != null)
                                 {
-                                    tipoGuiaTISSCorreto = TipoGuiaTISS.RI;
+                                    tipoGuiaTISSCorreto = TipoGuiaTISS.ResumoInternacao;
                                 }
                                 break;
-                            case TipoGuiaTISS.HONORARIO:
+                            case TipoGuiaTISS.HonorarioIndividual:
                                 if (lstHI.FirstOrDefault() != null)
                                 {
-                                    tipoGuiaTISSCorreto = TipoGuiaTISS.HONORARIO;
+                                    tipoGuiaTISSCorreto = TipoGuiaTISS.HonorarioIndividual;
                                 }
                                 break;
                             // The ODONTOLOGIA candidate reads lstOdonto. Types without a case here
                             // never become the corrected type.
-                            case TipoGuiaTISS.ODONTOLOGIA:
+                            case TipoGuiaTISS.Odontologia:
                                 if (lstOdonto.FirstOrDefault() != null)
                                 {
-                                    tipoGuiaTISSCorreto = TipoGuiaTISS.ODONTOLOGIA;
+                                    tipoGuiaTISSCorreto = TipoGuiaTISS.Odontologia;
                                 }
                                 break;
                         }
@@ -345,34 +347,34 @@ namespace APCONTA_.Forms
                     {
                         switch (TipoLote)
                         {
-                            case TipoGuiaTISS_3_01_00.CONSULTA:
+                            case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                                 if (lstConsultas.FirstOrDefault() != null)
                                 {
-                                    tipoGuiaTISSCorreto = TipoGuiaTISS_3_01_00.CONSULTA;
+                                    tipoGuiaTISSCorreto = TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00;
                                 }
                                 break;
-                            case TipoGuiaTISS_3_01_00.SP_SADT:
+                            case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                                 if (lstSADT.FirstOrDefault() != null)
                                 {
-                                    tipoGuiaTISSCorreto = TipoGuiaTISS_3_01_00.SP_SADT;
+                                    tipoGuiaTISSCorreto = TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00;
                                 }
                                 break;
-                            case TipoGuiaTISS_3_01_00.RESUMO_INTERNACAO:
+                            case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                                 if (lstRI.FirstOrDefault() != null)
                                 {
-                                    tipoGuiaTISSCorreto = TipoGuiaTISS_3_01_00.RESUMO_INTERNACAO;
+                                    tipoGuiaTISSCorreto = TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00;
                                 }
                                 break;
-                            case TipoGuiaTISS_3_01_00.HONORARIO_INDIVIDUAL:
+                            case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                                 if (lstHI.FirstOrDefault() != null)
                                 {
-                                    tipoGuiaTISSCorreto = TipoGuiaTISS_3_01_00.HONORARIO_INDIVIDUAL;
+                                    tipoGuiaTISSCorreto = TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00;
                                 }
                                 break;
-                            case TipoGuiaTISS_3_01_00.ODONTOLOGIA:
+                            case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                                 if (lstOdonto.FirstOrDefault() != null)
                                 {
-                                    tipoGuiaTISSCorreto = TipoGuiaTISS_3_01_00.ODONTOLOGIA;
+                                    tipoGuiaTISSCorreto = TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00;
                                 }
                                 break;
                         }
@@ -422,7 +424,7 @@ namespace APCONTA_.Forms
             // treated as absent.
             try
             {
-                if (_Globais.VersaoTiss != VersaoTISS.VERSAO_2_02_03)
+                if (_Globais.VersaoTiss != VersaoTISS.TISS_2_02_03)
                 {
                     string login = _RI.GetParametro(TipoInformacaoParametro.LOGIN_WEBSERVICE, null) as string;
                     if (string.IsNullOrEmpty(login))

@@ -10,19 +10,22 @@ namespace APCONTA_.Forms
     using DevExpress.XtraEditors;
     using Dominio.Models;
     using Dominio.Utils;
+    using Dominio.Utils.Extensoes;
     using LeitorBiometrico;
     using System;
     using System.Windows.Forms;
     using APCONTA_.Utils.Enuns;
+#if TELAS_COMPLETAS
     using APCONTA_.DTO;
+#endif
     using APCONTA_.Utils;
     using System.Data.SqlClient;
-    using Microsoft.SqlServer.Management.Smo;
-    using Microsoft.SqlServer.Management.Common;
     using System.Configuration.Assemblies;
     using APCONTA_.Utils.RI;
     using RI = APCONTA_.Utils.RI;
+#if TELAS_COMPLETAS
     using APCONTA_.DTO.TISS_3_01_00;
+#endif
     using Microsoft.Win32;
     using Dominio;
     using System.Runtime.Remoting.Activation;
@@ -30,7 +33,6 @@ namespace APCONTA_.Forms
     using WS_TISSV2_02_03;
     using System.Xml.Schema;
     using DevExpress.XtraCharts;
-    using TelleVan.eTiss.WS;
 
     #endregion using
 
@@ -53,7 +55,7 @@ namespace APCONTA_.Forms
         {
             try
             {
-                if (RI._Globais.VersaoTiss != VersaoTISS.TISS_1 && RI.OPR.IsStarTiss)
+                if (RI._Globais.VersaoTiss != VersaoTISS.TISS_2_02_03 && RI.OPR.IsStarTiss)
                 {
                     var strPadraoBio = RI._RI.GetParametro(TipoInformacaoParametro.PADRAO_BIOMETRIA) as string;
 
@@ -108,6 +110,7 @@ namespace APCONTA_.Forms
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_CONSULTA)]
         public void btnGuiaConsulta_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // TISS_1 uses the 2.02.03 DTO and entity, filtered only by provider. Every 3.x
@@ -116,7 +119,7 @@ namespace APCONTA_.Forms
                 // under the active version are listed.
                 switch (RI._Globais.VersaoTiss)
                 {
-                    case VersaoTISS.TISS_1:
+                    case VersaoTISS.TISS_2_02_03:
 
                         // Filter triples read as value, property, operator. Here the provider id
                         // is passed as a string, whereas the procedure screen passes it unboxed.
@@ -161,6 +164,7 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         private void xtbPrincipal_CloseButtonClick(object sender, System.EventArgs e)
@@ -170,6 +174,7 @@ namespace APCONTA_.Forms
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_SADT)]
         public void btnGuiaSP_SADT_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // Same version split as the consultation screen. This constructor call passes two
@@ -177,7 +182,7 @@ namespace APCONTA_.Forms
                 // than the consultation one.
                 switch (RI._Globais.VersaoTiss)
                 {
-                    case VersaoTISS.TISS_1:
+                    case VersaoTISS.TISS_2_02_03:
 
                         RI._RI.AddTabPage(new MasterPesquisaForm(
                                                                   typeof(GuiaSPSADT_DTO_TISS_2_02_03),
@@ -220,11 +225,13 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_HONORARIO)]
         public void btnGuiaHonorario_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // Fee forms follow the same rule: TISS_1 uses the 2.02.03 types with a
@@ -232,7 +239,7 @@ namespace APCONTA_.Forms
                 // provider and version.
                 switch (RI._Globais.VersaoTiss)
                 {
-                    case VersaoTISS.TISS_1:
+                    case VersaoTISS.TISS_2_02_03:
 
                         RI._RI.AddTabPage(new MasterPesquisaForm(
                                                                   typeof(GuiaHonorarioIndividualDTO_TISS_2_02_03),
@@ -275,18 +282,20 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_RI)]
         public void btnGuiaResumoInternacao_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // Hospital-stay summaries use the same mapping. Any change to the filter layout
                 // must stay the same in all four form handlers.
                 switch (RI._Globais.VersaoTiss)
                 {
-                    case VersaoTISS.TISS_1:
+                    case VersaoTISS.TISS_2_02_03:
 
                         RI._RI.AddTabPage(new MasterPesquisaForm(
                                                                   typeof(GuiaResumoInternacaoDTO_TISS_2_02_03),
@@ -328,6 +337,7 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         /// <summary>
@@ -336,10 +346,12 @@ namespace APCONTA_.Forms
         /// </summary>
         private void btnGeracaoLotes_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 RI._RI.AddTabPage(new LotesGerarForm(), false);
             });
+#endif
         }
 
         /// <summary>
@@ -349,9 +361,10 @@ namespace APCONTA_.Forms
         /// </summary>
         private void btnEnvioLotes_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             switch (RI._Globais.VersaoTiss)
             {
-                case VersaoTISS.TISS_1:
+                case VersaoTISS.TISS_2_02_03:
 
                     // Only StarTiss on the TISS_1 version consults the reset parameter. Every
                     // other version, and non-StarTiss TISS_1, opens the send screen with blocking
@@ -409,6 +422,7 @@ namespace APCONTA_.Forms
                     RI._RI.AddTabPage(new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GUIA_LTG_LotesGuiasDTO)), false), false);
                     break;
             }
+#endif
         }
 
         /// <summary>
@@ -416,10 +430,12 @@ namespace APCONTA_.Forms
         /// </summary>
         private void btnConsultaLotesEnviados_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 RI._RI.AddTabPage(new ConsultarLotesEnviadosForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GUIA_LTG_LotesGuiasDTO))), false);
             });
+#endif
         }
 
         /// <summary>
@@ -428,6 +444,7 @@ namespace APCONTA_.Forms
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_PROCEDIMENTOS)]
         public void btnCadastroProfissional_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // Procedure screens filter by provider only, with no sVersaoTISS term, so
@@ -435,7 +452,7 @@ namespace APCONTA_.Forms
                 // unboxed, not as a string.
                 switch (RI._Globais.VersaoTiss)
                 {
-                    case VersaoTISS.TISS_1:
+                    case VersaoTISS.TISS_2_02_03:
 
                         RI._RI.AddTabPage(new MasterPesquisaForm(
                                                                   typeof(CadastroProcedimentoDTO),
@@ -480,6 +497,7 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         /// <summary>
@@ -488,6 +506,7 @@ namespace APCONTA_.Forms
         /// </summary>
         private void btnCadastroOperadora_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 RI._RI.AddTabPage(new MasterPesquisaForm(
@@ -495,6 +514,7 @@ namespace APCONTA_.Forms
                                                         typeof(TSW_OPR_Operadoras),
                                                         DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(CadastroOperadoraDTO)), true), false);
             });
+#endif
         }
 
         #endregion EVENTS

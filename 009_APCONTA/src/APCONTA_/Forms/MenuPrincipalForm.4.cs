@@ -1,5 +1,9 @@
+#if TELAS_COMPLETAS
 using APCONTA_.DTO;
+#endif
+#if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
+#endif
 using APCONTA_.Utils;
 using APCONTA_.Utils.Enuns;
 using Business;
@@ -31,6 +35,7 @@ namespace APCONTA_.Forms
         [Method(EnumButtonRibbonEvent.CADASTRO_PROFISSIONAL)]
         public void btnCadastroProfissional_ItemClick_1(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() => 
             {
                 // The parameter lookup runs once per session; afterwards the cached param skips
@@ -64,11 +69,13 @@ namespace APCONTA_.Forms
                     _RI.AddTabPage(new MasterPesquisaForm(typeof(CadastroProfissionalDTO), typeof(TSW_PRF_Profissionais), typeof(CadastroProfissionalDTO).GetAllDisplayNameForWindowsForms(), exibeTipoFiltro: false, Called: true), false);
             });
                         
+#endif
         }
 
         [Method(EnumButtonRibbonEvent.CADASTRO_DESPESAS)]
         public void btnCadastroOutrasDespesas_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() => 
             {
                 // The expense list is filtered to the current TISS version and to the logged-in
@@ -80,6 +87,7 @@ namespace APCONTA_.Forms
                                Called: false,
                                lTypeFilter: new object[] { _Globais.VersaoTiss.ToDescription(), "sVersaoTISS", "Contains", _Globais.PrestadorLogado.iControlePRT, "iControlePRT", "Equals" }), false);
             });
+#endif
         }
 
         private void btnHabilitarOperadoraPrestador_ItemClick(object sender, ItemClickEventArgs e)
@@ -240,20 +248,24 @@ namespace APCONTA_.Forms
 
         private void btnLotesGerados_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 FiltroRLotesGeradosForm form = new FiltroRLotesGeradosForm();
                 form.ShowDialog();
             });
+#endif
         }
 
         private void btnEntregaFaturamento_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() => 
             {
                 FiltroREntregaFaturamentoForm form = new FiltroREntregaFaturamentoForm(null);
                 form.ShowDialog();
             });
+#endif
         }
 
         private void btnExecBackup_ItemClick(object sender, ItemClickEventArgs e) {
@@ -691,10 +703,12 @@ namespace APCONTA_.Forms
 
         private void btnCadastroPrestador_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new MasterPesquisaForm(typeof(CadastroPrestadorDTO), typeof(TSW_PRT_Prestadores), typeof(CadastroPrestadorDTO).GetAllDisplayNameForWindowsForms(), true), false);
             });
+#endif
         }
     }
 }

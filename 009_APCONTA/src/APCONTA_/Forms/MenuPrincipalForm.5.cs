@@ -1,8 +1,18 @@
+#if TELAS_COMPLETAS
 using APCONTA_.DTO;
+#endif
+#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
+#endif
+#if TELAS_COMPLETAS
 using APCONTA_.DTO.TISS_3_01_00;
+#endif
+#if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
+#endif
+#if TELAS_COMPLETAS
 using APCONTA_.Forms.TISS_3_01_00;
+#endif
 using APCONTA_.Utils.Enuns;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
@@ -24,6 +34,7 @@ namespace APCONTA_.Forms
     {
         private void btnSolicitarGuiaProcedimento_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // The default label sits on the TISS 3.01.00 case, so any version other than
@@ -39,10 +50,12 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -81,10 +94,12 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         private void barButtonItem10_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -118,10 +133,12 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         private void barButtonItem8_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -155,10 +172,12 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         private void barButtonItem11_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -190,15 +209,18 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         private void btnRelatorioDespesasMedicas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 var frm = new FiltroRDespesasMedicasForm();
                 frm.ShowDialog();
             });
+#endif
         }
 
         private void ribbon_MouseEnter(object sender, EventArgs e)
@@ -218,6 +240,7 @@ namespace APCONTA_.Forms
         [Method(EnumButtonRibbonEvent.CADASTRO_OPME)]
         public void btnCadastroOPME_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // The search grid is bound to CadastroOPMEDTO over the TSW_OTP_OrtesesProteses
@@ -230,12 +253,14 @@ namespace APCONTA_.Forms
                                                       _Globais.PrestadorLogado.iControlePRT, "iControlePRT", "Equals"), false);
                 return;
             });
+#endif
         }
 
         //------------------------------------------------------------------BOTOES------------------------------------------------------------------
 
         private void btnConsultarGuiaSolicitacao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -253,10 +278,12 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         private void btnConsultarGuiaOdontologia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -285,10 +312,12 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         private void btnFaturarGuiaSolicitacao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -308,18 +337,22 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         private void btnEstatisticasLotes_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new EstatisticasLotesForm(), false);
             });
+#endif
         }
 
         private void btnDemonstrativoAnaliseConta_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -333,6 +366,7 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         /// <summary>
@@ -340,19 +374,23 @@ namespace APCONTA_.Forms
         /// </summary>
         private void btnAjuda_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new Manual_PDFViewerForm(ref ribbon), false);
             });
+#endif
         }
 
         private void btnInformacoesSistema_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 var informacoesSistemaForm = new SobreForm();
                 informacoesSistemaForm.ShowDialog();
             }); 
+#endif
         }
 
         /// <summary>
@@ -367,6 +405,7 @@ namespace APCONTA_.Forms
 
         private void btnDemonstrativoPagamento_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 Tratamento.ExecuteWithTryCath(() =>
@@ -383,10 +422,12 @@ namespace APCONTA_.Forms
                     }
                 });
             });
+#endif
         }
        
         private void btnRecursoGlosa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // The insurer is matched on both the provider's document number and the ANS
@@ -429,10 +470,12 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         private void btnSolicitarCancelamentoGuia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -445,6 +488,7 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
+#endif
         }
 
         public void ConfiguraRodape()

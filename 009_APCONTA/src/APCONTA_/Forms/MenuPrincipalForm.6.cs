@@ -2,7 +2,6 @@ using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
-using Business.Utils;
 using Dominio.Models;
 using DevExpress.Utils;
 using DevExpress.XtraBars.Ribbon;
@@ -42,7 +41,7 @@ namespace APCONTA_.Forms
                     // the guides are not corrected, but the marker below is still written for this
                     // provider. That means the correction will never run later for the same
                     // provider.
-                    if (_param is not null)
+                    if (_param != null)
                     {
                         // The marker name is compared with default Equals (case-sensitive) and
                         // must match the value used by the Insert below exactly. The value is the
@@ -118,6 +117,7 @@ namespace APCONTA_.Forms
         /// </summary>
         private void HabilitaEnderecosPeltaRia_TISS_3_02_00()
         {
+#if TELAS_COMPLETAS
 
             try
             {
@@ -159,6 +159,7 @@ namespace APCONTA_.Forms
                 }
             }
             catch (Exception) { }
+#endif
         }
 
         string ParametroHttps(string param)
@@ -197,7 +198,7 @@ namespace APCONTA_.Forms
                         // address is rewritten. Only the Habilita marker is inserted, so later
                         // runs skip this block.
                         if (BPMasterManter.Using<BPParamentrosGerais>()
-                                             .FindBy(t => t.sNomeParametro.Equals("URL_GARVIMEX_TISS_3_02_00") && t.sValorParametro.Equals(icontrole)) is not null)
+                                             .FindBy(t => t.sNomeParametro.Equals("URL_GARVIMEX_TISS_3_02_00") && t.sValorParametro.Equals(icontrole)) != null)
                         {
                             param = new TSW_PRG_ParametrosGerais();
                             param.sNomeParametro = "Habilita_URL_TISS_3_02_00";
@@ -272,7 +273,7 @@ namespace APCONTA_.Forms
                         // address is rewritten. Only the Habilita marker is inserted, so later
                         // runs skip this block.
                         if (BPMasterManter.Using<BPParamentrosGerais>()
-                                             .FindBy(t => t.sNomeParametro.Equals("URL_GARVIMEX_TISS_3_02_01") && t.sValorParametro.Equals(icontrole)) is not null)
+                                             .FindBy(t => t.sNomeParametro.Equals("URL_GARVIMEX_TISS_3_02_01") && t.sValorParametro.Equals(icontrole)) != null)
                         {
                             param = new TSW_PRG_ParametrosGerais();
                             param.sNomeParametro = "Habilita_URL_TISS_3_02_01";

@@ -35,7 +35,7 @@ namespace APCONTA_.Forms
                 // Does nothing unless the global TISS version is exactly 3.02.02. Calling every
                 // HabilitarPlugins method in turn is harmless, because at most one of them
                 // matches.
-                if (_Globais.VersaoTiss == VersaoTISS.v_3_02_02)
+                if (_Globais.VersaoTiss == VersaoTISS.TISS_3_02_02)
                 {
                     string ParametroFaturamento = string.Empty;
                     string ParametroElegibilidade = string.Empty;
@@ -70,10 +70,10 @@ namespace APCONTA_.Forms
                         // The source is always the 3.02.00 setting for each service, whatever the
                         // target version. The result is cast with "as", so a non-string value
                         // becomes null rather than throwing.
-                        ParametroFaturamento = _RI.GetParametroURL(TipoInformacaoParametro.Faturamento, VersaoTISS.v_3_02_00) as string;
-                        ParametroElegibilidade = _RI.GetParametroURL(TipoInformacaoParametro.Elegibilidade, VersaoTISS.v_3_02_00) as string;
-                        ParametroStatusAutorizacao = _RI.GetParametroURL(TipoInformacaoParametro.StatusAutorizacao, VersaoTISS.v_3_02_00) as string;
-                        ParametroSolicitacaoProcedimento = _RI.GetParametroURL(TipoInformacaoParametro.SolicitacaoProcedimentos, VersaoTISS.v_3_02_00) as string;
+                        ParametroFaturamento = _RI.GetParametroURL(TipoInformacaoParametro.Faturamento, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroElegibilidade = _RI.GetParametroURL(TipoInformacaoParametro.Elegibilidade, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroStatusAutorizacao = _RI.GetParametroURL(TipoInformacaoParametro.StatusAutorizacao, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroSolicitacaoProcedimento = _RI.GetParametroURL(TipoInformacaoParametro.SolicitacaoProcedimentos, VersaoTISS.TISS_3_02_00) as string;
 
                         // The stored setting is a key into the address table, matched ignoring
                         // case. If no key matches, FirstOrDefault returns a default pair whose
@@ -100,13 +100,13 @@ namespace APCONTA_.Forms
                         // The four service addresses are saved under the target version. These
                         // writes happen before the marker is inserted, so a failure part way
                         // through leaves no marker, and the copy runs again later.
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.Faturamento, ParametroFaturamento, VersaoTISS.v_3_02_02);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.Elegibilidade, ParametroElegibilidade, VersaoTISS.v_3_02_02);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.StatusAutorizacao, ParametroStatusAutorizacao, VersaoTISS.v_3_02_02);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.SolicitacaoProcedimentos, ParametroSolicitacaoProcedimento, VersaoTISS.v_3_02_02);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.Faturamento, ParametroFaturamento, VersaoTISS.TISS_3_02_02);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.Elegibilidade, ParametroElegibilidade, VersaoTISS.TISS_3_02_02);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.StatusAutorizacao, ParametroStatusAutorizacao, VersaoTISS.TISS_3_02_02);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.SolicitacaoProcedimentos, ParametroSolicitacaoProcedimento, VersaoTISS.TISS_3_02_02);
                         // The communication component is always reset to empty for the new
                         // version.
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.ComponenteComunicacao, string.Empty, VersaoTISS.v_3_02_02);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.ComponenteComunicacao, string.Empty, VersaoTISS.TISS_3_02_02);
 
                         // The marker is written last, so it exists only after every address has
                         // been saved.
@@ -133,7 +133,7 @@ namespace APCONTA_.Forms
         {
             try
             {
-                if (_Globais.VersaoTiss == VersaoTISS.v_3_03_00)
+                if (_Globais.VersaoTiss == VersaoTISS.TISS_3_03_00)
                 {
                     string ParametroFaturamento = string.Empty;
                     string ParametroElegibilidade = string.Empty;
@@ -161,10 +161,10 @@ namespace APCONTA_.Forms
                         }
 
                         // Copies from the 3.02.00 settings, not from 3.02.02.
-                        ParametroFaturamento = _RI.GetParametroURL(TipoInformacaoParametro.Faturamento, VersaoTISS.v_3_02_00) as string;
-                        ParametroElegibilidade = _RI.GetParametroURL(TipoInformacaoParametro.Elegibilidade, VersaoTISS.v_3_02_00) as string;
-                        ParametroStatusAutorizacao = _RI.GetParametroURL(TipoInformacaoParametro.StatusAutorizacao, VersaoTISS.v_3_02_00) as string;
-                        ParametroSolicitacaoProcedimento = _RI.GetParametroURL(TipoInformacaoParametro.SolicitacaoProcedimentos, VersaoTISS.v_3_02_00) as string;
+                        ParametroFaturamento = _RI.GetParametroURL(TipoInformacaoParametro.Faturamento, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroElegibilidade = _RI.GetParametroURL(TipoInformacaoParametro.Elegibilidade, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroStatusAutorizacao = _RI.GetParametroURL(TipoInformacaoParametro.StatusAutorizacao, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroSolicitacaoProcedimento = _RI.GetParametroURL(TipoInformacaoParametro.SolicitacaoProcedimentos, VersaoTISS.TISS_3_02_00) as string;
 
                         ParametroFaturamento = _RI.EnderecosWebServicesFaturamento.Where(t =>
                             t.Key.Equals(ParametroFaturamento, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().Value;
@@ -182,12 +182,12 @@ namespace APCONTA_.Forms
                         ParametroStatusAutorizacao = string.IsNullOrEmpty(ParametroStatusAutorizacao) ? string.Empty : ParametroStatusAutorizacao.Replace("3_02_00", "3_03_00").Replace("30200", "30300");
                         ParametroSolicitacaoProcedimento = string.IsNullOrEmpty(ParametroSolicitacaoProcedimento) ? string.Empty : ParametroSolicitacaoProcedimento.Replace("3_02_00", "3_03_00").Replace("30200", "30300");
 
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.Faturamento, ParametroFaturamento, VersaoTISS.v_3_03_00);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.Elegibilidade, ParametroElegibilidade, VersaoTISS.v_3_03_00);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.StatusAutorizacao, ParametroStatusAutorizacao, VersaoTISS.v_3_03_00);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.SolicitacaoProcedimentos, ParametroSolicitacaoProcedimento, VersaoTISS.v_3_03_00);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.Faturamento, ParametroFaturamento, VersaoTISS.TISS_3_03_00);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.Elegibilidade, ParametroElegibilidade, VersaoTISS.TISS_3_03_00);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.StatusAutorizacao, ParametroStatusAutorizacao, VersaoTISS.TISS_3_03_00);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.SolicitacaoProcedimentos, ParametroSolicitacaoProcedimento, VersaoTISS.TISS_3_03_00);
                         // The communication component is cleared for 3.03.00.
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.ComponenteComunicacao, string.Empty, VersaoTISS.v_3_03_00);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.ComponenteComunicacao, string.Empty, VersaoTISS.TISS_3_03_00);
 
                         // The marker is inserted only after all five settings have been saved.
                         param = new TSW_PRG_ParametrosGerais();
@@ -213,7 +213,7 @@ namespace APCONTA_.Forms
         {
             try
             {
-                if (_Globais.VersaoTiss == VersaoTISS.v_3_03_01)
+                if (_Globais.VersaoTiss == VersaoTISS.TISS_3_03_01)
                 {
                     string ParametroFaturamento = string.Empty;
                     string ParametroElegibilidade = string.Empty;
@@ -241,10 +241,10 @@ namespace APCONTA_.Forms
                         }
 
                         // The source remains 3.02.00.
-                        ParametroFaturamento = _RI.GetParametroURL(TipoInformacaoParametro.Faturamento, VersaoTISS.v_3_02_00) as string;
-                        ParametroElegibilidade = _RI.GetParametroURL(TipoInformacaoParametro.Elegibilidade, VersaoTISS.v_3_02_00) as string;
-                        ParametroStatusAutorizacao = _RI.GetParametroURL(TipoInformacaoParametro.StatusAutorizacao, VersaoTISS.v_3_02_00) as string;
-                        ParametroSolicitacaoProcedimento = _RI.GetParametroURL(TipoInformacaoParametro.SolicitacaoProcedimentos, VersaoTISS.v_3_02_00) as string;
+                        ParametroFaturamento = _RI.GetParametroURL(TipoInformacaoParametro.Faturamento, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroElegibilidade = _RI.GetParametroURL(TipoInformacaoParametro.Elegibilidade, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroStatusAutorizacao = _RI.GetParametroURL(TipoInformacaoParametro.StatusAutorizacao, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroSolicitacaoProcedimento = _RI.GetParametroURL(TipoInformacaoParametro.SolicitacaoProcedimentos, VersaoTISS.TISS_3_02_00) as string;
 
                         ParametroFaturamento = _RI.EnderecosWebServicesFaturamento.Where(t =>
                             t.Key.Equals(ParametroFaturamento, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().Value;
@@ -262,12 +262,12 @@ namespace APCONTA_.Forms
                         ParametroStatusAutorizacao = string.IsNullOrEmpty(ParametroStatusAutorizacao) ? string.Empty : ParametroStatusAutorizacao.Replace("3_02_00", "3_03_01").Replace("30200", "30301");
                         ParametroSolicitacaoProcedimento = string.IsNullOrEmpty(ParametroSolicitacaoProcedimento) ? string.Empty : ParametroSolicitacaoProcedimento.Replace("3_02_00", "3_03_01").Replace("30200", "30301");
 
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.Faturamento, ParametroFaturamento, VersaoTISS.v_3_03_01);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.Elegibilidade, ParametroElegibilidade, VersaoTISS.v_3_03_01);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.StatusAutorizacao, ParametroStatusAutorizacao, VersaoTISS.v_3_03_01);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.SolicitacaoProcedimentos, ParametroSolicitacaoProcedimento, VersaoTISS.v_3_03_01);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.Faturamento, ParametroFaturamento, VersaoTISS.TISS_3_03_01);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.Elegibilidade, ParametroElegibilidade, VersaoTISS.TISS_3_03_01);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.StatusAutorizacao, ParametroStatusAutorizacao, VersaoTISS.TISS_3_03_01);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.SolicitacaoProcedimentos, ParametroSolicitacaoProcedimento, VersaoTISS.TISS_3_03_01);
                         // The communication component is cleared for 3.03.01.
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.ComponenteComunicacao, string.Empty, VersaoTISS.v_3_03_01);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.ComponenteComunicacao, string.Empty, VersaoTISS.TISS_3_03_01);
 
                         param = new TSW_PRG_ParametrosGerais();
                         param.sNomeParametro = "Habilita_URL_TISS_3_03_01";
@@ -292,7 +292,7 @@ namespace APCONTA_.Forms
         {
             try
             {
-                if (_Globais.VersaoTiss == VersaoTISS.v_3_03_02)
+                if (_Globais.VersaoTiss == VersaoTISS.TISS_3_03_02)
                 {
                     string ParametroFaturamento = string.Empty;
                     string ParametroElegibilidade = string.Empty;
@@ -320,10 +320,10 @@ namespace APCONTA_.Forms
                         }
 
                         // The source remains 3.02.00.
-                        ParametroFaturamento = _RI.GetParametroURL(TipoInformacaoParametro.Faturamento, VersaoTISS.v_3_02_00) as string;
-                        ParametroElegibilidade = _RI.GetParametroURL(TipoInformacaoParametro.Elegibilidade, VersaoTISS.v_3_02_00) as string;
-                        ParametroStatusAutorizacao = _RI.GetParametroURL(TipoInformacaoParametro.StatusAutorizacao, VersaoTISS.v_3_02_00) as string;
-                        ParametroSolicitacaoProcedimento = _RI.GetParametroURL(TipoInformacaoParametro.SolicitacaoProcedimentos, VersaoTISS.v_3_02_00) as string;
+                        ParametroFaturamento = _RI.GetParametroURL(TipoInformacaoParametro.Faturamento, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroElegibilidade = _RI.GetParametroURL(TipoInformacaoParametro.Elegibilidade, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroStatusAutorizacao = _RI.GetParametroURL(TipoInformacaoParametro.StatusAutorizacao, VersaoTISS.TISS_3_02_00) as string;
+                        ParametroSolicitacaoProcedimento = _RI.GetParametroURL(TipoInformacaoParametro.SolicitacaoProcedimentos, VersaoTISS.TISS_3_02_00) as string;
 
                         ParametroFaturamento = _RI.EnderecosWebServicesFaturamento.Where(t =>
                             t.Key.Equals(ParametroFaturamento, StringComparison.InvariantCultureIgnoreCase)).FirstOrDefault().Value;
@@ -341,12 +341,12 @@ namespace APCONTA_.Forms
                         ParametroStatusAutorizacao = string.IsNullOrEmpty(ParametroStatusAutorizacao) ? string.Empty : ParametroStatusAutorizacao.Replace("3_02_00", "3_03_02").Replace("30200", "30302");
                         ParametroSolicitacaoProcedimento = string.IsNullOrEmpty(ParametroSolicitacaoProcedimento) ? string.Empty : ParametroSolicitacaoProcedimento.Replace("3_02_00", "3_03_02").Replace("30200", "30302");
 
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.Faturamento, ParametroFaturamento, VersaoTISS.v_3_03_02);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.Elegibilidade, ParametroElegibilidade, VersaoTISS.v_3_03_02);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.StatusAutorizacao, ParametroStatusAutorizacao, VersaoTISS.v_3_03_02);
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.SolicitacaoProcedimentos, ParametroSolicitacaoProcedimento, VersaoTISS.v_3_03_02);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.Faturamento, ParametroFaturamento, VersaoTISS.TISS_3_03_02);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.Elegibilidade, ParametroElegibilidade, VersaoTISS.TISS_3_03_02);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.StatusAutorizacao, ParametroStatusAutorizacao, VersaoTISS.TISS_3_03_02);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.SolicitacaoProcedimentos, ParametroSolicitacaoProcedimento, VersaoTISS.TISS_3_03_02);
                         // The communication component is cleared for 3.03.02.
-                        this.GravaInformacaoParametro(TipoInformacaoParametro.ComponenteComunicacao, string.Empty, VersaoTISS.v_3_03_02);
+                        this.GravaInformacaoParametro(TipoInformacaoParametro.ComponenteComunicacao, string.Empty, VersaoTISS.TISS_3_03_02);
 
                         // The marker is inserted last, after every address has been saved.
                         param = new TSW_PRG_ParametrosGerais();

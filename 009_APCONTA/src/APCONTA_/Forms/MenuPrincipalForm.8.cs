@@ -13,7 +13,6 @@ using LeitorBiometrico;
 using Newtonsoft.Json;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Card;
-using Atualizador_Startiss_FW;
 using Microsoft.Win32;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;

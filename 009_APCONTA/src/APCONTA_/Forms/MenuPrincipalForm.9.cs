@@ -11,12 +11,18 @@ using APCONTA_.Utils.RI;
 using APCONTA_.Utils.Enuns;
 using Business.BusinessProcess;
 using Atualizador_Startiss_APP.Utils;
+#if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
+#endif
 using APCONTA_.ObjetosBind;
 using DevExpress.XtraBars.Docking2010.Views;
 using System.Windows.Forms;
+#if TELAS_COMPLETAS
 using APCONTA_.DTO;
+#endif
+#if TELAS_COMPLETAS
 using APCONTA_.Forms.TISS_3_01_00;
+#endif
 
 namespace APCONTA_.Forms
 {
@@ -215,6 +221,7 @@ namespace APCONTA_.Forms
 
         private void btnRelatorioGuiasDigitalizadas_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 var _form = new FiltroRGuiasDigitalizadasForm();
@@ -227,11 +234,13 @@ namespace APCONTA_.Forms
                 };
                 _form.ShowDialog();
             });
+#endif
         }
 
         [Method(EnumButtonRibbonEvent.CADASTRO_GUIA_ODONTO)]
         public void btnGuiaOdontologia_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
 
@@ -241,51 +250,58 @@ namespace APCONTA_.Forms
                 // provider alone.
                 switch (_Globais.VersaoTiss)
                 {
-                    case VersaoTISS.V2_02_03:
+                    case VersaoTISS.TISS_2_02_03:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_2_02_03), typeof(GUIA_GO_GuiaOdontologia), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_2_02_03)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals"), false);
                         break;
-                    case VersaoTISS.V3_01_00:
+                    case VersaoTISS.TISS_3_01_00:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_3_01_00), typeof(GUIA_GO_GuiaOdontologia_TISS_3_02_00), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_3_01_00)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals", _Globais._sVersaoTISS, "sVersaoTISS", "Equals"), false);
                         break;
-                    case VersaoTISS.V3_01_01:
+                    case VersaoTISS.TISS_3_01_01:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_3_01_00), typeof(GUIA_GO_GuiaOdontologia_TISS_3_02_00), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_3_01_00)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals", _Globais._sVersaoTISS, "sVersaoTISS", "Equals"), false);
                         break;
-                    case VersaoTISS.V3_02_00:
+                    case VersaoTISS.TISS_3_02_00:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_3_01_00), typeof(GUIA_GO_GuiaOdontologia_TISS_3_02_00), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_3_01_00)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals", _Globais._sVersaoTISS, "sVersaoTISS", "Equals"), false);
                         break;
-                    case VersaoTISS.V3_03_00:
+                    case VersaoTISS.TISS_3_03_00:
                     default:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_3_01_00), typeof(GUIA_GO_GuiaOdontologia_TISS_3_02_00), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_3_01_00)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals", _Globais._sVersaoTISS, "sVersaoTISS", "Equals"), false);
                         break;
                 }
             });
 
+#endif
         }
 
 
         private void btnProcedimentosSelecionados_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new SelecaoProcedimentos_TISS_3_01_00(), false);
             });
+#endif
         }
 
 
         private void btnOutrasDespesasSelecionadas_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new SelecaoDespesas(), false);
             });
+#endif
         }
 
         private void btnParametroImportacao_ItemClick(object sender, ItemClickEventArgs e)
         {
+#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new ParametrosImportacaoForm(), false);
             });
+#endif
         }
 
 

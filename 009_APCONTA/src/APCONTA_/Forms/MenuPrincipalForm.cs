@@ -18,7 +18,9 @@ using DevExpress.XtraBars;
 using System.Net.Http;
 using System.Net.Http.Headers;
 
+#if TELAS_COMPLETAS
 using APCONTA_.DTO.Sistema;
+#endif
 
 using Newtonsoft.Json;
 using Dominio.Utils.DTO;
@@ -69,7 +71,7 @@ namespace APCONTA_.Forms
                                 Lote.iQuantidadeGuias = guiasConsulta.Count;
 
                                 break;
-                            case TipoGuiaTISS.SADT_APlicacao:
+                            case TipoGuiaTISS.SPSADT:
                                 List<GUIA_GSD_GuiaSADT> guiasSPSADT = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BPGuiaSPSADT_TISS_2_02_03>().List(t => t.iNumeroLote == Lote.iNumeroLote);
 
                                 if (guiasSPSADT == null || guiasSPSADT.FirstOrDefault() == null || guiasSPSADT.FirstOrDefault().iControlePRT == Lote.iControlePRT) break;
@@ -131,11 +133,11 @@ namespace APCONTA_.Forms
                 {
                     TipoGuiaTISS_3_01_00 tipoGuiaTiss;
 
-                    if (Enum.TryParse<TipoGuiaTISS_3_01_00>(EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.Consulta, true).FirstOrDefault(t => t.Description.Equals(Lote.sTipoLote)).Value, out tipoGuiaTiss))
+                    if (Enum.TryParse<TipoGuiaTISS_3_01_00>(EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00, true).FirstOrDefault(t => t.Description.Equals(Lote.sTipoLote)).Value, out tipoGuiaTiss))
                     {
                         switch (tipoGuiaTiss)
                         {
-                            case TipoGuiaTISS_3_01_00.Consulta:
+                            case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                                 List<GUIA_GCS_GuiaConsulta_TISS_3_02_00> guiasConsulta = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaConsulta_TISS_3_01_00>().List(t => t.iNumeroLote == Lote.iNumeroLote);
 
                                 if (guiasConsulta == null || guiasConsulta.FirstOrDefault() == null || guiasConsulta.FirstOrDefault().iControlePRT == Lote.iControlePRT) break;
@@ -146,7 +148,7 @@ namespace APCONTA_.Forms
                                 break;
                             // Under this version SADT_Internacao is the SADT batch type, where the
                             // 2.02.03 pass uses SADT_APlicacao.
-                            case TipoGuiaTISS_3_01_00.SADT_Internacao:
+                            case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                                 List<GUIA_GSD_GuiaSADT_TISS_3_02_00> guiasSPSADT = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaSPSADT_TISS_3_01_00>().List(t => t.iNumeroLote == Lote.iNumeroLote);
 
                                 if (guiasSPSADT == null || guiasSPSADT.FirstOrDefault() == null || guiasSPSADT.FirstOrDefault().iControlePRT == Lote.iControlePRT) break;
@@ -156,7 +158,7 @@ namespace APCONTA_.Forms
 
 
                                 break;
-                            case TipoGuiaTISS_3_01_00.ResumoInternacao:
+                            case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                                 List<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00> guiasResumoInternacao = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaResumoInternacao_TISS_3_01_00>().List(t => t.iNumeroLote == Lote.iNumeroLote);
 
                                 if (guiasResumoInternacao == null || guiasResumoInternacao.FirstOrDefault() == null || guiasResumoInternacao.FirstOrDefault().iControlePRT == Lote.iControlePRT) break;
@@ -166,7 +168,7 @@ namespace APCONTA_.Forms
 
 
                                 break;
-                            case TipoGuiaTISS_3_01_00.HonorarioIndividual:
+                            case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                                 List<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00> guiasHonorarioIndividual = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaHonorarioIndividual_TISS_3_01_00>().List(t => t.iNumeroLote == Lote.iNumeroLote);
 
                                 if (guiasHonorarioIndividual == null || guiasHonorarioIndividual.FirstOrDefault() == null || guiasHonorarioIndividual.FirstOrDefault().iControlePRT == Lote.iControlePRT) break;
@@ -175,7 +177,7 @@ namespace APCONTA_.Forms
                                 Lote.iQuantidadeGuias = guiasHonorarioIndividual.Count;
 
                                 break;
-                            case TipoGuiaTISS_3_01_00.Odontologia:
+                            case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                                 List<GUIA_GO_GuiaOdontologia_TISS_3_02_00> guiasOdontologia = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaOdontologia_TISS_3_01_00>().List(t => t.iNumeroLote == Lote.iNumeroLote);
 
                                 if (guiasOdontologia != null && guiasOdontologia.FirstOrDefault() != null && guiasOdontologia.FirstOrDefault().iControlePRT != Lote.iControlePRT)
@@ -199,6 +201,7 @@ namespace APCONTA_.Forms
         /// </summary>
         private void GerarNovosLotes()
         {
+#if TELAS_COMPLETAS
             try
             {
                 lstLotesGerados = new Dictionary<string, List<string>>();
@@ -220,6 +223,7 @@ namespace APCONTA_.Forms
                 // and stack trace are dropped.
                 throw new Exception(e.Message);
             }
+#endif
         }
 
         private void EnviaServico(string LotesCompleta)
@@ -327,6 +331,7 @@ namespace APCONTA_.Forms
                             {
                                 // The log is sent as JSON together with the provider's control
                                 // number, document number and the operator's ANS code.
+#if TELAS_COMPLETAS
                                 _RI.SendWebServiceLotesGeracao(JsonConvert.SerializeObject(new LotesGeradosDTO
                                 {
                                     iControlePRT = _Globais.PrestadorLogado.iControlePRT,
@@ -334,6 +339,7 @@ namespace APCONTA_.Forms
                                     sLog = parametros.sDescricaoParametro,
                                     sRegistroANS = _Globais.OperadoraAtual.sCodFontePagadora
                                 }));
+#endif
                             }
                             success = true;
                         }
@@ -397,6 +403,7 @@ namespace APCONTA_.Forms
                     parametros.sDescricaoParametro = "FINALIZADO";
                     BPMasterManter.Using<BPParamentrosGerais>().Insert(parametros);
 
+#if TELAS_COMPLETAS
                     _RI.SendWebServiceLotesGeracao(JsonConvert.SerializeObject(new LotesGeradosDTO
                     {
                         iControlePRT = _Globais.PrestadorLogado.iControlePRT,
@@ -404,6 +411,7 @@ namespace APCONTA_.Forms
                         sLog = msg,
                         sRegistroANS = _Globais.OperadoraAtual.sCodFontePagadora
                     }));
+#endif
                 }
                 catch (Exception)
                 {

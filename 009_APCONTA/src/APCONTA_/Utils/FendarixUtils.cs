@@ -8,14 +8,20 @@ using Newtonsoft.Json.Linq;
 using Dominio.Models;
 using APCONTA_.Utils.Enuns;
 using Dominio.Models.Partials;
+#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._IMPORTACAO_SICLIM;
+#endif
 using System.Security.Cryptography;
 using System.Linq.Expressions;
+#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
+#endif
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using System.Security.Cryptography.X509Certificates;
 using Dominio.Utils;
+#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._CANCELAMENTO_GUIA;
+#endif
 
 namespace APCONTA_.Utils
 {

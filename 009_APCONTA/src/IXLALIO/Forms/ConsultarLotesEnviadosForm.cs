@@ -258,8 +258,8 @@ namespace APCONTA_.Forms
                 // odontology guide type. Other providers get every type.
                 if (OPR.IsOdonto)
                 {
-                    string tipoOdonto = Dominio.Utils.TipoGuiaTISS_3_01_00.ODONTOLOGIA.ToDescription();
-                    _lstGuias = !tipoGuia.Equals(TipoGuiaTISSGeracaoLotes.TODOS.ToDescription())
+                    string tipoOdonto = Dominio.Utils.TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToDescription();
+                    _lstGuias = !tipoGuia.Equals(TipoGuiaTISSGeracaoLotes.Todos.ToDescription())
                         ? BPMasterManter.Using<BPLotes>().GetServerSideWindowsForms(MontaParametrosEnvio(),
                             (t => t.iControlePRT == iControlePRT),
                                 (t => t.sTipoLote.Equals(tipoGuia)),
@@ -273,7 +273,7 @@ namespace APCONTA_.Forms
 
                     // The grid is built from two queries with the same filters: sent batches
                     // first, then pending ones.
-                    _lstGuiasOdonto = !tipoGuia.Equals(TipoGuiaTISSGeracaoLotes.TODOS.ToDescription())
+                    _lstGuiasOdonto = !tipoGuia.Equals(TipoGuiaTISSGeracaoLotes.Todos.ToDescription())
                        ? BPMasterManter.Using<BPLotes>().GetServerSideWindowsForms(MontaParametrosEnvio(),
                            (t => t.iControlePRT == iControlePRT),
                                (t => t.sTipoLote.Equals(tipoGuia)),
@@ -287,7 +287,7 @@ namespace APCONTA_.Forms
                 }
                 else
                 {
-                    _lstGuias = !tipoGuia.Equals(TipoGuiaTISSGeracaoLotes.TODOS.ToDescription())
+                    _lstGuias = !tipoGuia.Equals(TipoGuiaTISSGeracaoLotes.Todos.ToDescription())
                         ? BPMasterManter.Using<BPLotes>().GetServerSideWindowsForms(MontaParametrosEnvio(),
                             (t => t.iControlePRT == iControlePRT),
                                 (t => t.sTipoLote.Equals(tipoGuia)),
@@ -298,7 +298,7 @@ namespace APCONTA_.Forms
                                     (t => t.sVersaoTISS.Equals(versaoTISS)),
                                     (t => t.sSituacaoLote.Equals(situacaoLoteEnviado)));
 
-                    _lstGuiasOdonto = !tipoGuia.Equals(TipoGuiaTISSGeracaoLotes.TODOS.ToDescription())
+                    _lstGuiasOdonto = !tipoGuia.Equals(TipoGuiaTISSGeracaoLotes.Todos.ToDescription())
                        ? BPMasterManter.Using<BPLotes>().GetServerSideWindowsForms(MontaParametrosEnvio(),
                            (t => t.iControlePRT == iControlePRT),
                                (t => t.sTipoLote.Equals(tipoGuia)),

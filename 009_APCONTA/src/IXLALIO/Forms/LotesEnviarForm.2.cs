@@ -64,7 +64,7 @@ namespace APCONTA_.Forms
                         // builders, and every other version uses the generic builders.
                         switch (_Globais.VersaoTiss)
                         {
-                            case VersaoTISS.VERSAO_3_02_03:
+                            case VersaoTISS.TISS_3_02_03:
                                 {
                                     try
                                     {
@@ -148,7 +148,7 @@ namespace APCONTA_.Forms
                                                             XMLMsgTiss = EnviaGuiaResumoInternacao_TISS_2_02_03(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                             break;
 
-                                                        case TipoGuiaTISS.Honorario:
+                                                        case TipoGuiaTISS.HonorarioIndividual:
                                                             XMLMsgTiss = EnviaGuiaHonorario_TISS_2_02_03(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                             break;
 
@@ -309,10 +309,10 @@ namespace APCONTA_.Forms
                                 break;
                             // These four versions share one path built on the TipoGuiaTISS_3_01_00
                             // enum and its _3_01_00 builders.
-                            case VersaoTISS.VERSAO_3_03_03:
-                            case VersaoTISS.VERSAO_3_04_00:
-                            case VersaoTISS.VERSAO_3_05_00:
-                            case VersaoTISS.VERSAO_4_00_00:
+                            case VersaoTISS.TISS_3_03_03:
+                            case VersaoTISS.TISS_3_04_00:
+                            case VersaoTISS.TISS_3_05_00:
+                            case VersaoTISS.TISS_4_00_00:
                                 {
                                     try
                                     {
@@ -344,7 +344,7 @@ namespace APCONTA_.Forms
                                                     // that enum's description text, not the TipoGuiaTISS
                                                     // text.
                                                     var itemDTO =
-                                                        EnumExtensions.GetEnumDescriptions<TipoGuiaTISS_3_01_00>(TipoGuiaTISS_3_01_00.Consulta, true)
+                                                        EnumExtensions.GetEnumDescriptions<TipoGuiaTISS_3_01_00>(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00, true)
                                                         .ToList()
                                                         .Where(t => t.Description.Equals(lote.sTipoLote))
                                                         .FirstOrDefault();
@@ -364,23 +364,23 @@ namespace APCONTA_.Forms
                                                     
                                                     switch (tipoGuiaTISS)
                                                     {
-                                                        case TipoGuiaTISS_3_01_00.Consulta:
+                                                        case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                                                             XMLMsgTiss = EnviaGuiaConsulta_TISS_3_01_00(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                             break;
 
-                                                        case TipoGuiaTISS_3_01_00.SPSADT:
+                                                        case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                                                             XMLMsgTiss = EnviaGuiaSPSADT_TISS_3_01_00(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                             break;
 
-                                                        case TipoGuiaTISS_3_01_00.ResumoInternacao:
+                                                        case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                                                             XMLMsgTiss = EnviaGuiaResumoInternacao_TISS_3_01_00(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                             break;
 
-                                                        case TipoGuiaTISS_3_01_00.HonorarioIndividual:
+                                                        case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                                                             XMLMsgTiss = EnviaGuiaHonorarioIndividual_TISS_3_01_00(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                             break;
                                                       
-                                                        case TipoGuiaTISS_3_01_00.Odonto:
+                                                        case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                                                             XMLMsgTiss = EnviaGuiaOdonto_TISS_3_01_00(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                             break;
 
@@ -532,7 +532,7 @@ namespace APCONTA_.Forms
                                             try
                                             {
                                                 var itemDTO =
-                                                    EnumExtensions.GetEnumDescriptions<TipoGuiaTISS_3_01_00>(TipoGuiaTISS_3_01_00.Consulta, true)
+                                                    EnumExtensions.GetEnumDescriptions<TipoGuiaTISS_3_01_00>(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00, true)
                                                     .ToList()
                                                     .Where(t => t.Description.Equals(lote.sTipoLote))
                                                     .FirstOrDefault();
@@ -548,26 +548,26 @@ namespace APCONTA_.Forms
 
                                                 switch (tipoGuiaTISS)
                                                 {
-                                                    case TipoGuiaTISS_3_01_00.Consulta:
+                                                    case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
                                                         // The generic builders follow the same contract as
                                                         // the others: they return the XML and report failure
                                                         // through _erro.
                                                         XMLMsgTiss = EnviaGuiaConsultaGenerico(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                         break;
 
-                                                    case TipoGuiaTISS_3_01_00.SPSADT:
+                                                    case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
                                                         XMLMsgTiss = EnviaGuiaSPSADTGenerico(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                         break;
 
-                                                    case TipoGuiaTISS_3_01_00.ResumoInternacao:
+                                                    case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
                                                         XMLMsgTiss = EnviaGuiaResumoInternacaoGenerico(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                         break;
 
-                                                    case TipoGuiaTISS_3_01_00.HonorarioIndividual:
+                                                    case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
                                                         XMLMsgTiss = EnviaGuiaHonorarioIndividualGenerico(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                         break;
                                                   
-                                                    case TipoGuiaTISS_3_01_00.Odonto:
+                                                    case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
                                                         XMLMsgTiss = EnviaGuiaOdontoGenerico(lote.iNumeroLote, ref _erro, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo);
                                                         break;
 

@@ -34,9 +34,9 @@ using DevExpress.XtraGrid;
 using APCONTA_.Dominio.Tempro.Repositorio;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
-using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
+using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using Dominio.Utils.DTO;
-using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP;
+using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP;
 using Dominio.Utils.CalculaHash;
 using System.Management;
 using ObsaVex;
@@ -317,12 +317,12 @@ namespace APCONTA_.Forms
                 var versaoTISS = Utils.RI._Globais.VersaoTiss.ToDescription();
                 // Only batches still in the Gerado state are listed, so once a batch is sent and
                 // its state changes it no longer appears here.
-                var situacaoLote = SituacaoLoteTISS.Gerado.ToDescription();
+                var situacaoLote = SituacaoLoteTISS.GERADO.ToDescription();
                 var iControlePRT = Utils.RI._Globais.PrestadorLogado.iControlePRT;
                 List<GUIA_LTG_LotesGuias> lotesEnviados;
                 // Only hospital-stay batches skip the type filter, so they list generated batches
                 // of every type. Every other choice shows only batches of its own type.
-                if (!tipoGuia.Equals(TipoGuiaTISSGeracaoLotes.Internca.ToDescription()))
+                if (!tipoGuia.Equals(TipoGuiaTISSGeracaoLotes.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.ToDescription()))
                 {
                     lotesEnviados = Business.BusinessProcess.BPMasterManter.Using<BPLotes>().GetServerSideWindowsForms(MontaParametrosEnvio(), t => t.iControlePRT == iControlePRT, t => t.sTipoLote.Equals(tipoGuia), t => t.sVersaoTISS.Equals(versaoTISS), t => t.sSituacaoLote.Equals(situacaoLote));
 
@@ -439,7 +439,7 @@ namespace APCONTA_.Forms
                 // With no resolver, LoadXml does not fetch external DTDs or entities named in the
                 // XML.
                 doc.XmlResolver = null;
-                if (Utils.RI._Globais.VersaoTiss == VersaoTISS.TISS3_01_01)
+                if (Utils.RI._Globais.VersaoTiss == VersaoTISS.TISS_3_01_01)
                 {
                     // Only version 3.01.01 gets an ISO-8859-1 declaration added here. Other
                     // versions keep whatever declaration the XML already has.

@@ -10,8 +10,6 @@ using Dominio.Models;
 using Dominio.Utils;
 using Dominio.Utils.DTO;
 using Dominio.Utils.Extensoes;
-using Microsoft.SqlServer.Management.Common;
-using Microsoft.SqlServer.Management.Smo;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,9 +20,10 @@ using System.Windows.Forms;
 using Atualizador_Startiss_APP.Utils;
 using AtualizacaoApps;
 using AtualizacaoApps.DTO;
-using Business.Utils;
 using System.Windows.Forms.VisualStyles;
+#if TELAS_COMPLETAS
 using APCONTA_.DTO.Sistema;
+#endif
 using APCONTA_.Utils.RI;
 using RI = APCONTA_.Utils.RI;
 
@@ -33,7 +32,9 @@ namespace APCONTA_.Forms
     public partial class MenuPrincipalForm : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         private bool ocorreuErro = false;
+#if TELAS_COMPLETAS
         private Forms.Relatorios_Filtros.FiltroRelatorioGuia _filtroRelatorio;
+#endif
         //ATUALIZACAO
         public static bool AtualizarAPP;
         public static bool ForcarFinalizacao = false;
@@ -181,7 +182,9 @@ namespace APCONTA_.Forms
 
         private void INIT()
         {
+#if TELAS_COMPLETAS
             _filtroRelatorio = new Forms.Relatorios_Filtros.FiltroRelatorioGuia();
+#endif
             _RI.StartAbas(ref tabbedView);
             ConfiguraRodape();
             SetGlobais();
@@ -249,11 +252,11 @@ namespace APCONTA_.Forms
                         proxy = new WebProxy();
                         CredentialCache cache = new CredentialCache();
                         NetworkCredential credencial = new NetworkCredential();
-                        credencial.UserName = _RI.GetParametro(TipoInformacaoParametro.PROXY_USUARIO) as string;
-                        credencial.Password = _RI.GetParametro(TipoInformacaoParametro.PROXY_SENHA) as string;
-                        credencial.Domain = _RI.GetParametro(TipoInformacaoParametro.PROXY_DOMINIO) as string;
-                        cache.Add("http://" + _RI.GetParametro(TipoInformacaoParametro.PROXY_ENDERECO)?.ToString(),
-                            Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PROXY_PORTA) as string),
+                        credencial.UserName = _RI.GetParametro(TipoInformacaoParametro.ProxyUsuario) as string;
+                        credencial.Password = _RI.GetParametro(TipoInformacaoParametro.ProxySenha) as string;
+                        credencial.Domain = _RI.GetParametro(TipoInformacaoParametro.ProxyDominio) as string;
+                        cache.Add("http://" + _RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(),
+                            Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string),
                             "Basic", credencial);
                         proxy.Credentials = cache;
                     }
@@ -316,54 +319,54 @@ namespace APCONTA_.Forms
                         switch (lote.sVersaoTISS.Trim())
                         {
                             case "2_02_03":
-                                EnumItemDTO itemAntigo = TipoGuiaTISS_3_01_00.GUIA_CONSULTA.GetEnumDescriptions(true)
+                                EnumItemDTO itemAntigo = TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.GetEnumDescriptions(true)
                                     .FirstOrDefault(t => t.Description.Equals(lote.sTipoLote));
                                 TipoGuiaTISS_3_01_00 tipoAntigo;
                                 if (itemAntigo != null && Enum.TryParse(itemAntigo.Value, out tipoAntigo))
                                 {
                                     switch (tipoAntigo)
                                     {
-                                        case TipoGuiaTISS_3_01_00.GUIA_CONSULTA:
-                                            lote.sTipoLote = TipoGuiaTISS.GUIA_CONSULTA.ToDescription();
+                                        case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
+                                            lote.sTipoLote = TipoGuiaTISS.Consulta.ToDescription();
                                             break;
-                                        case TipoGuiaTISS_3_01_00.GUIA_SP_SADT:
-                                            lote.sTipoLote = TipoGuiaTISS.GUIA_SP_SADT.ToDescription();
+                                        case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
+                                            lote.sTipoLote = TipoGuiaTISS.SPSADT.ToDescription();
                                             break;
-                                        case TipoGuiaTISS_3_01_00.GUIA_RESUMO_INTERNACAO:
-                                            lote.sTipoLote = TipoGuiaTISS.GUIA_RESUMO_INTERNACAO.ToDescription();
+                                        case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
+                                            lote.sTipoLote = TipoGuiaTISS.ResumoInternacao.ToDescription();
                                             break;
-                                        case TipoGuiaTISS_3_01_00.GUIA_HONORARIO_INDIVIDUAL:
-                                            lote.sTipoLote = TipoGuiaTISS.GUIA_HONORARIO_INDIVIDUAL.ToDescription();
+                                        case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
+                                            lote.sTipoLote = TipoGuiaTISS.HonorarioIndividual.ToDescription();
                                             break;
-                                        case TipoGuiaTISS_3_01_00.GUIA_ODONTOLOGIA:
-                                            lote.sTipoLote = TipoGuiaTISS.GUIA_ODONTOLOGIA.ToDescription();
+                                        case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
+                                            lote.sTipoLote = TipoGuiaTISS.Odontologia.ToDescription();
                                             break;
                                     }
                                     alterado = true;
                                 }
                                 break;
                             case "3_02_00":
-                                EnumItemDTO itemNovo = TipoGuiaTISS.GUIA_CONSULTA.GetEnumDescriptions(true)
+                                EnumItemDTO itemNovo = TipoGuiaTISS.Consulta.GetEnumDescriptions(true)
                                     .FirstOrDefault(t => t.Description.Equals(lote.sTipoLote));
                                 TipoGuiaTISS tipoNovo;
                                 if (itemNovo != null && Enum.TryParse(itemNovo.Value, out tipoNovo))
                                 {
                                     switch (tipoNovo)
                                     {
-                                        case TipoGuiaTISS.GUIA_CONSULTA:
-                                            lote.sTipoLote = TipoGuiaTISS_3_01_00.GUIA_CONSULTA.ToDescription();
+                                        case TipoGuiaTISS.Consulta:
+                                            lote.sTipoLote = TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.ToDescription();
                                             break;
-                                        case TipoGuiaTISS.GUIA_SP_SADT:
-                                            lote.sTipoLote = TipoGuiaTISS_3_01_00.GUIA_SP_SADT.ToDescription();
+                                        case TipoGuiaTISS.SPSADT:
+                                            lote.sTipoLote = TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToDescription();
                                             break;
-                                        case TipoGuiaTISS.GUIA_RESUMO_INTERNACAO:
-                                            lote.sTipoLote = TipoGuiaTISS_3_01_00.GUIA_RESUMO_INTERNACAO.ToDescription();
+                                        case TipoGuiaTISS.ResumoInternacao:
+                                            lote.sTipoLote = TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.ToDescription();
                                             break;
-                                        case TipoGuiaTISS.GUIA_HONORARIO_INDIVIDUAL:
-                                            lote.sTipoLote = TipoGuiaTISS_3_01_00.GUIA_HONORARIO_INDIVIDUAL.ToDescription();
+                                        case TipoGuiaTISS.HonorarioIndividual:
+                                            lote.sTipoLote = TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00.ToDescription();
                                             break;
-                                        case TipoGuiaTISS.GUIA_ODONTOLOGIA:
-                                            lote.sTipoLote = TipoGuiaTISS_3_01_00.GUIA_ODONTOLOGIA.ToDescription();
+                                        case TipoGuiaTISS.Odontologia:
+                                            lote.sTipoLote = TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToDescription();
                                             break;
                                     }
                                     alterado = true;
@@ -403,6 +406,7 @@ namespace APCONTA_.Forms
 
         private void RunScript()
         {
+#if TELAS_COMPLETAS
             RunScriptDTO script = _RI.GetRunSript(new SolicitaScriptDTO()
             {
                 sChaveAplicativo = _Globais.CHAVE_PRODUTO,
@@ -433,6 +437,7 @@ namespace APCONTA_.Forms
                     BPMasterManter.Using<BPParamentrosGerais>().Update(parametro);
                 }
             }
+#endif
         }
 
         private void CorrigirLotesAfter()

@@ -342,6 +342,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     foreach (GUIA_GCS_GuiaConsulta guia in _listGuias)
                     {
                         guia.iControlePRT = prestador.iControlePRT;
+                        guia.TSW_PRT_Prestadores = null;
                         if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
                         {
                             hNumeroLote = bmlot.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GCS_GuiaConsulta);

@@ -437,10 +437,11 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                             // The form is moved to the current provider record before its batch
                             // link is examined.
                             guia.iControlePRT = prestador.iControlePRT;
+                            guia.TSW_PRT_Prestadores = null;
                             if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
                             {
                                 loteBancoRemover = _bmlote.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GHI_GuiaHonorarioIndividual);
-                                var _situacaoLote = SituacaoLoteTISS.Pendente.ToDescription();
+                                var _situacaoLote = SituacaoLoteTISS.PENDENTE.ToDescription();
                                 // Counts the other forms still in the old batch, leaving out the
                                 // one being moved.
                                 int guiasNoLote = loteBancoRemover.GUIA_GHI_GuiaHonorarioIndividual.Where(t => t.iControleGHI != guia.iControleGHI).Count();

@@ -398,13 +398,14 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     foreach (var guia in originalList)
                     {
                         guia.iControlePRT = prestador.iControlePRT;
+                        guia.TSW_PRT_Prestadores = null;
 
                         if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
                         {
                             loteGuia = bmLotes.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote,
                                                x => x.GUIA_GO_GuiaOdontologia);
 
-                            var situacaoEmAberto = SituacaoLoteTISS.EmAberto.ToDescription();
+                            var situacaoEmAberto = SituacaoLoteTISS.ABERTO.ToDescription();
 
                             var countGmAlternativaList = loteGuia.GUIA_GO_GuiaOdontologia.Count(t => t.iControleGO != guia.iControleGO);
 

@@ -579,11 +579,12 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         foreach (var guia in wMatch)
                         {
                             guia.iControlePRT = prestador.iControlePRT;
+                            guia.TSW_PRT_Prestadores = null;
 
                             if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
                             {
                                 WLote = _BMLote.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GRI_GuiaResumoInternacao);
-                                var sTemp = SituacaoLoteTISS.Pendente.ToDescription();
+                                var sTemp = SituacaoLoteTISS.PENDENTE.ToDescription();
                                 int wCount = WLote.GUIA_GRI_GuiaResumoInternacao.Count(t => t.iControleGRI != guia.iControleGRI);
                                 if (WLote.sSituacaoLote.Equals(sTemp) || WLote.sSituacaoLote.Equals("PENDENTE"))
                                 {

@@ -722,6 +722,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     foreach (GUIA_GSD_GuiaSADT guia in guias)
                     {
                         guia.iControlePRT = prestador.iControlePRT;
+                        guia.TSW_PRT_Prestadores = null;
 
                         if (guia.GUIA_LTG_LotesGuias != null)
                         {
@@ -729,7 +730,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                             {
                                 lote = bmlote.FindWithRelationship(t => t.iNumeroLote == guia.iNumeroLote, t => t.GUIA_GSD_GuiaSADT);
 
-                                string pendente = Dominio.Utils.SituacaoLoteTISS.Pendente.ToDescription();
+                                string pendente = Dominio.Utils.SituacaoLoteTISS.PENDENTE.ToDescription();
                                 // Counts the forms left in the batch once this one leaves. Zero in
                                 // a pending batch marks the whole batch for deletion.
                                 int qdeGuias = lote.GUIA_GSD_GuiaSADT.Count(t => !t.iControleGSD.Equals(guia.iControleGSD));

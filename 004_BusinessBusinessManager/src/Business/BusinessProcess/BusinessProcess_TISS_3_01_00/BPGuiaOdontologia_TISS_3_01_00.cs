@@ -188,14 +188,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// The form with this key, with its procedures and teeth, ready for printing; null when
-        /// there is none.
+        /// The form with this key ready for printing (see RRelatorio); null when there is none.
         /// </summary>
         public GUIA_GO_GuiaOdontologia_TISS_3_02_00 GetRelatorio(int iControleGO)
         {
             using (BMGuiaOdontologia_TISS_3_01_00 bm = new BMGuiaOdontologia_TISS_3_01_00())
             {
-                GUIA_GO_GuiaOdontologia_TISS_3_02_00 guia = bm.FindWithRelationship(t => t.iControleGO == iControleGO, t => t.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00, t => t.GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00);
+                GUIA_GO_GuiaOdontologia_TISS_3_02_00 guia = bm.FindBy(t => t.iControleGO == iControleGO);
                 return guia != null ? bm.RRelatorio(guia) : null;
             }
         }

@@ -43,6 +43,20 @@ namespace Business.Objetos.Relatorios
         public string sTipoDocumento { get; set; }
         public string sTipoFontePagadora { get; set; }
         public string sUFConselhoSiglaExec { get; set; }
+        public string mIdentificadorBeneficiario { get; set; }
+        public string sCodigoTipoDoenca { get; set; }
+        public string sCodigoTempoDoenca { get; set; }
+        public int iValorTempoDoenca { get; set; }
+        public string sCodigoIndicacaoAcidente { get; set; }
+        public string sCodigoDiagnostico_OP1 { get; set; }
+        public string sTabelasDiagnostico_OP1 { get; set; }
+        public string mDescricaoDiagnostico_OP1 { get; set; }
+        public string sCodigoDiagnostico_OP2 { get; set; }
+        public string sTabelasDiagnostico_OP2 { get; set; }
+        public string mDescricaoDiagnostico_OP2 { get; set; }
+        public string sCodigoDiagnostico_OP3 { get; set; }
+        public string sTabelasDiagnostico_OP3 { get; set; }
+        public string mDescricaoDiagnostico_OP3 { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
     }

@@ -37,8 +37,21 @@ namespace Business.Objetos.Relatorios
         public string sTipoDocumentoExec { get; set; }
         public string sTipoFontePagadora { get; set; }
         public string sUFExec { get; set; }
+        public string sNumeroGuiaOperadora { get; set; }
+        public string sNumeroGuiaPrincipal { get; set; }
+        public DateTime dValidadeCarteira { get; set; }
+        public string mIdentificadorBeneficiario { get; set; }
+        public string sNomeProfissionalExec { get; set; }
+        public string sNumeroConselhoExec { get; set; }
+        public string sUFConselhoSiglaExec { get; set; }
+        public string sCodigoCBOSExec { get; set; }
+        public string sCodigoTipoAcomodacao { get; set; }
+        public string mObservacao { get; set; }
+        public string sCodigoTipoLogradouro { get; set; }
         public ICollection<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos> GUIA_GHIP_GuiaHonorarioIndividualProcedimentos { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
+        public string sDescricaoGrauParticipacaoExec { get; set; }
+        public string sDescricaoConselhoProfissional { get; set; }
     }
 }

@@ -46,6 +46,46 @@ namespace Business.Objetos.Relatorios
         public string sTipoDocumento { get; set; }
         public string sTipoFontePagadora { get; set; }
         public string sUF { get; set; }
+        public string sNumeroGuiaOperadora { get; set; }
+        public DateTime dValidadeCarteira { get; set; }
+        public string sNumeroCNS { get; set; }
+        public string mIdentificadorBeneficiario { get; set; }
+        public DateTime dDataAutorizacao { get; set; }
+        public string sSenhaAutorizacao { get; set; }
+        public DateTime dDataValidadeSenha { get; set; }
+        public string sEmGestacao { get; set; }
+        public string sAborto { get; set; }
+        public string sTranstornoMarternoGravidez { get; set; }
+        public string sComplicacaoPeriodoPuerperio { get; set; }
+        public string sAtendimentoRNSalaParto { get; set; }
+        public string sComplicacaoNeoNatal { get; set; }
+        public string sBaixoPeso { get; set; }
+        public string sPartoCesareo { get; set; }
+        public string sPartoNormal { get; set; }
+        public int iQtdNascidosVivosTermo { get; set; }
+        public int iQtdNascidosMortos { get; set; }
+        public int iQtdVivosPrematuros { get; set; }
+        public string sTipoObito { get; set; }
+        public int iQtdObito { get; set; }
+        public string sCodigoDiagnostico { get; set; }
+        public string sTabelasDiagnostico { get; set; }
+        public string mDescricaoDiagnostico { get; set; }
+        public string sCodigoDiagnostico_OP1 { get; set; }
+        public string sTabelasDiagnostico_OP1 { get; set; }
+        public string mDescricaoDiagnostico_OP1 { get; set; }
+        public string sCodigoDiagnostico_OP2 { get; set; }
+        public string sTabelasDiagnostico_OP2 { get; set; }
+        public string mDescricaoDiagnostico_OP2 { get; set; }
+        public string sCodigoDiagnostico_OP3 { get; set; }
+        public string sTabelasDiagnostico_OP3 { get; set; }
+        public string mDescricaoDiagnostico_OP3 { get; set; }
+        public decimal cValorTotal_Servicos { get; set; }
+        public decimal cValorTotal_Diarias { get; set; }
+        public decimal cValorTotal_Taxas { get; set; }
+        public decimal cValorTotal_Materiais { get; set; }
+        public decimal cValorTotal_Medicamentos { get; set; }
+        public decimal cValorTotal_Gases { get; set; }
+        public decimal cValorTotal_OrtesesProteses { get; set; }
         public ICollection<GUIA_GRID_GuiaResumoInternacao_OutrasDespesas> GUIA_GRID_GuiaResumoInternacao_OutrasDespesas { get; set; }
         public ICollection<GUIA_GRIN_GuiaResumoInternacao_Nascimento> GUIA_GRIN_GuiaResumoInternacao_Nascimento { get; set; }
         public ICollection<GUIA_GRIOB_GuiaResumoInternacao_Obito> GUIA_GRIOB_GuiaResumoInternacao_Obito { get; set; }
@@ -53,5 +93,12 @@ namespace Business.Objetos.Relatorios
         public List<RGuiaResumoInternacao_Procedimentos_DTO_TISS_2_02_03> GUIA_GRIP_GuiaResumoInternacao_Procedimentos { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
+        public string sNumeroDeclaracoesNascidosVivos { get; set; }
+        public string sDescricaoTipoInternacao { get; set; }
+        public string sDescricaoTipoAcomodacao { get; set; }
+        public string sDescricaoRegimeInternacao { get; set; }
+        public string sDescricaoObtoMulher { get; set; }
+        public string sDescricaoCaraterAtendimento { get; set; }
+        public decimal? TotalDespesas { get; set; }
     }
 }

@@ -75,10 +75,27 @@ namespace Business.Objetos.Relatorios
         public string sUFConselhoSiglaExec { get; set; }
         public string sUFConselhoSiglaSol { get; set; }
         public string sUFSol { get; set; }
+        public string mIdentificadorBeneficiario { get; set; }
+        public string sCodigoCBOSExec { get; set; }
+        public int iValorTempoDoenca { get; set; }
+        public decimal cValorTotal_Diarias { get; set; }
+        public decimal cValorTotal_Taxas { get; set; }
+        public decimal cValorTotal_Materiais { get; set; }
+        public decimal cValorTotal_Medicamentos { get; set; }
+        public decimal cValorTotal_Gases { get; set; }
+        public decimal cValorTotal_OrtesesProteses { get; set; }
+        public string sNumeroGuiaFaturamento { get; set; }
         public ICollection<GUIA_GSOD_GuiaSADT_OutrasDespesas> GUIA_GSOD_GuiaSADT_OutrasDespesas { get; set; }
         public ICollection<GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais> GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais { get; set; }
         public List<RGuiaSADT_Procedimentos_DTO_TISS_2_02_03> GUIA_GSPC_GuiaSADT_Procedimentos { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
+        public string sDescricaoTipoSaida { get; set; }
+        public string sDescricaoTipoDoenca { get; set; }
+        public string sDescricaoTipoAtendimento { get; set; }
+        public string sDescricaoTempoDoenca { get; set; }
+        public string sDescricaoIndicacaoAcidente { get; set; }
+        public string sDescricaoCaraterSolicitacao { get; set; }
+        public decimal? TotalDespesas { get; set; }
     }
 }

@@ -218,12 +218,12 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 			// the 3.02.00 lists, and TISS302 uses the 3.02.01 lists.
 			switch (_Globais.VersaoTiss)
 			{
-				case VersaoTISS.TISS202:
-					chkGuiasSADT.Text = ((TipoGuiaTISS)TipoGuiaTISS.GuiaSPSADT).ToDescription();
-					chkGuiasCONSULTA.Text = ((TipoGuiaTISS)TipoGuiaTISS.GuiaConsulta).ToDescription();
-					chkGuiasHONORARIOINDIVIDUAL.Text = TipoGuiaTISS.GuiaHonorarioIndividual.ToDescription();
-					chkGuiasRESUMOINTERNACAO.Text = TipoGuiaTISS.GuiaResumoInternacao.ToDescription();
-					chkGuiasODONTOLOGIA.Text = TipoGuiaTISS.GuiaOdontologia.ToDescription();
+				case VersaoTISS.TISS_2_02_03:
+					chkGuiasSADT.Text = ((TipoGuiaTISS)TipoGuiaTISS.SPSADT).ToDescription();
+					chkGuiasCONSULTA.Text = ((TipoGuiaTISS)TipoGuiaTISS.Consulta).ToDescription();
+					chkGuiasHONORARIOINDIVIDUAL.Text = TipoGuiaTISS.HonorarioIndividual.ToDescription();
+					chkGuiasRESUMOINTERNACAO.Text = TipoGuiaTISS.ResumoInternacao.ToDescription();
+					chkGuiasODONTOLOGIA.Text = TipoGuiaTISS.Odontologia.ToDescription();
 
 					//Configurações que diferem as versões do TISS sobre o combo do tipo do profissional e o lookup de UF
 					ConselhoExecLookUp.Properties.View.Columns.Clear();
@@ -252,13 +252,13 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 					sUFConselhoSiglaExec.Properties.ValueMember = "sSiglaUF";
 					sUFConselhoSiglaExec.Properties.DataSource = Estado.Lista;
 					break;
-				case VersaoTISS.TISS301:
+				case VersaoTISS.TISS_3_01_00:
 				default:
-					chkGuiasSADT.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GuiaSPSADT).ToDescription();
-					chkGuiasCONSULTA.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GuiaConsulta).ToDescription();
-					chkGuiasHONORARIOINDIVIDUAL.Text = TipoGuiaTISS_3_01_00.GuiaHonorarioIndividual.ToDescription();
-					chkGuiasRESUMOINTERNACAO.Text = TipoGuiaTISS_3_01_00.GuiaResumoInternacao.ToDescription();
-					chkGuiasODONTOLOGIA.Text = TipoGuiaTISS_3_01_00.GuiaOdontologia.ToDescription();
+					chkGuiasSADT.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00).ToDescription();
+					chkGuiasCONSULTA.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToDescription();
+					chkGuiasHONORARIOINDIVIDUAL.Text = TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00.ToDescription();
+					chkGuiasRESUMOINTERNACAO.Text = TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.ToDescription();
+					chkGuiasODONTOLOGIA.Text = TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToDescription();
 
 					//Configurações que diferem as versões do TISS sobre o combo do tipo do profissional e o lookup de UF
 					DM_CONSELHO_PROFISSIONAL.DataSource = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional
@@ -268,12 +268,12 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 						.GetLista()
 						.OrderBy(x => x.Termo);
 					break;
-				case VersaoTISS.TISS302:
-					chkGuiasSADT.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GuiaSPSADT).ToDescription();
-					chkGuiasCONSULTA.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GuiaConsulta).ToDescription();
-					chkGuiasHONORARIOINDIVIDUAL.Text = TipoGuiaTISS_3_01_00.GuiaHonorarioIndividual.ToDescription();
-					chkGuiasRESUMOINTERNACAO.Text = TipoGuiaTISS_3_01_00.GuiaResumoInternacao.ToDescription();
-					chkGuiasODONTOLOGIA.Text = TipoGuiaTISS_3_01_00.GuiaOdontologia.ToDescription();
+				case VersaoTISS.TISS_3_02_00:
+					chkGuiasSADT.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00).ToDescription();
+					chkGuiasCONSULTA.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToDescription();
+					chkGuiasHONORARIOINDIVIDUAL.Text = TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00.ToDescription();
+					chkGuiasRESUMOINTERNACAO.Text = TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.ToDescription();
+					chkGuiasODONTOLOGIA.Text = TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToDescription();
 
 					//Configurações que diferem as versões do TISS sobre o combo do tipo do profissional e o lookup de UF
 					DM_CONSELHO_PROFISSIONAL.DataSource = FENTETIA.Fendarix.TISS_3_02_01.Dominios.ConselhoProfissional
@@ -476,8 +476,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 					string TipoLote = _loteCurrent.sTipoLote;
 					// The lot type is compared with the guide descriptions of the enum for the
 					// active version.
-					string temptipoguiatissfaturasadt = _Globais.VersaoTiss.Equals(VersaoTISS.TISS202.ToDescription()) ? TipoGuiaTISS.GuiaSPSADT.ToDescription() : TipoGuiaTISS_3_01_00.GuiaSPSADT.ToDescription();
-					string temptipoguiatissfaturaconsulta = _Globais.VersaoTiss.Equals(VersaoTISS.TISS202.ToDescription()) ? TipoGuiaTISS.GuiaConsulta.ToDescription() : TipoGuiaTISS_3_01_00.GuiaConsulta.ToDescription();
+					string temptipoguiatissfaturasadt = _Globais.VersaoTiss.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.SPSADT.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToDescription();
+					string temptipoguiatissfaturaconsulta = _Globais.VersaoTiss.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.Consulta.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.ToDescription();
 					// A SADT lot preselects Executante and a Consulta lot preselects Solicitante.
 					// Any other lot type turns off professional filtering and clears its fields.
 					if (TipoLote.Equals(temptipoguiatissfaturasadt) || TipoLote.Equals(temptipoguiatissfaturaconsulta))
@@ -568,13 +568,13 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 					// For TISS202 the professional's council and UF acronyms are translated to
 					// their codes using the 3.02.00 lists. Other versions assign the acronym
 					// directly.
-					this.ConselhoExecLookUp.EditValue = _Globais.VersaoTiss.Equals(VersaoTISS.TISS202.ToDescription())
+					this.ConselhoExecLookUp.EditValue = _Globais.VersaoTiss.Equals(VersaoTISS.TISS_2_02_03.ToDescription())
 						? FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional
 							.GetLista()
 							.FirstOrDefault(x => x.Termo.Equals(_profissionalCurrent.sConselhoSigla))
 							.Codigo
 						: _profissionalCurrent.sConselhoSigla;
-					this.sUFConselhoSiglaExec.EditValue = _Globais.VersaoTiss.Equals(VersaoTISS.TISS202.ToDescription())
+					this.sUFConselhoSiglaExec.EditValue = _Globais.VersaoTiss.Equals(VersaoTISS.TISS_2_02_03.ToDescription())
 						? FENTETIA.Fendarix.TISS_3_02_00.Dominios.UF
 							.GetLista()
 							.FirstOrDefault(x => x.Termo.Equals(_profissionalCurrent.sUFConselhoSigla))
@@ -593,7 +593,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 			{
 				switch (_Globais.VersaoTiss)
 				{
-					case VersaoTISS.TISS202:
+					case VersaoTISS.TISS_2_02_03:
 						chkGuiasODONTOLOGIA.Enabled = chkGuiasODONTOLOGIA.Checked = false;
 						break;
 					default:
@@ -607,7 +607,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 			{
 				switch (_Globais.VersaoTiss)
 				{
-					case VersaoTISS.TISS202:
+					case VersaoTISS.TISS_2_02_03:
 						chkGuiasSADT.Enabled = chkGuiasSADT.Checked = true;
 						break;
 					default:

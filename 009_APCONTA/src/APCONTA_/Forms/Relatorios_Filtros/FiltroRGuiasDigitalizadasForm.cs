@@ -129,12 +129,12 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                             // their EditValue must not be null when ToString is called.
                             switch (_Globais.VersaoTiss)
                             {
-                                case VersaoTISS.Versao_1_03_02:
+                                case VersaoTISS.TISS_1_03_02:
                                     eFiltro.sUFProfissional = _profissionalCurrent.sUFConselhoSigla;
                                     eFiltro.sCodigoConselhoProfissional = _profissionalCurrent.sConselhoSigla;
                                     break;
 
-                                case VersaoTISS.Versao_2_02_01:
+                                case VersaoTISS.TISS_2_02_01:
                                 default:
                                     eFiltro.sUFProfissional = sUFConselhoSiglaExec.EditValue.ToString();
                                     eFiltro.sCodigoConselhoProfissional = ConselhoExecLookUp.EditValue.ToString();
@@ -169,7 +169,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                     // picks a general or a per-practitioner report by the practitioner checkbox.
                     switch (_Globais.VersaoTiss)
                     {
-                        case VersaoTISS.Versao_1_03_02:
+                        case VersaoTISS.TISS_1_03_02:
                             _Preview RForm = new _Preview() { Text = this.Text };
                             XtraMasterRelatorioEntity RControl;
                             if (!chkPesquisarPorProfissional.Checked.Equals(true))
@@ -187,10 +187,10 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 
                             break;
 
-                        case VersaoTISS.Versao_2_02_01:
-                        case VersaoTISS.Versao_2_02_02:
-                        case VersaoTISS.Versao_2_02_03:
-                        case VersaoTISS.Versao_2_02_06:
+                        case VersaoTISS.TISS_2_02_01:
+                        case VersaoTISS.TISS_2_02_02:
+                        case VersaoTISS.TISS_2_02_03:
+                        case VersaoTISS.TISS_2_02_06:
                         default:
                         _Preview RForm2 = new _Preview() { Text = this.Text };
                         XtraMasterRelatorioEntity RControl2;

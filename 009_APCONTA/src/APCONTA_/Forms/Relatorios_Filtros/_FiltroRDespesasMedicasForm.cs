@@ -74,11 +74,11 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 
             // Guide-type captions follow the active TISS version: the 2.02.03 descriptions, or the
             // 3.01.00 ones for any other version.
-            chkGuiasSADT.Text = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? TipoGuiaTISS.SADT.ToDescription() : TipoGuiaTISS_3_01_00.SADT.ToDescription();
-            chkGuiasCONSULTA.Text = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? TipoGuiaTISS.Consulta.ToDescription() : TipoGuiaTISS_3_01_00.Consulta.ToDescription();
-            chkGuiasHONORARIOINDIVIDUAL.Text = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? TipoGuiaTISS.Honorario.ToDescription() : TipoGuiaTISS_3_01_00.Honorario.ToDescription();
-            chkGuiasRESUMOINTERNACAO.Text = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? TipoGuiaTISS.ResumoInternacao.ToDescription() : TipoGuiaTISS_3_01_00.ResumoInternacao.ToDescription();
-            chkGuiasODONTOLOGIA.Text = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? TipoGuiaTISS.Odontologia.ToDescription() : TipoGuiaTISS_3_01_00.Odontologia.ToDescription();
+            chkGuiasSADT.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.SPSADT.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToDescription();
+            chkGuiasCONSULTA.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.Consulta.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.ToDescription();
+            chkGuiasHONORARIOINDIVIDUAL.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.HonorarioIndividual.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00.ToDescription();
+            chkGuiasRESUMOINTERNACAO.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.ResumoInternacao.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.ToDescription();
+            chkGuiasODONTOLOGIA.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.Odontologia.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToDescription();
 
         }
 
@@ -247,8 +247,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                 if (loteCurrent != null)
                 {
                     var sTipoLote = loteCurrent.sTipoLote;
-                    var sTipoGuiaSADT = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? TipoGuiaTISS.SADT.ToDescription() : TipoGuiaTISS_3_01_00.SADT.ToDescription();
-                    var sTipoGuiaMedica = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? TipoGuiaTISS.Consulta.ToDescription() : TipoGuiaTISS_3_01_00.Consulta.ToDescription();
+                    var sTipoGuiaSADT = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.SPSADT.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToDescription();
+                    var sTipoGuiaMedica = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.Consulta.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.ToDescription();
                     // Only SADT or Consulta lots allow the professional filter. Any other lot type
                     // unticks it and clears the council fields.
                     if (sTipoLote.Equals(sTipoGuiaSADT) || sTipoLote.Equals(sTipoGuiaMedica))
@@ -366,8 +366,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                         filtro.bPesquisarProfissional = chkPesquisarPorProfissional.Checked;
                         // On 2.02.03, UF and council come from profissionalCurrent, which only the
                         // search popup sets. Other versions read the lookup's Codigo.
-                        filtro.sUFProfissional = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? profissionalCurrent.sUFConselhoSigla : sUFConselhoSiglaExec.EditValue.ToString();
-                        filtro.sCodigoConselhoProfissional = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? profissionalCurrent.sConselhoSigla : ConselhoExecLookUp.EditValue.ToString();
+                        filtro.sUFProfissional = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? profissionalCurrent.sUFConselhoSigla : sUFConselhoSiglaExec.EditValue.ToString();
+                        filtro.sCodigoConselhoProfissional = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? profissionalCurrent.sConselhoSigla : ConselhoExecLookUp.EditValue.ToString();
                         filtro.sNumeroConselhoProfissional = sNumeroConselhoExec.Text;
                         filtro.sTipo = cmbTipoProfissional.Text;
                     }
@@ -389,7 +389,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                     XtraMasterRelatorioEntity relatorio;
                     // 2.02.03 gets its own report class, and every other version uses the 3.01.00
                     // one.
-                    if (_Globais.VersaoTiss.Equals(VersaoTISS._2_02_03))
+                    if (_Globais.VersaoTiss.Equals(VersaoTISS.TISS_2_02_03))
                         relatorio = new RDespesasMedicas_TISS_2_02_03(filtro);
                     else
                         relatorio = new RDespesasMedicas_TISS_3_01_00(filtro);
@@ -440,8 +440,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                     // On 2.02.03 the professional stores the council and UF term, while the
                     // lookups use Codigo, so the term is mapped to its code through the domain
                     // list. Other versions store the code directly.
-                    ConselhoExecLookUp.EditValue = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? ConselhoProfissional.GetLista().FirstOrDefault(x => x.Termo.Equals(profissionalCurrent.sConselhoSigla)).Codigo : profissionalCurrent.sConselhoSigla;
-                    sUFConselhoSiglaExec.EditValue = _Globais._sVersaoTISS.Equals(VersaoTISS._2_02_03.ToDescription()) ? UF.GetLista().FirstOrDefault(x => x.Termo.Equals(profissionalCurrent.sUFConselhoSigla)).Codigo : profissionalCurrent.sUFConselhoSigla;
+                    ConselhoExecLookUp.EditValue = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? ConselhoProfissional.GetLista().FirstOrDefault(x => x.Termo.Equals(profissionalCurrent.sConselhoSigla)).Codigo : profissionalCurrent.sConselhoSigla;
+                    sUFConselhoSiglaExec.EditValue = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? UF.GetLista().FirstOrDefault(x => x.Termo.Equals(profissionalCurrent.sUFConselhoSigla)).Codigo : profissionalCurrent.sUFConselhoSigla;
                 }
             });
         }

@@ -137,7 +137,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
             }
 
             // The council list source depends on the TISS version.
-            if (_Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()))
+            if (_Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()))
             {
                 DM_CONSELHO_PROFISSIONAL.DataSource = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPConselhoProfissional>().List();
             }
@@ -153,11 +153,11 @@ namespace APCONTA_.Forms.Relatorios_Filtros
             cmbTipoProfissional.Items.Add(TipoProfissional.Odontologico.ToDescription());
 
             // Captions follow the active version's claim-form type descriptions.
-            chkGuiasSADT.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()) ? TipoGuiaTISS.GuiaSP_SADT.ToDescription() : TipoGuiaTISS_3_01_00.GuiaSP_SADT.ToDescription();
-            chkGuiasCONSULTA.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()) ? TipoGuiaTISS.GuiaConsulta.ToDescription() : TipoGuiaTISS_3_01_00.GuiaConsulta.ToDescription();
-            chkGuiasHONORARIOINDIVIDUAL.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()) ? TipoGuiaTISS.GuiaHonorairio.ToDescription() : TipoGuiaTISS_3_01_00.GuiaHonorario.ToDescription();
-            chkGuiasRESUMOINTERNACAO.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()) ? TipoGuiaTISS.GuiaResumointernacao.ToDescription() : TipoGuiaTISS_3_01_00.GuiaResumoInternacao.ToDescription();
-            chkGuiasODONTOLOGIA.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()) ? TipoGuiaTISS.GuiaOdontologia.ToDescription() : TipoGuiaTISS_3_01_00.GuiaOdontologia.ToDescription();
+            chkGuiasSADT.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.SPSADT.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToDescription();
+            chkGuiasCONSULTA.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.Consulta.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.ToDescription();
+            chkGuiasHONORARIOINDIVIDUAL.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.HonorarioIndividual.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00.ToDescription();
+            chkGuiasRESUMOINTERNACAO.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.ResumoInternacao.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.ToDescription();
+            chkGuiasODONTOLOGIA.Text = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.Odontologia.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToDescription();
         }
         /// <summary>
         /// value true clears and disables the council fields; false only enables them. The type
@@ -289,8 +289,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                 if (loteCurrent != null)
                 {
                     var tipoGuia = loteCurrent.sTipoLote;
-                    var _283gui = _Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()) ? TipoGuiaTISS.GuiaSP_SADT.ToDescription() : TipoGuiaTISS_3_01_00.GuiaSP_SADT.ToDescription();
-                    var _284gui = _Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()) ? TipoGuiaTISS.GuiaConsulta.ToDescription() : TipoGuiaTISS_3_01_00.GuiaConsulta.ToDescription();
+                    var _283gui = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.SPSADT.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToDescription();
+                    var _284gui = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.Consulta.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.ToDescription();
 
                     // The lot type is compared with the version-specific descriptions. Only
                     // SP/SADT and consulta lots allow a professional filter.
@@ -405,7 +405,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                             // 2.02.03 takes UF and council from the professional picked in the
                             // popup, so a pick must have been made. Other versions read the
                             // lookups' codes.
-                            if (_Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()))
+                            if (_Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()))
                             {
                                 filtro.sUFProfissional = profissionalCurrent.sUFConselhoSigla;
                                 filtro.sCodigoConselhoProfissional = profissionalCurrent.sConselhoSigla;
@@ -440,7 +440,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                     XtraMasterRelatorioEntity report;
 
                     // Any version other than 2.02.03 gets the 3.01.00 report.
-                    if (_Globais.VersaoTiss.Equals(VersaoTISS.VersaoTISS02_02_03))
+                    if (_Globais.VersaoTiss.Equals(VersaoTISS.TISS_2_02_03))
                     {
                         report = new RGuiasDigitalizadas_TISS_2_02_03(filtro);
                     }
@@ -491,8 +491,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 
                     // For 2.02.03 the stored sigla is mapped to the lookup code by matching Termo.
                     // Other versions use the stored sigla as the value directly.
-                    ConselhoExecLookUpTISS_3_01_00.EditValue = _Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()) ? ConselhoProfissional.GetLista().FirstOrDefault(x => x.Termo.Equals(profissionalCurrent.sConselhoSigla)).Codigo : profissionalCurrent.sConselhoSigla;
-                    sUFConselhoSiglaExec.EditValue = _Globais._sVersaoTISS.Equals(VersaoTISS.VersaoTISS02_02_03.ToDescription()) ? UF.GetLista().FirstOrDefault(x => x.Termo.Equals(profissionalCurrent.sUFConselhoSigla)).Codigo : profissionalCurrent.sUFConselhoSigla;
+                    ConselhoExecLookUpTISS_3_01_00.EditValue = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? ConselhoProfissional.GetLista().FirstOrDefault(x => x.Termo.Equals(profissionalCurrent.sConselhoSigla)).Codigo : profissionalCurrent.sConselhoSigla;
+                    sUFConselhoSiglaExec.EditValue = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? UF.GetLista().FirstOrDefault(x => x.Termo.Equals(profissionalCurrent.sUFConselhoSigla)).Codigo : profissionalCurrent.sUFConselhoSigla;
 
                 }
             });

@@ -300,7 +300,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     // With no protocol-level denial code the appeal goes guide by guide
                     // (DemonstrativoAnalise). Otherwise the whole protocol is appealed under that
                     // code (ProtocoloTodos), and no guides are added.
-                    TipoRecurso tipo = string.IsNullOrEmpty(_historico.sCodigoGlosa) ? TipoRecurso.DemonstrativoAnalise : TipoRecurso.ProtocoloTodos;
+                    TipoRecurso tipo = string.IsNullOrEmpty(_historico.sCodigoGlosa) ? TipoRecurso.GUIAS : TipoRecurso.PROTOCOLO_GUIA;
                     recurso.sObjetivoRecurso = tipo.ToDescription();
 
                     recurso.sVersaoTISS = _Globais._sVersaoTISS;
@@ -323,11 +323,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     //DEMA_PROTOCOLO
                     switch (tipo)
                     {
-                        case TipoRecurso.ProtocoloTodos:
+                        case TipoRecurso.PROTOCOLO_GUIA:
                             recurso.sCodigoGlosaProtocolo = _historico.sCodigoGlosa;
                             break;
 
-                        case TipoRecurso.DemonstrativoAnalise:
+                        case TipoRecurso.GUIAS:
 
                             // Only guides with a denial on the guide itself, or on at least one of
                             // its procedures, are appealed.
@@ -347,7 +347,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                 // A guide with any guide-level denial is appealed as a whole, and
                                 // its procedure denials are then not listed. Otherwise each
                                 // procedure denial is appealed item by item.
-                                TipoRecursoGuia tipoGuia = guia.DEMA_GuiasGlosas.Count > 0 ? TipoRecursoGuia.Completa : TipoRecursoGuia.Procedimento;
+                                TipoRecursoGuia tipoGuia = guia.DEMA_GuiasGlosas.Count > 0 ? TipoRecursoGuia.Guia : TipoRecursoGuia.Procedimento;
 
                                 guiaRecurso.sObjetivoRecurso = tipoGuia.ToDescription();
 
@@ -379,7 +379,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                                         break;
 
-                                    case TipoRecursoGuia.Completa:
+                                    case TipoRecursoGuia.Guia:
                                         //DEMA_GUIAS_GLOSAS
                                         foreach (DEMA_GuiasGlosas glosa in guia.DEMA_GuiasGlosas)
                                         {

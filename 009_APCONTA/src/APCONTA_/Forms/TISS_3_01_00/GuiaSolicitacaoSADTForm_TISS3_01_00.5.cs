@@ -34,7 +34,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // Exact, case-sensitive match on the status stored for the request.
             if (GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00_P.sStatusSolicitacao == "CANCELADA")
             {
-                AtualizaStatusGuia(StatusSolicitacaoProcedimento.CANCELADA);
+                AtualizaStatusGuia(StatusSolicitacaoProcedimento.Cancelado);
 
                 // Refreshes the binding and every grid view so the new status and procedures
                 // appear without reopening the form.
@@ -48,8 +48,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
         private void AtualizarParametrosCabecalho()
         {
-            parametrosCabecalho.LoginWebService = _RI.GetParametro(TipoInformacaoParametro.LoginWebService, null) as string;
-            parametrosCabecalho.SenhaWebService = _RI.GetParametro(TipoInformacaoParametro.SenhaWebService, null) as string;
+            parametrosCabecalho.LoginWebService = _RI.GetParametro(TipoInformacaoParametro.LOGIN_WEBSERVICE, null) as string;
+            parametrosCabecalho.SenhaWebService = _RI.GetParametro(TipoInformacaoParametro.SENHA_WEBSERVICE, null) as string;
             // A missing or empty parameter turns authentication on. Otherwise it is on only when
             // the value is exactly "SIM", so "sim" or "NAO" turn it off.
             parametrosCabecalho.UsarAutenticacao = string.IsNullOrEmpty((_RI.GetParametro(TipoInformacaoParametro.UsarAutenticacaoWSGuias, null) as string)) ? true : (_RI.GetParametro(TipoInformacaoParametro.UsarAutenticacaoWSGuias, null) as string).Equals("SIM");

@@ -136,11 +136,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
             {
                 var chaveProxy = new System.Net.CredentialCache();
                 var credenciaisProxy = new System.Net.NetworkCredential();
-                credenciaisProxy.UserName = _RI.GetParametro(TipoInformacaoParametro.USUARIO_PROXY) as string;
-                credenciaisProxy.Password = _RI.GetParametro(TipoInformacaoParametro.SENHA_PROXY) as string;
-                credenciaisProxy.Domain = _RI.GetParametro(TipoInformacaoParametro.DOMINIO_PROXY) as string;
-                chaveProxy.Add("http://" + _RI.GetParametro(TipoInformacaoParametro.URL_PROXY)?.ToString(),
-                    Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PORTA_PROXY) as string), "Basic", credenciaisProxy);
+                credenciaisProxy.UserName = _RI.GetParametro(TipoInformacaoParametro.ProxyUsuario) as string;
+                credenciaisProxy.Password = _RI.GetParametro(TipoInformacaoParametro.ProxySenha) as string;
+                credenciaisProxy.Domain = _RI.GetParametro(TipoInformacaoParametro.ProxyDominio) as string;
+                chaveProxy.Add("http://" + _RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(),
+                    Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string), "Basic", credenciaisProxy);
 
                 _parametros30200.proxy = new WebProxy
                 {
@@ -186,14 +186,14 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 // field.
                 switch (_Globais.VersaoTiss)
                 {
-                    case VersaoTISS.VERSAO_3_02_00:
+                    case VersaoTISS.TISS_3_02_00:
                         Autorizacao30200 = new SituacaoAutorizacao();
 
                         clienteEnvio30200.SendWebServiceAndConvertTO(_parametros30200, ref Autorizacao30200);
 
                         break;
 
-                    case VersaoTISS.VERSAO_3_02_01:
+                    case VersaoTISS.TISS_3_02_01:
                         // Each version's client takes its own ParametrosSoap type, so the 3.02.00
                         // parameters are cloned into that version's type instead of being passed
                         // directly.
@@ -210,7 +210,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                         break;
 
-                    case VersaoTISS.VERSAO_3_02_02:
+                    case VersaoTISS.TISS_3_02_02:
                         var _parametros30202 = _RI.Clonar<FENTETIA
                            .Fendarix
                            .TISS_3_02_02
@@ -224,7 +224,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                         break;
 
-                    case VersaoTISS.VERSAO_3_03_00:
+                    case VersaoTISS.TISS_3_03_00:
                         var _parametros30300 = _RI.Clonar<FENTETIA
                            .Fendarix
                            .TISS_3_03_00

@@ -57,67 +57,67 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             // All clients are created up front, even though only one is used. The later branches
             // read each client's erro field, so every client must exist and not be null.
-            FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+            FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                 FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_02_00.autorizacaoProcedimentoWS> clienteEnvio30200 = new FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.TISS.TISS_3_02_00.autorizacaoProcedimentoWS> clienteEnvio30200 = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                     FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_3_02_00.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                 FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS> clienteEnvio30201 = new FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS> clienteEnvio30201 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                     FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+            FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                 FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_02_02.autorizacaoProcedimentoWS> clienteEnvio30202 = new FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.TISS.TISS_3_02_02.autorizacaoProcedimentoWS> clienteEnvio30202 = new FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                     FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_3_02_02.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+            FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                 FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_03_00.autorizacaoProcedimentoWS> clienteEnvio30300 = new FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.TISS.TISS_3_03_00.autorizacaoProcedimentoWS> clienteEnvio30300 = new FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                     FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_3_03_00.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_04_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+            FENTETIA.Fendarix.TISS_3_04_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                 FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_04_00.autorizacaoProcedimentoWS> clienteEnvio30400 = new FENTETIA.Fendarix.TISS_3_04_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.TISS.TISS_3_04_00.autorizacaoProcedimentoWS> clienteEnvio30400 = new FENTETIA.Fendarix.TISS_3_04_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                     FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_3_04_00.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_04_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+            FENTETIA.Fendarix.TISS_3_04_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                 FENTETIA.Fendarix.TISS_3_04_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_04_01.autorizacaoProcedimentoWS> clienteEnvio30401 = new FENTETIA.Fendarix.TISS_3_04_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.TISS.TISS_3_04_01.autorizacaoProcedimentoWS> clienteEnvio30401 = new FENTETIA.Fendarix.TISS_3_04_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                     FENTETIA.Fendarix.TISS_3_04_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_3_04_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_05_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+            FENTETIA.Fendarix.TISS_3_05_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                 FENTETIA.Fendarix.TISS_3_05_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_05_00.autorizacaoProcedimentoWS> clienteEnvio30500 = new FENTETIA.Fendarix.TISS_3_05_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.TISS.TISS_3_05_00.autorizacaoProcedimentoWS> clienteEnvio30500 = new FENTETIA.Fendarix.TISS_3_05_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                     FENTETIA.Fendarix.TISS_3_05_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_3_05_00.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_4_00_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+            FENTETIA.Fendarix.TISS_4_00_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                 FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_4_00_00.autorizacaoProcedimentoWS> clienteEnvio40000 = new FENTETIA.Fendarix.TISS_4_00_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.TISS.TISS_4_00_00.autorizacaoProcedimentoWS> clienteEnvio40000 = new FENTETIA.Fendarix.TISS_4_00_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                     FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_4_00_00.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_4_00_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+            FENTETIA.Fendarix.TISS_4_00_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                 FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_4_00_01.autorizacaoProcedimentoWS> clienteEnvio40001 = new FENTETIA.Fendarix.TISS_4_00_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.TISS.TISS_4_00_01.autorizacaoProcedimentoWS> clienteEnvio40001 = new FENTETIA.Fendarix.TISS_4_00_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                     FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_4_00_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_4_01_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+            FENTETIA.Fendarix.TISS_4_01_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                 FENTETIA.Fendarix.TISS_4_01_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_4_01_00.autorizacaoProcedimentoWS> clienteEnvio40100 = new FENTETIA.Fendarix.TISS_4_01_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.TISS.TISS_4_01_00.autorizacaoProcedimentoWS> clienteEnvio40100 = new FENTETIA.Fendarix.TISS_4_01_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
                     FENTETIA.Fendarix.TISS_4_01_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_4_01_00.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros = new FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap();
+            FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap();
             // The address starts empty and is only filled in inside the async work, just before
             // the switch sends the request.
             _parametros.enderecoWebService = "";
@@ -131,17 +131,17 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 NetworkCredential myNetworkCredentials = new NetworkCredential();
                 // Each credential value is read with "as string", so a parameter stored as a
                 // non-string ends up as null rather than throwing.
-                myNetworkCredentials.UserName = APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.vg_proxy_user,
+                myNetworkCredentials.UserName = APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.ProxyUsuario,
                     null) as string;
-                myNetworkCredentials.Password = APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.vg_proxy_password,
+                myNetworkCredentials.Password = APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.ProxySenha,
                     null) as string;
-                myNetworkCredentials.Domain = APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.vg_proxy_domain,
+                myNetworkCredentials.Domain = APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.ProxyDominio,
                     null) as string;
 
                 myCredentialCache.Add(
-                "http://" + APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.vg_proxy_endereco,
+                "http://" + APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.EnderecoProxy,
                         null)?.ToString(),
-                    Convert.ToInt32(APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.vg_proxy_porta,
+                    Convert.ToInt32(APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.PortaProxy,
                         null) as string),
                     "Basic", myNetworkCredentials);
 
@@ -187,65 +187,65 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                     switch (APCONTA_.Utils.RI._Globais.VersaoTiss)
                     {
-                        case Dominio.Utils.VersaoTISS._302:
+                        case Dominio.Utils.VersaoTISS.TISS_3_02_00:
                             retornoEnvio30200 = new FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoProcedimento.AutorizacaoProcedimento();
                             clienteEnvio30200.SendWebServiceAndConvertTO(_parametros, ref retornoEnvio30200);
                             break;
 
-                        case Dominio.Utils.VersaoTISS._302_8:
+                        case Dominio.Utils.VersaoTISS.TISS_3_02_01:
                             retornoEnvio30201 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
                             // Each client version has its own ParametrosSoap type. The shared
                             // 3.02.00 parameters, including address, XML, version tag and proxy,
                             // are cloned into that type so one setup serves every version.
-                            FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros3202 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3202 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30201.SendWebServiceAndConvertTO(_parametros3202, ref retornoEnvio30201);
                             break;
 
-                        case Dominio.Utils.VersaoTISS._302_9:
+                        case Dominio.Utils.VersaoTISS.TISS_3_02_02:
                             retornoEnvio30202 = new FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros3203 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3203 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30202.SendWebServiceAndConvertTO(_parametros3203, ref retornoEnvio30202);
                             break;
 
-                        case Dominio.Utils.VersaoTISS._303:
+                        case Dominio.Utils.VersaoTISS.TISS_3_03_00:
                             retornoEnvio30300 = new FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros3300 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3300 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30300.SendWebServiceAndConvertTO(_parametros3300, ref retornoEnvio30300);
                             break;
 
-                        case Dominio.Utils.VersaoTISS._304:
+                        case Dominio.Utils.VersaoTISS.TISS_3_04_00:
                             retornoEnvio30400 = new FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_3_04_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros3400 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_04_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            FENTETIA.Fendarix.TISS_3_04_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3400 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_04_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30400.SendWebServiceAndConvertTO(_parametros3400, ref retornoEnvio30400);
                             break;
 
-                        case Dominio.Utils.VersaoTISS._304_1:
+                        case Dominio.Utils.VersaoTISS.TISS_3_04_01:
                             retornoEnvio30401 = new FENTETIA.Fendarix.TISS_3_04_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_3_04_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros3401 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_04_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            FENTETIA.Fendarix.TISS_3_04_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3401 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_04_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30401.SendWebServiceAndConvertTO(_parametros3401, ref retornoEnvio30401);
                             break;
 
-                        case Dominio.Utils.VersaoTISS._305:
+                        case Dominio.Utils.VersaoTISS.TISS_3_05_00:
                             retornoEnvio30500 = new FENTETIA.Fendarix.TISS_3_05_00.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_3_05_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros3500 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_05_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            FENTETIA.Fendarix.TISS_3_05_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3500 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_05_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30500.SendWebServiceAndConvertTO(_parametros3500, ref retornoEnvio30500);
                             break;
 
-                        case Dominio.Utils.VersaoTISS._4_00_00:
+                        case Dominio.Utils.VersaoTISS.TISS_4_00_00:
                             retornoEnvio40000 = new FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_4_00_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros4000 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_4_00_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            FENTETIA.Fendarix.TISS_4_00_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros4000 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_4_00_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio40000.SendWebServiceAndConvertTO(_parametros4000, ref retornoEnvio40000);
                             break;
 
-                        case Dominio.Utils.VersaoTISS._4_00_01:
+                        case Dominio.Utils.VersaoTISS.TISS_4_00_01:
                             retornoEnvio40001 = new FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_4_00_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap _parametros4001 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_4_00_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            FENTETIA.Fendarix.TISS_4_00_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros4001 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_4_00_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio40001.SendWebServiceAndConvertTO(_parametros4001, ref retornoEnvio40001);
                             break;
 
                         // Version 3.01 sends nothing. All return objects stay null, so the chain
                         // below falls through to the final else.
-                        case Dominio.Utils.VersaoTISS._301:
+                        case Dominio.Utils.VersaoTISS.TISS_3_01_00:
                             break;
                     }
 

@@ -253,7 +253,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 int ID = (bsGuiaSolicitacaoProcedimentos.Current as GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00).iControleGSS;
                 var guiaStatus = BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().FindBy(t => t.iControleGSS.Equals(ID)).sStatusSolicitacao;
                 // The status is stored as text, so it is compared with the enum name.
-                if (guiaStatus != StatusSolicitacaoProcedimento.CANCELADA.ToString())
+                if (guiaStatus != StatusSolicitacaoProcedimento.Cancelado.ToString())
                 {
                     var guia = BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>()
                                                 .FindWithRelationship(t => t.iControleGSS == ID,
@@ -264,7 +264,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 else
                 {
                     XtraMessageBox.Show("Essa guia já foi cancelada!", "Atenção", MessageBoxButtons.OK);
-                    AtualizaStatusGuia(StatusSolicitacaoProcedimento.CANCELADA);
+                    AtualizaStatusGuia(StatusSolicitacaoProcedimento.Cancelado);
                     // The procedures are re-read for this guia, limited to the logged-in provider,
                     // so the grid shows the saved rows of the cancelled guia.
                     int IControleGSS = (bsGuiaSolicitacaoProcedimentos.Current as GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00).iControleGSS;
@@ -285,7 +285,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             {
                 if (guia.iControleGSS != 0)
                 {
-                    if (guia.sStatusSolicitacao.Equals(Dominio.Utils.StatusSolicitacaoProcedimento.PENDENTE.ToString()))
+                    if (guia.sStatusSolicitacao.Equals(Dominio.Utils.StatusSolicitacaoProcedimento.Pendente.ToString()))
                     {
                         // Only a saved guia (nonzero id) in PENDENTE status changes the button. In
                         // every other case its enabled state is left as it was.
@@ -371,14 +371,14 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     CredentialCache MyCredentialCache = new CredentialCache();
 
                     NetworkCredential MyNetworkCredentials = new NetworkCredential();
-                    MyNetworkCredentials.UserName = _RI.GetParametro(TipoInformacaoParametro.USER_PROXY) as string;
-                    MyNetworkCredentials.Password = _RI.GetParametro(TipoInformacaoParametro.PASS_PROXY) as string;
-                    MyNetworkCredentials.Domain = _RI.GetParametro(TipoInformacaoParametro.DOMAIN_PROXY) as string;
+                    MyNetworkCredentials.UserName = _RI.GetParametro(TipoInformacaoParametro.ProxyUsuario) as string;
+                    MyNetworkCredentials.Password = _RI.GetParametro(TipoInformacaoParametro.ProxySenha) as string;
+                    MyNetworkCredentials.Domain = _RI.GetParametro(TipoInformacaoParametro.ProxyDominio) as string;
 
-                    string uri = "http://" + _RI.GetParametro(TipoInformacaoParametro.HOST_PROXY)?.ToString();
+                    string uri = "http://" + _RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString();
                     // Convert.ToInt32 turns a null port string into 0 and throws FormatException
                     // on non-numeric text, which the surrounding handler catches.
-                    int porta = Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PORT_PROXY) as string);
+                    int porta = Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string);
 
                     // Credentials are registered for Basic authentication only, keyed on the
                     // configured proxy host and port.

@@ -54,7 +54,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                             // The global version decides which cast is tried. If the stored guide
                             // is not of that version, "as" yields null and the Convert method
                             // throws on its first member access.
-                            if (_Globais.VersaoTiss == VersaoTISS.t202)
+                            if (_Globais.VersaoTiss == VersaoTISS.TISS_2_02_03)
                             {
                                 GUIA_GCS_GuiaConsulta g = ConvertConsulta(guiaSolicitacao as GUIA_GSS_GuiaSolicitacaoSADT);
                                 this.SetRelatorio(typeof(TISS_2_02_03.Relatorios.RConsulta_TISS_2_02_03), ref preview, "Guia de Consulta", g);
@@ -66,7 +66,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                             }
                             break;
                         case "Guia de SADT":
-                            if (_Globais.VersaoTiss == VersaoTISS.t202)
+                            if (_Globais.VersaoTiss == VersaoTISS.TISS_2_02_03)
                             {
                                 GUIA_GSD_GuiaSADT g = ConvertSPSADT(guiaSolicitacao as GUIA_GSS_GuiaSolicitacaoSADT);
                                 this.SetRelatorio(typeof(TISS_2_02_03.Relatorios.RGuiaSPSADT_TISS_2_02_03), ref preview, "Guia SP/SADT", g);

@@ -247,7 +247,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// </summary>
         private void lueTipoRecursoGuia_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            if ((e.OldValue.ToString() == TipoRecursoGuia.Principal.ToDescription() && bsRecursoGlosa_Guia_Guia.Count > 0) ||
+            if ((e.OldValue.ToString() == TipoRecursoGuia.Guia.ToDescription() && bsRecursoGlosa_Guia_Guia.Count > 0) ||
                 (e.OldValue.ToString() == TipoRecursoGuia.Procedimento.ToDescription() && bsRecursoGlosa_Guia_Procedimentos.Count > 0))
             {
                 e.Cancel = (XtraMessageBox.Show("A alteração do Tipo de Recurso de Guia acarretará na perda de todos os dados já preenchidos para o Tipo: \"" + e.OldValue.ToString() + "\"." + Environment.NewLine + "Confirma alteração ?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No);
@@ -327,7 +327,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 // Turns the stored target description into the code the lookup editor uses: the
                 // protocol description becomes "1" and every other value becomes "2". This must
                 // happen before binding so the editor shows the right target.
-                RecursoGlosa.sObjetivoRecurso = (RecursoGlosa.sObjetivoRecurso == TipoRecurso.Protocolo.ToDescription()) ? "1" : "2";
+                RecursoGlosa.sObjetivoRecurso = (RecursoGlosa.sObjetivoRecurso == TipoRecurso.PROTOCOLO_GUIA.ToDescription()) ? "1" : "2";
                 
                 bsRecursoGlosa.DataSource = RecursoGlosa;
 
@@ -344,7 +344,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 // "Pendente de Envio". Any other situation shows the raw status.
                 if (!string.IsNullOrEmpty(situacao))
                 {
-                    if (situacao == SituacaoRecurso.Envio.ToDescription())
+                    if (situacao == SituacaoRecurso.Enviado.ToDescription())
                     {
                         if (!string.IsNullOrEmpty(RecursoGlosa.sProtocoloRecursado))
                             descStatus = status ?? "Enviado";
@@ -436,7 +436,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// </summary>
         private void TrocarTipoRecursoDaGuia()
         {
-            grupoRecursoGuia_Guia.Enabled = lueTipoRecursoGuia.EditValue.ToString().Equals(TipoRecursoGuia.Principal.ToDescription(), StringComparison.InvariantCultureIgnoreCase);
+            grupoRecursoGuia_Guia.Enabled = lueTipoRecursoGuia.EditValue.ToString().Equals(TipoRecursoGuia.Guia.ToDescription(), StringComparison.InvariantCultureIgnoreCase);
             grupoRecursoGuia_Procedimento.Enabled = lueTipoRecursoGuia.EditValue.ToString().Equals(TipoRecursoGuia.Procedimento.ToDescription(), StringComparison.InvariantCultureIgnoreCase);
         }
 

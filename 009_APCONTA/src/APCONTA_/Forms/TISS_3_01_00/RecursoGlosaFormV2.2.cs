@@ -242,22 +242,22 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                 switch (Utils.RI._Globais.VersaoTiss)
                 {
-                    case VersaoTISS.VersaoTiss_3_02_00:
+                    case VersaoTISS.TISS_3_02_00:
                         fendarix.SendWebServiceAndConvertTO(parametrosSoap, ref protocoloRecebimento);
                         break;
-                    case VersaoTISS.VersaoTiss_3_02_01:
+                    case VersaoTISS.TISS_3_02_01:
                         protocoloRecebimento_3_02_01 = new FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ProtocoloRecebimentoRecurso();
 
                         // Each newer client takes its own ParametrosSoap type, so the 3.02.00
                         // parameters are cloned into it.
                         fendarix_3_02_01.SendWebServiceAndConvertTO(Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimento_3_02_01);
                         break;
-                    case VersaoTISS.VersaoTiss_3_02_02:
+                    case VersaoTISS.TISS_3_02_02:
                         protocoloRecebimento_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_02.LoteRecursoGlosa.ProtocoloRecebimentoRecurso();
 
                         fendarix_3_02_02.SendWebServiceAndConvertTO(Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimento_3_02_02);
                         break;
-                    case VersaoTISS.VersaoTiss_3_03_00:
+                    case VersaoTISS.TISS_3_03_00:
                         protocoloRecebimento_3_03_00 = new FENTETIA.Fendarix.TISS_3_03_00.LoteRecursoGlosa.ProtocoloRecebimentoRecurso();
 
                         fendarix_3_03_00.SendWebServiceAndConvertTO(Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimento_3_03_00);

@@ -9,7 +9,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa;
-using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
+using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using FENTETIA.TISS.TISS_3_02_00;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
@@ -66,29 +66,29 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     parametrosSoap.enderecoWebService = _RI.GetParametro(TipoInformacaoParametro.TISS_ENDERECO_WEBSERVICE_CO) as string;
                     parametrosSoap.soapXMLEnvio = xml;
 
-                    FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, situacaoProtocoloRecursoWS> webService_3_02_00 = new FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, situacaoProtocoloRecursoWS>();
-                    FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS> webService_3_02_01 = new FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS>();
-                    FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_02.situacaoProtocoloRecursoWS> webService_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_02.situacaoProtocoloRecursoWS>();
-                    FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_03_00.situacaoProtocoloRecursoWS> webService_3_03_00 = new FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_03_00.situacaoProtocoloRecursoWS>();
+                    FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, situacaoProtocoloRecursoWS> webService_3_02_00 = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, situacaoProtocoloRecursoWS>();
+                    FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS> webService_3_02_01 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS>();
+                    FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_02.situacaoProtocoloRecursoWS> webService_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_02.situacaoProtocoloRecursoWS>();
+                    FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_03_00.situacaoProtocoloRecursoWS> webService_3_03_00 = new FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_03_00.situacaoProtocoloRecursoWS>();
 
                     switch (_Globais.VersaoTiss)
                     {
-                        case VersaoTISS.VERSAO_3_02_00:
+                        case VersaoTISS.TISS_3_02_00:
                             // For 3.02.00 the parameters are passed as they are; the other
                             // versions receive a clone converted to their own ParametrosSoap type.
                             webService_3_02_00.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(parametrosSoap, out situacaoProtocoloRecurso);
                             break;
-                        case VersaoTISS.VERSAO_3_02_01:
+                        case VersaoTISS.TISS_3_02_01:
                             situacaoProtocoloRecurso_301 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso();
-                            webService_3_02_01.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), out situacaoProtocoloRecurso_301);
+                            webService_3_02_01.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), out situacaoProtocoloRecurso_301);
                             break;
-                        case VersaoTISS.VERSAO_3_02_02:
+                        case VersaoTISS.TISS_3_02_02:
                             situacaoProtocoloRecurso_302 = new FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso();
-                            webService_3_02_02.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), out situacaoProtocoloRecurso_302);
+                            webService_3_02_02.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), out situacaoProtocoloRecurso_302);
                             break;
-                        case VersaoTISS.VERSAO_3_03_00:
+                        case VersaoTISS.TISS_3_03_00:
                             situacaoProtocoloRecurso_303 = new FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso();
-                            webService_3_03_00.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), out situacaoProtocoloRecurso_303);
+                            webService_3_03_00.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), out situacaoProtocoloRecurso_303);
                             break;
                     }
 
@@ -168,7 +168,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                         {
                                             switch (guia.TipoRecursoGuia)
                                             {
-                                                case TipoRecursoGuia.Completa:
+                                                case TipoRecursoGuia.Guia:
                                                     RespostaGuia guiaCompleta = guia.RespostaGuia;
 
                                                     // Matches the saved complete-form entry by provider

@@ -245,7 +245,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             switch ((Dominio.Utils.TipoRecursoGuia)Enum.Parse(typeof(Dominio.Utils.TipoRecursoGuia), guia.sObjetivoRecurso))
 	        {
-		        case Dominio.Utils.TipoRecursoGuia.PROCEDIMENTO:
+		        case Dominio.Utils.TipoRecursoGuia.Procedimento:
                     {
                         if (guia.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Count == 0)
                         {
@@ -280,7 +280,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                             break;
                         }
                     }
-		        case Dominio.Utils.TipoRecursoGuia.GUIA:
+		        case Dominio.Utils.TipoRecursoGuia.Guia:
                     {
                         // Verifica se o tipo de recurso de guia possui ao menos um recurso de guia informado.
                         if (guia.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00.Count == 0)

@@ -261,7 +261,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // passes.
             switch ((Dominio.Utils.TipoRecursoGuia)Enum.Parse(typeof(Dominio.Utils.TipoRecursoGuia), guia.sObjetivoRecurso))
             {
-                case Dominio.Utils.TipoRecursoGuia.Procedimentos:
+                case Dominio.Utils.TipoRecursoGuia.Procedimento:
                     if (guia.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Count == 0)
                     {
                         msgErro = "O Recurso de Guia da Guia de nº " + guia.sNumeroGuiaPrestador + " (nº guia prestador), foi marcada como Tipo de Recurso de Procedimento" + Environment.NewLine +

@@ -18,8 +18,8 @@ using System.Threading.Tasks;
 using Business.BusinessProcess;
 using Dominio.Utils.DTO;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
-using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
-using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP;
+using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
+using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP;
 using SolicitacaoDemonstrativoRetorno = FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno;
 
 namespace APCONTA_.Forms.TISS_3_01_00

@@ -19,8 +19,8 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
     using FENTETIA;
     using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
     using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno;
-    using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP;
-    using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
+    using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP;
+    using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
     using DemonstrativoRetorno_3_02 = FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
     using DemonstrativoRetorno_3_02_01 = FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
     using DemonstrativoRetorno_3_02_02 = FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
@@ -100,7 +100,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
             if (APCONTA_.Utils.RI.Bloqueio.VerificarBloqueio(APCONTA_.Utils.RI._Globais.OperadoraAtual.sCodFontePagadora, APCONTA_.Utils.RI._Globais.PrestadorLogado.sNumeroDocumento).Retorno) {
                 this.parametrosCabecalho.LoginWebService = APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.LOGIN_WEBSERVICE, null) as string;
                 this.parametrosCabecalho.SenhaWebService = APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.SENHA_WEBSERVICE, null) as string;
-                this.parametrosCabecalho.UsarAutenticacao = !string.IsNullOrEmpty(APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.USA_AUTENTICACAO, null) as string) ? (APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.USA_AUTENTICACAO, null) as string).Equals("SIM", StringComparison.InvariantCultureIgnoreCase) : false;
+                this.parametrosCabecalho.UsarAutenticacao = !string.IsNullOrEmpty(APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.USAR_AUTENTICACAO, null) as string) ? (APCONTA_.Utils.RI._RI.GetParametro(TipoInformacaoParametro.USAR_AUTENTICACAO, null) as string).Equals("SIM", StringComparison.InvariantCultureIgnoreCase) : false;
 
                 APCONTA_.Utils.RI.Tratamento.ExecuteWithTryCath(() => {
                     switch (this.tipoDemonstrativo) {
@@ -309,9 +309,9 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                     }
 
                     WebServiceSOAPclient<ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_00.demonstrativoRetornoWS> _webServiceRetorno_3_02 = new WebServiceSOAPclient<ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_00.demonstrativoRetornoWS>();
-                    FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS> _webServiceRetorno_3_02_01 = new FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS>();
-                    FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_02.demonstrativoRetornoWS> _webServiceRetorno_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_02.demonstrativoRetornoWS>();
-                    FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_03_00.demonstrativoRetornoWS> _webServiceRetorno_3_03 = new FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_03_00.demonstrativoRetornoWS>();
+                    FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS> _webServiceRetorno_3_02_01 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS>();
+                    FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_02.demonstrativoRetornoWS> _webServiceRetorno_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_02.demonstrativoRetornoWS>();
+                    FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_03_00.demonstrativoRetornoWS> _webServiceRetorno_3_03 = new FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_03_00.demonstrativoRetornoWS>();
 
                     DemonstrativoRetorno_3_02 _retorno_3_02 = new DemonstrativoRetorno_3_02();
                     DemonstrativoRetorno_3_02_01 _retorno_3_02_01 = null;
@@ -321,23 +321,23 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                     this.Async.SetItemVisible(this.btnBuscarDemonstrativo, false);
 
                     switch (APCONTA_.Utils.RI._Globais.VersaoTiss) {
-                        case VersaoTISS.VERSAO_3_02_00:
+                        case VersaoTISS.TISS_3_02_00:
                             _webServiceRetorno_3_02.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_02>(_parametrosSoap, ref _retorno_3_02);
                             break;
 
-                        case VersaoTISS.VERSAO_3_02_01:
+                        case VersaoTISS.TISS_3_02_01:
                             _retorno_3_02_01 = new DemonstrativoRetorno_3_02_01();
-                            _webServiceRetorno_3_02_01.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_02_01>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_02_01);
+                            _webServiceRetorno_3_02_01.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_02_01>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_02_01);
                             break;
 
-                        case VersaoTISS.VERSAO_3_02_02:
+                        case VersaoTISS.TISS_3_02_02:
                             _retorno_3_02_02 = new DemonstrativoRetorno_3_02_02();
-                            _webServiceRetorno_3_02_02.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_02_02>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_02_02);
+                            _webServiceRetorno_3_02_02.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_02_02>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_02_02);
                             break;
 
-                        case VersaoTISS.VERSAO_3_03:
+                        case VersaoTISS.TISS_3_03_00:
                             _retorno_3_03 = new DemonstrativoRetorno_3_03();
-                            _webServiceRetorno_3_03.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_03>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_03);
+                            _webServiceRetorno_3_03.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_03>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_03);
                             break;
                     }
 

@@ -27,13 +27,13 @@ namespace APCONTA_.Utils.RI
                 {
                     var credenciais = new CredentialCache();
                     var networkCredential = new NetworkCredential();
-                    networkCredential.UserName = _RI.GetParametro(TipoInformacaoParametro.Proxy_User) as string;
-                    networkCredential.Password = _RI.GetParametro(TipoInformacaoParametro.Proxy_Senha) as string;
-                    networkCredential.Domain = _RI.GetParametro(TipoInformacaoParametro.Proxy_Dominio) as string;
+                    networkCredential.UserName = _RI.GetParametro(TipoInformacaoParametro.ProxyUsuario) as string;
+                    networkCredential.Password = _RI.GetParametro(TipoInformacaoParametro.ProxySenha) as string;
+                    networkCredential.Domain = _RI.GetParametro(TipoInformacaoParametro.ProxyDominio) as string;
 
                     credenciais.Add(
-                        ("http://" + _RI.GetParametro(TipoInformacaoParametro.Proxy_Servidor)?.ToString()),
-                        Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.Proxy_Porta) as string),
+                        ("http://" + _RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString()),
+                        Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string),
                         "Basic", networkCredential);
 
 

@@ -155,7 +155,7 @@ namespace APCONTA_.Utils.RI
         {
             SqlConnection connection = new SqlConnection("Data Source=(local)\\SRV_TSW_STARTISS;User ID=sa;Password=<DB_PASSWORD>;Connection Timeout=20");
 
-            ServerConnection ServerConnenction = new ServerConnection(connection);
+            ServerConnection ServerConnenction = new ServerConnection(new Microsoft.Data.SqlClient.SqlConnection(connection.ConnectionString));
             Server server = new Server(ServerConnenction);
             server.ConnectionContext.ExecuteNonQuery(script);
         }

@@ -31,14 +31,14 @@ namespace APCONTA_.Utils.RI
 
                 switch (_tipoArquitetura)
                 {
-                    case SystemArchitecture.By86:
+                    case SystemArchitecture.X86:
                         foreach (var item in dllsBiometriax86)
                         {
                             var file = new FileInfo(item);
                             file.CopyTo(dir + "\\" + file.Name, true);
                         }
                         break;
-                    case SystemArchitecture.By64:
+                    case SystemArchitecture.X64:
                         foreach (var item in dllsBiometriax64)
                         {
                             var file = new FileInfo(item);

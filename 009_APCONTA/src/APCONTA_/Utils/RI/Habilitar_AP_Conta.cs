@@ -8,7 +8,6 @@ using RotinasExternas;
 using GerapWeb_Model;
 
 
-using Atualizador_Startiss_FW;
 
 namespace APCONTA_.Utils.RI
 {

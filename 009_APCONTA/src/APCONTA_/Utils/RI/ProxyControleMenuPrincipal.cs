@@ -1,5 +1,4 @@
 using APCONTA_.Forms;
-using Atualizador_Startiss_FW;
 using Dominio.Utils;
 namespace APCONTA_.Utils.RI
 {

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using Business.BusinessProcess;
 
 using DevExpress.XtraBars.Docking2010.Views.Tabbed;
+using DevExpress.XtraEditors.DXErrorProvider;
 
 using Dominio.Models;
 using Dominio.Utils;
@@ -18,8 +19,8 @@ namespace APCONTA_.Utils.RI
 {
     /// <summary>
     /// The program's static helper (written from its callers): tabs of the main menu, the provider's
-    /// parameters, the messages of Mensagens.resx, the MD5 of a text, the backup worker and the
-    /// application settings.
+    /// parameters, the messages of Mensagens.resx, the professionals in TISS 3.02.00 codes, the MD5
+    /// of a text, the backup worker and the application settings.
     /// </summary>
     public static class _RI
     {
@@ -70,23 +71,25 @@ namespace APCONTA_.Utils.RI
 
         /// <summary>
         /// The value of the logged provider's parameter (TSW_PTP_PrestadoresParametros) named after
-        /// <paramref name="tipo"/>: the row of the current TISS version first, else a row without
-        /// version, else any row of that name; null when there is none.
+        /// <paramref name="tipo"/>. With <paramref name="versao"/> the row of that TISS version (its
+        /// sVersaoTISS holds the version's description); without it the row of the current TISS
+        /// version first, else a row without version, else any row of that name. Null when none.
         /// </summary>
-        public static object GetParametro(TipoInformacaoParametro tipo)
+        public static object GetParametro(TipoInformacaoParametro tipo, VersaoTISS? versao = null)
         {
             if (_Globais.PrestadorLogado == null) return null;
+            if (versao.HasValue) return GetParametroURL(tipo, versao.Value);
 
             int iControlePRT = _Globais.PrestadorLogado.iControlePRT;
             string nome = tipo.ToString();
-            string versao = _Globais._sVersaoTISS;
+            string versaoAtual = _Globais._sVersaoTISS;
 
             List<TSW_PTP_PrestadoresParametros> parametros = BPMasterManter.Using<BPPrestadoresParametros>()
                 .List(t => t.iControlePRT == iControlePRT && t.sNomeParametro == nome);
             if (parametros == null || parametros.Count == 0) return null;
 
             TSW_PTP_PrestadoresParametros parametro =
-                parametros.FirstOrDefault(t => !string.IsNullOrEmpty(t.sVersaoTISS) && t.sVersaoTISS.Equals(versao))
+                parametros.FirstOrDefault(t => !string.IsNullOrEmpty(t.sVersaoTISS) && t.sVersaoTISS.Equals(versaoAtual))
                 ?? parametros.FirstOrDefault(t => string.IsNullOrEmpty(t.sVersaoTISS))
                 ?? parametros.First();
             return parametro.sValorParametro;
@@ -119,6 +122,43 @@ namespace APCONTA_.Utils.RI
         public static Dictionary<string, string> EnderecosWebServicesElegibilidade = new Dictionary<string, string>();
         public static Dictionary<string, string> EnderecosWebServicesStatusAutorizacao = new Dictionary<string, string>();
         public static Dictionary<string, string> EnderecosWebServicesSolicitacaoProcedimentos = new Dictionary<string, string>();
+
+        /// <summary>Shows an information message.</summary>
+        public static void MensagemInformacao(string mensagem, string titulo)
+        {
+            DevExpress.XtraEditors.XtraMessageBox.Show(mensagem, titulo, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        /// <summary>Clears the error marks the validation provider shows on its fields.</summary>
+        public static void LimparErros(ref DXValidationProvider validationProvider)
+        {
+            foreach (Control campo in validationProvider.GetInvalidControls())
+                validationProvider.RemoveControlError(campo);
+        }
+
+        /// <summary>
+        /// The professionals with their council and council UF converted to the TISS 3.02.00 domain
+        /// codes (CRM -> 06, SP -> 35, as FENTETIA's ConselhoProfissional/UF tables hold them); rows
+        /// still holding a sigla are converted and saved.
+        /// </summary>
+        public static List<TSW_PRF_Profissionais> GetListaProfissionaisConvertidosTISS()
+        {
+            List<FENTETIA.Fendarix.TISS_3_02_00.Comuns.Dominio> conselhos = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista();
+            List<FENTETIA.Fendarix.TISS_3_02_00.Comuns.Dominio> ufs = FENTETIA.Fendarix.TISS_3_02_00.Dominios.UF.GetLista();
+
+            List<TSW_PRF_Profissionais> profissionais = BPMasterManter.Using<BPProfissionais>().List();
+            foreach (TSW_PRF_Profissionais profissional in profissionais)
+            {
+                var conselho = conselhos.FirstOrDefault(c => c.Termo.Equals(profissional.sConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
+                var uf = ufs.FirstOrDefault(c => c.Termo.Equals(profissional.sUFConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
+                if (conselho == null && uf == null) continue;
+
+                if (conselho != null) profissional.sConselhoSigla = conselho.Codigo;
+                if (uf != null) profissional.sUFConselhoSigla = uf.Codigo;
+                BPMasterManter.Using<BPProfissionais>().Update(profissional);
+            }
+            return profissionais;
+        }
 
         /// <summary>MD5 of the text, as 32 upper-case hex digits (the web-service password hash).</summary>
         public static string GeraHashMD5(string texto)

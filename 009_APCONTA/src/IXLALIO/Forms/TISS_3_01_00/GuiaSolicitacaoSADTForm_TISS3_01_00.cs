@@ -299,7 +299,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 SequencialTransacao = "1",
                 LoginWebService = _RI.GetParametro(TipoInformacaoParametro.LOGINSERVICOS) as string,
                 SenhaWebService = _RI.GetParametro(TipoInformacaoParametro.SENHASERVICOS) as string,
-                UsarAutenticacao = string.IsNullOrEmpty(_RI.GetParametro(TipoInformacaoParametro.USARAUTENTICACAO) as string) ? true : (_RI.GetParametro(TipoInformacaoParametro.USARAUTENTICACAO) as string).Equals("SIM"),
+                UsarAutenticacao = string.IsNullOrEmpty(_RI.GetParametro(TipoInformacaoParametro.USAR_AUTENTICACAO) as string) ? true : (_RI.GetParametro(TipoInformacaoParametro.USAR_AUTENTICACAO) as string).Equals("SIM"),
                 VersaoTISS = _Globais._sVersaoTISS
             };
 

@@ -4,8 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using Dominio.Utils;
 using _Modelo = Dominio.Models;
-using TemprotempWebService = FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
-using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP;
+using TemprotempWebService = FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
+using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using System.Data.Entity;
@@ -21,10 +21,10 @@ using APCONTA_.Utils.Tiss;
 using DevExpress.XtraPdfViewer;
 using APCONTA_.Forms.TISS_3_01_00;
 using _Tiss3_02_01 = FENTETIA.Fendarix.TISS_3_02_01;
-using FENTETIA.Fendarix.TISS_3_02_01.TEMPRO_TISS_SOAP;
+using FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP;
 using FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa;
 using _Tiss300 = FENTETIA.Fendarix.TISS_3_02_00;
-using FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.Utils;
+using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {
@@ -64,22 +64,22 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 parametrosSoap.enderecoWebService = Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.EnderecoWSRecursoGlosa_TISS) as String;
                 parametrosSoap.soapXMLEnvio = xmlRecurso;
 
-                var soap = new FENTETIA.Fendarix.TISS_3_02_00.TEMPRO_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_00.protocoloRecebimentoRecursoWS>();
-                var soapComponente = new _Tiss3_02_01.TEMPRO_TISS_SOAP.WebServiceSOAPclient<_Tiss3_02_01.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoRecursoWS>();
+                var soap = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_00.protocoloRecebimentoRecursoWS>();
+                var soapComponente = new _Tiss3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<_Tiss3_02_01.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoRecursoWS>();
 
 
                 // Any version other than these two sends nothing. The checks below then run on the
                 // newly built 3.02.00 protocol object.
                 switch (Utils.RI._Globais.VersaoTiss)
                 {
-                    case VersaoTISS.V_3_02_00:
+                    case VersaoTISS.TISS_3_02_00:
                         soap.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_00.LoteRecursoGlosa.ProtocoloRecebimentoRecurso>(parametrosSoap, ref protocoloRecebimentoRecurso);
                         break;
-                    case VersaoTISS.V_3_02_01:
+                    case VersaoTISS.TISS_3_02_01:
                         protocoloRecebimentoRecSetada = new _Tiss3_02_01.LoteRecursoGlosa.ProtocoloRecebimentoRecurso();
                         // The 3.02.01 client takes the ParametrosSoap type from its own namespace,
                         // so the parameters are converted with Clonar before the call.
-                        soapComponente.SendWebServiceAndConvertTO<_Tiss3_02_01.LoteRecursoGlosa.ProtocoloRecebimentoRecurso>(Utils.RI._RI.Clonar<_Tiss3_02_01.TEMPRO_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimentoRecSetada);
+                        soapComponente.SendWebServiceAndConvertTO<_Tiss3_02_01.LoteRecursoGlosa.ProtocoloRecebimentoRecurso>(Utils.RI._RI.Clonar<_Tiss3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimentoRecSetada);
                         break;
                     default:
                         break;

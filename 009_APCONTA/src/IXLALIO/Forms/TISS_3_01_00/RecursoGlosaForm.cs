@@ -124,7 +124,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                 // Convert.ToInt32 throws if the port parameter is not numeric; a null port becomes
                 // 0.
-                cc.Add(@"http://" + _RI.GetParametro(TipoInformacaoParametro.ProxyEndereco)?.ToString(), Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.ProxyPorta) as string), "Basic", nc);
+                cc.Add(@"http://" + _RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string), "Basic", nc);
 
                 // The WebProxy is given only the credential cache, with no address set on the
                 // proxy object itself.
@@ -153,7 +153,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 #region METODO
                 {
                     _parametros.tissWebService = ConfiguracaoServicos.BuscarTipoWebservice();
-                    _parametros.enderecoWebService = _RI.GetParametro(TipoInformacaoParametro.EnderecoWebservice) as string;
+                    _parametros.enderecoWebService = _RI.GetParametro(TipoInformacaoParametro.UrlWebService) as string;
                     _parametros.soapXMLEnvio = xmlRecurso;
 
                     // Both clients are created up front because the error check after the switch
@@ -162,10 +162,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     var _soapClient_302 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS>();
                     switch (_Globais.VersaoTiss)
                     {
-                        case VersaoTISS.TISS_302:
+                        case VersaoTISS.TISS_3_02_00:
                             _soapClient.SendWebServiceAndConvertTO(_parametros, ref TISSResult);
                             break;
-                        case VersaoTISS.TISS_302_01:
+                        case VersaoTISS.TISS_3_02_01:
                             TISSResult_302 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso();
                             // The 3.02.01 client takes its own ParametrosSoap type, so the
                             // parameters are cloned into it rather than passed directly.

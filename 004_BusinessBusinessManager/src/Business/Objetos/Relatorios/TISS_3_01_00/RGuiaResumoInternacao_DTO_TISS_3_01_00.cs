@@ -59,5 +59,8 @@ namespace Business.Objetos.Relatorios.TISS_3_01_00
         public List<RGuiaResumoInternacao_Procedimentos_DTO_TISS_3_01_00> GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00 { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
+        public List<GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00> GUIA_GRIN_GuiaResumoInternacao_Declaracoes_OBITO_TISS_3_01_00 { get; set; }
+        public string sNumeroDeclaracoesNascidosVivos { get; set; }
+        public decimal? TotalDespesas { get; set; }
     }
 }

@@ -63,5 +63,10 @@ namespace Business.Objetos.Relatorios.TISS_3_01_00
         public List<RGuiaSADT_Procedimentos_DTO_TISS_3_01_00> GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00 { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
+        public string sDescricaoTipoConsulta { get; set; }
+        public string sDescricaoTipoAtendimento { get; set; }
+        public string sDescricaoMotivoEncerramento { get; set; }
+        public string sDescricaoIndicacaoAcidente { get; set; }
+        public decimal? TotalDespesas { get; set; }
     }
 }

@@ -181,7 +181,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
             Info();
 
             //Consulta
-            if (IsCheckedTipoLote(TipoGuiaTISS.ItemGuiaConsulta.ToDescription()))
+            if (IsCheckedTipoLote(TipoGuiaTISS.Consulta.ToDescription()))
             {
                 foreach (var guia in BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().GetFilterResult(MontarFiltrosGuia(TipoGuiaAbreviado.GCS)))
                 {
@@ -193,7 +193,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
             }
 
             //SP-SADT
-            if (IsCheckedTipoLote(TipoGuiaTISS.ItemGuiaSPSADT.ToDescription()))
+            if (IsCheckedTipoLote(TipoGuiaTISS.SPSADT.ToDescription()))
             {
                 foreach (var guia in BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().GetFilterResult(MontarFiltrosGuia(TipoGuiaAbreviado.GSD)))
                 {
@@ -203,7 +203,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
             }
 
             //Internacao
-            if (IsCheckedTipoLote(TipoGuiaTISS.ItemGuiaInternacao.ToDescription()))
+            if (IsCheckedTipoLote(TipoGuiaTISS.ResumoInternacao.ToDescription()))
             {
                 foreach (var guia in BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().GetFilterResult(MontarFiltrosGuia(TipoGuiaAbreviado.GRI)))
                 {
@@ -213,7 +213,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
             }
 			
 			//Honorarios
-            if (IsCheckedTipoLote(TipoGuiaTISS.ItemGuiaHonorario.ToDescription()))
+            if (IsCheckedTipoLote(TipoGuiaTISS.HonorarioIndividual.ToDescription()))
             {
                 foreach (var guia in BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().GetFilterResult(MontarFiltrosGuia(TipoGuiaAbreviado.GHI)))
                 {
@@ -223,7 +223,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
             }
 			
 			//Odontologia
-            if (IsCheckedTipoLote(TipoGuiaTISS.ItemGuiaODONTOLOGIA.ToDescription()))
+            if (IsCheckedTipoLote(TipoGuiaTISS.Odontologia.ToDescription()))
             {
                 foreach (var guia in BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().GetFilterResult(MontarFiltrosGuia(TipoGuiaAbreviado.GO)))
                 {
@@ -254,9 +254,9 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
 
                 // The batch type text picks the single form type queried for the batch. A type
                 // matching no case adds nothing for that batch.
-                switch (TipoGuiaTISS.ItemGuiaConsulta.GetItem<TipoGuiaTISS>(lote.sTipoLote, "Dominio"))
+                switch (TipoGuiaTISS.Consulta.GetItem<TipoGuiaTISS>(lote.sTipoLote, "Dominio"))
                 {
-                    case TipoGuiaTISS.ItemGuiaConsulta:
+                    case TipoGuiaTISS.Consulta:
                         foreach (var guia in BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().GetFilterResult(MontarFiltrosGuia(TipoGuiaAbreviado.GCS)))
                         {
                             var guiaCurrent = BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().FindWithRelationship(x => x.iControleGCS == guia.iControleGCS, x => x.GUIA_LTG_LotesGuias);
@@ -264,7 +264,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
                         }
                         break;
 
-                    case TipoGuiaTISS.ItemGuiaSPSADT:
+                    case TipoGuiaTISS.SPSADT:
                         foreach (var guia in BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().GetFilterResult(MontarFiltrosGuia(TipoGuiaAbreviado.GSD)))
                         {
                             var guiaCurrent = BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().FindWithRelationship(x => x.iControleGSD == guia.iControleGSD, x => x.GUIA_LTG_LotesGuias);
@@ -272,7 +272,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
                         }
                         break;
 
-                    case TipoGuiaTISS.ItemGuiaInternacao:
+                    case TipoGuiaTISS.ResumoInternacao:
                         foreach (var guia in BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().GetFilterResult(MontarFiltrosGuia(TipoGuiaAbreviado.GRI)))
                         {
                             var guiaCurrent = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().FindWithRelationship(x => x.iControleGRI == guia.iControleGRI, x => x.GUIA_LTG_LotesGuias);
@@ -280,7 +280,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
                         }
                         break;
 
-                    case TipoGuiaTISS.ItemGuiaHonorario:
+                    case TipoGuiaTISS.HonorarioIndividual:
                         foreach (var guia in BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().GetFilterResult(MontarFiltrosGuia(TipoGuiaAbreviado.GHI)))
                         {
                             var guiaCurrent = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().FindWithRelationship(x => x.iControleGHI == guia.iControleGHI, x => x.GUIA_LTG_LotesGuias);
@@ -288,7 +288,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
                         }
                         break;
 
-                    case TipoGuiaTISS.ItemGuiaODONTOLOGIA:
+                    case TipoGuiaTISS.Odontologia:
                         foreach (var guia in BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().GetFilterResult(MontarFiltrosGuia(TipoGuiaAbreviado.GO)))
                         {
                             var guiaCurrent = BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().FindWithRelationship(x => x.iControleGO == guia.iControleGO, x => x.GUIA_LTG_LotesGuias);
@@ -318,7 +318,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
             guia.iControleGuia = guiaCurrent.iControleGCS;
             guia.sNumeroGuiaPrestador = guiaCurrent.sNumeroGuiaPrestador;
             guiaCurrent.sNomePlano = guiaCurrent.sNomePlano;
-            guia.sTipoGuia = TipoGuiaTISS.ItemGuiaConsulta.ToDescription();
+            guia.sTipoGuia = TipoGuiaTISS.Consulta.ToDescription();
             // A missing batch number converts to 0, which the "{0:#}" column format prints as
             // blank.
             guia.iNumeroLote = Convert.ToInt32(guiaCurrent.iNumeroLote);
@@ -349,7 +349,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
             }
             guia.sNumeroGuiaPrestador = guiaCurrent.sNumeroGuiaPrestador;
             guia.sNomePlano = guiaCurrent.sNomePlano;
-            guia.sTipoGuia = TipoGuiaTISS.ItemGuiaInternacao.ToDescription();
+            guia.sTipoGuia = TipoGuiaTISS.ResumoInternacao.ToDescription();
             guia.iNumeroLote = Convert.ToInt32(guiaCurrent.iNumeroLote);
             guia.sSituacao = guiaCurrent.GUIA_LTG_LotesGuias != null ? guiaCurrent.GUIA_LTG_LotesGuias.sSituacaoLote : string.Empty;
 
@@ -379,7 +379,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
             }
             guia.sNumeroGuiaPrestador = guiaCurrent.sNumeroGuiaPrestador;
             guia.sNomePlano = guiaCurrent.sNomePlano;
-            guia.sTipoGuia = TipoGuiaTISS.ItemGuiaSPSADT.ToDescription();
+            guia.sTipoGuia = TipoGuiaTISS.SPSADT.ToDescription();
             guia.iNumeroLote = Convert.ToInt32(guiaCurrent.iNumeroLote);
             guia.sSituacao = guiaCurrent.GUIA_LTG_LotesGuias != null ? guiaCurrent.GUIA_LTG_LotesGuias.sSituacaoLote : string.Empty;
 
@@ -409,7 +409,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
             }
             guia.sNumeroGuiaPrestador = guiaCurrent.sNumeroGuiaPrestador;
             guia.sNomePlano = guiaCurrent.sNomePlano;
-            guia.sTipoGuia = TipoGuiaTISS.ItemGuiaODONTOLOGIA.ToDescription();
+            guia.sTipoGuia = TipoGuiaTISS.Odontologia.ToDescription();
             guia.iNumeroLote = Convert.ToInt32(guiaCurrent.iNumeroLote);
             guia.sSituacao = guiaCurrent.GUIA_LTG_LotesGuias != null ? guiaCurrent.GUIA_LTG_LotesGuias.sSituacaoLote : string.Empty;
 
@@ -434,7 +434,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.relatorios
             }
             guia.sNumeroGuiaPrestador = guiaCurrent.sNumeroGuiaPrestador;
             guia.sNomePlano = guiaCurrent.sNomePlano;
-            guia.sTipoGuia = TipoGuiaTISS.ItemGuiaHonorario.ToDescription();
+            guia.sTipoGuia = TipoGuiaTISS.HonorarioIndividual.ToDescription();
             guia.iNumeroLote = Convert.ToInt32(guiaCurrent.iNumeroLote);
             guia.sSituacao = guiaCurrent.GUIA_LTG_LotesGuias != null ? guiaCurrent.GUIA_LTG_LotesGuias.sSituacaoLote : string.Empty;
 

@@ -559,7 +559,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         {
             List<FilterDTO> filters = new List<FilterDTO>();
             filters.Add(new FilterDTO("iControlePRT", "=", _Globais.PrestadorLogado.iControlePRT, "AND"));
-            if (_Globais.VersaoTiss != Dominio.Utils.VersaoTISS._2_02_03)
+            if (_Globais.VersaoTiss != Dominio.Utils.VersaoTISS.TISS_2_02_03)
                 filters.Add(new FilterDTO("sVersaoTISS", "=", _Globais._sVersaoTISS, "AND"));
             if (filtroDespesasMedicas.iNumeroLote != -1)
                 filters.Add(new FilterDTO("iNumeroLote", "=", filtroDespesasMedicas.iNumeroLote, "AND"));

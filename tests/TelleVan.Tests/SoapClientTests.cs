@@ -1,0 +1,171 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using System.Xml.Serialization;
+using TelleVan;
+using WS_TISSV2_02_03;
+using WS_TISSV2_02_03.tissSolicitaStatusAutorizacao;
+using Xunit;
+
+namespace TelleVan.Tests
+{
+    /// <summary>
+    /// 012's SOAP client against an operadora answering on 127.0.0.1 (an HttpListener in the test).
+    /// The client is a WinForms control and shows a window: run under xvfb-run.
+    /// </summary>
+    public class SoapClientTests
+    {
+        const string Tns = "http://www.ans.gov.br/tiss/ws/tipos/tissSolicitacaoStatusAutorizacao/v20203";
+        static readonly Encoding Latin1 = Encoding.GetEncoding("ISO-8859-1");
+
+        static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        static ws_solicitacaoStatusAutorizacao Solicitacao(string sequencial)
+        {
+            return new ws_solicitacaoStatusAutorizacao
+            {
+                cabecalho = new cabecalhoTransacao
+                {
+                    identificacaoTransacao = new cabecalhoTransacaoIdentificacaoTransacao
+                    {
+                        tipoTransacao = st_tipoTransacao.SOLICITA_STATUS_AUTORIZACAO,
+                        sequencialTransacao = sequencial,
+                        dataRegistroTransacao = DateTime.Today,
+                        horaRegistroTransacao = DateTime.Now
+                    }
+                }
+            };
+        }
+
+        /// <summary>
+        /// The operadora: reads the SOAP request, and answers the situação da autorização whose
+        /// cabeçalho carries the request's sequencial; hands the request text to the test.
+        /// </summary>
+        static Thread Operadora(HttpListener listener, Action<string> recebido)
+        {
+            var t = new Thread(() =>
+            {
+                HttpListenerContext ctx = listener.GetContext();
+                string pedido;
+                using (var r = new StreamReader(ctx.Request.InputStream, Latin1)) pedido = r.ReadToEnd();
+                recebido(pedido);
+                var doc = new XmlDocument();
+                doc.LoadXml(pedido);
+                string sequencial = doc.SelectSingleNode("//*[local-name()='sequencialTransacao']").InnerText;
+
+                var resposta = new ws_situacaoAutorizacao
+                {
+                    cabecalho = new cabecalhoTransacao
+                    {
+                        identificacaoTransacao = new cabecalhoTransacaoIdentificacaoTransacao
+                        {
+                            tipoTransacao = st_tipoTransacao.SITUACAO_AUTORIZACAO,
+                            sequencialTransacao = sequencial,
+                            dataRegistroTransacao = DateTime.Today,
+                            horaRegistroTransacao = DateTime.Now
+                        }
+                    }
+                };
+                var sw = new StringWriter();
+                var settings = new XmlWriterSettings { OmitXmlDeclaration = true };
+                using (var xw = XmlWriter.Create(sw, settings)) new XmlSerializer(typeof(ws_situacaoAutorizacao)).Serialize(xw, resposta);
+                string envelope = "<?xml version=\"1.0\" encoding=\"iso-8859-1\"?><soapenv:Envelope xmlns:soapenv=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapenv:Body>"
+                    + sw + "</soapenv:Body></soapenv:Envelope>";
+                byte[] bytes = Latin1.GetBytes(envelope);
+                ctx.Response.ContentType = "text/xml; charset=iso-8859-1";
+                ctx.Response.ContentLength64 = bytes.Length;
+                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                ctx.Response.Close();
+            }) { IsBackground = true };
+            t.Start();
+            return t;
+        }
+
+        [Fact]
+        public void SolicitacaoAssincronaMostraOProgressoELeARespostaDaOperadora()
+        {
+            int port = FreePort();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            string pedido = null;
+            Operadora(listener, p => pedido = p);
+
+            var cliente = new WebServiceSOAPclient<ws_solicitacaoStatusAutorizacao, ws_situacaoAutorizacao>
+            {
+                Url = "http://127.0.0.1:" + port + "/tissSolicitacaoStatusAutorizacao",
+                Tns = Tns,
+                ElementName = "solicitacaoStatusAutorizacao",
+                HabilitarTelaGauge = true,
+                MensagemInicial = "Consultando a situação da autorização",
+                TituloTela = "Status da autorização"
+            };
+            RetornoSolicitacaoSoap<ws_situacaoAutorizacao> retorno = null;
+            bool janelaVista = false;
+            cliente.EnviaWebServiceSOAP_Completed += (s, e) =>
+            {
+                retorno = e;
+                // The caller closes the progress window once the answer is in; it is modal on the
+                // test thread, so wait until it is on screen.
+                for (int i = 0; i < 200 && !janelaVista; i++)
+                {
+                    janelaVista = Application.OpenForms.OfType<TelaGaugeWebService>().Any(f => f.IsHandleCreated && f.Visible);
+                    if (!janelaVista) Thread.Sleep(100);
+                }
+                cliente.CloseMessage();
+            };
+
+            // Should the answer never close the modal window, close it after a minute so the run ends.
+            using (new System.Threading.Timer(_ =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.IsHandleCreated) f.BeginInvoke((Action)f.Close);
+            }, null, 60000, Timeout.Infinite))
+            {
+                cliente.EnviaWebServiceSOAP_Async(Solicitacao("4711"));
+            }
+            listener.Stop();
+
+            Assert.True(janelaVista);
+            Assert.False(cliente.HasError, retorno?.Error?.Message);
+            Assert.Null(retorno.Error);
+            Assert.Equal("4711", retorno.Result.cabecalho.identificacaoTransacao.sequencialTransacao);
+            Assert.Equal(st_tipoTransacao.SITUACAO_AUTORIZACAO, retorno.Result.cabecalho.identificacaoTransacao.tipoTransacao);
+            Assert.Contains("<tns:solicitacaoStatusAutorizacao", pedido);
+            Assert.Matches("<hash>[0-9a-f]{32}</hash>", pedido);
+        }
+
+        [Fact]
+        public void ConexaoRecusadaViraErroDeServidorNaoLocalizadoSemExcecao()
+        {
+            int port = FreePort();
+            var cliente = new WebServiceSOAPclient<ws_solicitacaoStatusAutorizacao, ws_situacaoAutorizacao>
+            {
+                Url = "http://127.0.0.1:" + port + "/tissSolicitacaoStatusAutorizacao",
+                Tns = Tns,
+                ElementName = "solicitacaoStatusAutorizacao",
+                WebServiceTimeOut = 10
+            };
+
+            cliente.EnviaWebServiceSOAP(Solicitacao("4712"));
+
+            Assert.True(cliente.HasError);
+            Assert.True(cliente.ServidorNaoLocalizado);
+            Assert.NotNull(cliente.Retorno_Mensagem.Error);
+            Assert.Null(cliente.Retorno_Mensagem.Result);
+        }
+    }
+}
