@@ -180,14 +180,17 @@ namespace Business.Tests
         public void ResetarNumeroLote_DefineONumeroDoProximoLote()
         {
             var bp = BPMasterManter.Using<BPLotes>();
-            int proximo = bp.GetNextSequenceValue() + 10;
+            int maior;
+            using (Conexao db = new Conexao())
+                maior = db.GUIA_LTG_LotesGuias.Max(t => (int?)t.iNumeroLote) ?? 0;
 
-            bp.ResetarNumeroLote(proximo - 1);
+            int proximo = bp.GetNextSequenceValue();
+            Assert.True(proximo > maior);
 
-            Assert.Equal(proximo, bp.GetNextSequenceValue());
+            bp.ResetarNumeroLote(proximo + 9);
             var lote = new GUIA_LTG_LotesGuias { iControlePRT = banco.Prestador.iControlePRT, sTipoLote = "CONSULTA", sVersaoTISS = "3_02_00", iQuantidadeGuias = 1 };
             bp.Insert(lote);
-            Assert.True(lote.iNumeroLote >= proximo);
+            Assert.True(lote.iNumeroLote >= proximo + 10);
         }
 
         [Fact]

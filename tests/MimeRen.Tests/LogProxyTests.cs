@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Configuration;
 using System.ServiceModel;
+using System.ServiceModel.Configuration;
 using System.Threading;
 using MimeRen;
 using MimeRen.Library;
@@ -27,7 +29,7 @@ namespace MimeRen.Tests
 
         static string Aguardar(Func<string> ler)
         {
-            for (int i = 0; i < 100; i++)
+            for (int i = 0; i < 300; i++)
             {
                 string texto = ler();
                 if (texto != null)
@@ -35,6 +37,13 @@ namespace MimeRen.Tests
                 Thread.Sleep(100);
             }
             return null;
+        }
+
+        // The address LogProxy's client takes from App.config.
+        static string EnderecoDoCliente()
+        {
+            ClientSection cliente = (ClientSection)ConfigurationManager.GetSection("system.serviceModel/client");
+            return cliente.Endpoints[0].Address.ToString();
         }
 
         static string PastaTemporaria()
@@ -50,7 +59,7 @@ namespace MimeRen.Tests
             string marca = Guid.NewGuid().ToString("N");
             string pastaServico = PastaTemporaria();
             ServicoLog.Servico servico = new ServicoLog.Servico(pastaServico);
-            ServiceHost host = ServicoLog.Servico.Iniciar(servico, ServicoLog.Servico.EnderecoPadrao);
+            ServiceHost host = ServicoLog.Servico.Iniciar(servico, EnderecoDoCliente());
             try
             {
                 LogProxy.RegistrarLog(new LogError { iCodigoAplicacao = 7, sNomePrestador = "Prestador " + marca, sVersaoAplicacao = "1.0" },

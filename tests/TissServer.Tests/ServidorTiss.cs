@@ -26,7 +26,6 @@ namespace TissServer.Tests
             {
                 UseShellExecute = false,
                 RedirectStandardOutput = true,
-                RedirectStandardError = true,
                 CreateNoWindow = true
             };
             _processo = Process.Start(inicio);
@@ -34,7 +33,7 @@ namespace TissServer.Tests
             do linha = _processo.StandardOutput.ReadLine();
             while (linha != null && !linha.Contains("ouvindo"));
             if (linha == null)
-                throw new InvalidOperationException("TissServer não iniciou: " + _processo.StandardError.ReadToEnd());
+                throw new InvalidOperationException("TissServer não iniciou.");
             Url = "http://127.0.0.1:" + porta + "/tiss/v20203/tissLoteGuias.asmx";
         }
 

@@ -19,6 +19,7 @@ namespace Dominio.Models
         public string sNomeProfissionais { get; set; }
         public string sNomeProfissional { get; set; }
         public string sNumeroConselho { get; set; }
+        public string sSiglaCodConselho { get; set; }
         public string sUFConselhoSigla { get; set; }
         public string sVersaoTISS { get; set; }
 

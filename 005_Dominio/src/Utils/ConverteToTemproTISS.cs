@@ -450,7 +450,7 @@ namespace Dominio.Utils
                 foreach (GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00 item in guia.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00)
                 {
                     procedimento = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ProcedimentoExecutadoGuiasOdonto();
-                    procedimento.Autorizado = item.bAutorizado;
+                    procedimento.Autorizado = item.bAutorizado ? "S" : "N";
                     procedimento.CodigoProcedimento = item.sCodigoProcedimento;
                     procedimento.CodigoTabela = item.sCodTabela;
                     procedimento.DataRealizacao = item.dDataRealizacao;
@@ -810,7 +810,7 @@ namespace Dominio.Utils
                                 guiaProcedimentoItem.CodigoTabela = guiaProcedimentos.sCodigoTabela;
                                 guiaProcedimentoItem.GrauParticipacao = guiaProcedimentos.sGrauParticipacao;
                                 guiaProcedimentoItem.JustificativaItem = guiaProcedimentos.sJustificativaPrestador;
-                                guiaProcedimentoItem.ValorRecursado = guiaProcedimentos.cValorRecursado;
+                                guiaProcedimentoItem.ValorRecursado = guiaProcedimentos.cValorRecursado ?? 0;
                                 guiaProcedimentoItem.DescricaoProcedimento = guiaProcedimentos.sDescricaoProcedimento;
                                 if (guiaRecursoItem.ItensGuia == null)
                                     guiaRecursoItem.ItensGuia = new List<FENTETIA.Fendarix.TISS_3_02_00.Comuns.ItemGuiaSolicitacao>();

@@ -36,6 +36,14 @@ namespace TissServer
                     porta = valor;
             }
 
+            // 014's builders format and parse dates in the machine's culture, which on the
+            // program's side is Brazilian; the server uses the same.
+            var brasil = new System.Globalization.CultureInfo("pt-BR");
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = brasil;
+            System.Globalization.CultureInfo.DefaultThreadCurrentUICulture = brasil;
+            Thread.CurrentThread.CurrentCulture = brasil;
+            Thread.CurrentThread.CurrentUICulture = brasil;
+
             var servidor = new Servidor(porta);
             servidor.Iniciar();
             Console.WriteLine("TissServer ouvindo em http://127.0.0.1:" + porta + "/");
@@ -98,6 +106,7 @@ namespace TissServer
             }
             catch (Exception ex)
             {
+                Console.Error.WriteLine(ex);
                 string mensagem = ex.Message;
                 for (Exception interna = ex.InnerException; interna != null; interna = interna.InnerException)
                     mensagem += " " + interna.Message;

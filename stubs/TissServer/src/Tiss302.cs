@@ -9,7 +9,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml;
+using FENTETIA.Fendarix.TISS_3_02_01.CancelaGuia;
 using FENTETIA.Fendarix.TISS_3_02_01.Comuns;
+using FENTETIA.Fendarix.TISS_3_02_01.Elegibilidade;
 using FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo;
 using FENTETIA.Fendarix.TISS_3_02_01.LoteGuias;
 using FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa;
@@ -193,8 +195,78 @@ namespace TissServer
                         Conferir(conversor.Converter(protocolo, cabecalho, out resposta, out erro), erro);
                         return Soap.EscreverComHash(resposta, null, h => resposta.hash = h);
                     }
+                case "cancelaGuiaWS":
+                    {
+                        // 006 converts these two only on the prestador's side, so the reply is
+                        // built on the schema classes directly.
+                        var conversor = new ConverteCancelaGuia();
+                        var pedido = Soap.Ler<cancelaGuiaWS>(mensagem);
+                        CabecalhoTransacao cabecalho = Cabecalho(conversor, pedido.cabecalho, hashOk);
+                        var resposta = new reciboCancelaGuiaWS { cabecalho = CabecalhoWS(conversor, cabecalho, dm_tipoTransacao.CANCELA_GUIA), reciboCancelaGuia = new ct_reciboCancelaGuia() };
+                        if (!hashOk)
+                            resposta.reciboCancelaGuia.Item = MotivoWS(Armazem.GLOSA_HASH, Armazem.GLOSA_HASH_TEXTO);
+                        else
+                        {
+                            string prestador = pedido.cancelaGuia.dadosPrestador != null && !string.IsNullOrEmpty(pedido.cancelaGuia.dadosPrestador.Item) ? pedido.cancelaGuia.dadosPrestador.Item : Prestador(cabecalho);
+                            var recibo = new ct_reciboCancelaGuiaReciboCancelaGuia
+                            {
+                                dadosPrestador = pedido.cancelaGuia.dadosPrestador,
+                                registroANS = cabecalho.IdentificacaoOrigem,
+                                numeroProtocolo = pedido.cancelaGuia.numeroProtocolo,
+                                guiasCanceladas = new List<ct_reciboCancelaGuiaReciboCancelaGuiaGuiasCanceladas>()
+                            };
+                            foreach (var guia in pedido.cancelaGuia.guiasCancelamento ?? new List<ct_guiaCancelamentoGuiasCancelamento>())
+                                recibo.guiasCanceladas.Add(new ct_reciboCancelaGuiaReciboCancelaGuiaGuiasCanceladas
+                                {
+                                    numeroGuiaPrestador = guia.numeroGuiaPrestador,
+                                    numeroGuiaOperadora = guia.numeroGuiaOperadora,
+                                    // 1 cancelada com sucesso, 2 guia não encontrada.
+                                    statusCancelamento = _armazem.Cancelar(prestador, guia.numeroGuiaPrestador, guia.numeroGuiaOperadora) ? "1" : "2"
+                                });
+                            resposta.reciboCancelaGuia.Item = recibo;
+                        }
+                        return Soap.EscreverComHash(resposta, null, h => resposta.hash = h);
+                    }
+                case "pedidoElegibilidadeWS":
+                    {
+                        var conversor = new ConverteElegibilidade();
+                        var pedido = Soap.Ler<pedidoElegibilidadeWS>(mensagem);
+                        CabecalhoTransacao cabecalho = Cabecalho(conversor, pedido.cabecalho, hashOk);
+                        var resposta = new respostaElegibilidadeWS { cabecalho = CabecalhoWS(conversor, cabecalho, dm_tipoTransacao.VERIFICA_ELEGIBILIDADE), respostaElegibilidade = new ct_respostaElegibilidade() };
+                        if (!hashOk)
+                            resposta.respostaElegibilidade.Item = MotivoWS(Armazem.GLOSA_HASH, Armazem.GLOSA_HASH_TEXTO);
+                        else
+                        {
+                            ct_elegibilidadeVerifica verifica = pedido.pedidoElegibilidade;
+                            string descricao;
+                            string glosa = Armazem.MotivoInelegivel(verifica.numeroCarteira, out descricao);
+                            resposta.respostaElegibilidade.Item = new ct_elegibilidadeRecibo
+                            {
+                                registroANS = cabecalho.IdentificacaoOrigem,
+                                numeroCarteira = verifica.numeroCarteira,
+                                nomeBeneficiario = verifica.nomeBeneficiario,
+                                numeroCNS = verifica.numeroCNS,
+                                respostaSolicitacao = glosa == null ? "S" : "N",
+                                motivosNegativa = glosa == null ? null : new List<ct_motivoGlosa> { MotivoWS(glosa, descricao) }
+                            };
+                        }
+                        return Soap.EscreverComHash(resposta, null, h => resposta.hash = h);
+                    }
             }
             throw new InvalidOperationException("Operação TISS 3.02 não atendida: " + mensagem.LocalName);
+        }
+
+        static cabecalhoTransacao CabecalhoWS(ConverteBase conversor, CabecalhoTransacao cabecalho, dm_tipoTransacao tipo)
+        {
+            cabecalhoTransacao ws;
+            ErroTiss erro;
+            Conferir(conversor.ConverterCabecalho(cabecalho, tipo, out ws, out erro), erro);
+            return ws;
+        }
+
+        static ct_motivoGlosa MotivoWS(string codigo, string descricao)
+        {
+            return new ct_motivoGlosa { codigoGlosa = (dm_tipoGlosa)Enum.Parse(typeof(dm_tipoGlosa), "Item" + codigo), descricaoGlosa = descricao };
         }
 
         static void Conferir(bool convertido, ErroTiss erro)
@@ -562,6 +634,67 @@ namespace TissServer
             protocolo.AnexosSituacaoInicial = anexo.AnexoSituacaoInicial;
         }
 
+        // ---- demonstrativo de pagamento ----
+
+        /// <summary>
+        /// The prestador's lotes paid in the period asked: the server pays a lote on the day it
+        /// receives it, so a DataPagamento picks the lotes received that day and a Competencia
+        /// (AAAAMM) those received in that month.
+        /// </summary>
+        void Pagamento(DemonstrativoPagamento pedido, CabecalhoTransacao cabecalho, DemonstrativoRetorno demonstrativo)
+        {
+            string prestador = string.IsNullOrEmpty(pedido.DadosPrestador) ? Prestador(cabecalho) : pedido.DadosPrestador;
+            DateTime inicio, fim;
+            if (pedido.TipoPeriodo == TipoPeriodo.Competencia && pedido.Competencia != null && pedido.Competencia.Length >= 6)
+            {
+                inicio = new DateTime(int.Parse(pedido.Competencia.Substring(0, 4)), int.Parse(pedido.Competencia.Substring(4, 2)), 1);
+                fim = inicio.AddMonths(1).AddDays(-1);
+            }
+            else
+                inicio = fim = pedido.DataPagamento.Date;
+            List<Lote> lotes = _armazem.LotesDoPeriodo(prestador, inicio, fim).OrderBy(l => l.Protocolo).ToList();
+
+            demonstrativo.Retorno = TipoDemonstrativoRetorno.DemonstrativoPagamento;
+            object resposta = Modelo.Novo(demonstrativo.GetType().GetProperty("DemonstrativoPagamento").PropertyType);
+            Modelo.Definir(resposta, "RegistroANS", cabecalho.IdentificacaoOrigem);
+            Modelo.Definir(resposta, "NumeroDemonstrativo", _armazem.NovoNumero());
+            Modelo.Definir(resposta, "NomeOperadora", "OPERADORA " + cabecalho.IdentificacaoOrigem);
+            Modelo.Definir(resposta, "DataEmissao", DateTime.Today);
+            Modelo.Definir(resposta, "TipoDadoPrestador", pedido.TipoDadosPrestador);
+            Modelo.Definir(resposta, "DadoPrestador", prestador);
+            Modelo.Definir(resposta, "NomeContratado", pedido.NomeContratado);
+            IList porData = Modelo.NovaLista(resposta, "PagamentosPorData");
+            foreach (var dia in lotes.GroupBy(l => l.DataEnvio))
+            {
+                object pagamento = Modelo.NovoItem(porData);
+                Modelo.Definir(pagamento, "DataPagamento", dia.Key);
+                Modelo.Definir(pagamento, "FormaPagamento", "1");
+                IList protocolos = Modelo.NovaLista(pagamento, "RelacaoProtocolos");
+                foreach (Lote l in dia)
+                {
+                    object protocolo = Modelo.NovoItem(protocolos);
+                    Modelo.Definir(protocolo, "DataProtocolo", l.DataEnvio);
+                    Modelo.Definir(protocolo, "NumeroProtocolo", l.Protocolo);
+                    Modelo.Definir(protocolo, "NumeroLote", l.NumeroLote);
+                    Modelo.Definir(protocolo, "ValorInformado", l.ValorInformado);
+                    Modelo.Definir(protocolo, "ValorProcessado", l.ValorInformado);
+                    Modelo.Definir(protocolo, "ValorLiberado", l.ValorLiberado);
+                    Modelo.Definir(protocolo, "ValorGlosa", l.ValorGlosa);
+                }
+                Modelo.Definir(pagamento, "TotalInformadoPorData", dia.Sum(l => l.ValorInformado));
+                Modelo.Definir(pagamento, "TotalProcessadoPorData", dia.Sum(l => l.ValorInformado));
+                Modelo.Definir(pagamento, "TotalLiberadoPorData", dia.Sum(l => l.ValorLiberado));
+                Modelo.Definir(pagamento, "TotalGlosaPorData", dia.Sum(l => l.ValorGlosa));
+                Modelo.Definir(pagamento, "LiquidoPorData", dia.Sum(l => l.ValorLiberado));
+            }
+            Modelo.Definir(resposta, "ValorInformadoBruto", lotes.Sum(l => l.ValorInformado));
+            Modelo.Definir(resposta, "ValorProcessadoBruto", lotes.Sum(l => l.ValorInformado));
+            Modelo.Definir(resposta, "ValorLiberadoBruto", lotes.Sum(l => l.ValorLiberado));
+            Modelo.Definir(resposta, "ValorGlosaBruto", lotes.Sum(l => l.ValorGlosa));
+            Modelo.Definir(resposta, "ValorLiberadoDemonstrativo", lotes.Sum(l => l.ValorLiberado));
+            Modelo.Definir(demonstrativo, "DemonstrativoPagamento", resposta);
+        }
+
         // ---- demonstrativo de análise de conta ----
 
         void Demonstrativo(SolicitacaoDemonstrativoRetorno solicitacao, CabecalhoTransacao cabecalho, DemonstrativoRetorno demonstrativo)
@@ -569,7 +702,7 @@ namespace TissServer
             DemonstrativoAnalise analise = solicitacao.DemonstrativoAnalise;
             if (analise == null)
             {
-                Erro(demonstrativo, "5001", "SOMENTE O DEMONSTRATIVO DE ANÁLISE DE CONTA É ATENDIDO NA VERSÃO 3.02");
+                Pagamento(solicitacao.DemonstrativoPagamento, cabecalho, demonstrativo);
                 return;
             }
             string prestador = string.IsNullOrEmpty(analise.DadosPrestador) ? Prestador(cabecalho) : analise.DadosPrestador;

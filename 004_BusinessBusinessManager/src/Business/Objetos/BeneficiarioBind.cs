@@ -1,3 +1,5 @@
+using System;
+
 namespace Business.Objetos
 {
     /// <summary>
@@ -9,5 +11,6 @@ namespace Business.Objetos
         public string sNumeroCarteira { get; set; }
         public string sNomePlano { get; set; }
         public string sNumeroCNS { get; set; }
+        public DateTime dValidadeCarteira { get; set; }
     }
 }

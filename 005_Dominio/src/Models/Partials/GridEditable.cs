@@ -4,7 +4,7 @@ namespace Dominio.Models.Partials
     /// Base of the rows edited in place in a grid (the DTOs of the recurso de glosa screens and
     /// DTO&lt;T&gt;).
     /// </summary>
-    public abstract class GridEditable<T> where T : class
+    public abstract class GridEditable<T>
     {
     }
 }

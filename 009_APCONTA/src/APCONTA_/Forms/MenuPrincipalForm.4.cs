@@ -1,7 +1,5 @@
 #if TELAS_COMPLETAS
 using APCONTA_.DTO;
-#endif
-#if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
 #endif
 using APCONTA_.Utils;

@@ -1,16 +1,8 @@
 #if TELAS_COMPLETAS
 using APCONTA_.DTO;
-#endif
-#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
-#endif
-#if TELAS_COMPLETAS
 using APCONTA_.DTO.TISS_3_01_00;
-#endif
-#if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
-#endif
-#if TELAS_COMPLETAS
 using APCONTA_.Forms.TISS_3_01_00;
 #endif
 using APCONTA_.Utils.Enuns;

@@ -19,8 +19,6 @@ using DevExpress.XtraBars.Docking2010.Views;
 using System.Windows.Forms;
 #if TELAS_COMPLETAS
 using APCONTA_.DTO;
-#endif
-#if TELAS_COMPLETAS
 using APCONTA_.Forms.TISS_3_01_00;
 #endif
 

@@ -10,11 +10,12 @@ namespace APCONTA_.Forms
     /// the work on a background thread and closes the window when it ends. If the window is not shown
     /// yet, ExecutaAsync shows it as a dialog and returns when the work is done; if the caller showed
     /// it first (Show), ExecutaAsync returns at once and Wait blocks, keeping the window alive, until
-    /// the work is done.
+    /// the work is done. A failure of the work is thrown to the caller.
     /// </summary>
     public class _gauge : Form
     {
         private readonly ManualResetEvent terminou = new ManualResetEvent(false);
+        private Exception falha;
         private Label lblMensagem;
         private Label lblCaption;
         private ProgressBar progressBar;
@@ -38,12 +39,17 @@ namespace APCONTA_.Forms
         public void ExecutaAsync(Action acao)
         {
             terminou.Reset();
+            falha = null;
             bool modal = !this.Visible;
             Thread trabalho = new Thread(() =>
             {
                 try
                 {
                     acao();
+                }
+                catch (Exception ex)
+                {
+                    falha = ex;
                 }
                 finally
                 {
@@ -60,6 +66,7 @@ namespace APCONTA_.Forms
                 this.Shown += (s, e) => trabalho.Start();
                 this.ShowDialog();
                 terminou.WaitOne();
+                LancarFalha();
             }
             else
             {
@@ -73,6 +80,14 @@ namespace APCONTA_.Forms
             while (!terminou.WaitOne(50))
                 Application.DoEvents();
             if (!this.IsDisposed) this.Close();
+            LancarFalha();
+        }
+
+        /// <summary>A failure of the work reaches the caller (of ExecutaAsync when modal, else of Wait).</summary>
+        private void LancarFalha()
+        {
+            if (falha != null)
+                throw new Exception(falha.Message, falha);
         }
     }
 }

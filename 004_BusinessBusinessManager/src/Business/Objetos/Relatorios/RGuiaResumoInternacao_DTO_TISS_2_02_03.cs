@@ -100,5 +100,14 @@ namespace Business.Objetos.Relatorios
         public string sDescricaoObtoMulher { get; set; }
         public string sDescricaoCaraterAtendimento { get; set; }
         public decimal? TotalDespesas { get; set; }
+        public TSW_PRT_Prestadores PrestadorLogado { get; set; }
+
+        /// <summary>
+        /// Attaches the logged-in provider, whose fields the report prints (PrestadorLogado.*).
+        /// </summary>
+        public void AddPrestadorLogadoDTO(TSW_PRT_Prestadores prestador)
+        {
+            PrestadorLogado = prestador;
+        }
     }
 }

@@ -97,5 +97,14 @@ namespace Business.Objetos.Relatorios
         public string sDescricaoIndicacaoAcidente { get; set; }
         public string sDescricaoCaraterSolicitacao { get; set; }
         public decimal? TotalDespesas { get; set; }
+        public TSW_PRT_Prestadores PrestadorLogado { get; set; }
+
+        /// <summary>
+        /// Attaches the logged-in provider, whose fields the report prints (PrestadorLogado.*).
+        /// </summary>
+        public void AddPrestadorLogadoDTO(TSW_PRT_Prestadores prestador)
+        {
+            PrestadorLogado = prestador;
+        }
     }
 }

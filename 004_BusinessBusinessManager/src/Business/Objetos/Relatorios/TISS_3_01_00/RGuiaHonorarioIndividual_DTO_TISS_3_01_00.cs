@@ -39,5 +39,14 @@ namespace Business.Objetos.Relatorios.TISS_3_01_00
         public ICollection<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00> GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00 { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
+        public TSW_PRT_Prestadores PrestadorLogado { get; set; }
+
+        /// <summary>
+        /// Attaches the logged-in provider, whose fields the report prints (PrestadorLogado.*).
+        /// </summary>
+        public void AddPrestadorLogadoDTO(TSW_PRT_Prestadores prestador)
+        {
+            PrestadorLogado = prestador;
+        }
     }
 }

@@ -62,5 +62,14 @@ namespace Business.Objetos.Relatorios.TISS_3_01_00
         public List<GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00> GUIA_GRIN_GuiaResumoInternacao_Declaracoes_OBITO_TISS_3_01_00 { get; set; }
         public string sNumeroDeclaracoesNascidosVivos { get; set; }
         public decimal? TotalDespesas { get; set; }
+        public TSW_PRT_Prestadores PrestadorLogado { get; set; }
+
+        /// <summary>
+        /// Attaches the logged-in provider, whose fields the report prints (PrestadorLogado.*).
+        /// </summary>
+        public void AddPrestadorLogadoDTO(TSW_PRT_Prestadores prestador)
+        {
+            PrestadorLogado = prestador;
+        }
     }
 }

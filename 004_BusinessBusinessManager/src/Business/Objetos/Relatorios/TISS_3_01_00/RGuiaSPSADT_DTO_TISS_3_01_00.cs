@@ -68,5 +68,14 @@ namespace Business.Objetos.Relatorios.TISS_3_01_00
         public string sDescricaoMotivoEncerramento { get; set; }
         public string sDescricaoIndicacaoAcidente { get; set; }
         public decimal? TotalDespesas { get; set; }
+        public TSW_PRT_Prestadores PrestadorLogado { get; set; }
+
+        /// <summary>
+        /// Attaches the logged-in provider, whose fields the report prints (PrestadorLogado.*).
+        /// </summary>
+        public void AddPrestadorLogadoDTO(TSW_PRT_Prestadores prestador)
+        {
+            PrestadorLogado = prestador;
+        }
     }
 }
