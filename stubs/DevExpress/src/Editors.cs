@@ -113,6 +113,12 @@ namespace DevExpress.XtraEditors
             Inner.Validated += (s, e) => OnValidated(e);
             Inner.TextChanged += (s, e) => OnInnerTextChanged();
             Inner.GotFocus += (s, e) => OnGotFocus(e);
+            // An empty editor writes null to its field (a string field cannot take DBNull).
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                var b = e.Element as Binding;
+                if (b != null && b.PropertyName == "EditValue" && b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null;
+            };
             Size = DefaultEditSize;
         }
 
@@ -142,7 +148,8 @@ namespace DevExpress.XtraEditors
         protected bool SetEditValue(object value, bool updateInner)
         {
             object old = _editValue;
-            if (ListHelper.ValuesEqual(old, value) && (old == null) == (value == null) && !(old is string && value != null && !(value is string)))
+            // The same value (null and DBNull alike) is no change: no events, nothing written back.
+            if (ListHelper.ValuesEqual(old, value))
             {
                 _editValue = value;
                 if (updateInner) ShowValue(value);
@@ -738,7 +745,8 @@ namespace DevExpress.XtraEditors
         }
 
         public object GetColumnValue(string fieldName) { object row = GetSelectedDataRow(); return row == null ? null : ListHelper.GetValue(row, fieldName); }
-        public string SelectedText { get { return Text; } }
+        /// <summary>The chosen row's display text; setting it chooses the row shown with that text.</summary>
+        public string SelectedText { get { return Text; } set { Text = value; } }
         public override bool IsPopupOpen { get { return Combo.DroppedDown; } }
         public override void ShowPopup() { base.ShowPopup(); if (IsHandleCreated) Combo.DroppedDown = true; }
         public override void ClosePopup() { if (IsHandleCreated) Combo.DroppedDown = false; }

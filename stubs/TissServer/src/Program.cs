@@ -12,10 +12,17 @@
 // The rules it applies (stated here, since a real operadora has its own):
 // - the MD5 hash of a request (epílogo) must match its content, else the reply carries glosa 5014;
 // - a procedimento without a value (or with value 0) is glosado in full (1706), a guia already
-//   received for the same prestador is glosada (1308), everything else is paid as sent; a guia de
-//   consulta, which carries no value, is valued at VALOR_CONSULTA;
+//   received for the same prestador is glosada (1308), everything else is paid as sent; a 2.02.03
+//   guia de consulta, which carries no value, is valued at Armazem.VALOR_CONSULTA;
 // - a beneficiary card is eligible when it holds only digits and does not start with "99" (cards of
-//   excluded beneficiaries); autorizações for an ineligible card are denied.
+//   excluded beneficiaries); autorizações for an ineligible card are denied;
+// - a lote is paid on the day it is received: its situation is 3 (liberado para pagamento), 5 when
+//   some glosa applies, 4 when nothing is left to pay; demonstrativos list the prestador's lotes of
+//   the period (or of the protocols) asked;
+// - a recurso de glosa is "em análise" (2) when it names one of the prestador's protocols, else
+//   "não localizado" (7); cancelamento marks the guias cancelled (1) or not found (2).
+// What it stores lives in memory while it runs. Replies go out in UTF-8; the process works in the
+// pt-BR culture, as 014's builders (used here for two replies) expect.
 using System;
 using System.IO;
 using System.Net;

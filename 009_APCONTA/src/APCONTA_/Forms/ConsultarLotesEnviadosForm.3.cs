@@ -5,15 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using APCONTA_.Context;
-using APCONTA_.Models.BLL;
-using APCONTA_.Models.BLL.Tabelas;
-using APCONTA_.Models.DAL;
-using APCONTA_.Models.DAL.Tabelas;
-using APCONTA_.Utils.Consumo;
-using APCONTA_.Utils.Resources;
 using Business;
-using Business.Comunicacao;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
@@ -25,11 +17,9 @@ using DevExpress.XtraGrid.Views.Grid;
 using Dominio.Utils;
 using Dominio.Utils.DTO;
 using Dominio.Utils.Extensoes;
-using Dominio.Utils.Resource;
 using APCONTA_.Utils.RI;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using System.Data.SqlClient;
-using Dominio.Dtos;
 
 namespace APCONTA_.Forms
 {

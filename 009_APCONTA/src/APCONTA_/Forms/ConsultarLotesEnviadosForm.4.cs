@@ -4,32 +4,23 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using APCONTA_.Utils;
-using APCONTA_.Forms.Envio2.Guias;
-using APCONTA_.Forms.Envio2.UtilitarioEnvio;
 using DevExpress.XtraReports.UI;
-using Dominio.AuxiliarN;
 using Dominio;
-using Business.BusinessProcess.BusinessProcess_TISS_3_02_00;
 using Business.BusinessProcess;
 using Dominio.Models;
 using Business;
 using DevExpress.XtraGrid.Columns;
-using APCONTA_.Forms.Envio2.Componentes;
 using FENTETIA;
 using Dominio.Utils;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
-using Dominio.Utils.TISS;
 using DevExpress.XtraTab;
 using DevExpress.XtraLayout.Utils;
 using System.Net.Security;
-using System.Web.Http;
 using FENTETIA.Fendarix.TISS_3_02_00;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
-using FENTETIA.Fendarix.TISS_3_02_00.Demonstrativos;
 using APCONTA_.Properties;
 using Dominio.Utils.DTO;
-using Business.BusinessProcess.BusinessProcess_TISS_Generico_3_02_00;
 
 namespace APCONTA_.Forms
 {

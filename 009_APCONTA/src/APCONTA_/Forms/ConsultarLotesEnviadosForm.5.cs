@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 
 using APCONTA_.Utils;
-using APCONTA_.View.Forms;
 
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 

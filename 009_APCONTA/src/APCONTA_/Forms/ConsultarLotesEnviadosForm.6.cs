@@ -9,12 +9,9 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Business;
 using Dominio.Models;
-using APCONTA_.Forms.Lotes_Guias;
 using APCONTA_.Utils.RI;
-using Atualizador_Startiss_FW.App.Utils.Utils;
 using Dominio.Utils;
 
-using APCONTA_.Forms.Relatorios_Filtros;
 using DevExpress.XtraBars;
 
 using System.Net.Http;
@@ -23,10 +20,7 @@ using DevExpress.XtraGrid.Columns;
 using FENTETIA.TISS.TISS_3_02_00;
 using APCONTA_.Utils;
 using Dominio.Utils.DTO;
-using Dominio.Handler;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
-using FENTETIA.Fendarix.TISS_3_02_00.WebServiceSoap;
-using FENTETIA.Fendarix.TISS_3_02_00.Exceptions;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;

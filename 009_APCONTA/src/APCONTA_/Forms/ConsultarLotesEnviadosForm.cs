@@ -16,23 +16,12 @@ using FENTETIA.Fendarix.TISS_3_02_00;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using Dominio.Models;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Dominio.Utils.Chamar_Serv;
-using Dominio.Utils.ConverteToTISS;
-using Dominio.Security.Controler;
-using Dominio.Security.Entity;
-using Dominio.Security;
-using Dominio.Utils.Validations;
-using Dominio.Helper;
+using static Dominio.Utils.ConverteToTISS;
 using Dominio.Utils.Extensoes;
 using Dominio.Utils.Security;
-using Dominio.DataBase.Migrations;
 using System.ComponentModel;
 using DevExpress.XtraEditors.Controls;
-using Conta_Medica;
-using Dominio.Components;
-using Dominio.Security.UI.Helpers;
 using DevExpress.XtraGrid.Columns;
-using Dominio.DataBase.Description;
 
 namespace APCONTA_.Forms
 {

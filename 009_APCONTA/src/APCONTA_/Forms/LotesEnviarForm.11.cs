@@ -3,16 +3,10 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
-using APCONTA_.Utils.Biblioteca.Formularios;
-using APCONTA_.Utils.Biblioteca;
 using APCONTA_.Utils.RI;
 using DevExpress.XtraEditors.Repository;
 using FENTETIA;
-using FENTETIA.Fendarix.TISS_3_02_00.BancoDeDados;
-using Model;
-using FENTETIA.Fendarix.TISS_3_02_00.Prestadores;
 using FENTETIA.Fendarix.TISS_3_02_00;
-using FENTETIA.Fendarix.TISS_3_02_00.TabelasGenerico;
 using System.Linq;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
@@ -21,10 +15,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Net;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
-using FENTETIA.Interfaces;
 using System.Reflection;
-using APCONTA_.Utils.BancodeDados;
-using EventosGenericos;
 using Dominio.Utils;
 
 namespace APCONTA_.Forms

@@ -8,7 +8,6 @@ using DevExpress.XtraBars;
 using Dominio.Models;
 using Business;
 using DevExpress.XtraGrid.Views.Grid;
-using FendarixConsumoAPI;
 using System.Net.Http;
 using Newtonsoft.Json;
 using WS_TISSV2_02_03;

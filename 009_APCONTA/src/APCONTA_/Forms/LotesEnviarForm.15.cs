@@ -1,11 +1,7 @@
 using Dominio.Models;
-using Dominio.Models.Repositories;
-using Dominio.Models.TabelasSaude;
-using Dominio.ObjetoTransferencia;
 using DevExpress.XtraReports;
 using APCONTA_.Utils;
 using APCONTA_.Utils.RI;
-using APCONTA_.Utils.XMLs;
 using DevExpress.XtraEditors;
 using System;
 using System.Data;
@@ -13,12 +9,7 @@ using System.Data.SqlClient;
 using System.Net.Http.Headers;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using TempPreco;
-using Fendarix.Utils;
-using WCF_GuiasGARVIMEX.Requests;
 using WS_TISSV2_02_03;
-using RP_AP.Utils;
-using WS_TISS;
 
 namespace APCONTA_.Forms
 {

@@ -1,25 +1,7 @@
 using APCONTA_;
-using APCONTA_.Class;
-using APCONTA_.Dominio;
-using APCONTA_.Dominio.Business;
-using APCONTA_.Dominio.UnitOfWork.Repository;
-using APCONTA_.Gateway;
-using APCONTA_.GerapWeb;
-using APCONTA_.Rn.APX;
-using APCONTA_.FendarixConsumoAPI;
-using APCONTA_.Util;
-using APCONTA_.Util.CONTROLLER;
 using APCONTA_.Utils;
-using APCONTA_.Utils.APX;
-using APCONTA_.WCF_AdmGearpCorrencia;
-using APCONTA_.WCF_GuiasGARVIMEX;
-using APCONTA_.WS_TISSV2_02_03;
 using DevExpress.XtraCharts;
-using GeraXML;
 using LeitorBiometrico;
-using ric;
-using ricModelo;
-using Startiss.WOS;
 using System ;
 using System.Collections.Generic;
 using System.IO.Compression;
@@ -28,14 +10,10 @@ using System.Reflection;
 using System.Security.Authentication;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using Unimed.Imaging.Printing.Services.Runtime;
-using wsGuiaServicosOdonto;
-using static APCONTA_.Utils.DAL.Entities.ApxVersaoDescricaoComponenteVersao;
 using System.Data;
 using Dominio.Utils.DTO;
 using Newtonsoft.Json.Linq;
-using static APCONTA_.WCF_UnimedLimeira.WbsTransacaoClient;
-using APCONTA_.Utils.ENUM;
+using WS_TISSV2_02_03;
 
 
 namespace APCONTA_.Forms

@@ -14,10 +14,7 @@ using Business.BusinessProcess;
 using System.Linq.Expressions;
 using LeitorBiometrico;
 using Dominio;
-using GerapWeb_Model._Base.Helper;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
-using APCONTA_.Utils.RI.Report;
-using _RotinasExternas.XML;
 
 namespace APCONTA_.Forms
 {

@@ -12,7 +12,6 @@ namespace APCONTA_.Forms
 {
     public partial class LotesEnviarForm : MasterBaseForm
     {
-        delegate void DAtualizaGridSelecionado(int iLote, string hist, string situacao, string protocolo = "");
 
         private void AtualizaGridStatusThreadSafety(int iLote, string hist, string situacao, string protocolo = "")
         {

@@ -11,27 +11,14 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using APCONTA_.Grids;
 using DevExpress.Utils;
-using APCONTA_.Telas;
-using APCONTA_.Forms.CompromessoServerTeste;
-using FendarixLogExceptionApi;
-using ConsumoApiNuvem;
 using DevExpress.XtraBars;
 using Dominio.Models;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
-using FENTETIA.Fendarix.TISS_4_00_00.Guias;
 using Dominio.Utils;
-using FendarixConsumoAPI;
 using Dominio.Utils.DTO;
-using APCONTA_.Forms.Contrato;
-using FendarixConsumoAPI.XuraAdmin;
 using Business;
-using Dominio.Structs;
-using Dominio.Structs.Validacao;
-using Dominio.Structs.WS.RecebimentoLoteGuias;
-using Dominio.Files;
 
 namespace APCONTA_.Forms
 {

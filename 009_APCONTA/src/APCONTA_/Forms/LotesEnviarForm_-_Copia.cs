@@ -1,4 +1,3 @@
-using APCONTA_.Forms.GuiaSADT;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using System;
@@ -12,8 +11,6 @@ namespace APCONTA_.Forms
 {
     public partial class LotesEnviarForm : APCONTA_.Forms.MasterBaseForm
     {
-        public Dominio.Utils.ConverteToTISS.CabecalhoParametros parametrosCabecalho;
-        private DevExpress.XtraGrid.Columns.GridColumn iNumeroLote;
 
         /// <summary>
         /// Builds the XML for every dental guide in lote numLote, using the guide classes selected

@@ -1,9 +1,7 @@
 using Business.BusinessProcess;
-using Business.BusinessValidations;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Dominio;
-using Dominio.Enumeracao;
 using Dominio.Models;
 using Dominio.Utils.Extensoes;
 using System;

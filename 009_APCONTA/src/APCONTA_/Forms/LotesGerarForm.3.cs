@@ -1,4 +1,3 @@
-using APCONTA_.BPLinq;
 using APCONTA_.ObjetosBind;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
@@ -13,9 +12,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Dominio.Utils;
-using Dominio.DTO.Tiss;
-using Dominio.Mensagem;
-using Dominio.Guia;
 
 namespace APCONTA_.Forms
 {

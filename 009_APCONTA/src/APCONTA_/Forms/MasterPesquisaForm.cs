@@ -1,5 +1,3 @@
-using APCONTA_.DAO;
-using APCONTA_.Model;
 using APCONTA_.Utils.RI;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -15,18 +13,13 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
-using APCONTA_.Business.BusinessProcess;
 using System.Collections.Generic;
-using APCONTA_.DTO.Funcoes;
-using APCONTA_.DTO.NOVA_ESTRUTURA.Login;
 using Dominio.Utils;
 using System.Linq;
 using APCONTA_.Properties;
 using System.Drawing;
 using Newtonsoft.Json;
-using ImportarGuiasS;
 using Business.BusinessProcess;
-using ApcontaDTO.Dto_s.RenleRel.Modelos;
 using System.Data;
 using DevExpress.XtraGrid;
 using System.ComponentModel;
@@ -553,7 +546,7 @@ namespace APCONTA_.Forms
            {
                try
                {
-                   // A [FormBind] attribute on the DTO takes precedence. FormConstrutor.Empty
+                   // A [FormBind] attribute on the DTO takes precedence. FormConstrutor.Constructor
                    // means a parameterless constructor, and anything else means (null, IsAlterar).
                    // Without the attribute, BindFormGuia names the form. GetCustomAttributes
                    // returns an array, so FirstOrDefault decides the branch.
@@ -561,7 +554,7 @@ namespace APCONTA_.Forms
 
                    Type T = formBind != null ? formBind.FormType : TipoDTO.GetProperty("BindFormGuia").GetValue(null, null) as Type;
 
-                   Form form = (formBind != null ? formBind.FormConstrutor == FormConstrutor.Empty ? Activator.CreateInstance(T) : Activator.CreateInstance(T, new object[] { null, this.IsAlterar }) : Activator.CreateInstance(T, new object[] { null, this.IsAlterar })) as Form;
+                   Form form = (formBind != null ? formBind.FormConstrutor == FormConstrutor.Constructor ? Activator.CreateInstance(T) : Activator.CreateInstance(T, new object[] { null, this.IsAlterar }) : Activator.CreateInstance(T, new object[] { null, this.IsAlterar })) as Form;
 
                    _RI.AddTabPage(form, false);
                }

@@ -7,7 +7,8 @@ using System.ComponentModel.DataAnnotations.Schema;
 namespace Dominio.Models
 {
     /// <summary>
-    /// Guide header stored in GUIA_GSS. The Peltaria attribute lists it for browsing but not for
+    /// Header of an SP/SADT authorization request (table GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00
+    /// of the EDMX model). The Peltaria attribute lists it for browsing but not for
     /// editing.
     /// </summary>
     [TableAttribute("GUIA_GSS")]
@@ -15,8 +16,9 @@ namespace Dominio.Models
     public partial class GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00
     {
         /// <summary>
-        /// The database does not generate this key. The value must be set before insert, and two
-        /// new guides with the same number collide on the key.
+        /// The context maps this class through its EDMX model (Conexao.csdl/.ssdl/.msl), where the
+        /// key is an identity column: an insert takes the number the database generates. The
+        /// code-first attributes in this file are not read by that model.
         /// </summary>
         [KeyAttribute]
         [RequiredAttribute]

@@ -1,17 +1,8 @@
-using APCONTA_.Business;
-using APCONTA_.Business.LogicaAplicacao;
-using APCONTA_.Business.Validacoes;
-using APCONTA_.Forms.Forms_Desktop;
-using APCONTA_.Forms.Helpers;
-using APCONTA_.Forms.Lotes;
-using APCONTA_.Forms.Utils;
 using APCONTA_.Utils;
 using APCONTA_.Utils.RI;
-using CNNEnvioDados;
 using Dominio;
 using Dominio.Models;
 using Newtonsoft.Json;
-using Startiss_App.Forms.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
 using APCONTA_.ObjetosBind;
-using APCONTA_.Utils.Central;
 using APCONTA_.Utils.RI;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;

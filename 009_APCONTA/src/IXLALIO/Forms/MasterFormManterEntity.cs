@@ -4,7 +4,6 @@ using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using APCONTA_.Utils;
 using APCONTA_.Utils.Enuns;
 using APCONTA_.Utils.RI;
-using APCONTA_.Utils.RI.AttributesRI;
 using Dominio.Models;
 using Dominio.Utils;
 using Dominio.Utils.DTO;

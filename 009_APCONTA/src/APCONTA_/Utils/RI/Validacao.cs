@@ -10,14 +10,14 @@ namespace APCONTA_.Utils.RI
     /// </summary>
     public static class Validacao
     {
-        public static void SetCampoObrigatorio(DXValidationProvider validationProvider, Control campo, bool obrigatorio)
+        public static void SetCampoObrigatorio(DXValidationProvider validationProvider, Control campo, bool obrigatorio = true)
         {
             validationProvider.SetValidationRule(campo, obrigatorio
                 ? new ConditionValidationRule(ConditionOperator.IsNotBlank, null) { ErrorText = "Campo obrigatório.", ErrorType = ErrorType.Critical }
                 : null);
         }
 
-        public static void SetDataInvalida(DXValidationProvider validationProvider, Control dataInicial, Control dataFinal, bool invalida)
+        public static void SetDataInvalida(DXValidationProvider validationProvider, Control dataInicial, Control dataFinal, bool invalida = true)
         {
             validationProvider.SetValidationRule(dataInicial, invalida
                 ? new CompareAgainstControlValidationRule { Control = dataFinal, CompareControlOperator = CompareControlOperator.LessOrEqual, ErrorText = "A data inicial não pode ser maior que a data final.", ErrorType = ErrorType.Critical }

@@ -22,7 +22,7 @@ namespace APCONTA_.Utils.RI
     /// parameters, the messages of Mensagens.resx, the professionals in TISS 3.02.00 codes, the MD5
     /// of a text, the backup worker and the application settings.
     /// </summary>
-    public static class _RI
+    public static partial class _RI
     {
         private static TabbedView _tabbedView;
 

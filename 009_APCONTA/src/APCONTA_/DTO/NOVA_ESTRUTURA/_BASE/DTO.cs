@@ -9,15 +9,15 @@ namespace APCONTA_.DTO.NOVA_ESTRUTURA._BASE
     /// </summary>
     public abstract class DTO<T> : GridEditable<T>, IGridActionsDTO
     {
-        public object ActionInclude { get; set; }
+        public dynamic ActionInclude { get; set; }
 
-        public object ActionEdit { get; set; }
+        public dynamic ActionEdit { get; set; }
         
-        public object ActionPrint { get; set; }
+        public dynamic ActionPrint { get; set; }
 
-        public object ActionVisualize { get; set; }
+        public dynamic ActionVisualize { get; set; }
 
-        public object ActionExclude { get; set; }
+        public dynamic ActionExclude { get; set; }
 
         /// <summary>
         /// Every action is optional; a null action means the grid row has nothing to run for that

@@ -1,18 +1,18 @@
 namespace APCONTA_.DTO.NOVA_ESTRUTURA._BASE
 {
     /// <summary>
-    /// Actions are typed as object so each DTO can supply a Func&lt;Form&gt;, an Action or null.
+    /// Actions are typed dynamic so each DTO can supply a Func&lt;Form&gt;, an Action or null.
     /// </summary>
     public interface IGridActionsDTO
     {
-        object ActionInclude { get; set; }
+        dynamic ActionInclude { get; set; }
 
-        object ActionEdit { get; set; }
+        dynamic ActionEdit { get; set; }
         
-        object ActionPrint { get; set; }
+        dynamic ActionPrint { get; set; }
 
-        object ActionVisualize { get; set; }
+        dynamic ActionVisualize { get; set; }
 
-        object ActionExclude { get; set; }
+        dynamic ActionExclude { get; set; }
     }
 }

@@ -1,6 +1,6 @@
 using APCONTA_.DTO.NOVA_ESTRUTURA._BASE;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
-using Demonstrativo.Report;
+using Dominio.Models.Partials;
 using Dominio.Models;
 using Dominio.Utils;
 using System;
@@ -18,7 +18,7 @@ namespace APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA
     [NomeGuiaTISS(NomeGuiaTISS.Recurso_de_Glosa)]
     [VersoesTISSCompativeis("3_02_00", "3_02_01", "3_02_02", "3_03_00", "3_03_01")]
     [Entity(typeof(RGS_RecursoGlosa_TISS_3_02_00))]
-    [FormBind(typeof(Forms.TISS_3_01_00.RecursoGlosaFormV2), FormConstrutor.Utils)]
+    [FormBind(typeof(Forms.TISS_3_01_00.RecursoGlosaFormV2), FormConstrutor.Instance)]
     [GetAllAnnotations]
     public class RecursoGlosa_DTO : DTO<RecursoGlosa_DTO>
     {
