@@ -115,17 +115,24 @@ namespace TelleVan.Tests
             };
             RetornoSolicitacaoSoap<ws_situacaoAutorizacao> retorno = null;
             bool janelaVista = false;
+            bool fechada = false;
             cliente.EnviaWebServiceSOAP_Completed += (s, e) =>
             {
+                // Once only: a second Completed would find the window gone.
+                if (fechada) return;
+                fechada = true;
                 retorno = e;
-                // The caller closes the progress window once the answer is in; it is modal on the
-                // test thread, so wait until it is on screen.
-                for (int i = 0; i < 200 && !janelaVista; i++)
+                // The answer is in: close the progress window, modal on the test thread, once it is
+                // on screen (closed on its own thread).
+                TelaGaugeWebService janela = null;
+                for (int i = 0; i < 200 && janela == null; i++)
                 {
-                    janelaVista = Application.OpenForms.OfType<TelaGaugeWebService>().Any(f => f.IsHandleCreated && f.Visible);
-                    if (!janelaVista) Thread.Sleep(100);
+                    try { janela = Application.OpenForms.Cast<Form>().ToArray().OfType<TelaGaugeWebService>().FirstOrDefault(f => f.IsHandleCreated && f.Visible); }
+                    catch (InvalidOperationException) { }
+                    if (janela == null) Thread.Sleep(100);
                 }
-                cliente.CloseMessage();
+                janelaVista = janela != null;
+                if (janela != null) janela.BeginInvoke((Action)janela.Close);
             };
 
             // Should the answer never close the modal window, close it after a minute so the run ends.

@@ -9,6 +9,7 @@ namespace Dominio.Models
         public int iControleGuiaCompleta { get; set; }
         public string sCodigoGlosaGuia { get; set; }
         public string sJustificativaGuia { get; set; }
+        public string sJustificativaOPSnaoAcatadoGuia { get; set; }
         public string sRecursoAcatado { get; set; }
         public string sVersaoTISS { get; set; }
 

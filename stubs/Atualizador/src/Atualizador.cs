@@ -1,7 +1,7 @@
-// Stand-in for the update client libraries of the program (AtualizacaoApps, Atualizador_Startiss_APP,
+// Stand-in for the update client libraries of the program (AtualizacaoApps, FendarixConsumoAPI, Atualizador_Startiss_APP,
 // Atualizador_Startiss_FW), which no registry serves. Only the members 009 calls, written from its
-// callers (MenuPrincipalForm.StartUpdate/btnAtualizarAplicativo, AtualizadorStartiss): the
-// installation report and the version check are plain JSON over HTTP to the address the program's
+// callers (MenuPrincipalForm.StartUpdate/btnAtualizarAplicativo, AtualizadorStartiss, Bloqueio): the
+// installation report, the version check and the prestador check are plain JSON over HTTP to the address the program's
 // settings give (URL_ATUALIZACAO_APPS, on this machine); downloading and installing an update is not
 // part of the stand-in.
 using System;
@@ -89,6 +89,28 @@ namespace AtualizacaoApps
             }, null, TimeSpan.Zero, intervalo);
         }
 
+        /// <summary>
+        /// Asks {url}prestador whether the prestador (registro ANS + código na operadora) may use the
+        /// product; the server answers JSON true (allowed) or false (blocked). A server that cannot be
+        /// reached gives Sucesso = false with the error in Mensagem.
+        /// </summary>
+        public FendarixConsumoAPI.DTO.ObjetoRetorno<bool> VerificarPrestador(string registroANS, string codPrestador, IWebProxy proxy, string urlServidor, string identificacaoProduto)
+        {
+            var retorno = new FendarixConsumoAPI.DTO.ObjetoRetorno<bool>();
+            try
+            {
+                string resposta = Enviar(urlServidor ?? url, "prestador", new { RegistroANS = registroANS, CodigoPrestador = codPrestador, IdentificacaoProduto = identificacaoProduto }, proxy);
+                retorno.Retorno = new JavaScriptSerializer().Deserialize<bool>(resposta);
+                retorno.Sucesso = true;
+            }
+            catch (Exception ex)
+            {
+                retorno.Sucesso = false;
+                retorno.Mensagem = ex.Message;
+            }
+            return retorno;
+        }
+
         private static string Enviar(string baseUrl, string recurso, object corpo, IWebProxy proxy)
         {
             if (string.IsNullOrEmpty(baseUrl)) throw new InvalidOperationException("Endereço do servidor de atualização não informado.");
@@ -103,6 +125,17 @@ namespace AtualizacaoApps
             using (StreamReader reader = new StreamReader(response.GetResponseStream()))
                 return reader.ReadToEnd();
         }
+    }
+}
+
+namespace FendarixConsumoAPI.DTO
+{
+    /// <summary>An answer of the update server's API: success, message and the value.</summary>
+    public class ObjetoRetorno<T>
+    {
+        public bool Sucesso { get; set; }
+        public string Mensagem { get; set; }
+        public T Retorno { get; set; }
     }
 }
 

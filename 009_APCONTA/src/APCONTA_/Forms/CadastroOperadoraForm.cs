@@ -43,28 +43,15 @@ namespace APCONTA_.Forms
             });
         }
 
-        public override void btnGravar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
-        {
-            ExecuteWithTryCatch(() =>
-            {
-                Validacao.SetCampoObrigatorio(vpOperadora, txtCodFontePagadora);
-                Validacao.SetCampoObrigatorio(vpOperadora, txtNomeOperadora);
-                if (vpOperadora.Validate())
-                {
-                    base.btnGravar_ItemClick(sender, e);
-                }
-            });
-        }
-
         private System.ComponentModel.IContainer components;
         private BindingSource bsOperadora;
         private DXValidationProvider vpOperadora;
         private LayoutControl _layoutControl;
         private LayoutControlGroup layoutControlGroup1;
-        private TextEdit txtTipoFontePagadora;
-        private TextEdit txtCodFontePagadora;
-        private TextEdit txtNomeOperadora;
-        private TextEdit txtNumeroDocumento;
+        public TextEdit txtTipoFontePagadora;
+        public TextEdit txtCodFontePagadora;
+        public TextEdit txtNomeOperadora;
+        public TextEdit txtNumeroDocumento;
 
         protected override void Dispose(bool disposing)
         {

@@ -275,7 +275,7 @@ namespace APCONTA_.Forms
             // 
             this.btnNovaGuiaPesquisarMaster.Caption = "Adicionar Guia";
             this.btnNovaGuiaPesquisarMaster.Id = 0;
-            this.btnNovaGuiaPesquisarMaster.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnNovaGuiaPesquisarMaster.ImageOptions.Image")));
+            this.btnNovaGuiaPesquisarMaster.ImageOptions.Image = new System.Drawing.Bitmap(16, 16);
             this.btnNovaGuiaPesquisarMaster.Name = "btnNovaGuiaPesquisarMaster";
             this.btnNovaGuiaPesquisarMaster.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
             this.btnNovaGuiaPesquisarMaster.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnNovaGuiaPesquisarMaster_ItemClick);
@@ -393,7 +393,7 @@ namespace APCONTA_.Forms
             // 
             // lcgPesquisarGuia
             // 
-            this.lcgPesquisarGuia.CaptionImage = ((System.Drawing.Image)(resources.GetObject("lcgPesquisarGuia.CaptionImage")));
+            this.lcgPesquisarGuia.CaptionImage = new System.Drawing.Bitmap(16, 16);
             this.lcgPesquisarGuia.CustomizationFormText = "layoutControlGroup1";
             this.lcgPesquisarGuia.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.lcgInformacoes,
@@ -641,7 +641,7 @@ namespace APCONTA_.Forms
             // 
             // btnVisualizarGuia
             // 
-            this.btnVisualizarGuia.Image = ((System.Drawing.Image)(resources.GetObject("btnVisualizarGuia.Image")));
+            this.btnVisualizarGuia.Image = new System.Drawing.Bitmap(16, 16);
             this.btnVisualizarGuia.Name = "btnVisualizarGuia";
             this.btnVisualizarGuia.Size = new System.Drawing.Size(123, 22);
             this.btnVisualizarGuia.Text = "Visualizar";
@@ -657,7 +657,7 @@ namespace APCONTA_.Forms
             // 
             // btnImprimirGuia
             // 
-            this.btnImprimirGuia.Image = ((System.Drawing.Image)(resources.GetObject("btnImprimirGuia.Image")));
+            this.btnImprimirGuia.Image = new System.Drawing.Bitmap(16, 16);
             this.btnImprimirGuia.Name = "btnImprimirGuia";
             this.btnImprimirGuia.Size = new System.Drawing.Size(123, 22);
             this.btnImprimirGuia.Text = "Imprimir";

@@ -6,3 +6,5 @@ using System.Runtime.CompilerServices;
 [assembly: AssemblyVersion("1.0.0.0")]
 [assembly: AssemblyFileVersion("1.0.0.0")]
 [assembly: InternalsVisibleTo("APCONTA.Tests")]
+[assembly: InternalsVisibleTo("APCONTA.Telas2.Tests")]
+[assembly: InternalsVisibleTo("APCONTA.Telasbase.Tests")]

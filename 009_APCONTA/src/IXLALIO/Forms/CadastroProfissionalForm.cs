@@ -351,11 +351,11 @@ namespace APCONTA_.Forms
 							BusinessProcess.BPMasterManter.Using<BPProfissionaisIdentificacao>().Update(identificacaoVersaoAtual);
 						}
 						string Termo;
-						// Versions above 30500 read the council list from the 4.00.00 domain
-						// classes. Earlier 3.x versions use the 3.02.00 list.
+						// Versions above 30500 read the newer council list (3.02.01 domain classes,
+						// the newest this build has). Earlier 3.x versions use the 3.02.00 list.
 						if (_Globais.iVersaoTISS > 30500)
 						{
-							dynamic _ListaObjeto = _RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_4_00_00.Dominios.ConselhoProfissional>();
+							dynamic _ListaObjeto = _RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.ConselhoProfissional>();
 							List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> conselhos = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
 							// Maps the selected council code to its acronym, which the 2.02.03
 							// council table uses as its code.

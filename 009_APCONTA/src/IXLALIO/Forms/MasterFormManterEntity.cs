@@ -894,7 +894,7 @@ namespace APCONTA_.Forms
             // 
             this.btnIncluirMaster.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Left;
             this.btnIncluirMaster.Caption = "Incluir ";
-            this.btnIncluirMaster.Glyph = ((System.Drawing.Image)(resources.GetObject("btnIncluirMaster.Glyph")));
+            this.btnIncluirMaster.Glyph = new System.Drawing.Bitmap(16, 16);
             this.btnIncluirMaster.Hint = "Incluir Novo Registro";
             this.btnIncluirMaster.Id = 0;
             this.btnIncluirMaster.Name = "btnIncluirMaster";
@@ -904,7 +904,7 @@ namespace APCONTA_.Forms
             // btnAlterarMaster
             // 
             this.btnAlterarMaster.Caption = "Alterar";
-            this.btnAlterarMaster.Glyph = ((System.Drawing.Image)(resources.GetObject("btnAlterarMaster.Glyph")));
+            this.btnAlterarMaster.Glyph = new System.Drawing.Bitmap(16, 16);
             this.btnAlterarMaster.Id = 1;
             this.btnAlterarMaster.Name = "btnAlterarMaster";
             this.btnAlterarMaster.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -913,7 +913,7 @@ namespace APCONTA_.Forms
             // btnExcluirMaster
             // 
             this.btnExcluirMaster.Caption = "Excluir";
-            this.btnExcluirMaster.Glyph = ((System.Drawing.Image)(resources.GetObject("btnExcluirMaster.Glyph")));
+            this.btnExcluirMaster.Glyph = new System.Drawing.Bitmap(16, 16);
             this.btnExcluirMaster.Id = 2;
             this.btnExcluirMaster.Name = "btnExcluirMaster";
             this.btnExcluirMaster.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -922,7 +922,7 @@ namespace APCONTA_.Forms
             // btnGravarMaster
             // 
             this.btnGravarMaster.Caption = "Gravar";
-            this.btnGravarMaster.Glyph = ((System.Drawing.Image)(resources.GetObject("btnGravarMaster.Glyph")));
+            this.btnGravarMaster.Glyph = new System.Drawing.Bitmap(16, 16);
             this.btnGravarMaster.Id = 7;
             this.btnGravarMaster.Name = "btnGravarMaster";
             this.btnGravarMaster.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -931,7 +931,7 @@ namespace APCONTA_.Forms
             // btnCancelarMaster
             // 
             this.btnCancelarMaster.Caption = "Cancelar";
-            this.btnCancelarMaster.Glyph = ((System.Drawing.Image)(resources.GetObject("btnCancelarMaster.Glyph")));
+            this.btnCancelarMaster.Glyph = new System.Drawing.Bitmap(16, 16);
             this.btnCancelarMaster.Id = 3;
             this.btnCancelarMaster.Name = "btnCancelarMaster";
             this.btnCancelarMaster.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -940,7 +940,7 @@ namespace APCONTA_.Forms
             // btnImprimirMaster
             // 
             this.btnImprimirMaster.Caption = "Imprimir";
-            this.btnImprimirMaster.Glyph = ((System.Drawing.Image)(resources.GetObject("btnImprimirMaster.Glyph")));
+            this.btnImprimirMaster.Glyph = new System.Drawing.Bitmap(16, 16);
             this.btnImprimirMaster.Id = 4;
             this.btnImprimirMaster.Name = "btnImprimirMaster";
             this.btnImprimirMaster.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -970,7 +970,7 @@ namespace APCONTA_.Forms
             // 
             this.btnPesquisarMaster.Alignment = DevExpress.XtraBars.BarItemLinkAlignment.Right;
             this.btnPesquisarMaster.Caption = "Pesquisar";
-            this.btnPesquisarMaster.Glyph = ((System.Drawing.Image)(resources.GetObject("btnPesquisarMaster.Glyph")));
+            this.btnPesquisarMaster.Glyph = new System.Drawing.Bitmap(16, 16);
             this.btnPesquisarMaster.Id = 5;
             this.btnPesquisarMaster.Name = "btnPesquisarMaster";
             this.btnPesquisarMaster.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;

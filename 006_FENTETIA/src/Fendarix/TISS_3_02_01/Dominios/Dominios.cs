@@ -6,7 +6,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Dominios
 {
     // The 3.02.01 tables the program lists; the rows are those of 3.02.00.
 
-    internal static class Tabela
+    internal static class TabelaTISS
     {
         internal static List<Dominio> De(List<TISS_3_02_00.Comuns.Dominio> linhas)
         {
@@ -14,23 +14,42 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Dominios
         }
     }
 
-    public static class UF
+    public class UF
     {
-        public static List<Dominio> GetLista() { return Tabela.De(TISS_3_02_00.Dominios.UF.GetLista()); }
+        public static List<Dominio> GetLista() { return TabelaTISS.De(TISS_3_02_00.Dominios.UF.GetLista()); }
     }
 
-    public static class FormaPagamento
+    public class FormaPagamento
     {
-        public static List<Dominio> GetLista() { return Tabela.De(TISS_3_02_00.Dominios.FormaPagamento.GetLista()); }
+        public static List<Dominio> GetLista() { return TabelaTISS.De(TISS_3_02_00.Dominios.FormaPagamento.GetLista()); }
     }
 
-    public static class DebitoCreditoTipo
+    public class DebitoCreditoTipo
     {
-        public static List<Dominio> GetLista() { return Tabela.De(TISS_3_02_00.Dominios.DebitoCreditoTipo.GetLista()); }
+        public static List<Dominio> GetLista() { return TabelaTISS.De(TISS_3_02_00.Dominios.DebitoCreditoTipo.GetLista()); }
     }
 
-    public static class DebitoCreditoIndicador
+    public class DebitoCreditoIndicador
     {
-        public static List<Dominio> GetLista() { return Tabela.De(TISS_3_02_00.Dominios.DebitoCreditoIndicador.GetLista()); }
+        public static List<Dominio> GetLista() { return TabelaTISS.De(TISS_3_02_00.Dominios.DebitoCreditoIndicador.GetLista()); }
+    }
+
+    public class ConselhoProfissional
+    {
+        public static List<Dominio> GetLista() { return TabelaTISS.De(TISS_3_02_00.Dominios.ConselhoProfissional.GetLista()); }
+    }
+
+    public class TipoGlosa
+    {
+        public static List<Dominio> GetLista() { return TabelaTISS.De(TISS_3_02_00.Dominios.TipoGlosa.GetLista()); }
+    }
+
+    public class StatusCancelamento
+    {
+        /// <summary>dm_statusCancelamento: what the operadora answers for each guia of a cancelamento.</summary>
+        public static List<Dominio> GetLista()
+        {
+            return new List<Dominio> { new Dominio("1", "Cancelado com sucesso", null), new Dominio("2", "Não cancelado", null) };
+        }
     }
 }

@@ -1,7 +1,4 @@
 using APCONTA_.Utils.RI;
-using Business.Interfaces;
-using Business.Interfaces.Relatorios;
-using Business.Model.Relatorios;
 using Business.Objetos.Relatorios;
 using Dominio;
 using Dominio.Utils;

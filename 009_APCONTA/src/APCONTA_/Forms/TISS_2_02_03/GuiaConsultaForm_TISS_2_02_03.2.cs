@@ -1,7 +1,7 @@
-using APCONTA_.Utils.Enums;
 using Business;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
+using BP_DMS = Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS;
 using DevExpress.XtraEditors;
 using Dominio.Models;
 using System;

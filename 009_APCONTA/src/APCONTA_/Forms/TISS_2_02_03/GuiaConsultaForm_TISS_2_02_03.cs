@@ -8,13 +8,10 @@ using System;
 using System.Windows.Forms;
 using Dominio.Models;
 using DevExpress.XtraEditors.Controls;
-using APCONTA_.Funcoes.FUN_APLICACAO;
 using APCONTA_.Forms;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
 using DevExpress.Skins;
-using Business.BusinessProcess.BusinessProcess_Forms_RI;
 using Business.BusinessProcess;
-using Business.BusinessRules_Forms.BusinessRulesForms_TISS_2_02_03;
 using APCONTA_.Utils;
 
 namespace APCONTA_.Forms.TISS_2_02_03
@@ -24,7 +21,6 @@ namespace APCONTA_.Forms.TISS_2_02_03
     /// </summary>
     public partial class GuiaConsultaForm_TISS_2_02_03 : MasterFormManterEntity
     {
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraLayout.LayoutControl lcPrincipalGuias;
         private DevExpress.XtraLayout.LayoutControlGroup lcgPrincipalGuiaConsulta;
         private DevExpress.XtraEditors.TextEdit txtNumGuiaPrestador;
@@ -172,6 +168,11 @@ namespace APCONTA_.Forms.TISS_2_02_03
         /// null, it starts a blank claim. Passing IsAlterar with a record opens it for editing,
         /// still subject to the batch lock in btnAlterarMaster_ItemClick.
         /// </summary>
+        /// <summary>The one-argument form the screens that open guias by reflection use (Activator fills no defaults).</summary>
+        public GuiaConsultaForm_TISS_2_02_03(GUIA_GCS_GuiaConsulta _bsGuiaConsulta) : this(_bsGuiaConsulta, false)
+        {
+        }
+
         public GuiaConsultaForm_TISS_2_02_03(GUIA_GCS_GuiaConsulta _bsGuiaConsulta = null, bool IsAlterar = false) :
             base(typeof(GuiaConsultaDTO_TISS_2_02_03), typeof(GUIA_GCS_GuiaConsulta))
         {
@@ -231,7 +232,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
         {
             ExecuteWithTryCatch(() =>
             {
-                aur(sender, e);
+                base.btnIncluirMaster_ItemClick(sender, e);
 
                 // A new claim defaults both the issue date and the service date to today, in the
                 // application's date format. The currency manager refresh afterwards makes the
@@ -255,7 +256,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                     return;
                 }
 
-                aus(sender, e);
+                base.btnAlterarMaster_ItemClick(sender, e);
             });
         }
 
@@ -263,7 +264,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
         {
             ExecuteWithTryCatch(() =>
             {
-                aut(sender, e);
+                base.btnCancelarMaster_ItemClick(sender, e);
             });
         }
 
@@ -288,7 +289,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 // so a record opened from another context is saved under the logged-in provider.
                 if (vpGuiaConsulta.Validate())
                 {
-                    auu(sender, e);
+                    base.btnGravar_ItemClick(sender, e);
                     // After a successful save the form returns to browse mode. On failure it stays
                     // in edit mode with the entered values kept.
                     DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
@@ -315,7 +316,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 // The record to delete is handed to the base form before its delete routine runs.
                 bindingSourceMestre = (bsGuiaConsulta.Current as GUIA_GCS_GuiaConsulta);
 
-                auv(sender, e);
+                base.btnExcluirMaster_ItemClick(sender, e);
             });
         }
 

@@ -6,23 +6,10 @@ using System.Xml.XPath;
 using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using Business;
-using Business.DataSources;
-using Business.Models;
 using Dominio;
-using APCONTA_.Banco_de_Dados;
-using APCONTA_.Dominio;
-using Business.Processes;
-using APCONTA_.Business.Processes;
-using Dominio.TISS_2_02_03;
 using TelleVan;
-using GerapWeb_Enum;
-using Fendarix.FendarixConsumo;
-using GerapWeb_Model_2._0.BancoDados.Dominio.TISS_2_02_03;
-using GerapWeb_Model_2._0.BancoDados.Processos.TISS_2_02_03;
-using Fendarix.GrayLog;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Jalnemex.Cp;
 
 namespace APCONTA_.Forms.TISS_2_02_03
 {

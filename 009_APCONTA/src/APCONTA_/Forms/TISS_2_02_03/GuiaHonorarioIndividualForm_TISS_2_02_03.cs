@@ -4,14 +4,8 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using System.Web.Http;
 using System.Windows.Forms;
-using APCONTA_.Configumarcao;
-using APCONTA_.Design.Paginacao;
-using APCONTA_.Forms.Cadastro;
-using APCONTA_.Relatorios;
 using Business;
-using Business.Utils;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -20,12 +14,8 @@ using DevExpress.XtraEditors.Repository;
 using Dominio;
 using Dominio.Utils;
 using LeitorBiometrico;
-using Model_GerapWeb_2._0_.Startiss;
 using FendarixConsumoAPI;
-using TelleVan.WSBenner;
 using FENTETIA;
-using FENTETIA.Util;
-using TISS_2_02_03.csGuiaHonorarioIndividual;
 
 namespace APCONTA_.Forms.TISS_2_02_03
 {

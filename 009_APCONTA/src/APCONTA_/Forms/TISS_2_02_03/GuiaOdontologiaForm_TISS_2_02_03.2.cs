@@ -16,12 +16,6 @@ namespace APCONTA_.Forms.TISS_2_02_03
 {
     public partial class GuiaOdontologiaForm_TISS_2_02_03 : Forms.MasterFormManterEntity
     {
-        private bool IsNewGuia
-        {
-            get;
-            set;
-        }
-
         #region TOTALIZAR GUIA
 
         private void TotalizarGuia(APCONTA_.Utils.Enuns.TipoTotalizacao _TipoTotalizacao)

@@ -18,14 +18,9 @@ namespace APCONTA_.Forms.TISS_2_02_03
     using APCONTA_.Utils;
     using Dominio.Models;
     using Dominio;
-    using APCONTA_.Busines;
     using Business;
     using LeitorBiometrico;
-    using ApiConsumo.Controller;
-    using Dominio.Models.TISS_2_02_03;
     using FENTETIA;
-    using Business.TISS_2_02_03;
-    using ApiConsumo.Controller.TISS_2_02_03;
    
     public partial class GuiaOdontologiaForm_TISS_2_02_03 : MasterFormManterEntity
     {

@@ -43,6 +43,11 @@ namespace APCONTA_.Forms.TISS_2_02_03
         #endregion
 
         #region Construtor
+        /// <summary>The one-argument form the screens that open guias by reflection use (Activator fills no defaults).</summary>
+        public GuiaResumoInternacaoForm_TISS_2_02_03(GUIA_GRI_GuiaResumoInternacao _GuiaRI) : this(_GuiaRI, false)
+        {
+        }
+
         public GuiaResumoInternacaoForm_TISS_2_02_03(GUIA_GRI_GuiaResumoInternacao _GuiaRI = null, bool IsAlterar = false) : base(typeof(APCONTA_.DTO.GuiaResumoInternacaoDTO_TISS_2_02_03), typeof(GUIA_GRI_GuiaResumoInternacao))
         {
             ExecuteWithTryCatch(() =>
@@ -183,7 +188,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                                     {
                                         // Team rows still holding a negative key from
                                         // GetNextIDProcedimento_Equipe go to the save with 0, so
-                                        // no value below zero reaches GravarMaster.
+                                        // no value below zero reaches the save.
                                         if (item2.iControleGRIPE < 0)
                                             item2.iControleGRIPE = 0;
                                     }
@@ -191,10 +196,10 @@ namespace APCONTA_.Forms.TISS_2_02_03
                             }
                         }
 
-                        // The master object must be handed to the base before GravarMaster, which
+                        // The master object must be handed to the base before btnGravar_ItemClick, which
                         // saves whatever bindingSourceMestre holds.
                         base.bindingSourceMestre = _GuiaRI;
-                        base.GravarMaster(sender,e);
+                        base.btnGravar_ItemClick(sender, e);
                         SetDefaultsTabPages();
                         DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                     }
@@ -221,7 +226,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
         {
             ExecuteWithTryCatch(() =>
             {
-                base.IncluirMaster(sender, e);
+                base.btnIncluirMaster_ItemClick(sender, e);
                 // Initial values are applied again after the base adds the new record, so every
                 // new claim starts with the same defaults.
                 SetaValoresIniciais();
@@ -232,7 +237,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
         {
             ExecuteWithTryCatch(() =>
             {
-                base.CancelarMaster(sender, e);
+                base.btnCancelarMaster_ItemClick(sender, e);
             });
         }
 
@@ -249,7 +254,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                     return;
                 }
 
-                base.ExcluirMaster(sender, e);
+                base.btnExcluirMaster_ItemClick(sender, e);
             });
         }
 
@@ -266,7 +271,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                     return;
                 }
 
-                base.AlterarMaster(sender, e);
+                base.btnAlterarMaster_ItemClick(sender, e);
             });
             // This sits outside the wrapper, so the tab pages are reset even when editing was
             // refused or failed.
@@ -543,7 +548,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 GUIA_GRIP_GuiaResumoInternacao_Procedimentos _Procedimento = sender is GridView ? (sender as GridView).GetFocusedRow() as GUIA_GRIP_GuiaResumoInternacao_Procedimentos : null;
                 if (_Procedimento != null)
                 {
-                    (((sender as GridView).GetFocusedRow() as GUIA_GRIP_GuiaResumoInternacao_Procedimentos).sDescricaoProcedimento = (!string.IsNullOrEmpty(_Procedimento.sDescricaoProcedimento) ? _RI.formata_descricao_procedimento(60, _Procedimento.sDescricaoProcedimento) : string.Empty));
+                    ((sender as GridView).GetFocusedRow() as GUIA_GRIP_GuiaResumoInternacao_Procedimentos).sDescricaoProcedimento = (!string.IsNullOrEmpty(_Procedimento.sDescricaoProcedimento) ? _RI.formata_descricao_procedimento(60, _Procedimento.sDescricaoProcedimento) : string.Empty);
                 }
 
                 // The grid is refreshed before the totals, so TotalizarGuia reads the updated

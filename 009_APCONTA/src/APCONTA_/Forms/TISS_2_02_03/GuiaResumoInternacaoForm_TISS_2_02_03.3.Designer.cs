@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace APCONTA_.Forms.TISS_2_02_03
 {
-    public partial class GuiaResumoInternacaoForm_TISS_2_02_03 : Dominio.MasterFormManterEntity
+    public partial class GuiaResumoInternacaoForm_TISS_2_02_03 : MasterFormManterEntity
     {
         private void InitializeComponentPart7()
         {

@@ -13,9 +13,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 using DevExpress.XtraLayout;
 
-using Business.Entity;
 
-using EntityGeneration.Entity;
 
 using Dominio.Models;
 
@@ -27,7 +25,6 @@ using System.Collections;
 using System.Windows.Forms.VisualStyles;
 using DevExpress.XtraBars.Docking2010.Views.WindowsUI;
 using APCONTA_.Properties;
-using Business.Servicos;
 
 
 namespace APCONTA_.Forms.TISS_2_02_03

@@ -1,7 +1,6 @@
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS;
-using Dominio.Classes;
 using Dominio.Models;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using APCONTA_.Forms.RI;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
@@ -16,7 +15,7 @@ using APCONTA_.Utils.Enuns;
 
 namespace APCONTA_.Forms.TISS_2_02_03
 {
-    public partial class GuiaResumoInternacaoForm_TISS_2_02_03 : Forms.RI.MasterFormManterEntity
+    public partial class GuiaResumoInternacaoForm_TISS_2_02_03 : MasterFormManterEntity
     {
         #region [ Base Methods ]
 

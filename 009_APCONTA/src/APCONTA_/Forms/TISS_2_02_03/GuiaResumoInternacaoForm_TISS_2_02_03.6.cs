@@ -1,5 +1,3 @@
-using APCONTA_.TISS_2_02_03;
-using Business.Helper;
 using Dominio;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -14,30 +12,11 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Converter;
 using DevExpress.XtraLayout.Utils;
 using Business;
-using CtlTabs;
-using CtlTabs.Forms;
-using CtlTabs.Classes;
 using System.Data.OleDb;
-using Dominio.Comum.AutorizacaoGuia;
-using Dominio.Comum.Parametrizacao;
-using Dominio.Comum.TISS_2_02_03;
-using Business.Comum;
-using Dominio.Comum.AutenticacaoWS;
-using Business.AutorizacaoGuia;
 using GerapWeb_Model;
 using System.Drawing.Printing;
-using Dominio.Comum.TrocaInformacao;
-using Business.Comum.AutorizacaoGuia;
-using Business.Comum.ParametrizacaoTISS;
-using WS_Tiss_Operadora;
-using Dominio.Comum.TISS;
-using Dominio.Comum.Associado;
 using GerapWeb_RI;
 using RotinasExternas;
-using Dominio.Comum.Reports;
-using ElleLio_WebService.TISS.V_02_03_02GuiaResumoInternacao;
-using Business.Exceptions;
-using GerapWeb_RI.Model;
 
 namespace APCONTA_.Forms.TISS_2_02_03
 {

@@ -10,18 +10,14 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
-using EntitiesClasses.Entities;
 using DevExpress.XtraPrinting;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 
-using Fendarix.Tiss.BLL;
 
 using RotinasExternas;
 using DevExpress.XtraGrid.Views.Grid;
 
-using h = RotinasExternas.Funcoes;
-using TISS.Properties;
 
 namespace APCONTA_.Forms.TISS_2_02_03
 {

@@ -1,4 +1,3 @@
-using APCONTA_.Utils.MasterForm;
 using APCONTA_.Utils.RI;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
@@ -16,7 +15,6 @@ using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
 using Business.Objetos;
 
 using Dominio.Models;
-using Dominio.enun;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -24,14 +22,7 @@ using DevExpress.XtraEditors.Repository;
 
 using APCONTA_.Utils;
 using APCONTA_.Utils.Enuns;
-using APCONTA_.Utils.Classes;
-using APCONTA_.Utils.Componentes;
-using APCONTA_.Utils.Componentes.Componente;
 
-using Dominio.Objetos;
-using RotinasExternas.Cartao;
-using APCONTA_.Utils.Imprimir;
-using Dominio.models.BI;
 
 
 namespace APCONTA_.Forms.TISS_2_02_03
@@ -219,7 +210,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
                         // Returns the toolbar to search mode, but only after a save that passed
                         // both the master and grid validation.
-                        DefinirItensVisualizacao(DefineItensHabilitados.PESQUISAR);
+                        DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                     }
                 }
                 else

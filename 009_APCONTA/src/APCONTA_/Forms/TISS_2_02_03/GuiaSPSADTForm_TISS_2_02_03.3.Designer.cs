@@ -1,20 +1,10 @@
-using APCONTA_.classes.GuiaSPSADT;
-using APCONTA_.Forms.TISS_2_02_03.Validations;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using System.Windows.Forms;
-using APCONTA_.classes.GuiaSPSADT.ClassesCNS;
-using Business.DAO;
 using APCONTA_.Forms.TISS_2_02_03;
-using Dominio.DAO;
-using Dominio.Entidades;
-using EXATAWEB2._0.classes.PesquisaCid;
 using LeitorBiometrico;
 using Business;
 using System.Collections.Generic;
-using Utilitarios;
-using Business.BibliotecaMetodos;
-using LeitorBiometrico.Controles;
 
 namespace APCONTA_.Forms.TISS_2_02_03
 {

@@ -7,14 +7,9 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 
 using APCONTA_.Utils.RI;
-using APCONTA_.Utils.CO;
-using APCONTA_.Forms.Utils;
-using APCONTA_.Forms.Views;
 using DevExpress.XtraGrid.Columns;
-using APCONTA_.Forms.Pesquisas;
 
 using Dominio;
-using Dominio.Builder;
 using Dominio.Models;
 using APCONTA_.Utils.RE;
 using DevExpress.XtraGrid.Views.Base;

@@ -1,7 +1,6 @@
 using APCONTA_.Properties;
 using APCONTA_.Utils;
 using APCONTA_.Utils.RI;
-using Business.BusinessEntity.GerapWeb_Biblioteca;
 using Dominio.Enuns;
 using Dominio.Models;
 using System;
@@ -11,59 +10,34 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Net.Http;
 using System.Windows.Forms;
+using BusinessProcess = Business.BusinessProcess;
 using Business.BusinessProcess;
-using Business.BusinessEntity;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using Dominio.ClassesAuxiliares.APCONTA;
 using System.Linq.Expressions;
 using LeitorBiometrico;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.Http.Headers;
-using Fendarix.Library.Model;
 using DevExpress.XtraEditors.Controls;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization.Formatters.Binary;
-using Business.BusinessEntity.POCCO_Biblioteca;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using APCONTA_.Forms.TISS_3_01_00;
-using Fendarix.Library.Entity;
 using Dominio;
-using APCONTA_.Forms.Monitoramento;
-using Business.BusinessEntity.Monitoramento;
-using System.Net.Http.Formatting;
-using MoreLinq;
 using Microsoft.SqlServer.Management.Smo;
-using Fendarix.Library.Component;
-using APCONTA_.Forms.Cadastro.Configuracoes_Negociacoes;
-using Dominio.Models.Monitoramento;
 using System.Diagnostics.Contracts;
 using DevExpress.Utils;
-using APCONTA_.Atualizador;
-using ImportarGuiasS;
 using Newtonsoft.Json;
-using APCONTA_.ClassesAuxiliares.RI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid;
-using APCONTA_.Forms.POCCO_2_01;
 using DevExpress.XtraEditors.Mask;
-using Business.BusinessEntity.AuditorExterno;
-using Dominio.Enums.RI_Cobranca;
-using TelleVan.Models;
-using Dominio.ClassesAuxiliares.EnvioGuiaSimplificada;
-using WCF_GuiasGARVIMEX.ReferenciaServicoWCF;
 using System.ServiceModel;
 using DevExpress.XtraGrid.Views.Layout;
-using APCONTA_.Forms._CapturaSenhaNoTiss;
-using Business.BusinessEntity.FENDARIX_TISS_Biblioteca;
-using Business.ClassesAuxiliares;
 using DevExpress.XtraEditors.Registrator;
 using DevExpress.XtraEditors.ViewInfo;
-using APCONTA_.Forms.DetalhesGuia;
 using DevExpress.XtraGrid.Localization;
 namespace APCONTA_.Forms.TISS_2_02_03
 {
@@ -181,12 +155,12 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 switch (cbTipoDocumentoContratadoExec.Text.ToUpper())
                 {
                     case "CNPJ":
-                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new GuiaSolicitacaoSADTForm_TISS3_01_00.CnpjValidationRule());
+                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CnpjValidationRule());
                         txtNumDocumentoContratadoSolicitante.Properties.MaxLength = 14;
                         break;
 
                     case "CPF":
-                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new CadastroProfissionalForm.CpfValidationRule());
+                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CpfValidationRule());
                         txtNumDocumentoContratadoSolicitante.Properties.MaxLength = 11;
                         break;
 
@@ -220,12 +194,12 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 switch (cbTipoDocumentoContratadoExecSuplementar.Text.ToUpper())
                 {
                     case "CNPJ":
-                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new GuiaSolicitacaoSADTForm_TISS3_01_00.CnpjValidationRule());
+                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CnpjValidationRule());
                         txtNumDocumentoContratadoExeSuplementar.Properties.MaxLength = 14;
                         break;
 
                     case "CPF":
-                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new CadastroProfissionalForm.CpfValidationRule());
+                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CpfValidationRule());
                         txtNumDocumentoContratadoExeSuplementar.Properties.MaxLength = 11;
                         break;
 

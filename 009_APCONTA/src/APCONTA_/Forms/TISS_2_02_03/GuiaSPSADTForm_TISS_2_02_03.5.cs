@@ -9,12 +9,6 @@ namespace APCONTA_.Forms.TISS_2_02_03
     using System.Drawing;
     using System.Linq;
     using System.Windows.Forms;
-    using APCONTA_.Forms.TISS_2_02_03.BaseManuais.O;
-    using APCONTA_.Forms.TISS_2_02_03.BaseManuais.P;
-    using APCONTA_.Forms.TISS_2_02_03.BaseManuais.T;
-    using APCONTA_.Forms.TISS_2_02_03.BaseManuais.Profissionais;
-    using APCONTA_.Forms.TISS_3_01_00;
-    using APCONTA_.Utils.Classes;
     using APCONTA_.Utils.Enuns;
     using DevExpress.XtraEditors;
     using APCONTA_.Utils.RI;
@@ -347,13 +341,13 @@ namespace APCONTA_.Forms.TISS_2_02_03
                             // checked by the CNPJ rule.
                             if ((OPR.IsGarvimex && !txtNumDocumentoContratadoExeSuplementar.Text.Equals("99999999999999")) || !OPR.IsGarvimex)
                             {
-                                vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new GuiaSolicitacaoSADTForm_TISS3_01_00.CnpjValidationRule());
+                                vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CnpjValidationRule());
                             }
 
                             txtNumDocumentoContratadoExeSuplementar.Properties.MaxLength = 14;
                             break;
                         case "CPF":
-                            vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new CadastroProfissionalForm.CpfValidationRule());
+                            vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CpfValidationRule());
                             txtNumDocumentoContratadoExeSuplementar.Properties.MaxLength = 11;
                             break;
                         case "CODIGO":
@@ -388,13 +382,13 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
                             if ((OPR.IsGarvimex && !txtNumDocumentoContratadoSolicitante.Text.Equals("99999999999999")) || !OPR.IsGarvimex)
                             {
-                                vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new GuiaSolicitacaoSADTForm_TISS3_01_00.CnpjValidationRule());
+                                vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CnpjValidationRule());
                             }
 
                             txtNumDocumentoContratadoSolicitante.Properties.MaxLength = 14;
                             break;
                         case "CPF":
-                            vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new CadastroProfissionalForm.CpfValidationRule());
+                            vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CpfValidationRule());
                             txtNumDocumentoContratadoSolicitante.Properties.MaxLength = 11;
                             break;
                         case "CODIGO":

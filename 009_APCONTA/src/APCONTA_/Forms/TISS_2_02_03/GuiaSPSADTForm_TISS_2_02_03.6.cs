@@ -5,18 +5,11 @@ using System.Xml.Serialization;
 using DevExpress.XtraReports;
 using DevExpress.XtraPdfViewer;
 using Business;
-using APCONTA.Startiss;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.DXErrorProvider;
-using APCONTA_.DataSets;
-using APCONTA_.Relatorios;
-using APCONTA_.ValidacaoCampos;
-using FendarixLogExceptionApi;
-using Temporisacao;
 using Dominio;
 using FENTETIA;
-using APCONTA_.DataSets.DS_GuiasExportadasTableAdapters;
 
 namespace APCONTA_.Forms.TISS_2_02_03
 {

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Dominio.Models;
 using APCONTA_.DTO;
-using Business.Validations;
 
 namespace APCONTA_.Forms.TISS_2_02_03
 {

@@ -14,6 +14,7 @@ using System.Net;
 using System.Windows.Forms;
 using TelleVan;
 using EXCEPTION = System.Exception;
+using RI = APCONTA_.Utils.RI;
 
 namespace APCONTA_.Forms.TISS_2_02_03
 {

@@ -1,28 +1,12 @@
-using APCONTA_.Classes;
-using APCONTA_.Validacoes.Formatacoes;
-using APCONTA_.Validacoes.XML;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using FENDARIX.TISS_CLASS;
 using System.Net.NetworkInformation;
-using APCONTA_.Utils.Ambiente.Consultas;
-using APCONTA_.Utils.Servicos;
-using APCONTA_.Utils.Ambiente;
 using WS_TISSV2_02_03;
 using System.ServiceModel;
-using APCONTA_.Utils.Impressao;
-using APCONTA_.Validacoes.Mascaras;
-using APCONTA_.Utils.Ambiente.Carregamento;
-using APCONTA_.Forms.Telas;
-using APCONTA_.Forms.Mensagens;
-using APCONTA_.Classes.Ambiente;
-using APCONTA_.Classes.Log;
 using System.ServiceModel.Configuration;
 using System.CodeDom.Compiler;
 using System.ComponentModel.Design;
-using APCONTA_.Classes.Parametros;
-using APCONTA_.Validacoes.Criptografia;
 using static System.Windows.Forms.AxHost;
 
 namespace APCONTA_.Forms.TISS_2_02_03
@@ -141,7 +125,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 {
                     case "CNPJ":
                         {
-                            ID_ct_cabecalhoSolicitacaoIdentificacaoFontePagadora.ItemElementName = ItemChoiceType10.CNPJ;
+                            ID_ct_cabecalhoSolicitacaoIdentificacaoFontePagadora.ItemElementName = ItemChoiceType10.cnpjFontePagadora;
                             break;
                         }
                     case "REGISTRO ANS":
@@ -251,7 +235,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 {
                     case "CPF":
                         {
-                            CT_identificacaoPrestador.ItemElementName = ItemChoiceType5.CPF;
+                            CT_identificacaoPrestador.ItemElementName = ItemChoiceType5.cpf;
                             CT_identificacaoPrestador.Item = (string)_Guia.GetType().GetProperty("sNumeroDocumentoSol").GetValue(_Guia);
                             break;
                         }

@@ -38,7 +38,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 ct_identificacaoPrestadorExecutate.Item = (string)_Guia.GetType().GetProperty("sNumeroDocumentoExec").GetValue(_Guia, null);
                 cabecalhoTransacaoOrigem.Item = ct_identificacaoPrestadorExecutate;
 
-                cabecalhoTransacaoOrigem.ItemElementName = WS_TISSV2_02_03.ItemChoiceType1.identificacaoPrestador;
+                cabecalhoTransacaoOrigem.ItemElementName = WS_TISSV2_02_03.ItemChoiceType1.codigoPrestadorNaOperadora;
             }
             catch (Exception ex)
             {
@@ -70,7 +70,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
 
                 if (_Guia.GetType().GetProperty("sTipoFontePagadora").GetValue(_Guia, null).ToString().ToUpper().Equals("CNPJ"))
-                    cabecalhoTransacaoDestino.ItemElementName = WS_TISSV2_02_03.ItemChoiceType2.CNPJ;
+                    cabecalhoTransacaoDestino.ItemElementName = WS_TISSV2_02_03.ItemChoiceType2.cnpjPagador;
 
 
                 // Item is filled whatever the type turned out to be.
@@ -135,7 +135,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 ct_cabecalhoTransacao.origem = CT_cabecalhoTransacaoOrigem_prestadorSolicitacao(_Guia);
                 ct_cabecalhoTransacao.destino = CT_cabecalhoTransacaoDestino_operadoraSolicitacao(_Guia);
                 // The version field is fixed for every request built here, whatever _Guia holds.
-                ct_cabecalhoTransacao.versaoPadrao = WS_TISSV2_02_03.st_versao.Item202;
+                ct_cabecalhoTransacao.versaoPadrao = WS_TISSV2_02_03.st_versao.Item20203;
                 ct_cabecalhoTransacao.identificacaoSoftwareGerador = CT_identificacaoSoftwareGerador(nomeAplicativo, versaoAplicativo, fabricanteAplicativo);
 
             }
@@ -158,7 +158,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             try
             {
                 // This marks the transaction as a status request.
-                ct_identificacaoTransacao.tipoTransacao = WS_TISSV2_02_03.st_tipoTransacao.SOL_STATUS;
+                ct_identificacaoTransacao.tipoTransacao = WS_TISSV2_02_03.st_tipoTransacao.SOLICITA_STATUS_AUTORIZACAO;
 
                 // The provider's guide number doubles as the transaction sequence, so it matches
                 // numeroGuiaPrestador below.
@@ -216,7 +216,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
                 cabecalhoTransacaoOrigem.Item = ct_identificacaoPrestadorExecutate;
 
-                cabecalhoTransacaoOrigem.ItemElementName = WS_TISSV2_02_03.ItemChoiceType1.identificacaoPrestador;
+                cabecalhoTransacaoOrigem.ItemElementName = WS_TISSV2_02_03.ItemChoiceType1.codigoPrestadorNaOperadora;
             }
             catch (Exception ex)
             {
@@ -248,7 +248,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
                 if (((string)_Guia.GetType().GetProperty("sTipoFontePagadora").GetValue(_Guia, null)).ToUpper() == "CNPJ")
                 {
-                    cabecalhoTransacaoDestino.ItemElementName = WS_TISSV2_02_03.ItemChoiceType2.CNPJ;
+                    cabecalhoTransacaoDestino.ItemElementName = WS_TISSV2_02_03.ItemChoiceType2.cnpjPagador;
                 }
 
                 cabecalhoTransacaoDestino.Item = (string)_Guia.GetType().GetProperty("sCodFontePagadora").GetValue(_Guia, null);
@@ -339,7 +339,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 {
                     case "CNPJ":
                         {
-                            ct_cabecalhoSolicitacaoIdentificacaoFontePagadora.ItemElementName = WS_TISSV2_02_03.ItemChoiceType10.CNPJ;
+                            ct_cabecalhoSolicitacaoIdentificacaoFontePagadora.ItemElementName = WS_TISSV2_02_03.ItemChoiceType10.cnpjFontePagadora;
                             break;
                         }
 

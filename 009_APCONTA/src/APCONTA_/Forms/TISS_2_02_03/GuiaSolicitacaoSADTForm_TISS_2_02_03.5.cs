@@ -8,13 +8,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPdfViewer;
 using Dominio.Models;
-using Dominio.Filtros;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Grid;
-using Dominio.Enums;
-using JH_RotinasGlosaWeb.ModuloGlosa.Views;
 using FENTETIA;
-using TISS_CLASS;
 
 using DevExpress.XtraGrid;
 using System.Linq.Dynamic;

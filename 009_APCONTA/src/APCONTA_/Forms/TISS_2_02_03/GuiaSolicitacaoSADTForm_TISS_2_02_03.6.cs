@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
-using APCONTA_.Utils.RW;
 using APCONTA_.Utils.RI;
 using APCONTA_.Utils.RE;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -19,7 +18,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
     {
         #region Biometria
 
-        private void aul()
+        private void EnviarSolicitacao()
         {
             // The send is blocked up front when the network needs a proxy that the settings have
             // not enabled.
@@ -59,7 +58,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                         {
                             // An architecture value of 32 selects the 32-bit reader; any other
                             // value selects the 64-bit one.
-                            biometriaCapturada = leitorBio.Start(ref biometria, _Globais.SystemArchitecture == 32 ? LeitorBiometrico.SystemArchitecture.x86_32bits : LeitorBiometrico.SystemArchitecture.x64_64bits, LeitorBiometrico.PadraoBiometria.ANSI381_2004);
+                            biometriaCapturada = leitorBio.Start(ref biometria, _Globais.SystemArchitecture == 32 ? LeitorBiometrico.SystemArchitecture.X86 : LeitorBiometrico.SystemArchitecture.X64, LeitorBiometrico.PadraoBiometria.MINCONV_TYPE_ANSI);
                         }
 
                         if (biometriaCapturada)

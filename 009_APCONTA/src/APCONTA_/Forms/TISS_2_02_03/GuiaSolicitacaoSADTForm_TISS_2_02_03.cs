@@ -4,9 +4,7 @@ using APCONTA_.Utils.RI;
 using Business;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
-using Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BPBeneficiarios;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS;
-using Business.DbContext;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
@@ -23,8 +21,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using TelleVan;
-using FENTETIA.Helpers;
-using APCONTA_.Forms.TISS_3_01_00;
 using WS_TISSV2_02_03.tissSolicitaStatusAutorizacao;
 using System.Net;
 

@@ -1,12 +1,12 @@
 using AtualizacaoApps;
-using Atualizador_Startiss_FW.Utils;
+using FendarixConsumoAPI.DTO;
 using Business.BusinessProcess;
 using Dominio.Models;
 using Dominio.Utils;
+using Dominio.Utils.Extensoes;
 using System;
 using System.Configuration;
 using System.Net;
-using FendarixConsumoAPI.DTO;
 
 namespace APCONTA_.Utils.RI
 {

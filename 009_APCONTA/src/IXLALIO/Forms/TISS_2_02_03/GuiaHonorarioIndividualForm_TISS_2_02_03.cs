@@ -1,6 +1,3 @@
-using APCONTA_.Classes;
-using APCONTA_.Classes.Basicos;
-using APCONTA_.Classes.Compartilhado;
 using Business;
 using DevExpress.LookAndFeel;
 using DevExpress.Utils;

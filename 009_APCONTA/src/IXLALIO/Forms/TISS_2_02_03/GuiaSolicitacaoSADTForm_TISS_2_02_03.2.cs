@@ -358,7 +358,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
         /// copies it through a JSON round trip, so the copy shares no object with the loaded
         /// entity.
         /// </summary>
-        private GUIA_GSS_GuiaSolicitacaoSADT ClonarGuia(GUIA_GSS_GuiaSolicitacaoSADT _OriginalGuia)
+        protected GUIA_GSS_GuiaSolicitacaoSADT ClonarGuia(GUIA_GSS_GuiaSolicitacaoSADT _OriginalGuia)
         {
             var o = new JsonSerializerSettings();
             o.Formatting = Formatting.Indented;

@@ -1,5 +1,4 @@
 using APCONTA_.Utils;
-using Compo.Medico;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -9,48 +8,20 @@ using DevExpress.XtraLayout;
 using Dominio.Models;
 using System;
 using System.Windows.Forms;
-using Dominio.Services.ViewModels.TISS.GUIA_SSO_SolicitacaoDeProcedimento.XmlViewModel;
-using Dominio.Services.ViewModels.TISS.WebServiceXml;
-using Tempro.Consumo.API;
 using DevExpress.XtraReports.UI;
-using Dominio.Services.ViewModels.TISS.WSViewModel;
 using APCONTA_.Utils.RI;
-using Dominio.Enums.GuiaMedicoSADT.TipoTransacao;
-using Dominio.Services.ViewModels.TISS;
-using Dominio.Enums.GuiaMedicoSADT.TipoCarater;
-using Dominio.Services.ViewModels.TISS.Validacoes;
 using Newtonsoft.Json;
-using Dominio.Services.ViewModels.GuiaMedicoSADT.FxAux;
 using DevExpress.XtraBars.Docking2010.Customization;
 using DevExpress.XtraEditors.TextEditController;
-using GerapWeb_Model_2._0;
 using DevExpress.XtraEditors.ViewInfo;
 using System.Runtime.InteropServices.ComTypes;
-using Dominio.Enums.GuiaMedicoSADT.StatusGuia;
-using Dominio.Enums.GuiaMedicoSADT.TipoGlosa;
 using DevExpress.Utils;
-using APCONTA_.Forms.TISS_2_02_03.Modais.ProprioBcard;
-using Dominio.Classes;
 using DevExpress.XtraPdfViewer.Barcode;
-using APCONTA_.Forms.TISS_2_02_03.Modais;
-using FENTETIA.Classes;
 using ObsaVex;
-using APCONTA_.Utils.GuiaMSSO;
-using APCONTA_.Utils.RN;
 using DevExpress.XtraGrid.Views.Grid;
-using ImportarGuias;
 using Microsoft.SqlServer.Management.Smo;
-using TemproLogExceptionApi;
-using GerAP_Workflow.Models;
-using ServiceWCF;
-using Dominio.Repositories.Interfaces;
-using IXLALIOConsultas;
-using Dominio.Enums;
 using WS_TISSV2_02_03.tissVerificaElegibilidade;
 using TelleVan;
-using ViewModel.Guias.GuiaMedico.TabelaPrecoSadt.Xml.TSS_02_03;
-using AtualizarApp;
-using Dominio.Services.ViewModels.TISS.VersaoTISSApp;
 using WS_TISSV2_02_03.tissSolicitaStatusAutorizacao;
 using WS_TISSV2_02_03.tissSolicitacaoProcedimento;
 
@@ -62,7 +33,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
     public partial class GuiaSolicitacaoSADTForm_TISS_2_02_03 : Form
     {
         private bool IsDetalhada { get; set; }
-        private GUIA_GSS_GuiaSolicitacaoSADT guiaClone { get; set; }
+        protected GUIA_GSS_GuiaSolicitacaoSADT guiaClone { get; set; }
         APCONTA_.Utils.Async.ExecuteAsyncWebForms webAsyn = new APCONTA_.Utils.Async.ExecuteAsyncWebForms();
         /// <summary>
         /// Starts true, so the procedures grid counts as free of errors until something sets it
@@ -256,11 +227,6 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
         #region | ASYNC | WebService Enviar Solicitação | Add 30/06/2016 |
         /// <summary>
-        /// Evento que retorna o json do servico SOAP do serviço SolicitarProcedimentos 
-        /// </summary>
-        /// <param name="arquivo"></param>
-        public delegate void DRetornoSolicitacao_Event(ws_autorizacaoProcedimento arquivo);
-        /// <summary>
         /// Handler that receives the procedure request response; it is null until assigned, so it
         /// must be set before the response arrives.
         /// </summary>
@@ -278,11 +244,6 @@ namespace APCONTA_.Forms.TISS_2_02_03
         /// </summary>
         private TelleVan.WebServiceSOAPclient<ws_solicitacaoStatusAutorizacao, ws_situacaoAutorizacao> _clientWS_StatusAutorizacao;
         /// <summary>
-        /// Evento que retorna o json do servico SOAP do serviço Status da Solicitação
-        /// </summary>
-        /// <param name="arquivo"></param>
-        public delegate void DRetornoStatusAutorizacao_Event(ws_situacaoAutorizacao arquivo);
-        /// <summary>
         /// Handler that receives the authorization status response; it is null until assigned, so
         /// it must be set before the response arrives.
         /// </summary>
@@ -292,11 +253,6 @@ namespace APCONTA_.Forms.TISS_2_02_03
         #endregion
 
         #region | ASYNC | WebService Cartão | Add 23/06/2016 |
-        /// <summary>
-        /// Evento que retorna o json do Webservice  tissVerificaElegibilidadeSOAP
-        /// </summary>
-        /// <param name="arquivo"></param>
-        public delegate void DRetornoElegibilidade_Event(ws_respostaElegibilidade arquivo);
         /// <summary>
         /// Handler that receives the eligibility response; it is null until assigned, so it must be
         /// set before the response arrives.

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
 {
-    public partial class RGuiaSPSADT_TISS_2_02_03 : APCONTA_.Utils.RI.Relatorios.XtraMasterRelatorioEntity
+    public partial class RGuiaSPSADT_TISS_2_02_03 : XtraMasterRelatorioEntity
     {
         private System.ComponentModel.IContainer components;
         private DevExpress.XtraReports.UI.DetailBand Detail;
