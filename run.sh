@@ -9,9 +9,11 @@ ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 cd "$ROOT"
 
 bash db/create.sh
-dotnet build -nologo -v q 009_APCONTA/APCONTA_.csproj
+for proj in 009_APCONTA/APCONTA_.csproj stubs/TissServer/TissServer.csproj stubs/ServicoLog/ServicoLog.csproj; do
+  dotnet build -nologo -v q "$proj"
+done
 
-# stand-in servers on 127.0.0.1 (started when built): the operadora's TISS web service (port 8090,
+# stand-in servers on 127.0.0.1: the operadora's TISS web service (port 8090,
 # the addresses of the .config and of the prestador's parameters) and the log service of 011
 PIDS=()
 TISS="stubs/TissServer/bin/Debug/TissServer.exe"
@@ -27,6 +29,8 @@ trap 'for p in "${PIDS[@]:-}"; do [ -n "$p" ] && kill "$p" 2>/dev/null || true; 
 
 cd 009_APCONTA/bin/Debug
 export MONO_IOMAP=all
+# the program was written for Brazilian Windows: dates and numbers in pt-BR (014's builders parse them so)
+export LANG=pt_BR.UTF-8
 if [ -n "${DISPLAY:-}" ]; then
   mono APCONTA_.exe
 else

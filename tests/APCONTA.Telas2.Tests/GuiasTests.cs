@@ -47,11 +47,14 @@ namespace APCONTA.Telas2.Tests
                 Editor(form, "lueTipoConsulta").EditValue = "1";
                 Editor(form, "lueTipoSaida").EditValue = "1";
                 Editor(form, "lueCodProcedimento").EditValue = sessao.Procedimento.sCodigoProcedimento;
+                // tempo de doença: value and unit go together (ValidaTempoDoenca)
+                Editor(form, "txtValorTempo").EditValue = 3;
+                Editor(form, "lueTempoDoenca").EditValue = "D";
 
                 form.btnGravar_ItemClick(null, null);
 
                 var gravada = BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
-                Assert.Single(gravada);
+                Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaConsulta").GetInvalidControls().Select(c => c.Name + "=" + ((c as DevExpress.XtraEditors.BaseEdit) != null ? (c as DevExpress.XtraEditors.BaseEdit).EditValue : c.Text))));
                 Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
                 Assert.Equal(sessao.Procedimento.sCodigoProcedimento, gravada[0].sCodigoProcedimento);
                 Assert.Equal(sessao.Procedimento.sDescricaoProcedimento, gravada[0].sDescricaoProcedimento);
@@ -76,6 +79,45 @@ namespace APCONTA.Telas2.Tests
         internal static DevExpress.XtraEditors.BaseEdit Editor(object form, string nome)
         {
             return Campo<DevExpress.XtraEditors.BaseEdit>(form, nome);
+        }
+    }
+
+    [Collection("sessao")]
+    public class GuiaSPSADTTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Guia_de_SPSADT_grava_pelo_botao_Gravar()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                GuiaConsultaTests.Editor(form, "txtNumCarteira").EditValue = "C" + sessao.Marca;
+                GuiaConsultaTests.Editor(form, "txtNomeBeneficiario").EditValue = "BEN " + sessao.Marca;
+                GuiaConsultaTests.Editor(form, "txtNomePlano").EditValue = "PLANO";
+                GuiaConsultaTests.Editor(form, "cbTipoDocumentoContratadoExec").EditValue = "CODIGO";
+                GuiaConsultaTests.Editor(form, "txtNumDocumentoContratadoSolicitante").EditValue = sessao.Marca;
+                GuiaConsultaTests.Editor(form, "txtNomeContratadoSolicitante").EditValue = "SOL " + sessao.Marca;
+                GuiaConsultaTests.Editor(form, "gluConselhoProfissional").EditValue = "CRM";
+                GuiaConsultaTests.Editor(form, "txtNumConselhoProfissionalSolicitante").EditValue = "12345";
+                GuiaConsultaTests.Editor(form, "cbUFProfissionalSolicitante").EditValue = "SP";
+                GuiaConsultaTests.Editor(form, "lueCaraterAtendimento").EditValue = "E";
+                GuiaConsultaTests.Editor(form, "lueTipoAtendimento").EditValue = "02";
+                GuiaConsultaTests.Editor(form, "lueTipoSaida").EditValue = "1";
+                GuiaConsultaTests.Editor(form, "dteDataEmissaoGuia").EditValue = DateTime.Today;
+                GuiaConsultaTests.Editor(form, "cbTipoDocumentoContratadoExecSuplementar").EditValue = "CODIGO";
+
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
+                Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", GuiaConsultaTests.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaSPSADT").GetInvalidControls().Select(c => c.Name)));
+                Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
+                Assert.Equal(sessao.Operadora.sCodFontePagadora, gravada[0].sRegistroANS);
+            }
         }
     }
 
@@ -108,6 +150,8 @@ namespace APCONTA.Telas2.Tests
         {
             foreach (var g in BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
                 BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Delete(g);
+            foreach (var g in BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
+                BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Delete(g);
             foreach (var g in BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
                 BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().Delete(g);
             BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>().Delete(Procedimento);
@@ -121,6 +165,9 @@ namespace APCONTA.Telas2.Tests
     {
         private readonly Timer timer = new Timer { Interval = 100 };
 
+        /// <summary>The texts of the boxes closed (to tell why a handler stopped).</summary>
+        public readonly System.Collections.Generic.List<string> Textos = new System.Collections.Generic.List<string>();
+
         public Caixas()
         {
             timer.Tick += (s, e) =>
@@ -128,6 +175,8 @@ namespace APCONTA.Telas2.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
                     f.DialogResult = DialogResult.OK;
                     f.Close();
                 }

@@ -53,6 +53,35 @@ namespace APCONTA.Telasbase.Tests
         }
     }
 
+    public class PrestadorTests
+    {
+        [Fact]
+        public void Cadastro_do_prestador_mostra_o_prestador_com_o_nome_da_operadora()
+        {
+            string marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+            var operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = marca.Substring(0, 6), sNomeOperadora = "OPR " + marca, sNumeroDocumento = marca };
+            BPMasterManter.Using<BPOperadora>().Insert(operadora);
+            var prestador = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + marca };
+            BPMasterManter.Using<BPPrestador>().Insert(prestador);
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = new CadastroPrestadorForm(prestador))
+                {
+                    var bs = (BindingSource)typeof(CadastroPrestadorForm).GetField("bsPrestador", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    var dto = Assert.IsType<Business.Objetos.PretadorDTO>(bs.Current);
+                    Assert.Equal("PRT " + marca, dto.sNomeContratado);
+                    Assert.Equal("OPR " + marca, dto.sNomeOperadora);
+                }
+            }
+            finally
+            {
+                BPMasterManter.Using<BPPrestador>().Delete(prestador);
+                BPMasterManter.Using<BPOperadora>().Delete(operadora);
+            }
+        }
+    }
+
     public class PesquisaTests
     {
         [Fact]

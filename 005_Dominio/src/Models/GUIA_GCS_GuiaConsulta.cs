@@ -53,6 +53,10 @@ namespace Dominio.Models
         public string sTabelasDiagnostico_OP3 { get; set; }
         public string mDescricaoDiagnostico_OP3 { get; set; }
 
+        // Not columns: kept in memory by the screens and business code only.
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public bool SelecionadoLote { get; set; }
+
         public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
     }

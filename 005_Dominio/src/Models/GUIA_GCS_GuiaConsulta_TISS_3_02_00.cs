@@ -39,6 +39,10 @@ namespace Dominio.Models
         public string sRegimeAtendimento { get; set; }
         public string sNomeSocial { get; set; }
 
+        // Not columns: kept in memory by the screens and business code only.
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public bool SelecionadoLote { get; set; }
+
         public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
     }

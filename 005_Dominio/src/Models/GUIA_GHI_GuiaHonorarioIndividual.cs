@@ -49,6 +49,10 @@ namespace Dominio.Models
         public string mObservacao { get; set; }
         public string sCodigoTipoLogradouro { get; set; }
 
+        // Not columns: kept in memory by the screens and business code only.
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public bool SelecionadoLote { get; set; }
+
         public virtual ICollection<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos> GUIA_GHIP_GuiaHonorarioIndividualProcedimentos { get; set; }
         public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }

@@ -37,6 +37,10 @@ namespace Dominio.Models
         public string sTipoDocumentoLocalContratado { get; set; }
         public string sVersaoTISS { get; set; }
 
+        // Not columns: kept in memory by the screens and business code only.
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public bool SelecionadoLote { get; set; }
+
         public virtual ICollection<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00> GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00 { get; set; }
         public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }

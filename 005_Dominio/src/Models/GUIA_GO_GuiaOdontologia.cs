@@ -42,6 +42,10 @@ namespace Dominio.Models
         public string sUF { get; set; }
         public string sUFConselhoProfExec { get; set; }
 
+        // Not columns: kept in memory by the screens and business code only.
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public bool SelecionadoLote { get; set; }
+
         public virtual ICollection<GUIA_GOOD_GuiaOdontologia_OutrasDespesas> GUIA_GOOD_GuiaOdontologia_OutrasDespesas { get; set; }
         public virtual ICollection<GUIA_GOPC_GuiaOdontologia_Procedimentos> GUIA_GOPC_GuiaOdontologia_Procedimentos { get; set; }
         public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }

@@ -59,6 +59,10 @@ namespace Dominio.Models
         public string sUFProfissionalSol { get; set; }
         public string sVersaoTISS { get; set; }
 
+        // Not columns: kept in memory by the screens and business code only.
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public bool SelecionadoLote { get; set; }
+
         public virtual ICollection<GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00> GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00 { get; set; }
         public virtual ICollection<GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00> GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00 { get; set; }
         public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }

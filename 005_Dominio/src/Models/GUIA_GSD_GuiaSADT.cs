@@ -88,6 +88,10 @@ namespace Dominio.Models
         public decimal cValorTotal_OrtesesProteses { get; set; }
         public string sNumeroGuiaFaturamento { get; set; }
 
+        // Not columns: kept in memory by the screens and business code only.
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public bool SelecionadoLote { get; set; }
+
         public virtual ICollection<GUIA_GSOD_GuiaSADT_OutrasDespesas> GUIA_GSOD_GuiaSADT_OutrasDespesas { get; set; }
         public virtual ICollection<GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais> GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais { get; set; }
         public virtual ICollection<GUIA_GSPC_GuiaSADT_Procedimentos> GUIA_GSPC_GuiaSADT_Procedimentos { get; set; }

@@ -8,6 +8,7 @@ namespace Dominio.Models
         public int iControlePRC { get; set; }
         public bool bSelecionado { get; set; }
         public int iControlePRT { get; set; }
+        public decimal? nValor { get; set; }
         public string sAutorizacaoPrevia { get; set; }
         public string sCodigoProcedimento { get; set; }
         public string sCodigoTabela { get; set; }

@@ -66,17 +66,17 @@ namespace Dominio.Utils
     {
         [Description("Todos")]
         Todos,
-        [Description("Consulta")]
+        [Description("GUIA CONSULTA")]
         Consulta,
-        [Description("SP/SADT")]
+        [Description("GUIA SADT")]
         SPSADT,
-        [Description("SP/SADT - OPME")]
+        [Description("GUIA SADT OPME")]
         SPSADT_OPME,
-        [Description("Resumo de Internação")]
+        [Description("GUIA RESUMO INTERNACAO")]
         ResumoInternacao,
-        [Description("Honorário Individual")]
+        [Description("GUIA HONORARIO INDIVIDUAL")]
         HonorarioIndividual,
-        [Description("Odontologia")]
+        [Description("GUIA ODONTOLOGIA")]
         Odontologia
     }
 
@@ -87,15 +87,15 @@ namespace Dominio.Utils
     {
         [Description("Todos")]
         Todos,
-        [Description("Consulta")]
+        [Description("Guia de Consulta")]
         GUIA_GCS_GuiaConsulta_TISS_3_02_00,
-        [Description("SP/SADT")]
+        [Description("Guia SP/SADT")]
         GUIA_GSD_GuiaSADT_TISS_3_02_00,
-        [Description("Resumo de Internação")]
+        [Description("Guia de Resumo de Internação")]
         GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00,
-        [Description("Honorário Individual")]
+        [Description("Guia de Honorário Individual")]
         GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00,
-        [Description("Odontologia")]
+        [Description("Guia de Odontologia")]
         GUIA_GO_GuiaOdontologia_TISS_3_02_00
     }
 
@@ -106,15 +106,15 @@ namespace Dominio.Utils
     {
         [Description("Todos")]
         Todos,
-        [Description("Consulta")]
+        [Description("Guia de Consulta")]
         GUIA_GCS_GuiaConsulta_TISS_3_02_00,
-        [Description("SP/SADT")]
+        [Description("Guia SP/SADT")]
         GUIA_GSD_GuiaSADT_TISS_3_02_00,
-        [Description("Resumo de Internação")]
+        [Description("Guia de Resumo de Internação")]
         GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00,
-        [Description("Honorário Individual")]
+        [Description("Guia de Honorário Individual")]
         GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00,
-        [Description("Odontologia")]
+        [Description("Guia de Odontologia")]
         GUIA_GO_GuiaOdontologia_TISS_3_02_00,
         Manual
     }

@@ -182,6 +182,8 @@ namespace APCONTA_
                                     #region Usuario logado
 
                                     _Globais.ProcedimentosTUSS = Procedimento.GetLista();
+                                    // the TUSS tables kept in the database (TSW_PRC_Procedimentos_TUSS_TISS_3_02_00), read by _Globais.GetProcedimentosCompleta
+                                    _Globais.Procedimentos_Tabelas_TUSS = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPProcedimentos_TUSS_TISS_3_01_00>().List();
 
                                     MenuPrincipalForm _MenuP = new MenuPrincipalForm();
 

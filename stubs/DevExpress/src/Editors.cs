@@ -147,6 +147,8 @@ namespace DevExpress.XtraEditors
         /// <summary>Stores a new value (after EditValueChanging may cancel it), updating the inner control when asked.</summary>
         protected bool SetEditValue(object value, bool updateInner)
         {
+            // An editor holds null, never DBNull (what an empty bound field pushes in).
+            if (value == DBNull.Value) value = null;
             object old = _editValue;
             // The same value (null and DBNull alike) is no change: no events, nothing written back.
             if (ListHelper.ValuesEqual(old, value))

@@ -62,6 +62,21 @@ namespace APCONTA_.Forms
             base.Dispose(disposing);
         }
 
+        private static LayoutControlItem Item(string texto, Control controle, int x, int y, int largura)
+        {
+            controle.Location = new System.Drawing.Point(x + 12, y + 30);
+            controle.Size = new System.Drawing.Size(largura - 12, 20);
+            return new LayoutControlItem
+            {
+                Text = texto,
+                Control = controle,
+                TextLocation = DevExpress.Utils.Locations.Top,
+                TextSize = new System.Drawing.Size(largura - 12, 13),
+                Location = new System.Drawing.Point(x, y),
+                Size = new System.Drawing.Size(largura, 44)
+            };
+        }
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -95,10 +110,12 @@ namespace APCONTA_.Forms
             this._layoutControl.Dock = DockStyle.Fill;
             this._layoutControl.Name = "_layoutControl";
             this._layoutControl.Root = this.layoutControlGroup1;
-            this._layoutControl.AddItem("Tipo Fonte Pagadora", this.txtTipoFontePagadora);
-            this._layoutControl.AddItem("Cód. Fonte Pagadora (Registro ANS)", this.txtCodFontePagadora);
-            this._layoutControl.AddItem("Nome", this.txtNomeOperadora);
-            this._layoutControl.AddItem("N° Documento", this.txtNumeroDocumento);
+            this._layoutControl.Controls.AddRange(new Control[] { this.txtTipoFontePagadora, this.txtCodFontePagadora, this.txtNomeOperadora, this.txtNumeroDocumento });
+            this.layoutControlGroup1.Items.AddRange(new BaseLayoutItem[] {
+                Item("Tipo Fonte Pagadora", this.txtTipoFontePagadora, 0, 0, 340),
+                Item("Cód. Fonte Pagadora (Registro ANS)", this.txtCodFontePagadora, 340, 0, 340),
+                Item("Nome", this.txtNomeOperadora, 0, 44, 480),
+                Item("N° Documento", this.txtNumeroDocumento, 480, 44, 200) });
             // 
             // CadastroOperadoraForm
             // 

@@ -235,6 +235,41 @@ namespace APCONTA_.Forms
             this.lcgPesquisarGuia, this.lciMasterPesquisa, this.layoutControlItem6, this.layoutControlItem7,
             this.emptySpaceItem1, this.layoutControlItem5, this.layoutControlItem4});
             // 
+            // control bounds (the layout items place the captions above them)
+            // 
+            this.lueTipoGuiaTiss.Location = new System.Drawing.Point(12, 40);
+            this.lueTipoGuiaTiss.Size = new System.Drawing.Size(200, 20);
+            this.cbePropriedadeFiltro.Location = new System.Drawing.Point(222, 40);
+            this.cbePropriedadeFiltro.Size = new System.Drawing.Size(190, 20);
+            this.cbeExpressao.Location = new System.Drawing.Point(422, 40);
+            this.cbeExpressao.Size = new System.Drawing.Size(120, 20);
+            this.txtValorPesquisa.Location = new System.Drawing.Point(552, 40);
+            this.txtValorPesquisa.Size = new System.Drawing.Size(230, 20);
+            this.dteInicial.Location = new System.Drawing.Point(552, 40);
+            this.dteInicial.Size = new System.Drawing.Size(110, 20);
+            this.dteDataFinal.Location = new System.Drawing.Point(672, 40);
+            this.dteDataFinal.Size = new System.Drawing.Size(110, 20);
+            this.btnPesquisarGuia.Location = new System.Drawing.Point(792, 36);
+            this.btnPesquisarGuia.Size = new System.Drawing.Size(100, 26);
+            this.grvMasterPesquisa.Location = new System.Drawing.Point(12, 76);
+            this.grvMasterPesquisa.Size = new System.Drawing.Size(976, 430);
+            this.txtProximoNumLote.Location = new System.Drawing.Point(12, 540);
+            this.txtProximoNumLote.Size = new System.Drawing.Size(140, 20);
+            this.btnAplicarNumeroLote.Location = new System.Drawing.Point(162, 536);
+            this.btnAplicarNumeroLote.Size = new System.Drawing.Size(130, 26);
+            this.btnGerarLoteNew.Location = new System.Drawing.Point(848, 536);
+            this.btnGerarLoteNew.Size = new System.Drawing.Size(140, 26);
+            this.btnGerarLote.Location = new System.Drawing.Point(848, 536);
+            this.btnGerarLote.Size = new System.Drawing.Size(140, 26);
+            this.layoutControlItem3.TextSize = new System.Drawing.Size(200, 13);
+            this.lciPropriedadesGuia.TextSize = new System.Drawing.Size(190, 13);
+            this.lciExpressao.TextSize = new System.Drawing.Size(120, 13);
+            this.lciPesquisarValor.TextSize = new System.Drawing.Size(230, 13);
+            this.lciDataInicial.TextSize = new System.Drawing.Size(110, 13);
+            this.lciDataFinal.TextSize = new System.Drawing.Size(110, 13);
+            this.layoutControlItem6.TextSize = new System.Drawing.Size(140, 13);
+            this.layoutControlItem6.TextLocation = DevExpress.Utils.Locations.Top;
+            // 
             // layoutControl1
             // 
             this.layoutControl1.Controls.Add(this.lueTipoGuiaTiss);

@@ -231,7 +231,7 @@ namespace APCONTA_.Forms
                 switch (_Globais.VersaoTiss)
                 {
                     case VersaoTISS.TISS_2_02_03:
-                        bsTipoGuiaTISS.DataSource = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.Todos).ToList().Where(t => !t.Description.Equals("Todos", StringComparison.CurrentCultureIgnoreCase));
+                        bsTipoGuiaTISS.DataSource = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.Todos).ToList().Where(t => !t.Description.Equals("Todos", StringComparison.CurrentCultureIgnoreCase)).ToList();
                         lueTipoGuiaTiss.EditValue = TipoGuiaTISS.SPSADT.ToString();
                         break;
                     default:
@@ -243,7 +243,7 @@ namespace APCONTA_.Forms
                         {
                             Lista = Lista.Where(t => t.Description.Contains("Odontologia")).ToList();
                         }
-                        bsTipoGuiaTISS.DataSource = Lista;
+                        bsTipoGuiaTISS.DataSource = Lista.ToList();
                         lueTipoGuiaTiss.EditValue = OPR.IsOdonto ? TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToString() : TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToString();
                         break;
                 }

@@ -57,6 +57,7 @@ namespace Business.Objetos.Relatorios
         public string sCodigoDiagnostico_OP3 { get; set; }
         public string sTabelasDiagnostico_OP3 { get; set; }
         public string mDescricaoDiagnostico_OP3 { get; set; }
+        public bool SelecionadoLote { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }
     }

@@ -48,6 +48,7 @@ namespace Business.Objetos.Relatorios
         public string sCodigoTipoAcomodacao { get; set; }
         public string mObservacao { get; set; }
         public string sCodigoTipoLogradouro { get; set; }
+        public bool SelecionadoLote { get; set; }
         public ICollection<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos> GUIA_GHIP_GuiaHonorarioIndividualProcedimentos { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }

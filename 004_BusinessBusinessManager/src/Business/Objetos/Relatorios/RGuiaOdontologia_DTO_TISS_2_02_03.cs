@@ -40,6 +40,7 @@ namespace Business.Objetos.Relatorios
         public string sTipoFontePagadora { get; set; }
         public string sUF { get; set; }
         public string sUFConselhoProfExec { get; set; }
+        public bool SelecionadoLote { get; set; }
         public ICollection<GUIA_GOOD_GuiaOdontologia_OutrasDespesas> GUIA_GOOD_GuiaOdontologia_OutrasDespesas { get; set; }
         public ICollection<GUIA_GOPC_GuiaOdontologia_Procedimentos> GUIA_GOPC_GuiaOdontologia_Procedimentos { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }

@@ -86,6 +86,7 @@ namespace Business.Objetos.Relatorios
         public decimal cValorTotal_Medicamentos { get; set; }
         public decimal cValorTotal_Gases { get; set; }
         public decimal cValorTotal_OrtesesProteses { get; set; }
+        public bool SelecionadoLote { get; set; }
         public ICollection<GUIA_GRID_GuiaResumoInternacao_OutrasDespesas> GUIA_GRID_GuiaResumoInternacao_OutrasDespesas { get; set; }
         public ICollection<GUIA_GRIN_GuiaResumoInternacao_Nascimento> GUIA_GRIN_GuiaResumoInternacao_Nascimento { get; set; }
         public ICollection<GUIA_GRIOB_GuiaResumoInternacao_Obito> GUIA_GRIOB_GuiaResumoInternacao_Obito { get; set; }

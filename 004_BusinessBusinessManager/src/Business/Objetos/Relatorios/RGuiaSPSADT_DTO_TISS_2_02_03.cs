@@ -85,6 +85,7 @@ namespace Business.Objetos.Relatorios
         public decimal cValorTotal_Gases { get; set; }
         public decimal cValorTotal_OrtesesProteses { get; set; }
         public string sNumeroGuiaFaturamento { get; set; }
+        public bool SelecionadoLote { get; set; }
         public ICollection<GUIA_GSOD_GuiaSADT_OutrasDespesas> GUIA_GSOD_GuiaSADT_OutrasDespesas { get; set; }
         public ICollection<GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais> GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais { get; set; }
         public List<RGuiaSADT_Procedimentos_DTO_TISS_2_02_03> GUIA_GSPC_GuiaSADT_Procedimentos { get; set; }

@@ -286,7 +286,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Dominios
         /// </summary>
         public static List<Dominio> GetLista()
         {
-            return TabelaTISS.Montar(
+            var lista = TabelaTISS.Montar(
                 "10101012|Consulta em consultório (no horário normal ou preestabelecido)",
                 "10101020|Consulta em domicílio",
                 "10101039|Consulta em pronto socorro",
@@ -303,6 +303,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Dominios
                 "41001010|TC - Crânio ou sela túrcica ou órbitas",
                 "31309054|Cesariana",
                 "30602122|Mastectomia simples");
+            lista.ForEach(d => d.Tabela = "22");
+            return lista;
         }
     }
 }

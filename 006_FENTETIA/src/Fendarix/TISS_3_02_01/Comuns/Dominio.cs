@@ -23,6 +23,9 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Comuns
 
         public string Descricao { get; set; }
 
+        /// <summary>The table a procedure row belongs to (dm_tabela, e.g. "22" for TUSS procedures); empty in other tables.</summary>
+        public string Tabela { get; set; }
+
         public override string ToString()
         {
             return Termo;

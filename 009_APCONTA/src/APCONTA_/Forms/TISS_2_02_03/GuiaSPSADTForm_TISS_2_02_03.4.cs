@@ -160,7 +160,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                         break;
 
                     case "CPF":
-                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CpfValidationRule());
+                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new CadastroProfissionalForm.CpfValidationRule());
                         txtNumDocumentoContratadoSolicitante.Properties.MaxLength = 11;
                         break;
 
@@ -199,7 +199,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                         break;
 
                     case "CPF":
-                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CpfValidationRule());
+                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new CadastroProfissionalForm.CpfValidationRule());
                         txtNumDocumentoContratadoExeSuplementar.Properties.MaxLength = 11;
                         break;
 

@@ -347,7 +347,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                             txtNumDocumentoContratadoExeSuplementar.Properties.MaxLength = 14;
                             break;
                         case "CPF":
-                            vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CpfValidationRule());
+                            vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoExeSuplementar, new CadastroProfissionalForm.CpfValidationRule());
                             txtNumDocumentoContratadoExeSuplementar.Properties.MaxLength = 11;
                             break;
                         case "CODIGO":
@@ -388,7 +388,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                             txtNumDocumentoContratadoSolicitante.Properties.MaxLength = 14;
                             break;
                         case "CPF":
-                            vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new GuiaSolicitacaoSADTForm_TISS_2_02_03.CpfValidationRule());
+                            vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new CadastroProfissionalForm.CpfValidationRule());
                             txtNumDocumentoContratadoSolicitante.Properties.MaxLength = 11;
                             break;
                         case "CODIGO":

@@ -404,6 +404,11 @@ namespace APCONTA_.Forms.TISS_2_02_03
         /// <summary>
         /// Classe referente a tela de Guia SP-SADT - TISS V2.2.02.03
         /// </summary>
+        /// <summary>The one-argument form the screens that open guias by reflection use (Activator fills no defaults).</summary>
+        public GuiaSPSADTForm_TISS_2_02_03(GUIA_GSD_GuiaSADT _GuiaSPSADT) : this(_GuiaSPSADT, false)
+        {
+        }
+
         public GuiaSPSADTForm_TISS_2_02_03(GUIA_GSD_GuiaSADT _GuiaSPSADT = null, bool IsAlterar = false) : base(typeof(GuiaSPSADT_DTO_TISS_2_02_03), typeof(GUIA_GSD_GuiaSADT)) 
         {           
             // The whole setup runs inside ExecuteWithTryCatch. If any step fails, the steps after

@@ -21,6 +21,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
 using TelleVan;
+using APCONTA_.Forms.TISS_3_01_00;
 using WS_TISSV2_02_03.tissSolicitaStatusAutorizacao;
 using System.Net;
 

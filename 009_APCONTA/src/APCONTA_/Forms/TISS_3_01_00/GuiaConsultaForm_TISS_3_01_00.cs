@@ -8,6 +8,7 @@ using FENTETIA.Fendarix.TISS_3_02_00.Dominios;
 using APCONTA_.Utils;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using DominioTISS = FENTETIA.Fendarix.TISS_3_02_00.Comuns.Dominio;
+using RI = APCONTA_.Utils.RI;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {

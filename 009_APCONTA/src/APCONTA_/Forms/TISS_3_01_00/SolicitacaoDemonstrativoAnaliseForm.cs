@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using APCONTA_.Forms.TISS_3_01_00.Relatorios;
 using APCONTA_.ObjetosBind;
-using Business.Responses_Class.Response_TISS_3_01_00;
 using Dominio;
 using Dominio.Models;
 using Dominio.Utils;
@@ -21,6 +20,7 @@ using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP;
 using SolicitacaoDemonstrativoRetorno = FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno;
+using Protocolo = APCONTA_.ObjetosBind.Protocolo;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {

@@ -23,8 +23,14 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
     using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
     using DemonstrativoRetorno_3_02 = FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
     using DemonstrativoRetorno_3_02_01 = FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
+    // TISS_3_02_02_E_3_03_00: the 3.02.02 and 3.03.00 branches need FENTETIA classes of those versions, which 006
+    // does not hold (only 3.02.00 and 3.02.01): they stay out of the build (README).
+#if TISS_3_02_02_E_3_03_00
     using DemonstrativoRetorno_3_02_02 = FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
     using DemonstrativoRetorno_3_03 = FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
+#endif
+    using Dominio = global::Dominio;
+    using Protocolo = APCONTA_.ObjetosBind.Protocolo;
 
     public class TelaSolicitarDemonstrativosForm : Form {
         public TelaSolicitarDemonstrativosForm(int tipoSolicitacao = 0) {
@@ -310,13 +316,17 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
 
                     WebServiceSOAPclient<ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_00.demonstrativoRetornoWS> _webServiceRetorno_3_02 = new WebServiceSOAPclient<ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_00.demonstrativoRetornoWS>();
                     FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS> _webServiceRetorno_3_02_01 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS>();
+#if TISS_3_02_02_E_3_03_00
                     FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_02.demonstrativoRetornoWS> _webServiceRetorno_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_02.demonstrativoRetornoWS>();
                     FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_03_00.demonstrativoRetornoWS> _webServiceRetorno_3_03 = new FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_03_00.demonstrativoRetornoWS>();
+#endif
 
                     DemonstrativoRetorno_3_02 _retorno_3_02 = new DemonstrativoRetorno_3_02();
                     DemonstrativoRetorno_3_02_01 _retorno_3_02_01 = null;
+#if TISS_3_02_02_E_3_03_00
                     DemonstrativoRetorno_3_02_02 _retorno_3_02_02 = null;
                     DemonstrativoRetorno_3_03 _retorno_3_03 = null;
+#endif
 
                     this.Async.SetItemVisible(this.btnBuscarDemonstrativo, false);
 
@@ -330,6 +340,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                             _webServiceRetorno_3_02_01.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_02_01>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_02_01);
                             break;
 
+#if TISS_3_02_02_E_3_03_00
                         case VersaoTISS.TISS_3_02_02:
                             _retorno_3_02_02 = new DemonstrativoRetorno_3_02_02();
                             _webServiceRetorno_3_02_02.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_02_02>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_02_02);
@@ -339,6 +350,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                             _retorno_3_03 = new DemonstrativoRetorno_3_03();
                             _webServiceRetorno_3_03.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_03>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_03);
                             break;
+#endif
                     }
 
                     ErroTiss erro = null;
@@ -349,6 +361,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                             erro = new ErroTiss(new Exception(_webServiceRetorno_3_02_01.erro.Message + _webServiceRetorno_3_02_01.erro.InnerMessage), _webServiceRetorno_3_02_01.erro.Descricao);
                     }
 
+#if TISS_3_02_02_E_3_03_00
                     if (_retorno_3_02_02 != null) {
                         _retorno_3_02 = APCONTA_.Utils.RI._RI.Clonar<DemonstrativoRetorno_3_02>(_retorno_3_02_02);
                         if (_webServiceRetorno_3_02_02.erro != null)
@@ -358,6 +371,9 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                         if (_webServiceRetorno_3_03.erro != null)
                             erro = new ErroTiss(new Exception(_webServiceRetorno_3_03.erro.Message + _webServiceRetorno_3_03.erro.InnerMessage), _webServiceRetorno_3_03.erro.Descricao);
                     } else {
+#else
+                    {
+#endif
                         if (_webServiceRetorno_3_02.erro != null)
                             erro = new ErroTiss(new Exception(_webServiceRetorno_3_02.erro.Message + _webServiceRetorno_3_02.erro.InnerMessage), _webServiceRetorno_3_02.erro.Descricao);
                     }

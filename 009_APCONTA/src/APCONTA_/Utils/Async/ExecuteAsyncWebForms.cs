@@ -59,6 +59,12 @@ namespace APCONTA_.Utils.Async
             });
         }
 
+        /// <summary>Closes a form (the Fechar button of a screen whose reply may still be running; added by telas3).</summary>
+        public void FormClosed(Form form)
+        {
+            NaTela(form, () => form.Close());
+        }
+
         private static void NaTela(object item, Action acao)
         {
             var controle = item as Control;

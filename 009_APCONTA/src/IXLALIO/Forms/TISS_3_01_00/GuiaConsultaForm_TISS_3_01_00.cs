@@ -372,7 +372,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     base.btnGravar_ItemClick(sender, e);
 
                     // Once saved, the form returns to search mode.
-                    this.DefinirItensVisualizacao(DefineItensHabilitados.PESQUISAR);
+                    this.DefinirItensVisualizacao(Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                 }
                 else
                 {
@@ -410,7 +410,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     txtValorProcedimento.Text = string.Empty;
                     txtDescricaoProcedimento.Text = string.Empty;
 
-                    this.DefinirItensVisualizacao(DefineItensHabilitados.PESQUISAR);
+                    this.DefinirItensVisualizacao(Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                 }
                 else
                 {

@@ -36,6 +36,7 @@ namespace Business.Objetos.Relatorios.TISS_3_01_00
         public string sTipoDocumentoContratadoExec { get; set; }
         public string sTipoDocumentoLocalContratado { get; set; }
         public string sVersaoTISS { get; set; }
+        public bool SelecionadoLote { get; set; }
         public ICollection<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00> GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00 { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }

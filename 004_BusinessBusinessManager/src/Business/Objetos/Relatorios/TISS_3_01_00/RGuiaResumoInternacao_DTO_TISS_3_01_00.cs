@@ -54,6 +54,7 @@ namespace Business.Objetos.Relatorios.TISS_3_01_00
         public string sSenhaAutorizacao { get; set; }
         public string sTipoDocumentoContratadoExec { get; set; }
         public string sVersaoTISS { get; set; }
+        public bool SelecionadoLote { get; set; }
         public ICollection<GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00> GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00 { get; set; }
         public ICollection<GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00> GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00 { get; set; }
         public List<RGuiaResumoInternacao_Procedimentos_DTO_TISS_3_01_00> GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00 { get; set; }

@@ -59,6 +59,7 @@ namespace Business.Objetos.Relatorios.TISS_3_01_00
         public string sTipoDocumentoContratadoSol { get; set; }
         public string sUFConselhoProfissionalSol { get; set; }
         public string sVersaoTISS { get; set; }
+        public bool SelecionadoLote { get; set; }
         public ICollection<GUIA_GSOD_GuiaSADT_OutrasDespesas_TISS_3_02_00> GUIA_GSOD_GuiaSADT_OutrasDespesas_TISS_3_02_00 { get; set; }
         public List<RGuiaSADT_Procedimentos_DTO_TISS_3_01_00> GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00 { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }

@@ -9,7 +9,6 @@ using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 using Dominio;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
-using Business.BusinessProcess.BusinessProcess_TISS_3_00_00;
 using Business.Objetos.Relatorios.TISS_3_01_00;
 namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
 {
