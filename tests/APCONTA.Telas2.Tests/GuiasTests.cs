@@ -76,6 +76,13 @@ namespace APCONTA.Telas2.Tests
             return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
+        /// <summary>Types a value into an editor of the screen (the editor's name in a failure).</summary>
+        internal static void Preencher(object form, string nome, object valor)
+        {
+            try { Editor(form, nome).EditValue = valor; }
+            catch (Exception ex) { throw new InvalidOperationException(nome + ": " + ex.Message, ex); }
+        }
+
         internal static DevExpress.XtraEditors.BaseEdit Editor(object form, string nome)
         {
             return Campo<DevExpress.XtraEditors.BaseEdit>(form, nome);
@@ -96,20 +103,28 @@ namespace APCONTA.Telas2.Tests
             using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
             {
                 form.Show();
-                GuiaConsultaTests.Editor(form, "txtNumCarteira").EditValue = "C" + sessao.Marca;
-                GuiaConsultaTests.Editor(form, "txtNomeBeneficiario").EditValue = "BEN " + sessao.Marca;
-                GuiaConsultaTests.Editor(form, "txtNomePlano").EditValue = "PLANO";
-                GuiaConsultaTests.Editor(form, "cbTipoDocumentoContratadoExec").EditValue = "CODIGO";
-                GuiaConsultaTests.Editor(form, "txtNumDocumentoContratadoSolicitante").EditValue = sessao.Marca;
-                GuiaConsultaTests.Editor(form, "txtNomeContratadoSolicitante").EditValue = "SOL " + sessao.Marca;
-                GuiaConsultaTests.Editor(form, "gluConselhoProfissional").EditValue = "CRM";
-                GuiaConsultaTests.Editor(form, "txtNumConselhoProfissionalSolicitante").EditValue = "12345";
-                GuiaConsultaTests.Editor(form, "cbUFProfissionalSolicitante").EditValue = "SP";
-                GuiaConsultaTests.Editor(form, "lueCaraterAtendimento").EditValue = "E";
-                GuiaConsultaTests.Editor(form, "lueTipoAtendimento").EditValue = "02";
-                GuiaConsultaTests.Editor(form, "lueTipoSaida").EditValue = "1";
-                GuiaConsultaTests.Editor(form, "dteDataEmissaoGuia").EditValue = DateTime.Today;
-                GuiaConsultaTests.Editor(form, "cbTipoDocumentoContratadoExecSuplementar").EditValue = "CODIGO";
+                form.btnIncluirMaster_ItemClick(null, null);
+                Assert.True(GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaSPSADT").Current != null, string.Join(" | ", caixas.Textos));
+                GuiaConsultaTests.Preencher(form, "txtNumCarteira", "C" + sessao.Marca);
+                GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
+                GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
+                GuiaConsultaTests.Preencher(form, "cbTipoDocumentoContratadoExec", "CODIGO");
+                GuiaConsultaTests.Preencher(form, "txtNumDocumentoContratadoSolicitante", sessao.Marca);
+                GuiaConsultaTests.Preencher(form, "txtNomeContratadoSolicitante", "SOL " + sessao.Marca);
+                GuiaConsultaTests.Preencher(form, "gluConselhoProfissional", "CRM");
+                GuiaConsultaTests.Preencher(form, "txtNumConselhoProfissionalSolicitante", "12345");
+                GuiaConsultaTests.Preencher(form, "cbUFProfissionalSolicitante", "SP");
+                GuiaConsultaTests.Preencher(form, "lueCaraterAtendimento", "E");
+                GuiaConsultaTests.Preencher(form, "lueTipoAtendimento", "02");
+                GuiaConsultaTests.Preencher(form, "lueTipoSaida", "1");
+                GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
+                GuiaConsultaTests.Preencher(form, "cbTipoDocumentoContratadoExecSuplementar", "CODIGO");
+                GuiaConsultaTests.Preencher(form, "txtNumDocumentoContratadoExeSuplementar", "E" + sessao.Marca);
+                GuiaConsultaTests.Campo<BindingSource>(form, "bsProcedimentosSPSADT").Add(new GUIA_GSPC_GuiaSADT_Procedimentos
+                {
+                    dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento,
+                    sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento, cQuantidade = 1, cValorUnitario = 10, cValorTotal = 10
+                });
 
                 form.btnGravar_ItemClick(null, null);
 
@@ -117,6 +132,89 @@ namespace APCONTA.Telas2.Tests
                 Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", GuiaConsultaTests.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaSPSADT").GetInvalidControls().Select(c => c.Name)));
                 Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
                 Assert.Equal(sessao.Operadora.sCodFontePagadora, gravada[0].sRegistroANS);
+                Assert.Equal("E" + sessao.Marca, gravada[0].sNumeroDocumento);
+                int iControleGSD = gravada[0].iControleGSD;
+                var procedimentos = BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD);
+                Assert.Equal(sessao.Procedimento.sCodigoProcedimento, Assert.Single(procedimentos).sCodigoProcedimento);
+            }
+        }
+    }
+
+    [Collection("sessao")]
+    public class CadastroProcedimentoTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Cadastro_de_procedimento_grava_para_o_prestador_logado()
+        {
+            string codigo = "P" + sessao.Marca.Substring(0, 7);
+            using (var caixas = new Caixas())
+            using (var form = new CadastroProcedimento_TISS_2_02_03(null))
+            {
+                form.Show();
+                GuiaConsultaTests.Preencher(form, "sCodigoTabelaLookUpEdit", "22");
+                GuiaConsultaTests.Preencher(form, "sCodigoProcedimentoTextEdit", codigo);
+                GuiaConsultaTests.Preencher(form, "sDescricaoProcedimentoTextEdit", "CADASTRADO " + sessao.Marca);
+
+                form.btnGravar_ItemClick(null, null);
+
+                var bp = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>();
+                var gravado = bp.List(p => p.iControlePRT == sessao.Prestador.iControlePRT && p.sCodigoProcedimento == codigo);
+                try
+                {
+                    Assert.True(gravado.Count == 1, string.Join(" | ", caixas.Textos));
+                    Assert.Equal("CADASTRADO " + sessao.Marca, gravado[0].sDescricaoProcedimento);
+                }
+                finally
+                {
+                    foreach (var p in gravado) bp.Delete(p);
+                }
+            }
+        }
+    }
+
+    [Collection("sessao")]
+    public class GuiaResumoInternacaoTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Guia_de_resumo_de_internacao_grava_pelo_botao_Gravar()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                GuiaConsultaTests.Preencher(form, "bteNumCarteiraBeneficiario", "C" + sessao.Marca);
+                GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
+                GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
+                GuiaConsultaTests.Preencher(form, "txtSenhaAutorizacao", "S123");
+                GuiaConsultaTests.Preencher(form, "dteDataAutorizacao", DateTime.Today);
+                GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
+                GuiaConsultaTests.Preencher(form, "dteDataHoraInternacao", DateTime.Today);
+                GuiaConsultaTests.Preencher(form, "lueCodCaraterInternacao", "E");
+                GuiaConsultaTests.Preencher(form, "lueCodMotivoSaida", "11");
+                GuiaConsultaTests.Preencher(form, "lueCodTipoAcomodacao", "11");
+                GuiaConsultaTests.Preencher(form, "lueCodigoRegimeInternacao", "1");
+                GuiaConsultaTests.Preencher(form, "lueCodigoTipoFaturamento", "P");
+                GuiaConsultaTests.Preencher(form, "lueCodigoTipoInternacao", "1");
+                GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos").Add(new GUIA_GRIP_GuiaResumoInternacao_Procedimentos
+                {
+                    dDataProcedimento = DateTime.Today, dHoraInicioProcedimento = DateTime.Today, dHoraFinalProcedimento = DateTime.Today,
+                    sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento,
+                    sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento, cQuantidade = 1, cValorUnitario = 10, cValorTotal = 10
+                });
+
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
+                Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", GuiaConsultaTests.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaResumoInternacao").GetInvalidControls().Select(c => c.Name)));
+                Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
             }
         }
     }
@@ -151,9 +249,24 @@ namespace APCONTA.Telas2.Tests
             foreach (var g in BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
                 BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Delete(g);
             foreach (var g in BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
+            {
+                int iControleGSD = g.iControleGSD;
+                foreach (var p in BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD))
+                    BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().Delete(p);
                 BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Delete(g);
+            }
             foreach (var g in BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
+            {
+                // the guia's procedures have no BP of their own: deleted by key (parameter) before the guia
+                using (var conexao = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=apconta;Username=apconta;Password=apconta"))
+                using (var comando = new Npgsql.NpgsqlCommand("delete from GUIA_GRIP_GuiaResumoInternacao_Procedimentos where iControleGRI = @id", conexao))
+                {
+                    conexao.Open();
+                    comando.Parameters.AddWithValue("id", g.iControleGRI);
+                    comando.ExecuteNonQuery();
+                }
                 BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().Delete(g);
+            }
             BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>().Delete(Procedimento);
             BPMasterManter.Using<BPPrestador>().Delete(Prestador);
             BPMasterManter.Using<BPOperadora>().Delete(Operadora);

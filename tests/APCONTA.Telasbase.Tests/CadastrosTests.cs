@@ -12,6 +12,7 @@ using Business.BusinessProcess;
 
 using Dominio.Models;
 using Dominio.Utils;
+using Dominio.Utils.Extensoes;
 
 using Xunit;
 

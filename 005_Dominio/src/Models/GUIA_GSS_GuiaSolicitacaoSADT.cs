@@ -66,6 +66,8 @@ namespace Dominio.Models
         public string sUFConselhoSiglaProfSol { get; set; }
         public string sUFExec { get; set; }
         public string sUFSol { get; set; }
+        public string mIndicacaoClinica { get; set; }
+        public DateTime? dDataEmissaoGuia { get; set; }
 
         public virtual ICollection<GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa> GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa { get; set; }
         public virtual ICollection<GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos> GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos { get; set; }

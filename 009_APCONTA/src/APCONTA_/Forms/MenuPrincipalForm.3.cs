@@ -15,17 +15,13 @@ namespace APCONTA_.Forms
     using System;
     using System.Windows.Forms;
     using APCONTA_.Utils.Enuns;
-#if TELAS_COMPLETAS
     using APCONTA_.DTO;
-#endif
     using APCONTA_.Utils;
     using System.Data.SqlClient;
     using System.Configuration.Assemblies;
     using APCONTA_.Utils.RI;
     using RI = APCONTA_.Utils.RI;
-#if TELAS_COMPLETAS
     using APCONTA_.DTO.TISS_3_01_00;
-#endif
     using Microsoft.Win32;
     using Dominio;
     using System.Runtime.Remoting.Activation;
@@ -110,7 +106,6 @@ namespace APCONTA_.Forms
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_CONSULTA)]
         public void btnGuiaConsulta_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // TISS_1 uses the 2.02.03 DTO and entity, filtered only by provider. Every 3.x
@@ -164,7 +159,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         private void xtbPrincipal_CloseButtonClick(object sender, System.EventArgs e)
@@ -506,7 +500,6 @@ namespace APCONTA_.Forms
         /// </summary>
         private void btnCadastroOperadora_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 RI._RI.AddTabPage(new MasterPesquisaForm(
@@ -514,7 +507,6 @@ namespace APCONTA_.Forms
                                                         typeof(TSW_OPR_Operadoras),
                                                         DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(CadastroOperadoraDTO)), true), false);
             });
-#endif
         }
 
         #endregion EVENTS

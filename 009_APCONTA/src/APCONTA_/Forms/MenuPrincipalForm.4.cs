@@ -1,5 +1,5 @@
-#if TELAS_COMPLETAS
 using APCONTA_.DTO;
+#if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
 #endif
 using APCONTA_.Utils;
@@ -701,12 +701,10 @@ namespace APCONTA_.Forms
 
         private void btnCadastroPrestador_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new MasterPesquisaForm(typeof(CadastroPrestadorDTO), typeof(TSW_PRT_Prestadores), typeof(CadastroPrestadorDTO).GetAllDisplayNameForWindowsForms(), true), false);
             });
-#endif
         }
     }
 }

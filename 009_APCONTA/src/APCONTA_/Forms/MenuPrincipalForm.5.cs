@@ -1,10 +1,12 @@
-#if TELAS_COMPLETAS
 using APCONTA_.DTO;
+#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
-using APCONTA_.DTO.TISS_3_01_00;
-using APCONTA_.Forms.Relatorios_Filtros;
-using APCONTA_.Forms.TISS_3_01_00;
 #endif
+using APCONTA_.DTO.TISS_3_01_00;
+#if TELAS_COMPLETAS
+using APCONTA_.Forms.Relatorios_Filtros;
+#endif
+using APCONTA_.Forms.TISS_3_01_00;
 using APCONTA_.Utils.Enuns;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
@@ -232,7 +234,6 @@ namespace APCONTA_.Forms
         [Method(EnumButtonRibbonEvent.CADASTRO_OPME)]
         public void btnCadastroOPME_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // The search grid is bound to CadastroOPMEDTO over the TSW_OTP_OrtesesProteses
@@ -245,7 +246,6 @@ namespace APCONTA_.Forms
                                                       _Globais.PrestadorLogado.iControlePRT, "iControlePRT", "Equals"), false);
                 return;
             });
-#endif
         }
 
         //------------------------------------------------------------------BOTOES------------------------------------------------------------------

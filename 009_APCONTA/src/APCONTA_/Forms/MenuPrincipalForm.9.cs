@@ -17,10 +17,8 @@ using APCONTA_.Forms.Relatorios_Filtros;
 using APCONTA_.ObjetosBind;
 using DevExpress.XtraBars.Docking2010.Views;
 using System.Windows.Forms;
-#if TELAS_COMPLETAS
 using APCONTA_.DTO;
 using APCONTA_.Forms.TISS_3_01_00;
-#endif
 
 namespace APCONTA_.Forms
 {

@@ -18,9 +18,7 @@ using DevExpress.XtraBars;
 using System.Net.Http;
 using System.Net.Http.Headers;
 
-#if TELAS_COMPLETAS
 using APCONTA_.DTO.Sistema;
-#endif
 
 using Newtonsoft.Json;
 using Dominio.Utils.DTO;

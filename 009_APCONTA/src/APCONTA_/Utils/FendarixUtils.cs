@@ -8,9 +8,7 @@ using Newtonsoft.Json.Linq;
 using Dominio.Models;
 using APCONTA_.Utils.Enuns;
 using Dominio.Models.Partials;
-#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._IMPORTACAO_SICLIM;
-#endif
 using System.Security.Cryptography;
 using System.Linq.Expressions;
 #if TELAS_COMPLETAS

@@ -21,9 +21,7 @@ using Atualizador_Startiss_APP.Utils;
 using AtualizacaoApps;
 using AtualizacaoApps.DTO;
 using System.Windows.Forms.VisualStyles;
-#if TELAS_COMPLETAS
 using APCONTA_.DTO.Sistema;
-#endif
 using APCONTA_.Utils.RI;
 using RI = APCONTA_.Utils.RI;
 

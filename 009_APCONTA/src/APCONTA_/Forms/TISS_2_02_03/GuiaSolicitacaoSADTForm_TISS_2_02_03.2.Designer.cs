@@ -337,7 +337,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // lblStatusSolicitacao
             // 
             this.lblStatusSolicitacao.Appearance.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblStatusSolicitacao.Appearance.Image = ((System.Drawing.Image)(resources.GetObject("lblStatusSolicitacao.Appearance.Image")));
+            this.lblStatusSolicitacao.Appearance.Image = new System.Drawing.Bitmap(16, 16);
             this.lblStatusSolicitacao.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.lblStatusSolicitacao.Appearance.TextOptions.VAlignment = DevExpress.Utils.VertAlignment.Center;
             this.lblStatusSolicitacao.ImageAlignToText = DevExpress.XtraEditors.ImageAlignToText.TopCenter;

@@ -57,7 +57,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             this.btn_Enviar.Appearance.Options.UseTextOptions = true;
             this.btn_Enviar.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.NoWrap;
-            this.btn_Enviar.Image = ((System.Drawing.Image)(resources.GetObject("btn_Enviar.Image")));
+            this.btn_Enviar.Image = new System.Drawing.Bitmap(16, 16);
             this.btn_Enviar.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             this.btn_Enviar.Location = new System.Drawing.Point(870, 6);
             this.btn_Enviar.Name = "btn_Enviar";

@@ -15,6 +15,11 @@ namespace APCONTA_.Forms.TISS_2_02_03
     {
         private string texto_padrao { get; set; }
 
+        /// <summary>The one-argument form the screens that open cadastros by reflection use (Activator fills no defaults).</summary>
+        public CadastroOPM_TISS_2_02_03(TSW_OTP_OrtesesProteses _bsProcedimento) : this(_bsProcedimento, false)
+        {
+        }
+
         public CadastroOPM_TISS_2_02_03(TSW_OTP_OrtesesProteses _bsProcedimento = null, Boolean IsAlterar = false) : base(typeof(DTO.CadastroOPMEDTO), typeof(TSW_OTP_OrtesesProteses))
         {
             InitializeComponent();

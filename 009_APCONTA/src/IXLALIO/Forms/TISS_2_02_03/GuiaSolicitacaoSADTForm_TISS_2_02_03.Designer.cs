@@ -556,7 +556,7 @@ namespace APCONTA_.Forms.TISS_2_02_03 {
             new DevExpress.XtraEditors.Controls.ImageComboBoxItem("Pendente", 4, 0)});
             this.ImgCmb_procStatus.Name = "ImgCmb_procStatus";
             this.ImgCmb_procStatus.SmallImages = this.lstImagens;
-            this.lstImagens.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("lstImagens.ImageStream")));
+            this.lstImagens.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
             this.lstImagens.TransparentColor = System.Drawing.Color.Transparent;
             this.lstImagens.Images.SetKeyName(0, "PENDENTE_AUTORIZACAO_16.png");
             this.lstImagens.Images.SetKeyName(1, "procedimento_Autorizado.png");
