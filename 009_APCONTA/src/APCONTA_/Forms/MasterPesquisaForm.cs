@@ -323,6 +323,16 @@ namespace APCONTA_.Forms
             });
         }
 
+        /// <summary>
+        /// The menu's cadastro form of the call (Profissional, Outras Despesas): exibeTipoFiltro is the report mode (its
+        /// tipo de relatório choice), Called the print flag, and lTypeFilter the value/field/operator triples; handed on
+        /// to the (isRelatorio, _PrintEnable, DefaultsParameters) constructor.
+        /// </summary>
+        public MasterPesquisaForm(Type _tipoDTO, Type _tipoEntity, Dictionary<string, object[]> _ParametrosFiltro, bool exibeTipoFiltro, bool Called, IEnumerable<object> lTypeFilter = null)
+            : this(_tipoDTO, _tipoEntity, _ParametrosFiltro, exibeTipoFiltro, Called, lTypeFilter == null ? new object[0] : lTypeFilter.ToArray())
+        {
+        }
+
         private void MasterAll()
         {
             SetText();

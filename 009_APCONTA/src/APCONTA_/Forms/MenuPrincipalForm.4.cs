@@ -33,7 +33,6 @@ namespace APCONTA_.Forms
         [Method(EnumButtonRibbonEvent.CADASTRO_PROFISSIONAL)]
         public void btnCadastroProfissional_ItemClick_1(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() => 
             {
                 // The parameter lookup runs once per session; afterwards the cached param skips
@@ -67,13 +66,11 @@ namespace APCONTA_.Forms
                     _RI.AddTabPage(new MasterPesquisaForm(typeof(CadastroProfissionalDTO), typeof(TSW_PRF_Profissionais), typeof(CadastroProfissionalDTO).GetAllDisplayNameForWindowsForms(), exibeTipoFiltro: false, Called: true), false);
             });
                         
-#endif
         }
 
         [Method(EnumButtonRibbonEvent.CADASTRO_DESPESAS)]
         public void btnCadastroOutrasDespesas_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() => 
             {
                 // The expense list is filtered to the current TISS version and to the logged-in
@@ -85,7 +82,6 @@ namespace APCONTA_.Forms
                                Called: false,
                                lTypeFilter: new object[] { _Globais.VersaoTiss.ToDescription(), "sVersaoTISS", "Contains", _Globais.PrestadorLogado.iControlePRT, "iControlePRT", "Equals" }), false);
             });
-#endif
         }
 
         private void btnHabilitarOperadoraPrestador_ItemClick(object sender, ItemClickEventArgs e)

@@ -9,3 +9,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("APCONTA.Telas2.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Telasbase.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Telas3.Tests")]
+[assembly: InternalsVisibleTo("APCONTA.Telas4.Tests")]

@@ -1,0 +1,105 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using APCONTA_.DTO;
+using APCONTA_.Forms;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+
+using Dominio.Models;
+using Dominio.Utils;
+using Dominio.Utils.Extensoes;
+
+using Xunit;
+
+namespace APCONTA.Telas4.Tests
+{
+    /// <summary>
+    /// The menu's search of Cadastro de Outras Despesas on the shared database of db/create.sh: it lists only the
+    /// logged-in prestador's despesas (the handler's value/field/operator triples; outside TISS 3.01.00 the search
+    /// drops the version triple, MasterPesquisaForm.MontaParametrosEnvio).
+    /// </summary>
+    public class PesquisaDespesasTests
+    {
+        [Fact]
+        public void Pesquisa_de_outras_despesas_mostra_so_as_do_prestador_logado()
+        {
+            string marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+            var operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = marca.Substring(0, 6), sNomeOperadora = "OPR " + marca, sNumeroDocumento = marca };
+            BPMasterManter.Using<BPOperadora>().Insert(operadora);
+            var logado = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + marca };
+            var outro = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca + "2", sTipoDocumento = "CNPJ", sNomeContratado = "PRT2 " + marca };
+            BPMasterManter.Using<BPPrestador>().Insert(logado);
+            BPMasterManter.Using<BPPrestador>().Insert(outro);
+            _Globais.PrestadorLogado = logado;
+            _Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
+
+            Func<TSW_PRT_Prestadores, VersaoTISS, TSW_DES_Despesas> despesa = (p, v) => new TSW_DES_Despesas
+            {
+                iControlePRT = p.iControlePRT, sCodigoDespesa = marca.Substring(0, 8), sCodigoTabela = "00", sDescricaoDespesa = "DES " + marca,
+                sCodigoTipoDespesa = "02", sVersaoTISS = v.ToDescription(), nValor = 10m
+            };
+            var certa = despesa(logado, VersaoTISS.TISS_3_02_00);
+            var despesas = new[] { certa, despesa(outro, VersaoTISS.TISS_3_02_00) };
+            foreach (var d in despesas) BPMasterManter.Using<BPDespesa>().Insert(d);
+            try
+            {
+                // the menu's call (MenuPrincipalForm.btnCadastroOutrasDespesas_ItemClick)
+                using (var caixas = new Caixas())
+                using (var pesquisa = new MasterPesquisaForm(typeof(CadastroDespesaDTO), typeof(TSW_DES_Despesas),
+                    typeof(CadastroDespesaDTO).GetAllDisplayNameForWindowsForms(), exibeTipoFiltro: false, Called: false,
+                    lTypeFilter: new object[] { _Globais.VersaoTiss.ToDescription(), "sVersaoTISS", "Contains", _Globais.PrestadorLogado.iControlePRT, "iControlePRT", "Equals" }))
+                {
+                    pesquisa.Show();
+                    Campo<DevExpress.XtraEditors.LookUpEdit>(pesquisa, "cbePropriedadeFiltro").EditValue = "sDescricaoDespesa";
+                    Campo<DevExpress.XtraEditors.TextEdit>(pesquisa, "txtValorPesquisa").Text = "DES " + marca;
+
+                    typeof(MasterPesquisaForm).GetMethod("btnPesquisarGuia_Click", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(pesquisa, new object[] { null, EventArgs.Empty });
+
+                    var linhas = ((IEnumerable)Campo<DevExpress.XtraGrid.GridControl>(pesquisa, "grvMasterPesquisa").DataSource).Cast<object>().ToList();
+                    Assert.Single(linhas);
+                    Assert.Equal(certa.iControleDES, ((dynamic)linhas[0]).iControleDES);
+                }
+            }
+            finally
+            {
+                foreach (var d in despesas) BPMasterManter.Using<BPDespesa>().Delete(d);
+                BPMasterManter.Using<BPPrestador>().Delete(outro);
+                BPMasterManter.Using<BPPrestador>().Delete(logado);
+                BPMasterManter.Using<BPOperadora>().Delete(operadora);
+            }
+        }
+
+        private static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+    }
+
+    /// <summary>Closes the message boxes shown while it lives (answering OK).</summary>
+    internal sealed class Caixas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+
+        public Caixas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
