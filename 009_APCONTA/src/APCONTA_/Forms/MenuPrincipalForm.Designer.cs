@@ -1,4 +1,4 @@
-// MenuPrincipalForm's designer: the InitializeComponent of MenuPrincipalForm.10.cs (lines 195-996),
+// MenuPrincipalForm's designer: the InitializeComponent moved here from MenuPrincipalForm.10.cs,
 // the one piece of that file that fits this program's MenuPrincipalForm (every control it creates is a
 // field of IXLALIO/Forms/MenuPrincipalForm.cs, every handler it wires is in MenuPrincipalForm.3-.9).
 // The rest of MenuPrincipalForm.10.cs belongs to another product and stays out of the build.
