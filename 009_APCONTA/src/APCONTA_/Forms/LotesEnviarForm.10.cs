@@ -38,7 +38,7 @@ namespace APCONTA_.Forms
             // The procedures with their teams, the other expenses and the
             // orthoses/prostheses/materials are loaded together with the forms, so the conversion
             // can read them from each form.
-            List<GUIA_GSD_GuiaSADT> lGuia = BPGuiaSPSADT_TISS_2_02_03.Using<BPGuiaSPSADT_TISS_2_02_03>().ListWithRelationship(w => w.iNumeroLote == numLote, new Expression<Func<GUIA_GSD_GuiaSADT, object>>[]{t => t.GUIA_GSPC_GuiaSADT_Procedimentos.Select(c => c.GUIA_GSPE_GuiaSADT_ProcedimentosEquipe), t => t.GUIA_GSOD_GuiaSADT_OutrasDespesas, t => t.GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais});
+            List<GUIA_GSD_GuiaSADT> lGuia = Business.BusinessProcess.BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().ListWithRelationship(w => w.iNumeroLote == numLote, new Expression<Func<GUIA_GSD_GuiaSADT, object>>[]{t => t.GUIA_GSPC_GuiaSADT_Procedimentos.Select(c => c.GUIA_GSPE_GuiaSADT_ProcedimentosEquipe), t => t.GUIA_GSOD_GuiaSADT_OutrasDespesas, t => t.GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais});
 
             // An empty or missing batch sets _erro with message MSG21 and returns null, before any
             // conversion runs.
@@ -51,7 +51,7 @@ namespace APCONTA_.Forms
             switch (tipoConversao)
             {
 
-                case TipoConversao.String:
+                case TipoConversao.Arquivo:
 
                     mensagemTISS mensagem = null;
 
@@ -136,7 +136,7 @@ namespace APCONTA_.Forms
                     // would describe a different document.
                     return Util._SERIALIZAR_webservice(mensagem, _Globais.vg_elemComentarioXml, "http://www.ans.gov.br/tiss/ws/tipos/tissLoteGuias/v20203");
 
-                case TipoConversao.Object:
+                case TipoConversao.Cliente:
 
                     // The web-service object carries the header and the batch directly, with no
                     // epilogue or hash.
@@ -216,11 +216,11 @@ namespace APCONTA_.Forms
 
                 switch (tipoConversao)
                 {
-                    case TipoConversao.String:
+                    case TipoConversao.Arquivo:
                         // Both conversion kinds go to the same builder, which branches on
                         // tipoConversao itself.
                         return GetObjectEnvioHonorario_TISS_2_02_03(_numLote, tipoConversao, ref _erro);
-                    case TipoConversao.Object:
+                    case TipoConversao.Cliente:
                         return GetObjectEnvioHonorario_TISS_2_02_03(_numLote, tipoConversao, ref _erro);
                 }
             }
@@ -240,7 +240,7 @@ namespace APCONTA_.Forms
         {
             // Only the procedures are loaded along with the individual fee forms, so the
             // conversion can read them.
-            List<GUIA_GHI_GuiaHonorarioIndividual> lGuia = BPGuiaHonorarioIndividual_TISS_2_02_03.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().ListWithRelationship(w => w.iNumeroLote == numLote, new Expression<Func<GUIA_GHI_GuiaHonorarioIndividual, object>>[]{t => t.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos});
+            List<GUIA_GHI_GuiaHonorarioIndividual> lGuia = Business.BusinessProcess.BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().ListWithRelationship(w => w.iNumeroLote == numLote, new Expression<Func<GUIA_GHI_GuiaHonorarioIndividual, object>>[]{t => t.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos});
 
             // An empty or missing batch sets _erro with message MSG21 and returns null.
             if (lGuia == null || lGuia.Count == 0)
@@ -252,7 +252,7 @@ namespace APCONTA_.Forms
             switch (tipoConversao)
             {
 
-                case TipoConversao.String:
+                case TipoConversao.Arquivo:
 
                     mensagemTISS mensagem = null;
 
@@ -333,7 +333,7 @@ namespace APCONTA_.Forms
                     // Second serialization, this time including the epilogue with its hash.
                     return Util._SERIALIZAR_webservice(mensagem, _Globais.vg_elemComentarioXml, "http://www.ans.gov.br/tiss/ws/tipos/tissLoteGuias/v20203");
 
-                case TipoConversao.Object:
+                case TipoConversao.Cliente:
 
                     // The object result holds the header and the batch without an epilogue.
                     tissLoteGuias.ws_loteGuias guiaDev = new tissLoteGuias.ws_loteGuias();
@@ -413,9 +413,9 @@ namespace APCONTA_.Forms
 
                 switch (tipoConversao)
                 {
-                    case TipoConversao.String:
+                    case TipoConversao.Arquivo:
                         return GetObjectEnvioResumoInternacao_TISS_2_02_03(_numLote, tipoConversao, ref _erro);
-                    case TipoConversao.Object:
+                    case TipoConversao.Cliente:
                         return GetObjectEnvioResumoInternacao_TISS_2_02_03(_numLote, tipoConversao, ref _erro);
                 }
             }

@@ -39,11 +39,11 @@ namespace APCONTA_.Forms
 
                 FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_00.protocoloRecebimentoWS> _EnvioLote30200 = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_00.protocoloRecebimentoWS>();
                 FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS> _EnvioLote30201 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS>();
-                FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_02.protocoloRecebimentoWS> _EnvioLote30202 = new FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_02.protocoloRecebimentoWS>();
-                FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_03_00.protocoloRecebimentoWS> _EnvioLote30300 = new FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_03_00.protocoloRecebimentoWS>();
+                FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS> _EnvioLote30202 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS>();
+                FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS> _EnvioLote30300 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS>();
                 FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ProtocoloRecebimento retorno30201 = null;
-                FENTETIA.Fendarix.TISS_3_02_02.LoteGuias.ProtocoloRecebimento retorno30202 = null;
-                FENTETIA.Fendarix.TISS_3_03_00.LoteGuias.ProtocoloRecebimento retorno30300 = null;
+                FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ProtocoloRecebimento retorno30202 = null;
+                FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ProtocoloRecebimento retorno30300 = null;
 
                 if (_proxy_ativo)
                 {
@@ -89,13 +89,13 @@ namespace APCONTA_.Forms
                         _EnvioLote30201.SendWebServiceAndConvertTO(paramEnvioLote201, ref retorno30201);
                         break;
                     case VersaoTISS.TISS_3_02_02:
-                        FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap paramEnvioLote202 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
-                        retorno30202 = new FENTETIA.Fendarix.TISS_3_02_02.LoteGuias.ProtocoloRecebimento();
+                        FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap paramEnvioLote202 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                        retorno30202 = new FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ProtocoloRecebimento();
                         _EnvioLote30202.SendWebServiceAndConvertTO(paramEnvioLote202, ref retorno30202);
                         break;
                     case VersaoTISS.TISS_3_03_00:
-                        FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap paramEnvioLote303 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
-                        retorno30300 = new FENTETIA.Fendarix.TISS_3_03_00.LoteGuias.ProtocoloRecebimento();
+                        FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap paramEnvioLote303 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                        retorno30300 = new FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ProtocoloRecebimento();
                         _EnvioLote30300.SendWebServiceAndConvertTO(paramEnvioLote303, ref retorno30300);
                         break;
                 }

@@ -471,10 +471,10 @@ namespace APCONTA_.Forms
             switch (((string)_Guia.GetType().GetProperty("sTipoFontePagadora").GetValue(_Guia, null)).ToUpper())
             {
                 case "CNPJ":
-                    _IdentificacaoFontePagadora.ItemElementName = WS_TISSV2_02_03.ItemChoiceType9.cnpjContratado;
+                    _IdentificacaoFontePagadora.ItemElementName = WS_TISSV2_02_03.ItemChoiceType9.cnpjFontePagadora;
                     break;
                 case "REGISTRO ANS":
-                    _IdentificacaoFontePagadora.ItemElementName = WS_TISSV2_02_03.ItemChoiceType9.registroANSFontePagadora;
+                    _IdentificacaoFontePagadora.ItemElementName = WS_TISSV2_02_03.ItemChoiceType9.registroANS;
                     break;
             }
             _IdentificacaoFontePagadora.Item = (string)_Guia.GetType().GetProperty("sCodFontePagadora").GetValue(_Guia, null);
@@ -496,10 +496,10 @@ namespace APCONTA_.Forms
             switch (_Guia.GetType().GetProperty("sTipoFontePagadora").GetValue(_Guia, null).ToString().ToUpper())
             {
                 case "CNPJ":
-                    _IdentificacaoFontePagadora.ItemElementName = WS_TISSV2_02_03.ItemChoiceType4.cnpjContratado;
+                    _IdentificacaoFontePagadora.ItemElementName = WS_TISSV2_02_03.ItemChoiceType4.cnpjFontePagadora;
                     break;
                 case "REGISTRO ANS":
-                    _IdentificacaoFontePagadora.ItemElementName = WS_TISSV2_02_03.ItemChoiceType4.registroANSFontePagadora;
+                    _IdentificacaoFontePagadora.ItemElementName = WS_TISSV2_02_03.ItemChoiceType4.registroANS;
                     break;
             }
             _IdentificacaoFontePagadora.Item = _Guia.GetType().GetProperty("sCodFontePagadora").GetValue(_Guia, null).ToString();
@@ -591,10 +591,10 @@ namespace APCONTA_.Forms
                 switch (((object)_Guia).GetType().GetProperty("sTipoDocumento").GetValue(_Guia, null).ToString().ToUpper())
                 {
                     case "CPF":
-                        _IdentificacaoPrestadorExecutante.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.cpfContratado;
+                        _IdentificacaoPrestadorExecutante.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.CPF;
                         break;
                     case "CNPJ":
-                        _IdentificacaoPrestadorExecutante.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.cnpjContratado;
+                        _IdentificacaoPrestadorExecutante.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.CNPJ;
                         break;
                     default:
                         _IdentificacaoPrestadorExecutante.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.codigoPrestadorNaOperadora;

@@ -516,7 +516,7 @@ namespace APCONTA_.Forms
                 identificacaoTransacao = identificacaoTransacao(_Guia),
                 origem = cabecalhoTransacaoOrigem_prestador(_Guia),
                 destino = cabecalhoTransacaoDestino_operadora(_Guia),
-                versaoPadrao = st_versao.Item20308,
+                versaoPadrao = st_versao.Item20203,
                 identificacaoSoftwareGerador = CT_identificacaoSoftwareGerador(fabricante, nomeApp, versaoApp)
             };
 
@@ -586,12 +586,12 @@ namespace APCONTA_.Forms
                         origem.ItemElementName = ItemChoiceType.CNPJ;
                         break;
                     default:
-                        origem.ItemElementName = ItemChoiceType.CODIGOPRESTADORNaOPS;
+                        origem.ItemElementName = ItemChoiceType.codigoPrestadorNaOperadora;
                         break;
                 }
                 origem.Item = _Guia.GetType().GetProperty(sNumDoc).GetValue(_Guia, null).ToString();
                 cabecalhoOrigem.Item = origem;
-                cabecalhoOrigem.ItemElementName = ItemChoiceType1.identificacaoPrestador;
+                cabecalhoOrigem.ItemElementName = ItemChoiceType1.codigoPrestadorNaOperadora;
 
             }
 
@@ -621,12 +621,12 @@ namespace APCONTA_.Forms
                         origem.ItemElementName = ItemChoiceType.CNPJ;
                         break;
                     default:
-                        origem.ItemElementName = ItemChoiceType.CODIGOPRESTADORNaOPS;
+                        origem.ItemElementName = ItemChoiceType.codigoPrestadorNaOperadora;
                         break;
                 }
                 origem.Item = _Guia.GetType().GetProperty("sNumeroDocumentoExec").GetValue(_Guia, null).ToString();
                 cabecalhoOrigem.Item = origem;
-                cabecalhoOrigem.ItemElementName = ItemChoiceType1.identificacaoPrestador;
+                cabecalhoOrigem.ItemElementName = ItemChoiceType1.codigoPrestadorNaOperadora;
 
             }
 
@@ -650,7 +650,7 @@ namespace APCONTA_.Forms
                 if (_Guia.GetType().GetProperty("sTipoFontePagadora").GetValue(_Guia, null).ToString().ToUpper() == "REGISTRO ANS")
                     caminhoDestino.ItemElementName = ItemChoiceType2.registroANS;
                 if (_Guia.GetType().GetProperty("sTipoFontePagadora").GetValue(_Guia, null).ToString().ToUpper().ToUpper() == "CNPJ")
-                    caminhoDestino.ItemElementName = ItemChoiceType2.CNPJ;
+                    caminhoDestino.ItemElementName = ItemChoiceType2.cnpjPagador;
 
                 caminhoDestino.Item = _Guia.GetType().GetProperty("sCodFontePagadora").GetValue(_Guia, null).ToString();
             }

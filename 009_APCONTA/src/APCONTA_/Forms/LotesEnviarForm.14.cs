@@ -128,7 +128,7 @@ namespace APCONTA_.Forms
                     case "CPF":
                         // ItemElementName and Item must agree. XmlSerializer uses ItemElementName
                         // to name the element that holds Item.
-                        _solicitante.ItemElementName = ItemChoiceType5.CPF;
+                        _solicitante.ItemElementName = ItemChoiceType5.cpf;
                         _solicitante.Item = _Guia.GetType().GetProperty("sNumeroDocumentoSol").GetValue(_Guia, null).ToString();
                         break;
                     case "CNPJ":
@@ -363,7 +363,7 @@ namespace APCONTA_.Forms
             {
                 if (_Guia.GetType().GetProperty("sTipoDocumentoExec").GetValue(_Guia, null).ToString().ToUpper() == "CPF")
                 {
-                    _identificacao.ItemElementName = ItemChoiceType6.CPF;
+                    _identificacao.ItemElementName = ItemChoiceType6.cpf;
                 }
                 else
                 {

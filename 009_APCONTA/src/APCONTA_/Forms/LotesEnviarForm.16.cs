@@ -222,17 +222,17 @@ namespace APCONTA_.Forms
                 {
                     case "CPF":
                     {
-                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.cpf;
+                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.CPF;
                         break;
                     }
                     case "CNPJ":
                     {
-                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.cnpj;
+                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.CNPJ;
                         break;
                     }
                     default:
                     {
-                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.identificacaoSCPA;
+                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.codigoPrestadorNaOperadora;
                         break;
                     }
                 }
@@ -422,15 +422,15 @@ namespace APCONTA_.Forms
                 {
                     case "CPF":
                     {
-                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.cpf;
+                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.CPF;
                         break;
                     }
                     case "CNPJ": {
-                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.cnpj;
+                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.CNPJ;
                         break;
                     }
                     default: {
-                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.identificacaoSCPA;
+                        CT_identificacaoContratado_.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.codigoPrestadorNaOperadora;
                         break;
                     }
                 }

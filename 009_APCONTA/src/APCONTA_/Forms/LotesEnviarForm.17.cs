@@ -297,11 +297,11 @@ namespace APCONTA_.Forms
                     switch (_Guia.GetType().GetProperty("sTipoObito").GetValue(_Guia, null).ToString())
                     {
                         case "Precoce":
-                            retorno.ItemElementName = ItemChoiceType8.numeroCampoDO;
+                            retorno.ItemElementName = ItemChoiceType8.qtdeobitoPrecoce;
                             break;
 
                         case "Tardio":
-                            retorno.ItemElementName = ItemChoiceType8.numeroCampoDON;
+                            retorno.ItemElementName = ItemChoiceType8.qtdeobitoTardio;
                             break;
                     }
 

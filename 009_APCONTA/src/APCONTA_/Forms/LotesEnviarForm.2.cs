@@ -10,6 +10,7 @@ namespace APCONTA_.Forms
     using System.Windows.Forms;
     using APCONTA_.Utils.RI;
     using APCONTA_.Utils.Enuns;
+    using APCONTA_.Utils.Async;
     using Business.BusinessProcess;
     using Dominio.Models;
     using Dominio.Utils;
@@ -80,7 +81,7 @@ namespace APCONTA_.Forms
                                             // comparing descriptions. If sTipoLote matches no
                                             // description, the result is null, and the next lines
                                             // throw and are caught below.
-                                            Dominio.Utils.DTO.EnumItemDTO itemDTOTISS_2_02_03 = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.Consulta).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
+                                            global::Dominio.Utils.DTO.EnumItemDTO itemDTOTISS_2_02_03 = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS.Consulta).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
 
                                             // The item's Value must equal the simple name of a
                                             // type in the "Dominio" assembly. Only that type's
@@ -99,7 +100,7 @@ namespace APCONTA_.Forms
                                             switch (tipoGuiaTISS_02_03)
                                             {
                                                 case TipoGuiaTISS.Consulta:
-                                                    envioLote = EnviaGuiaConsulta_TISS_2_02_03(lote.iNumeroLote, ref erroTiss);
+                                                    envioLote = EnviaGuiaConsulta_TISS_2_02_03(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente);
                                                     // The web service is called only when building the
                                                     // batch produced no error. Otherwise envioLote is
                                                     // left unsent and the error is recorded below.
@@ -107,22 +108,22 @@ namespace APCONTA_.Forms
                                                         dadosEnvioProtocoloRecebimento = EnviaWebServiceTISS_2_02_03(envioLote, ref erroTiss);
                                                     break;
                                                 case TipoGuiaTISS.SPSADT:
-                                                    envioLote = EnviaGuiaSADT_TISS_2_02_03(lote.iNumeroLote, ref erroTiss);
+                                                    envioLote = EnviaGuiaSADT_TISS_2_02_03(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente);
                                                     if (erroTiss == null)
                                                         dadosEnvioProtocoloRecebimento = EnviaWebServiceTISS_2_02_03(envioLote, ref erroTiss);
                                                     break;
                                                 case TipoGuiaTISS.ResumoInternacao:
-                                                    envioLote = EnviaGuiaResumoInternacao_TISS_2_02_03(lote.iNumeroLote, ref erroTiss);
+                                                    envioLote = EnviaGuiaResumoInternacao_TISS_2_02_03(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente);
                                                     if (erroTiss == null)
                                                         dadosEnvioProtocoloRecebimento = EnviaWebServiceTISS_2_02_03(envioLote, ref erroTiss);
                                                     break;
                                                 case TipoGuiaTISS.HonorarioIndividual:
-                                                    envioLote = EnviaGuiaHonorario_TISS_2_02_03(lote.iNumeroLote, ref erroTiss);
+                                                    envioLote = EnviaGuiaHonorario_TISS_2_02_03(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente);
                                                     if (erroTiss == null)
                                                         dadosEnvioProtocoloRecebimento = EnviaWebServiceTISS_2_02_03(envioLote, ref erroTiss);
                                                     break;
                                                 case TipoGuiaTISS.Odontologia:
-                                                    envioLote = EnviaGuiaOdonto_TISS_2_02_03(lote.iNumeroLote, ref erroTiss);
+                                                    envioLote = EnviaGuiaOdonto_TISS_2_02_03(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente);
                                                     if (erroTiss == null)
                                                         dadosEnvioProtocoloRecebimento = EnviaWebServiceTISS_2_02_03(envioLote, ref erroTiss);
                                                     break;
@@ -212,7 +213,7 @@ namespace APCONTA_.Forms
                                             // 2.02.03 path, but against TipoGuiaTISS_3_01_00. The
                                             // Dominio type name must equal one of its member
                                             // names.
-                                            Dominio.Utils.DTO.EnumItemDTO itemDTO = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
+                                            global::Dominio.Utils.DTO.EnumItemDTO itemDTO = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
 
                                             Type type = Assembly.Load("Dominio").GetTypes().Where(t => t.Name.Equals(itemDTO.Value)).FirstOrDefault();
 
@@ -232,19 +233,19 @@ namespace APCONTA_.Forms
                                             switch (tipoGuiaTISS_3_01_00)
                                             {
                                                 case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
-                                                    envioLoteRetorno = EnviaGuiaConsulta_TISS_3_01_00(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
+                                                    envioLoteRetorno = EnviaGuiaConsulta_TISS_3_01_00(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                     break;
                                                 case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
-                                                    envioLoteRetorno = EnviaGuiaSPSADT_TISS_3_01_00(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
+                                                    envioLoteRetorno = EnviaGuiaSPSADT_TISS_3_01_00(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                     break;
                                                 case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
-                                                    envioLoteRetorno = EnviaGuiaResumoInternacao_TISS_3_01_00(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
+                                                    envioLoteRetorno = EnviaGuiaResumoInternacao_TISS_3_01_00(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                     break;
                                                 case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
-                                                    envioLoteRetorno = EnviaGuiaHonorarioIndividual_TISS_3_01_00(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
+                                                    envioLoteRetorno = EnviaGuiaHonorarioIndividual_TISS_3_01_00(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                     break;
                                                 case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
-                                                    envioLoteRetorno = EnviaGuiaOdonto_TISS_3_01_00(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
+                                                    envioLoteRetorno = EnviaGuiaOdonto_TISS_3_01_00(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                     break;
                                             }
 
@@ -335,7 +336,7 @@ namespace APCONTA_.Forms
                                         // Enum mapping identical to the 3.x path. A stored type
                                         // with no matching description throws and ends the loop
                                         // through the catch.
-                                        Dominio.Utils.DTO.EnumItemDTO itemDTO = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
+                                        global::Dominio.Utils.DTO.EnumItemDTO itemDTO = EnumExtensions.GetEnumDescriptions(TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToList().Where(t => t.Description.Equals(lote.sTipoLote)).FirstOrDefault();
 
                                         Type type = Assembly.Load("Dominio").GetTypes().Where(t => t.Name.Equals(itemDTO.Value)).FirstOrDefault();
 
@@ -350,19 +351,19 @@ namespace APCONTA_.Forms
                                         switch (tipoGuiaTISS_3_01_00)
                                         {
                                             case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
-                                                envioLoteRetorno = EnviaGuiaConsultaGenerico(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
+                                                envioLoteRetorno = EnviaGuiaConsultaGenerico(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
-                                                envioLoteRetorno = EnviaGuiaSPSADTGenerico(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
+                                                envioLoteRetorno = EnviaGuiaSPSADTGenerico(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
-                                                envioLoteRetorno = EnviaGuiaResumoInternacaoGenerico(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
+                                                envioLoteRetorno = EnviaGuiaResumoInternacaoGenerico(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
-                                                envioLoteRetorno = EnviaGuiaHonorarioIndividualGenerico(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
+                                                envioLoteRetorno = EnviaGuiaHonorarioIndividualGenerico(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
-                                                envioLoteRetorno = EnviaGuiaOdontoGenerico(lote.iNumeroLote, ref erroTiss) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
+                                                envioLoteRetorno = EnviaGuiaOdontoGenerico(lote.iNumeroLote, ref erroTiss, TipoConversao.Cliente) as FENTETIA.Fendarix.TISS_3_02_00.LoteGuias.ProtocoloRecebimento;
                                                 break;
                                         }
 

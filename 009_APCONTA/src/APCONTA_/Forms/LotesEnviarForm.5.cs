@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using APCONTA_.Utils;
 using APCONTA_.Utils.Enuns;
+using APCONTA_.Utils.Async;
 using Business.BusinessProcess;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
@@ -120,19 +121,19 @@ namespace APCONTA_.Forms
                                         switch (enumType)
                                         {
                                             case TipoGuiaTISS.Consulta:
-                                                XMLMsgTiss = this.EnviaGuiaConsulta_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Envio);
+                                                XMLMsgTiss = this.EnviaGuiaConsulta_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Arquivo);
                                                 break;
                                             case TipoGuiaTISS.SPSADT:
-                                                XMLMsgTiss = this.EnviaGuiaSADT_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Envio);
+                                                XMLMsgTiss = this.EnviaGuiaSADT_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Arquivo);
                                                 break;
                                             case TipoGuiaTISS.ResumoInternacao:
-                                                XMLMsgTiss = this.EnviaGuiaResumoInternacao_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Envio);
+                                                XMLMsgTiss = this.EnviaGuiaResumoInternacao_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Arquivo);
                                                 break;
                                             case TipoGuiaTISS.HonorarioIndividual:
-                                                XMLMsgTiss = this.EnviaGuiaHonorario_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Envio);
+                                                XMLMsgTiss = this.EnviaGuiaHonorario_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Arquivo);
                                                 break;
                                             case TipoGuiaTISS.Odontologia:
-                                                XMLMsgTiss = this.EnviaGuiaOdonto_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Envio);
+                                                XMLMsgTiss = this.EnviaGuiaOdonto_TISS_2_02_03(lote.iNumeroLote, ref _erro, TipoConversao.Arquivo);
                                                 break;
                                         }
 
@@ -307,22 +308,22 @@ namespace APCONTA_.Forms
                                         switch (enumType)
                                         {
                                             case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
-                                                XMLMsgTiss = this.GetXMLEnvioGuiaConsulta_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
+                                                XMLMsgTiss = this.GetXMLEnvioGuiaConsulta_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Arquivo, ref _erro);
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
-                                                XMLMsgTiss = this.GetXMLEnvioGuiaSPSADT_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
+                                                XMLMsgTiss = this.GetXMLEnvioGuiaSPSADT_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Arquivo, ref _erro);
 
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
-                                                XMLMsgTiss = this.GetXMLEnvioGuiaResumoInternacao_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
+                                                XMLMsgTiss = this.GetXMLEnvioGuiaResumoInternacao_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Arquivo, ref _erro);
 
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
-                                                XMLMsgTiss = this.GetXMLEnvioGuiaHonorarioIndividual_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
+                                                XMLMsgTiss = this.GetXMLEnvioGuiaHonorarioIndividual_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Arquivo, ref _erro);
 
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
-                                                XMLMsgTiss = this.GetXMLEnvioGuiaOdonto_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
+                                                XMLMsgTiss = this.GetXMLEnvioGuiaOdonto_TISS_3_01_00(lote.iNumeroLote, TipoConversao.Arquivo, ref _erro);
                                                 break;
 
                                         }
@@ -459,21 +460,21 @@ namespace APCONTA_.Forms
                                         switch (enumType)
                                         {
                                             case TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00:
-                                                XMLMsgTiss = this.GetXMLConsultaGenerico(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
+                                                XMLMsgTiss = this.GetXMLConsultaGenerico(lote.iNumeroLote, TipoConversao.Arquivo, ref _erro);
 
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00:
-                                                XMLMsgTiss = this.GetXMLEnvioGuiaSPSADTGenerico(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
+                                                XMLMsgTiss = this.GetXMLEnvioGuiaSPSADTGenerico(lote.iNumeroLote, TipoConversao.Arquivo, ref _erro);
 
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00:
-                                                XMLMsgTiss = this.GetXMLEnvioGuiaResumoInternacaoGenerico(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
+                                                XMLMsgTiss = this.GetXMLEnvioGuiaResumoInternacaoGenerico(lote.iNumeroLote, TipoConversao.Arquivo, ref _erro);
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00:
-                                                XMLMsgTiss = this.GetXMLEnvioGuiaHonorarioIndividualGenerico(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
+                                                XMLMsgTiss = this.GetXMLEnvioGuiaHonorarioIndividualGenerico(lote.iNumeroLote, TipoConversao.Arquivo, ref _erro);
                                                 break;
                                             case TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00:
-                                                XMLMsgTiss = this.GetXMLEnvioGuiaOdontoGenerico(lote.iNumeroLote, TipoConversao.Envio, ref _erro);
+                                                XMLMsgTiss = this.GetXMLEnvioGuiaOdontoGenerico(lote.iNumeroLote, TipoConversao.Arquivo, ref _erro);
                                                 break;
 
                                         }

@@ -23,6 +23,7 @@ using System.Data;
 using Dominio.Utils.DTO;
 using APCONTA_.Utils.RI;
 using Dominio.Utils;
+using ConverteToFendarixTISS = Dominio.Utils.ConverteToTemproTISS;
 
 namespace APCONTA_.Forms
 {
@@ -45,7 +46,7 @@ namespace APCONTA_.Forms
                 {
                     var _Lista1Temp = Business.BusinessProcess.BPMasterManter.
                     Using<BPGuiaConsulta_TISS_3_01_00>().List(t => t.iNumeroLote == numLote);
-                    var _Lista1 = ConverteToFendarixTISS.Converte<List<FENTETIA.Fendarix.TISS_4_00_00.Comuns.GuiaConsulta>, List<GUIA_GCS_GuiaConsulta_TISS_3_02_00>>(_Lista1Temp);
+                    var _Lista1 = ConverteToFendarixTISS.Converte<List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.GuiaConsulta>, List<GUIA_GCS_GuiaConsulta_TISS_3_02_00>>(_Lista1Temp);
 
                     _RetornoTISS_DTO = ConverteToTISS.GetXMLGenerico(_Lista1, tipoConversao, parametrosCabecalho, numLote);
                 }
@@ -53,7 +54,7 @@ namespace APCONTA_.Forms
                 {
                     var _Lista1Temp = Business.BusinessProcess.BPMasterManter.
                         Using<BPGuiaConsulta_TISS_3_01_00>().List(t => t.iNumeroLote == numLote);
-                    var _Lista1 = ConverteToFendarixTISS.Converte<List<FENTETIA.Fendarix.TISS_3_04_00.Comuns.GuiaConsulta>, List<GUIA_GCS_GuiaConsulta_TISS_3_02_00>>(_Lista1Temp);
+                    var _Lista1 = ConverteToFendarixTISS.Converte<List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.GuiaConsulta>, List<GUIA_GCS_GuiaConsulta_TISS_3_02_00>>(_Lista1Temp);
 
                     _RetornoTISS_DTO = ConverteToTISS.GetXMLGenerico(_Lista1, tipoConversao, parametrosCabecalho, numLote);
                 }
@@ -97,7 +98,7 @@ namespace APCONTA_.Forms
 
                 // An error from building the XML is not checked before sending. The send call
                 // receives _erro by ref, so the check that follows sees whatever state it leaves.
-                if (TipoConversao.ToObject == tipoConversao)
+                if (TipoConversao.Cliente == tipoConversao)
                 {
                     ParametrosSoap parametrosSoap = new ParametrosSoap()
                     {
@@ -110,7 +111,7 @@ namespace APCONTA_.Forms
                         return null;
                     }
                 }
-                else if (TipoConversao.ToXML == tipoConversao)
+                else if (TipoConversao.Arquivo == tipoConversao)
                 {
                     return GetXMLEnvioGuiaSPSADT_TISS_3_01_00(_numLote, tipoConversao, ref _erro);
                 }
@@ -135,7 +136,7 @@ namespace APCONTA_.Forms
             {
                 _erro = null;
 
-                if (TipoConversao.ToObject == tipoConversao)
+                if (TipoConversao.Cliente == tipoConversao)
                 {
                     ParametrosSoap parametrosSoap = new ParametrosSoap()
                     {
@@ -148,7 +149,7 @@ namespace APCONTA_.Forms
                         return null;
                     }
                 }
-                else if (TipoConversao.ToXML == tipoConversao)
+                else if (TipoConversao.Arquivo == tipoConversao)
                 {
                     return GetXMLEnvioGuiaSPSADTGenerico(_numLote, tipoConversao, ref _erro);
                 }

@@ -19,6 +19,7 @@ using Business.BusinessProcess;
 using Dominio.Utils;
 using Dominio.Utils.DTO;
 using Business;
+using ConverteToFendarixTISS = Dominio.Utils.ConverteToTemproTISS;
 
 namespace APCONTA_.Forms
 {
@@ -51,13 +52,13 @@ namespace APCONTA_.Forms
                 // throw, which ends in the catch below.
                 if (int.Parse(_Globais._sVersaoTISS.Replace("_", "")) > 30500)
                 {
-                    var guiasSADTMP = ConverteToFendarixTISS.Converte<List<FENTETIA.Fendarix.TISS_4_00_00.Comuns.GuiaSPSADT>, List<GUIA_GSD_GuiaSADT_TISS_3_02_00>>(guiasSADT);
+                    var guiasSADTMP = ConverteToFendarixTISS.Converte<List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.GuiaSPSADT>, List<GUIA_GSD_GuiaSADT_TISS_3_02_00>>(guiasSADT);
                     
                     retorno = ConverteToTISS.GetXMLGenerico(guiasSADTMP, tipoConversao, parametrosCabecalho, numLote);
                 }
                 else if (int.Parse(_Globais._sVersaoTISS.Replace("_", "")) > 30303 && int.Parse(_Globais._sVersaoTISS.Replace("_", "")) < 40000)
                 {
-                    var guiasSADTMP = ConverteToFendarixTISS.Converte<List<FENTETIA.Fendarix.TISS_3_04_00.Comuns.GuiaSPSADT>, List<GUIA_GSD_GuiaSADT_TISS_3_02_00>>(guiasSADT);
+                    var guiasSADTMP = ConverteToFendarixTISS.Converte<List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.GuiaSPSADT>, List<GUIA_GSD_GuiaSADT_TISS_3_02_00>>(guiasSADT);
                     
                     retorno = ConverteToTISS.GetXMLGenerico(guiasSADTMP, tipoConversao, parametrosCabecalho, numLote);
                 }
@@ -95,7 +96,7 @@ namespace APCONTA_.Forms
                 {
                     // The XML is built and sent to the insurer's web service; the receipt protocol
                     // is returned only when no error was set.
-                    case TipoConversao.ObjetoParaXML:
+                    case TipoConversao.Cliente:
                         parametrosSoap = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap
                         {
                             soapXMLEnvio = GetXMLEnvioGuiaHonorarioIndividual_TISS_3_01_00(_numLote, tipoConversao, ref _erro)
@@ -110,7 +111,7 @@ namespace APCONTA_.Forms
                         break;
                     // In this mode nothing is sent, and the XML together with its hash is returned
                     // as a string, or an empty string on error.
-                    case TipoConversao.ObjetoXML_HASH:
+                    case TipoConversao.Arquivo:
                         return GetXMLEnvioGuiaHonorarioIndividual_TISS_3_01_00(_numLote, tipoConversao, ref _erro);
                 }
             }
@@ -133,7 +134,7 @@ namespace APCONTA_.Forms
                 FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap parametrosSoap;
                 switch (tipoConversao)
                 {
-                    case TipoConversao.ObjetoParaXML:
+                    case TipoConversao.Cliente:
                         parametrosSoap = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap
                         {
                             soapXMLEnvio = GetXMLEnvioGuiaHonorarioIndividualGenerico(_numLote, tipoConversao, ref _erro)
@@ -144,7 +145,7 @@ namespace APCONTA_.Forms
                         if (_erro != null)
                             return null;
                         break;
-                    case TipoConversao.ObjetoXML_HASH:
+                    case TipoConversao.Arquivo:
                         return GetXMLEnvioGuiaHonorarioIndividualGenerico(_numLote, tipoConversao, ref _erro);
                 }
             }

@@ -9,6 +9,7 @@ using APCONTA_.Utils.RI;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using Comuns = FENTETIA.Fendarix.TISS_3_02_00.Comuns;
+using BusinessProcess_TISS_3_01_00 = Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 
 namespace APCONTA_.Forms
 {
@@ -38,12 +39,12 @@ namespace APCONTA_.Forms
                 // through the catch below.
                 if (int.Parse(_Globais._sVersaoTISS.Replace("_", "")) > 30500)
                 {
-                    _TISS = Dominio.Utils.ConverteToTemproTISS.Converte<List<FENTETIA.Fendarix.TISS_4_00_00.Comuns.GuiaHonorarioIndividual>, List<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>>(guias);
+                    _TISS = Dominio.Utils.ConverteToTemproTISS.Converte<List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.GuiaHonorarioIndividual>, List<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>>(guias);
                     retunoXML = ConverteToTISS.GetXMLGenerico(_TISS, tipoConversao, parametrosCabecalho, numLote);
                 }
                 else if (int.Parse(_Globais._sVersaoTISS.Replace("_", "")) > 30303 && int.Parse(_Globais._sVersaoTISS.Replace("_", "")) < 40000)
                 {
-                    _TISS = Dominio.Utils.ConverteToTemproTISS.Converte<List<FENTETIA.Fendarix.TISS_3_04_00.Comuns.GuiaHonorarioIndividual>, List<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>>(guias);
+                    _TISS = Dominio.Utils.ConverteToTemproTISS.Converte<List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.GuiaHonorarioIndividual>, List<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>>(guias);
                     retunoXML = ConverteToTISS.GetXMLGenerico(_TISS, tipoConversao, parametrosCabecalho, numLote);
                 }
                 else
@@ -83,7 +84,7 @@ namespace APCONTA_.Forms
                 _erro = null;
                 switch (tipoConversao)
                 {
-                    case Comuns.TipoConversao.SerealizarWEBService:
+                    case Comuns.TipoConversao.Cliente:
                             ParametrosSoap parametrosSoap = new ParametrosSoap();
                             parametrosSoap.soapXMLEnvio = GetXMLEnvioGuiaResumoInternacao_TISS_3_01_00(_numLote, tipoConversao, ref _erro);
                             EnviaWebServiceLoteGuias(parametrosSoap, ref prRet, ref _erro);
@@ -92,7 +93,7 @@ namespace APCONTA_.Forms
                             if (_erro != null)
                                 return null;
                         break;
-                    case Comuns.TipoConversao.SerealizarTEMPRO:
+                    case Comuns.TipoConversao.Arquivo:
                         return GetXMLEnvioGuiaResumoInternacao_TISS_3_01_00(_numLote, tipoConversao, ref _erro);
                 }
             }
@@ -118,14 +119,14 @@ namespace APCONTA_.Forms
                 _erro = null;
                 switch (tipoConversao)
                 {
-                    case Comuns.TipoConversao.SerealizarWEBService:
+                    case Comuns.TipoConversao.Cliente:
                         ParametrosSoap parametrosSoap = new ParametrosSoap();
                         parametrosSoap.soapXMLEnvio = GetXMLEnvioGuiaResumoInternacaoGenerico(_numLote, tipoConversao, ref _erro);
                         EnviaWebServiceLoteGuiasGenerico(parametrosSoap, ref prRet, ref _erro);
                         if (_erro != null)
                             return null;
                         break;
-                    case Comuns.TipoConversao.SerealizarTEMPRO:
+                    case Comuns.TipoConversao.Arquivo:
                         return GetXMLEnvioGuiaResumoInternacaoGenerico(_numLote, tipoConversao, ref _erro);
                 }
             }

@@ -66,14 +66,14 @@ namespace APCONTA_.Forms
                 {
                     // This branch, the 3.04.00 branch and the 3.02.00 fallback all convert the
                     // same 3.02.00 database rows; only the target layout type differs.
-                    r = ConverteToTISS.GetXMLGenerico(ConverteToTemproTISS.Converte<List<FENTETIA.Fendarix.TISS_4_00_00.Comuns.GuiaResumoInternacao>, List<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00>>(cnv), tipoConversao, parametrosCabecalho, numLote);
+                    r = ConverteToTISS.GetXMLGenerico(ConverteToTemproTISS.Converte<List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.GuiaResumoInternacao>, List<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00>>(cnv), tipoConversao, parametrosCabecalho, numLote);
                 }
                 else if (int.Parse(_Globais._sVersaoTISS.Replace("_", "")) > 30303 && int.Parse(_Globais._sVersaoTISS.Replace("_", "")) < 40000)
                 {
                     // Reached only for 30304 through 30500, since anything above 30500 was taken
                     // by the first branch, so the upper bound of 40000 never decides anything
                     // here.
-                    r = ConverteToTISS.GetXMLGenerico(ConverteToTemproTISS.Converte<List<FENTETIA.Fendarix.TISS_3_04_00.Comuns.GuiaResumoInternacao>, List<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00>>(cnv), tipoConversao, parametrosCabecalho, numLote);
+                    r = ConverteToTISS.GetXMLGenerico(ConverteToTemproTISS.Converte<List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.GuiaResumoInternacao>, List<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00>>(cnv), tipoConversao, parametrosCabecalho, numLote);
                 }
                 else
                 {
@@ -116,7 +116,7 @@ namespace APCONTA_.Forms
                 _erro = null;
                 ParametrosSoap _pSoap;
 
-                if (tipoConversao == TipoConversao.XMLString)
+                if (tipoConversao == TipoConversao.Cliente)
                 {
                     _pSoap = new ParametrosSoap();
 
@@ -131,7 +131,7 @@ namespace APCONTA_.Forms
                         return null;
                     }
                 }
-                else if (tipoConversao == TipoConversao.DataSet)
+                else if (tipoConversao == TipoConversao.Arquivo)
                 {
                     return GetXMLEnvioGuiaOdonto_TISS_3_01_00(_numLote, tipoConversao, ref _erro);
                 }
@@ -158,7 +158,7 @@ namespace APCONTA_.Forms
                 _erro = null;
                 ParametrosSoap _pSoap;
 
-                if (tipoConversao == TipoConversao.XMLString)
+                if (tipoConversao == TipoConversao.Cliente)
                 {
                     _pSoap = new ParametrosSoap();
 
@@ -171,7 +171,7 @@ namespace APCONTA_.Forms
                         return null;
                     }
                 }
-                else if (tipoConversao == TipoConversao.DataSet)
+                else if (tipoConversao == TipoConversao.Arquivo)
                 {
                     return GetXMLEnvioGuiaOdontoGenerico(_numLote, tipoConversao, ref _erro);
                 }

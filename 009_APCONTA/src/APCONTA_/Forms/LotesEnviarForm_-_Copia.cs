@@ -45,7 +45,7 @@ namespace APCONTA_.Forms
                 if (int.Parse(APCONTA_.Utils.RI._Globais._sVersaoTISS.Replace("_", "")) > 30500)
                 {
                     dynamic objTemp = Dominio.Utils.ConverteToTemproTISS.Converte<
-                        List<FENTETIA.Fendarix.TISS_4_00_00.Comuns.GuiaOdonto>, 
+                        List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.GuiaOdonto>, 
                         List<Dominio.Models.GUIA_GO_GuiaOdontologia_TISS_3_02_00>>(lista);
 
                     retornoObjeto = Dominio.Utils.ConverteToTISS.GetXMLGenerico(
@@ -57,7 +57,7 @@ namespace APCONTA_.Forms
                 else if (int.Parse(APCONTA_.Utils.RI._Globais._sVersaoTISS.Replace("_", "")) > 30303 && int.Parse(APCONTA_.Utils.RI._Globais._sVersaoTISS.Replace("_", "")) < 40000)
                 {
                     dynamic objTemp = Dominio.Utils.ConverteToTemproTISS.Converte<
-                        List<FENTETIA.Fendarix.TISS_3_04_00.Comuns.GuiaOdonto>,
+                        List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.GuiaOdonto>,
                         List<Dominio.Models.GUIA_GO_GuiaOdontologia_TISS_3_02_00>>(lista);
 
                     retornoObjeto = Dominio.Utils.ConverteToTISS.GetXMLGenerico(
@@ -120,11 +120,11 @@ namespace APCONTA_.Forms
                 _erro = null;
                 switch (tipoConversao)
                 {
-                    case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Xml:
+                    case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo:
 
                         return GetObjectEnvioGuiaConsulta_TISS_2_02_03(_numLote, tipoConversao, ref _erro);
 
-                    case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Objeto:
+                    case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Cliente:
 
                         return GetObjectEnvioGuiaConsulta_TISS_2_02_03(_numLote, tipoConversao, ref _erro);
                 }
@@ -163,7 +163,7 @@ namespace APCONTA_.Forms
 
             switch (tipoConversao)
             {
-                case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Objeto:
+                case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Cliente:
 
                     mensagemTISS = null;
 
@@ -252,7 +252,7 @@ namespace APCONTA_.Forms
                         APCONTA_.Utils.RI._Globais.vg_elemComentarioXml,
                         "http://www.ans.gov.br/tiss/ws/tipos/tissLoteGuias/v20203");
 
-                case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Xml:
+                case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo:
 
                     envioLoteGuia = new WS_TISSV2_02_03.tissLoteGuias.ws_loteGuias();
 
@@ -331,11 +331,11 @@ namespace APCONTA_.Forms
                 _erro = null;
                 switch (tipoConversao)
                 {
-                    case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Xml:
+                    case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo:
 
                         return GetObjectEnvioGuiaSADT_TISS_2_02_03(_numLote, tipoConversao, ref _erro);
 
-                    case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Objeto:
+                    case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Cliente:
 
                         return GetObjectEnvioGuiaSADT_TISS_2_02_03(_numLote, tipoConversao, ref _erro);
                 }

@@ -355,7 +355,6 @@ namespace APCONTA_.Forms
         /// </summary>
         private void btnEnvioLotes_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             switch (RI._Globais.VersaoTiss)
             {
                 case VersaoTISS.TISS_2_02_03:
@@ -416,7 +415,6 @@ namespace APCONTA_.Forms
                     RI._RI.AddTabPage(new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GUIA_LTG_LotesGuiasDTO)), false), false);
                     break;
             }
-#endif
         }
 
         /// <summary>

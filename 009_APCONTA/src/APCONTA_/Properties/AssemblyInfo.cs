@@ -10,3 +10,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("APCONTA.Telasbase.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Telas3.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Telas4.Tests")]
+[assembly: InternalsVisibleTo("APCONTA.Envio.Tests")]

@@ -22,6 +22,7 @@ namespace APCONTA_.Forms
     using System.Xml.Serialization;
     using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
     using APCONTA_.Utils.Enuns;
+    using APCONTA_.Utils.Async;
     using APCONTA_.Utils;
     using APCONTA_.Utils.RI;
 
@@ -157,7 +158,7 @@ namespace APCONTA_.Forms
                                                                 , lote.GetType().GetProperty("sTipoLote").GetValue(lote, null)
                                                                 , lote.GetType().GetProperty("iNumeroLote").GetValue(lote, null)
                                                                 , XMLMsgTiss
-                                                                , out _erro
+                                                                , ref _erro
                                                             );
 
                                                         if (_erro == null)
@@ -384,7 +385,7 @@ namespace APCONTA_.Forms
                                                                 , lote.GetType().GetProperty("sTipoLote").GetValue(lote, null)
                                                                 , lote.GetType().GetProperty("iNumeroLote").GetValue(lote, null)
                                                                 , XMLMsgTiss
-                                                                , out _erro
+                                                                , ref _erro
                                                             );
 
                                                         if (_erro == null)
@@ -571,7 +572,7 @@ namespace APCONTA_.Forms
                                                             , lote.GetType().GetProperty("sTipoLote").GetValue(lote, null)
                                                             , lote.GetType().GetProperty("iNumeroLote").GetValue(lote, null)
                                                             , XMLMsgTiss
-                                                            , out _erro
+                                                            , ref _erro
                                                         );
 
                                                     if (_erro == null)

@@ -23,6 +23,7 @@ using System.Linq.Expressions;
 using APCONTA_.ObjetosBind;
 using APCONTA_.Utils;
 using APCONTA_.Utils.Enuns;
+using APCONTA_.Utils.Async;
 using APCONTA_.Utils.RI;
 using DevExpress.XtraGrid;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
@@ -500,7 +501,7 @@ namespace APCONTA_.Forms
                 _erro = null;
                 switch (tipoConversao)
                 {
-                    case TipoConversao.objeto://Envia para operadora e retorna o protocolo de recebimento
+                    case TipoConversao.Cliente://Envia para operadora e retorna o protocolo de recebimento
                         // The XML builder can set _erro and return an empty string, but the
                         // request is still sent. A send error then replaces the builder's error in
                         // _erro.
@@ -510,7 +511,7 @@ namespace APCONTA_.Forms
                         // tell it apart from a successful send.
                         if (_erro != null) { return null; }
                         break;
-                    case TipoConversao.mensagem ://Retorna o XML de envio das guias de consulta
+                    case TipoConversao.Arquivo ://Retorna o XML de envio das guias de consulta
                         return GetXMLEnvioGuiaConsulta_TISS_3_01_00(_numLote, tipoConversao, ref _erro);
                 }
             }
@@ -568,14 +569,14 @@ namespace APCONTA_.Forms
                 _erro = null;
                 switch (tipoConversao)
                 {
-                    case TipoConversao.objeto://Envia para operadora e retorna o protocolo de recebimento
+                    case TipoConversao.Cliente://Envia para operadora e retorna o protocolo de recebimento
                         // Same flow as the 3.01.00 sender, but it builds and sends through the
                         // generic methods.
                         ParametrosSoap parametros = new ParametrosSoap() { soapXMLEnvio = GetXMLConsultaGenerico(_numLote, tipoConversao, ref _erro) };
                         EnviaWebServiceLoteGuiasGenerico(parametros, ref retorno, ref _erro);
                         if (_erro != null) { return null; }
                         break;
-                    case TipoConversao.mensagem ://Retorna o XML de envio das guias de consulta
+                    case TipoConversao.Arquivo ://Retorna o XML de envio das guias de consulta
                         return GetXMLConsultaGenerico(_numLote, tipoConversao, ref _erro);
                 }
             }

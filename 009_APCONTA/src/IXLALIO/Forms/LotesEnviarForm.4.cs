@@ -62,7 +62,7 @@ namespace APCONTA_.Forms
             {
                 // This branch catches every exception, clears the message and returns null. The
                 // caller then knows conversion failed from the null result and from _erro.
-                case TipoConversao.Serializar:
+                case TipoConversao.Arquivo:
                     mensagemTISS mensagemTISS = null;
                     try
                     {
@@ -156,7 +156,7 @@ namespace APCONTA_.Forms
 
                 // This branch returns the web-service batch object instead of XML, with a header
                 // but no hash.
-                case TipoConversao.Desserializar:
+                case TipoConversao.Cliente:
                     WS_TISSV2_02_03.tissLoteGuias.ws_loteGuias ls_ws = new WS_TISSV2_02_03.tissLoteGuias.ws_loteGuias();
                     try
                     {
@@ -239,11 +239,11 @@ namespace APCONTA_.Forms
 
                 switch (tipoConversao)
                 {
-                    case (TipoConversao.Desserializar):
+                    case (TipoConversao.Cliente):
                         // Both cases forward tipoConversao unchanged, and the builder picks the
                         // output form.
                         return GetObjectEnvioOdonto_TISS_2_02_03(_numLote, tipoConversao, ref _erro);
-                    case (TipoConversao.Serializar):
+                    case (TipoConversao.Arquivo):
                         return GetObjectEnvioOdonto_TISS_2_02_03(_numLote, tipoConversao, ref _erro);
                 }
 
@@ -293,7 +293,7 @@ namespace APCONTA_.Forms
             switch (tipoConversao)
             {
                 // Every exception in this branch is turned into _erro plus a null return.
-                case TipoConversao.Serializar:
+                case TipoConversao.Arquivo:
                     mensagemTISS mensagemTISS = null;
                     try
                     {
@@ -374,7 +374,7 @@ namespace APCONTA_.Forms
 
 
                 // Returns the web-service object with a header but no epilogue or hash.
-                case TipoConversao.Desserializar:
+                case TipoConversao.Cliente:
                     WS_TISSV2_02_03.tissLoteGuias.ws_loteGuias ls_ws = new WS_TISSV2_02_03.tissLoteGuias.ws_loteGuias();
                     try
                     {

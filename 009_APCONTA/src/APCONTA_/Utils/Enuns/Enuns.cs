@@ -21,6 +21,17 @@ namespace APCONTA_.Utils.Enuns
         CANCELADO = 5
     }
 
+    /// <summary>How a lote left the program (GUIA_LTG_LotesGuias.sTipoEnvio); read back as "WEBSERVICE".</summary>
+    public enum TipoEnvioLote
+    {
+        [Description("WEBSERVICE")]
+        WEBSERVICE = 1,
+        [Description("SISTEMA")]
+        SISTEMA = 2,
+        [Description("REENVIO LOTE ENCERRADO")]
+        ReenvioLoteEncerrado = 3
+    }
+
     public enum TipoDespesa
     {        
         Gases_Medicinais = 1,
