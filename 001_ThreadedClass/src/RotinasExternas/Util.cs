@@ -81,17 +81,4 @@ namespace RotinasExternas
             }
         }
     }
-
-    /// <summary>O mesmo _RE (global) sob o nome RotinasExternas._RE.</summary>
-    public class _RE : global::_RE
-    {
-    }
-}
-
-namespace APCONTA_.Utils.RE
-{
-    /// <summary>O mesmo _RE (global) sob o nome APCONTA_.Utils.RE._RE.</summary>
-    public class _RE : global::_RE
-    {
-    }
 }

@@ -1,7 +1,6 @@
 using APCONTA_.DTO;
 using APCONTA_.DTO.TISS_3_01_00;
 using APCONTA_.ObjetosBind;
-using APCONTA_.Utils.RE;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS;

@@ -18,7 +18,6 @@ using DevExpress.XtraLayout;
 using Dominio.Models;
 
 using APCONTA_.Utils.RI;
-using APCONTA_.Utils.RE;
 using DevExpress.XtraGrid.Views.Layout;
 using System.Data.SqlClient;
 using System.Collections;

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 
 using Dominio;
 using Dominio.Models;
-using APCONTA_.Utils.RE;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace APCONTA_.Forms.TISS_2_02_03 {
@@ -244,11 +243,11 @@ namespace APCONTA_.Forms.TISS_2_02_03 {
                     // The type is compared after trimming and upper-casing, so " cpf" and "CPF"
                     // take the same branch.
                     if (prTipoDocumento.ToString().Trim().ToUpper() == "CPF") {
-                        e.Valid = APCONTA_.Utils.RE._RE._valida_cpf(prNumeroDocumento.ToString().Trim());
+                        e.Valid = _RE._valida_cpf(prNumeroDocumento.ToString().Trim());
                     }
                     
                     if (prTipoDocumento.ToString().Trim().ToUpper() == "CNPJ") {
-                        e.Valid = APCONTA_.Utils.RE._RE._valida_cnpj(prNumeroDocumento.ToString().Trim());
+                        e.Valid = _RE._valida_cnpj(prNumeroDocumento.ToString().Trim());
                     }
                     
                     // CODIGO and CONSELHO accept any non-empty number without checking its format;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Linq;
 using APCONTA_.Utils.RI;
-using APCONTA_.Utils.RE;
 using DevExpress.XtraEditors.DXErrorProvider;
 using Dominio.Models;
 using DevExpress.XtraCharts;
@@ -139,7 +138,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 var stringValue = value as string;
                 // A null, non-string or empty value fails validation without calling the CPF
                 // check.
-                return !string.IsNullOrEmpty(stringValue) && APCONTA_.Utils.RE._RE._valida_cpf(stringValue);
+                return !string.IsNullOrEmpty(stringValue) && _RE._valida_cpf(stringValue);
             }
         }
 

@@ -21,7 +21,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using APCONTA_.Utils.RE;
 
 using static APCONTA.Business.Repository.Domain.DominioFila;
 using APCONTA_.Business.Repository;

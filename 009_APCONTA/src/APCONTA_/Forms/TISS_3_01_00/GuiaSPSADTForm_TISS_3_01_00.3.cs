@@ -16,7 +16,6 @@ using Dominio;
 using Dominio.Models;
 using Control = System.Windows.Forms.Control;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
-using APCONTA_.Utils.RE;
 using APCONTA_.Utils.RI;
 
 #endregion

@@ -83,7 +83,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                 // The fully qualified name picks the Utils copy of _RE's _valida_cpf, so it does
                 // not clash with the static method of the same name in the _RotinasExternas
                 // namespace imported above.
-                return !string.IsNullOrEmpty(doValue) && APCONTA_.Utils.RE._RE._valida_cpf(doValue);
+                return !string.IsNullOrEmpty(doValue) && _RE._valida_cpf(doValue);
             }
         }
     }

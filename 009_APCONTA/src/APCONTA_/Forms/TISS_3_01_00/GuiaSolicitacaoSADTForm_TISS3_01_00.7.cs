@@ -9,7 +9,6 @@ using System.Net;
 using System.Windows.Forms;
 using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusAutorizacao;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
-using APCONTA_.Utils.RE;
 using APCONTA_.Utils.RI;
 using Dominio.Utils;
 

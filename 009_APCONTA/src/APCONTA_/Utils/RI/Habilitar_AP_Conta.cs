@@ -627,7 +627,7 @@ namespace APCONTA_.Utils.RI
             _hab.Hash = RotinasExternas.Util._GERARHASH(RotinasExternas.Util._SERIALIZAR_OBJ((object)_hab));
 
             //realizando a compactação da transferencia. economizar 10%
-            return RotinasExternas._RE.Cripto(Util._SERIALIZAR_OBJ(
+            return _RE.Cripto(Util._SERIALIZAR_OBJ(
                                                         Util._COMPACTAR(
                                                                     Util._SERIALIZAR_OBJ((object)_hab)
                                                                     )
