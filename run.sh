@@ -9,7 +9,8 @@ ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 cd "$ROOT"
 
 bash db/create.sh
-for proj in 009_APCONTA/APCONTA_.csproj stubs/TissServer/TissServer.csproj stubs/ServicoLog/ServicoLog.csproj; do
+for proj in 009_APCONTA/APCONTA_.csproj stubs/TissServer/TissServer.csproj stubs/ServicoLog/ServicoLog.csproj \
+            stubs/AtualizadorServidor/AtualizadorServidor.csproj; do
   dotnet build -nologo -v q "$proj"
 done
 
@@ -24,6 +25,14 @@ LOGSRV="stubs/ServicoLog/bin/Debug/ServicoLog.exe"
 if [ -f "$LOGSRV" ]; then
   mkdir -p /tmp/apconta-log
   mono "$LOGSRV" http://127.0.0.1:18733/WCF_Log_Service.svc /tmp/apconta-log & PIDS+=($!)
+fi
+# the update server (URL_ATUALIZACAO_APPS / url_ws_AtualizadorStartiss, port 8095): it answers from the folder
+# ATUALIZACAO_DIR (versoes/, scripts/, bloqueados.txt; see its Program.cs)
+ATU="stubs/AtualizadorServidor/bin/Debug/AtualizadorServidor.exe"
+if [ -f "$ATU" ]; then
+  ATUALIZACAO_DIR="${ATUALIZACAO_DIR:-/tmp/apconta-atualizacao}"
+  mkdir -p "$ATUALIZACAO_DIR"
+  mono "$ATU" 8095 "$ATUALIZACAO_DIR" & PIDS+=($!)
 fi
 trap 'for p in "${PIDS[@]:-}"; do [ -n "$p" ] && kill "$p" 2>/dev/null || true; done' EXIT
 

@@ -197,7 +197,7 @@ namespace Atualizador_Startiss_APP.Forms
 
     /// <summary>
     /// The updater window: "Verificar atualização" asks the update server (SolicitacaoAplicativo's
-    /// vg_endereco_atualizacao) for the latest version and shows the answer.
+    /// vg_endereco_atualizacao) for the newest version it holds and says whether it is newer than the program's.
     /// </summary>
     public class Atualizador_Startiss : Form
     {
@@ -225,7 +225,12 @@ namespace Atualizador_Startiss_APP.Forms
                 WebClient client = new WebClient { Proxy = SolicitacaoAplicativo.proxyStatic };
                 client.QueryString.Add("produto", SolicitacaoAplicativo.identificacaoProdutoStatic ?? "");
                 client.QueryString.Add("versao", SolicitacaoAplicativo.versaoAplicativoStatic ?? "");
-                lblStatus.Text = client.DownloadString(SolicitacaoAplicativo.vg_endereco_atualizacao ?? "");
+                string ultima = client.DownloadString(SolicitacaoAplicativo.vg_endereco_atualizacao ?? "").Trim();
+                Version atual, nova;
+                bool haNova = Version.TryParse(ultima, out nova) && Version.TryParse(SolicitacaoAplicativo.versaoAplicativoStatic ?? "", out atual) && nova > atual;
+                btnInstalarAplicativo.Enabled = haNova;
+                lblStatus.Text = haNova ? "Nova versão disponível: " + ultima
+                    : "O aplicativo está atualizado (versão " + SolicitacaoAplicativo.versaoAplicativoStatic + ").";
             }
             catch (Exception ex)
             {

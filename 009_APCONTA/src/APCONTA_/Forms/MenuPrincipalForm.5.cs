@@ -366,23 +366,19 @@ namespace APCONTA_.Forms
         /// </summary>
         private void btnAjuda_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new Manual_PDFViewerForm(ref ribbon), false);
             });
-#endif
         }
 
         private void btnInformacoesSistema_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 var informacoesSistemaForm = new SobreForm();
                 informacoesSistemaForm.ShowDialog();
             }); 
-#endif
         }
 
         /// <summary>

@@ -117,7 +117,6 @@ namespace APCONTA_.Forms
         /// </summary>
         private void HabilitaEnderecosPeltaRia_TISS_3_02_00()
         {
-#if TELAS_COMPLETAS
 
             try
             {
@@ -159,7 +158,6 @@ namespace APCONTA_.Forms
                 }
             }
             catch (Exception) { }
-#endif
         }
 
         string ParametroHttps(string param)

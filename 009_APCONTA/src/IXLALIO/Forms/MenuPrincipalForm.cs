@@ -175,7 +175,7 @@ namespace APCONTA_.Forms
             });
 
             // INFO - Verifica se existe parametro de proxy
-            _Globais.vg_proxy_ativo = _RI.GetParametro(TipoInformacaoParametro.PROXY_ATIVO) as string;
+            _Globais.vg_proxy_ativo = _RI.GetParametro(TipoInformacaoParametro.PROXY_HABILITA) as string ?? "NAO";
         }
 
         private void INIT()
@@ -244,7 +244,7 @@ namespace APCONTA_.Forms
                     };
 
                     WebProxy proxy = null;
-                    string proxyAtivo = _RI.GetParametro(TipoInformacaoParametro.PROXY_ATIVO) as string;
+                    string proxyAtivo = _RI.GetParametro(TipoInformacaoParametro.PROXY_HABILITA) as string;
                     if (proxyAtivo != null && proxyAtivo == "SIM")
                     {
                         proxy = new WebProxy();
@@ -269,6 +269,7 @@ namespace APCONTA_.Forms
                     };
                     aplicativo.InformarInstalacao(dadosApp, proxy);
                     aplicativo.IniciarAtualizacaoAssincrona(1d, null, dadosApp, proxy, urlAtualizacao ?? "http://updates.example/api/");
+                    RunScript();
                 }
                 catch (Exception)
                 {
@@ -404,7 +405,6 @@ namespace APCONTA_.Forms
 
         private void RunScript()
         {
-#if TELAS_COMPLETAS
             RunScriptDTO script = _RI.GetRunSript(new SolicitaScriptDTO()
             {
                 sChaveAplicativo = _Globais.CHAVE_PRODUTO,
@@ -435,7 +435,6 @@ namespace APCONTA_.Forms
                     BPMasterManter.Using<BPParamentrosGerais>().Update(parametro);
                 }
             }
-#endif
         }
 
         private void CorrigirLotesAfter()

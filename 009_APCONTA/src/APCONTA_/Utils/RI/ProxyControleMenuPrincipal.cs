@@ -10,6 +10,9 @@ namespace APCONTA_.Utils.RI
         public static bool IsOdonto { get { return  System.Configuration.ConfigurationManager.AppSettings["IdentificacaoProduto"].Equals("7964BEF73DB3DFF1D63276E18C59DB36"); } }
 
         public static bool IsStarTiss { get { return System.Configuration.ConfigurationManager.AppSettings["IdentificacaoProduto"].Equals("7226868204717E78060748AE24364C82"); } }
+
+        // The product built for the Peltaria operadora: this code holds no product id for it, so no installation is it.
+        public static bool IsPeltaRia { get { return false; } }
     }
 
     public class ProxyControleMenuPrincipal

@@ -1,0 +1,125 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Threading;
+using System.Windows.Forms;
+
+using APCONTA_.Forms;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+
+using Dominio.Models;
+
+using Xunit;
+
+namespace APCONTA.Sistema.Tests
+{
+    /// <summary>
+    /// Sistema and Sobre: the start's script from the update server (stubs/AtualizadorServidor, started here on the port of
+    /// this project's App.config), Atualizar Aplicativo, Sobre and Ajuda, on the database of db/create.sh.
+    /// </summary>
+    public class SistemaTests : IDisposable
+    {
+        static readonly string pasta = Path.Combine(Path.GetTempPath(), "apconta-atualizacao-testes");
+        static readonly object servidor = IniciarServidor();
+
+        static object IniciarServidor()
+        {
+            if (Directory.Exists(pasta)) Directory.Delete(pasta, true);
+            APCONTA.Testes.AppSettingsDoTeste.Restaurar();
+            new Thread(() => AtualizadorServidor.Program.Main(new[] { "18095", pasta })) { IsBackground = true }.Start();
+            Thread.Sleep(500);
+            return new object();
+        }
+
+        readonly string marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+        readonly TSW_OPR_Operadoras operadora;
+        readonly TSW_PRT_Prestadores prestador;
+
+        public SistemaTests()
+        {
+            Assert.NotNull(servidor);
+            operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = marca.Substring(0, 6), sNomeOperadora = "OPR " + marca, sNumeroDocumento = marca };
+            BPMasterManter.Using<BPOperadora>().Insert(operadora);
+            prestador = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + marca };
+            BPMasterManter.Using<BPPrestador>().Insert(prestador);
+            _Globais.OperadoraAtual = operadora;
+            _Globais.PrestadorLogado = prestador;
+            foreach (string sub in new[] { "versoes", "scripts" })
+                foreach (string f in Directory.GetFileSystemEntries(Path.Combine(pasta, sub))) if (File.Exists(f)) File.Delete(f); else Directory.Delete(f);
+        }
+
+        public void Dispose()
+        {
+            foreach (var p in BPMasterManter.Using<BPParamentrosGerais>().List(t => t.sDescricaoParametro.Contains(marca)))
+                BPMasterManter.Using<BPParamentrosGerais>().Delete(p);
+            BPMasterManter.Using<BPPrestador>().Delete(prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(operadora);
+        }
+
+        int LinhasDoScript() => BPMasterManter.Using<BPParamentrosGerais>().List(t => t.sNomeParametro == "SCRIPT_" + marca).Count;
+
+        void Script(int versao)
+        {
+            File.WriteAllText(Path.Combine(pasta, "scripts", versao + ".sql"),
+                "insert into tsw_prg_parametrosgerais (snomeparametro, svalorparametro, svisivel, sdescricaoparametro) values ('SCRIPT_" + marca + "', '" + versao + "', 'NAO', 'script " + marca + "');");
+        }
+
+        [Fact]
+        public void O_script_do_servidor_roda_uma_vez_por_versao_no_inicio()
+        {
+            var menu = (MenuPrincipalForm)FormatterServices.GetUninitializedObject(typeof(MenuPrincipalForm));
+            MethodInfo runScript = typeof(MenuPrincipalForm).GetMethod("RunScript", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            runScript.Invoke(menu, null);
+            Assert.Equal(0, LinhasDoScript());
+
+            Script(1);
+            runScript.Invoke(menu, null);
+            runScript.Invoke(menu, null);
+            Assert.Equal(1, LinhasDoScript());
+            string chave = marca + "#" + marca.Substring(0, 6);
+            Assert.Equal("1", BPMasterManter.Using<BPParamentrosGerais>().FindBy(t => t.sNomeParametro == "SCRIPT_EXEC_PRT" && t.sDescricaoParametro == chave).sValorParametro);
+
+            Script(2);
+            runScript.Invoke(menu, null);
+            runScript.Invoke(menu, null);
+            Assert.Equal(2, LinhasDoScript());
+            Assert.Equal("2", BPMasterManter.Using<BPParamentrosGerais>().FindBy(t => t.sNomeParametro == "SCRIPT_EXEC_PRT" && t.sDescricaoParametro == chave).sValorParametro);
+        }
+
+        [Fact]
+        public void Atualizar_aplicativo_diz_atualizado_ou_nomeia_a_versao_nova()
+        {
+            using (var form = new AtualizadorStartiss())
+            {
+                MethodInfo verificar = form.GetType().GetMethod("btnVerificarAtualizacao_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                Label status = (Label)typeof(Atualizador_Startiss_APP.Forms.Atualizador_Startiss).GetField("lblStatus", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+
+                verificar.Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.StartsWith("O aplicativo está atualizado", status.Text);
+
+                Directory.CreateDirectory(Path.Combine(pasta, "versoes", "99.0.0.0"));
+                verificar.Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal("Nova versão disponível: 99.0.0.0", status.Text);
+            }
+        }
+
+        [Fact]
+        public void Sobre_mostra_o_prestador_e_a_versao_do_banco_e_Ajuda_abre_o_manual()
+        {
+            using (var sobre = new SobreForm())
+            {
+                string texto = sobre.Controls.OfType<Label>().Single().Text;
+                Assert.Contains("Prestador: PRT " + marca, texto);
+                Assert.Contains("Versão do banco de dados: 76", texto);
+            }
+            var ribbon = new DevExpress.XtraBars.Ribbon.RibbonControl();
+            using (var ajuda = new Manual_PDFViewerForm(ref ribbon))
+                Assert.Contains("1 página(s)", ajuda.Controls.OfType<Label>().Single().Text);
+        }
+    }
+}
