@@ -436,7 +436,6 @@ namespace APCONTA_.Forms
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_PROCEDIMENTOS)]
         public void btnCadastroProfissional_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // Procedure screens filter by provider only, with no sVersaoTISS term, so
@@ -489,7 +488,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         /// <summary>

@@ -61,7 +61,7 @@ namespace APCONTA_.Forms
                 // For dental operators the search is limited to professionals of the dentist
                 // person type matched on sConselhoSigla.
                 if (RI.OPR.IsOdonto)
-                    _RI.AddTabPage(new MasterPesquisaForm(typeof(CadastroProfissionalDTO), typeof(TSW_PRF_Profissionais), typeof(CadastroProfissionalDTO).GetAllDisplayNameForWindowsForms(), exibeTipoFiltro: false, Called: true, lTypeFilter: new object[] { (int)EnumTipoPessoa.ODONTOLOGO, "sConselhoSigla", "Equals" }), false);
+                    _RI.AddTabPage(new MasterPesquisaForm(typeof(CadastroProfissionalDTO), typeof(TSW_PRF_Profissionais), typeof(CadastroProfissionalDTO).GetAllDisplayNameForWindowsForms(), exibeTipoFiltro: false, Called: true, lTypeFilter: new object[] { ((int)EnumTipoPessoa.ODONTOLOGO).ToString("00"), "sConselhoSigla", "Equals" }), false);
                 else
                     _RI.AddTabPage(new MasterPesquisaForm(typeof(CadastroProfissionalDTO), typeof(TSW_PRF_Profissionais), typeof(CadastroProfissionalDTO).GetAllDisplayNameForWindowsForms(), exibeTipoFiltro: false, Called: true), false);
             });

@@ -271,23 +271,19 @@ namespace APCONTA_.Forms
 
         private void btnProcedimentosSelecionados_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new SelecaoProcedimentos_TISS_3_01_00(), false);
             });
-#endif
         }
 
 
         private void btnOutrasDespesasSelecionadas_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new SelecaoDespesas(), false);
             });
-#endif
         }
 
         private void btnParametroImportacao_ItemClick(object sender, ItemClickEventArgs e)
