@@ -1521,6 +1521,7 @@ CREATE TABLE TSW_DES_Despesas (
     sCodigoTipoDespesa text,
     sVersaoTISS text,
     nValor numeric(18,2),
+    bSelecionado bool NOT NULL DEFAULT false,
     CONSTRAINT pk_102_tsw_des_despesas PRIMARY KEY (iControleDES)
 );
 CREATE TABLE TSW_DGT_Diagnostico (

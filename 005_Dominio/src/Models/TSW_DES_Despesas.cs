@@ -53,9 +53,8 @@ namespace Dominio.Models
         public decimal? nValor { get; set; }
 
         /// <summary>
-        /// Not a column: the selection checkbox of the expense grids.
+        /// Marked by Selecionar Outras Despesas: once one is marked, the guias offer only the marked ones.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public bool bSelecionado { get; set; }
 
         public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }        

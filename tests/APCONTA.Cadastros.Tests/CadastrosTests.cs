@@ -1,0 +1,163 @@
+using System;
+using System.Collections;
+using System.Configuration;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Windows.Forms;
+
+using APCONTA_.Forms;
+using APCONTA_.Forms.TISS_3_01_00;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
+
+using Dominio.Models;
+using Dominio.Utils;
+
+using Xunit;
+
+namespace APCONTA.Cadastros.Tests
+{
+    /// <summary>
+    /// Cadastros on a 3.x operadora (database of db/create.sh): Cadastro de Procedimento 3.x, the selection of procedures
+    /// and outras despesas that the guia forms' lists obey, and the Odontologia product's search of dentists.
+    /// </summary>
+    public class CadastrosTests : IDisposable
+    {
+        static CadastrosTests() { APCONTA.Testes.AppSettingsDoTeste.Restaurar(); }
+
+        readonly string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
+        readonly TSW_OPR_Operadoras operadora;
+        readonly TSW_PRT_Prestadores prestador;
+
+        public CadastrosTests()
+        {
+            operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = marca.Substring(0, 6), sNomeOperadora = "OPR " + marca, sNumeroDocumento = marca };
+            BPMasterManter.Using<BPOperadora>().Insert(operadora);
+            prestador = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + marca };
+            BPMasterManter.Using<BPPrestador>().Insert(prestador);
+            _Globais.OperadoraAtual = operadora;
+            _Globais.PrestadorLogado = prestador;
+            _Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
+            _Globais.Procedimentos_Tabelas_TUSS = BPMasterManter.Using<BPProcedimentos_TUSS_TISS_3_01_00>().List();
+        }
+
+        public void Dispose()
+        {
+            foreach (var p in BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().List(t => t.iControlePRT == prestador.iControlePRT))
+                BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Delete(p);
+            foreach (var d in BPMasterManter.Using<BPDespesa>().List(t => t.iControlePRT == prestador.iControlePRT))
+                BPMasterManter.Using<BPDespesa>().Delete(d);
+            BPMasterManter.Using<BPPrestador>().Delete(prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(operadora);
+        }
+
+        static T Campo<T>(object form, string nome) =>
+            (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+
+        TSW_PRC_Procedimentos_TISS_3_02_00 Procedimento(string codigo) =>
+            new TSW_PRC_Procedimentos_TISS_3_02_00 { iControlePRT = prestador.iControlePRT, sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo };
+
+        [Fact]
+        public void Procedimento_gravado_no_cadastro_3x_e_oferecido_nas_guias()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new CadastroProcedimento_TISS_3_01_00())
+            {
+                form.Show();
+                Campo<DevExpress.XtraEditors.LookUpEdit>(form, "sCodigoTabelaLookUpEdit").EditValue = "22";
+                Campo<DevExpress.XtraEditors.TextEdit>(form, "sCodigoProcedimentoTextEdit").EditValue = marca;
+                Campo<DevExpress.XtraEditors.TextEdit>(form, "sDescricaoProcedimentoTextEdit").EditValue = "PROC " + marca;
+                form.btnGravar_ItemClick(null, null);
+            }
+            var gravado = BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().List(t => t.iControlePRT == prestador.iControlePRT).Single();
+            Assert.Equal(marca, gravado.sCodigoProcedimento);
+            Assert.Contains(_Globais.GetProcedimentosCompleta(), p => p.sCodigoProcedimento == marca && p.sCodigoTabela == "22");
+        }
+
+        [Fact]
+        public void So_os_procedimentos_e_despesas_selecionados_sao_oferecidos()
+        {
+            foreach (var codigo in new[] { "A" + marca, "B" + marca }) BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Insert(Procedimento(codigo));
+            foreach (var codigo in new[] { "C" + marca, "D" + marca })
+                BPMasterManter.Using<BPDespesa>().Insert(new TSW_DES_Despesas { iControlePRT = prestador.iControlePRT, sCodigoDespesa = codigo, sCodigoTabela = "00", sDescricaoDespesa = "DES " + codigo, sCodigoTipoDespesa = "02", sVersaoTISS = "3_02_00", nValor = 1m });
+
+            using (var caixas = new Caixas())
+            using (var selecao = new SelecaoProcedimentos_TISS_3_01_00())
+            {
+                foreach (TSW_PRC_Procedimentos_TISS_3_02_00 p in Campo<BindingSource>(selecao, "bsProcedimentos").List) p.bSelecionado = p.sCodigoProcedimento == "B" + marca;
+                selecao.btnGravar_Click(null, EventArgs.Empty);
+            }
+            using (var caixas = new Caixas())
+            using (var selecao = new SelecaoDespesas())
+            {
+                foreach (TSW_DES_Despesas d in Campo<BindingSource>(selecao, "bsDespesas").List) d.bSelecionado = d.sCodigoDespesa == "C" + marca;
+                selecao.btnGravar_Click(null, EventArgs.Empty);
+            }
+
+            Assert.Equal(new[] { "B" + marca }, _Globais.GetProcedimentosCompleta().Select(p => p.sCodigoProcedimento).ToArray());
+            Assert.Equal(new[] { "C" + marca }, _Globais.GetDespesasQuaseCompleta().Select(p => p.sCodigoProcedimento).ToArray());
+        }
+
+        [Fact]
+        public void No_produto_Odontologia_a_pesquisa_de_profissionais_acha_os_dentistas()
+        {
+            var dentista = new TSW_PRF_Profissionais { sNomeProfissional = "DENT " + marca, sConselhoSigla = "08", sNumeroConselho = "1", sUFConselhoSigla = "35", sCPF = marca };
+            var medico = new TSW_PRF_Profissionais { sNomeProfissional = "MED " + marca, sConselhoSigla = "06", sNumeroConselho = "2", sUFConselhoSigla = "35", sCPF = marca + "1" };
+            BPMasterManter.Using<BPProfissionais>().Insert(dentista);
+            BPMasterManter.Using<BPProfissionais>().Insert(medico);
+            string produto = ConfigurationManager.AppSettings["IdentificacaoProduto"];
+            ConfigurationManager.AppSettings["IdentificacaoProduto"] = "7964BEF73DB3DFF1D63276E18C59DB36";
+            var nomes = new System.Collections.Generic.List<string>();
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var pesquisa = Application.OpenForms.OfType<MasterPesquisaForm>().FirstOrDefault();
+                if (pesquisa == null) return;
+                timer.Stop();
+                typeof(MasterPesquisaForm).GetMethod("btnPesquisarGuia_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pesquisa, new object[] { null, EventArgs.Empty });
+                nomes.AddRange(((IEnumerable)Campo<DevExpress.XtraGrid.GridControl>(pesquisa, "grvMasterPesquisa").DataSource).Cast<dynamic>().Select(l => (string)l.sNomeProfissional));
+                pesquisa.Close();
+            };
+            try
+            {
+                timer.Start();
+                var menu = (MenuPrincipalForm)FormatterServices.GetUninitializedObject(typeof(MenuPrincipalForm));
+                using (var caixas = new Caixas()) menu.btnCadastroProfissional_ItemClick_1(null, null);
+                Assert.Contains("DENT " + marca, nomes);
+                Assert.DoesNotContain("MED " + marca, nomes);
+            }
+            finally
+            {
+                timer.Dispose();
+                ConfigurationManager.AppSettings["IdentificacaoProduto"] = produto;
+                BPMasterManter.Using<BPProfissionais>().Delete(dentista);
+                BPMasterManter.Using<BPProfissionais>().Delete(medico);
+            }
+        }
+    }
+
+    /// <summary>Closes the message boxes shown while it lives (answering OK).</summary>
+    internal sealed class Caixas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+
+        public Caixas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
