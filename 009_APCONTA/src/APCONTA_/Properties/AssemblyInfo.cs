@@ -12,3 +12,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("APCONTA.Telas4.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Envio.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Sistema.Tests")]
+[assembly: InternalsVisibleTo("APCONTA.Cadastros.Tests")]
