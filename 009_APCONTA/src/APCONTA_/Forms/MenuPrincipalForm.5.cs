@@ -3,9 +3,7 @@ using APCONTA_.DTO;
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
 #endif
 using APCONTA_.DTO.TISS_3_01_00;
-#if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
-#endif
 using APCONTA_.Forms.TISS_3_01_00;
 using APCONTA_.Utils.Enuns;
 using APCONTA_.Utils.RI;
@@ -49,7 +47,6 @@ namespace APCONTA_.Forms
 
         private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -88,16 +85,15 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         private void barButtonItem10_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
                 {
+#if TELAS_COMPLETAS
                     case VersaoTISS.TISS_2_02_03:
 
                         // This uses the same JSON round-trip from entity to DTO as the
@@ -125,14 +121,13 @@ namespace APCONTA_.Forms
                         _filtroRelatorio.Start<GuiaHonorarioIndividualDTO_TISS_3_01_00>(dataTableRel_TISS_3_01_00);
                         _filtroRelatorio.ShowDialog();
                         break;
+#endif
                 }
             });
-#endif
         }
 
         private void barButtonItem8_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -151,6 +146,7 @@ namespace APCONTA_.Forms
                         break;
 
                     // Any version other than 2.02.03 runs the 3.01.00 branch.
+#if TELAS_COMPLETAS
                     default:
                     case VersaoTISS.TISS_3_01_00:
                         // The 3.01.00 DTO type is GuiaSPSADTDTO, with no underscore, unlike the
@@ -164,14 +160,13 @@ namespace APCONTA_.Forms
                         _filtroRelatorio.Start<GuiaSPSADTDTO_TISS_3_01_00>(dataTableRel_TISS_3_01_00);
                         _filtroRelatorio.ShowDialog();
                         break;
+#endif
                 }
             });
-#endif
         }
 
         private void barButtonItem11_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -190,6 +185,7 @@ namespace APCONTA_.Forms
                         break;
 
                     // Any version other than 2.02.03 runs the 3.01.00 branch.
+#if TELAS_COMPLETAS
                     default:
                     case VersaoTISS.TISS_3_01_00:
                         var dataTableRel_TISS_3_01_00 = JsonConvert.DeserializeObject<List<GuiaResumoInternacaoDTO_TISS_3_01_00>>
@@ -201,9 +197,9 @@ namespace APCONTA_.Forms
                         _filtroRelatorio.Start<GuiaResumoInternacaoDTO_TISS_3_01_00>(dataTableRel_TISS_3_01_00);
                         _filtroRelatorio.ShowDialog();
                         break;
+#endif
                 }
             });
-#endif
         }
 
         private void btnRelatorioDespesasMedicas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -275,11 +271,11 @@ namespace APCONTA_.Forms
 
         private void btnConsultarGuiaOdontologia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
                 {
+#if TELAS_COMPLETAS
                     case VersaoTISS.TISS_2_02_03:
 
                         // This uses the same JSON round-trip from entity to DTO as the
@@ -302,9 +298,9 @@ namespace APCONTA_.Forms
                         _filtroRelatorio.Start<GuiaOdontologia_DTO_TISS_3_01_00>(dataTableRel_TISS_3_01_00);
                         _filtroRelatorio.ShowDialog();
                         break;
+#endif
                 }
             });
-#endif
         }
 
         private void btnFaturarGuiaSolicitacao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -30,9 +30,7 @@ namespace APCONTA_.Forms
     public partial class MenuPrincipalForm : DevExpress.XtraBars.Ribbon.RibbonForm
     {
         private bool ocorreuErro = false;
-#if TELAS_COMPLETAS
         private Forms.Relatorios_Filtros.FiltroRelatorioGuia _filtroRelatorio;
-#endif
         //ATUALIZACAO
         public static bool AtualizarAPP;
         public static bool ForcarFinalizacao = false;
@@ -180,9 +178,7 @@ namespace APCONTA_.Forms
 
         private void INIT()
         {
-#if TELAS_COMPLETAS
             _filtroRelatorio = new Forms.Relatorios_Filtros.FiltroRelatorioGuia();
-#endif
             _RI.StartAbas(ref tabbedView);
             ConfiguraRodape();
             SetGlobais();

@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using APCONTA_.Forms;
+using APCONTA_.Forms.Relatorios_Filtros;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
+
+using Dominio.Models;
+
+using Newtonsoft.Json;
+
+using Xunit;
+
+namespace APCONTA.Relatorios.Tests
+{
+    /// <summary>
+    /// The Relatórios tab's screens on the shared database of db/create.sh, through their own handlers, with a
+    /// prestador/operadora of their own logged in (as after the login). Each report is read as the report stand-in
+    /// writes it (the preview the screen opens is caught by <see cref="Janelas"/>).
+    /// </summary>
+    [Collection("sessao")]
+    public class EmissaoDaGuiaTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Emissao_da_guia_filtra_e_imprime_so_a_guia_escolhida()
+        {
+            foreach (var nome in new[] { "ANA", "BRUNO" })
+                BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Insert(new GUIA_GCS_GuiaConsulta
+                {
+                    iControlePRT = sessao.Prestador.iControlePRT, sRegistroANS = sessao.Operadora.sCodFontePagadora,
+                    sNumeroGuiaPrestador = nome + sessao.Marca.Substring(0, 6), sNomeBeneficiario = nome + " " + sessao.Marca,
+                    sNumeroCarteira = "C" + nome, sDescricaoProcedimento = "CONSULTA", dDataEmissaoGuia = DateTime.Today, dDataAtendimento = DateTime.Today, dValidadeCarteira = DateTime.Today,
+                });
+
+            // the menu's call (barButtonItem1_ItemClick, TISS 2.02.03): the guias of the prestador as their DTO
+            var guias = JsonConvert.DeserializeObject<List<APCONTA_.DTO.GuiaConsultaDTO_TISS_2_02_03>>(JsonConvert.SerializeObject(
+                BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(p => p.iControlePRT == sessao.Prestador.iControlePRT)));
+
+            using (var janelas = new Janelas())
+            using (var form = new FiltroRelatorioGuia())
+            {
+                form.Start(guias);
+                form.Show();
+                var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvGuias");
+                Assert.Equal(2, grade.DataRowCount);
+
+                Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNomeBeneficiario").EditValue = "bruno";
+                Clicar(form, "btnPesquisar_Click");
+                Assert.Equal(1, grade.DataRowCount);
+                grade.SelectRow(0);
+                Clicar(form, "btnImprimir_Click");
+                string texto = janelas.Relatorios.Single();
+                Assert.Contains("BRUNO " + sessao.Marca, texto);
+                Assert.DoesNotContain("ANA " + sessao.Marca, texto);
+
+                // a filter that matches nothing: an empty list, and printing asks for a guia
+                Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumeroCarteira").EditValue = "NENHUMA";
+                Clicar(form, "btnPesquisar_Click");
+                Assert.Equal(0, grade.DataRowCount);
+                Clicar(form, "btnImprimir_Click");
+                Assert.Single(janelas.Relatorios);
+                Assert.Contains(janelas.Textos, t => t.Contains("Selecione ao menos uma guia"));
+            }
+        }
+
+        internal static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        internal static void Clicar(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+    }
+
+    /// <summary>A prestador/operadora of the test's own, logged in, with TISS 2.02.03 (removed with its guias).</summary>
+    internal sealed class Sessao : IDisposable
+    {
+        public readonly string Marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+        public readonly TSW_OPR_Operadoras Operadora;
+        public readonly TSW_PRT_Prestadores Prestador;
+
+        public Sessao()
+        {
+            Operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = Marca.Substring(0, 6), sNomeOperadora = "OPR " + Marca, sNumeroDocumento = Marca };
+            BPMasterManter.Using<BPOperadora>().Insert(Operadora);
+            Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = Marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca };
+            BPMasterManter.Using<BPPrestador>().Insert(Prestador);
+            _Globais.OperadoraAtual = Operadora;
+            _Globais.PrestadorLogado = Prestador;
+            _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_2_02_03;
+        }
+
+        public void Dispose()
+        {
+            foreach (var g in BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
+                BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Delete(g);
+            BPMasterManter.Using<BPPrestador>().Delete(Prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(Operadora);
+        }
+    }
+
+    /// <summary>
+    /// While it lives: reads and closes the report previews the screens open (their text, as the report stand-in
+    /// writes it) and closes the message boxes (their texts kept).
+    /// </summary>
+    internal sealed class Janelas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+        public readonly List<string> Relatorios = new List<string>();
+        public readonly List<string> Textos = new List<string>();
+
+        public Janelas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var preview = f as _Preview;
+                    if (preview != null && preview.Visible)
+                    {
+                        Relatorios.Add(string.Join("\n", preview.Report.GetDocumentLines()));
+                        preview.Close();
+                    }
+                    else if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
+                        f.DialogResult = DialogResult.OK;
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
