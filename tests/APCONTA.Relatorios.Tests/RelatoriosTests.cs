@@ -84,6 +84,47 @@ namespace APCONTA.Relatorios.Tests
         }
     }
 
+    [Collection("sessao")]
+    public class LotesGeradosTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Lotes_gerados_imprime_os_lotes_da_situacao_escolhida_e_avisa_quando_nenhum_confere()
+        {
+            var enviado = sessao.Lote("ENVIADO");
+            var aberto = sessao.Lote("ABERTO");
+
+            using (var janelas = new Janelas())
+            {
+                using (var form = new FiltroRLotesGeradosForm())
+                {
+                    form.Show();
+                    EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbSituacao").EditValue = "ENVIADO";
+                    EmissaoDaGuiaTests.Clicar(form, "btnImprimir_Click");
+                }
+                Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
+                string texto = janelas.Relatorios[0];
+                Assert.Contains("Situação: ENVIADO", texto);
+                Assert.Contains("P" + enviado.iNumeroLote, texto);
+                Assert.DoesNotContain("P" + aberto.iNumeroLote, texto);
+                Assert.Contains("Lotes: 1", texto);
+
+                using (var form = new FiltroRLotesGeradosForm())
+                {
+                    form.Show();
+                    EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.DateEdit>(form, "dtDataInicial").DateTime = DateTime.Today.AddYears(-2);
+                    EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.DateEdit>(form, "dtDataFinal").DateTime = DateTime.Today.AddYears(-1);
+                    EmissaoDaGuiaTests.Clicar(form, "btnImprimir_Click");
+                }
+                Assert.Single(janelas.Relatorios);
+                Assert.Contains(janelas.Textos, t => t.Contains("Nenhum lote gerado"));
+            }
+        }
+    }
+
     /// <summary>A prestador/operadora of the test's own, logged in, with TISS 2.02.03 (removed with its guias).</summary>
     internal sealed class Sessao : IDisposable
     {
@@ -102,8 +143,22 @@ namespace APCONTA.Relatorios.Tests
             _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_2_02_03;
         }
 
+        /// <summary>A lote of the prestador generated now, in the situation given (its protocol: "P" + its number).</summary>
+        public GUIA_LTG_LotesGuias Lote(string situacao)
+        {
+            var lote = new GUIA_LTG_LotesGuias { iControlePRT = Prestador.iControlePRT, dDataGeracao = DateTime.Now, iQuantidadeGuias = 2, sTipoLote = "GUIA CONSULTA", sTipoEnvio = "WEBSERVICE", sVersaoTISS = _Globais._sVersaoTISS };
+            BPMasterManter.Using<BPLotes>().Insert(lote);
+            // Insert marks a new lote GERADO: the situation and the protocol are set after it
+            lote.sSituacaoLote = situacao;
+            lote.sNumeroprotocolo = "P" + lote.iNumeroLote;
+            BPMasterManter.Using<BPLotes>().Update(lote);
+            return lote;
+        }
+
         public void Dispose()
         {
+            foreach (var l in BPMasterManter.Using<BPLotes>().List(l => l.iControlePRT == Prestador.iControlePRT))
+                BPMasterManter.Using<BPLotes>().Delete(l);
             foreach (var g in BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
                 BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Delete(g);
             BPMasterManter.Using<BPPrestador>().Delete(Prestador);

@@ -1,7 +1,5 @@
 using APCONTA_.DTO;
-#if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
-#endif
 using APCONTA_.Utils;
 using APCONTA_.Utils.Enuns;
 using Business;
@@ -242,13 +240,11 @@ namespace APCONTA_.Forms
 
         private void btnLotesGerados_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 FiltroRLotesGeradosForm form = new FiltroRLotesGeradosForm();
                 form.ShowDialog();
             });
-#endif
         }
 
         private void btnEntregaFaturamento_ItemClick(object sender, ItemClickEventArgs e)
