@@ -125,6 +125,28 @@ namespace APCONTA.Relatorios.Tests
         }
     }
 
+    [Collection("sessao")]
+    public class EstatisticasLotesTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Estatisticas_contam_lotes_e_guias_por_situacao()
+        {
+            sessao.Lote("ENVIADO");
+            sessao.Lote("ENVIADO");
+            sessao.Lote("ABERTO");
+
+            using (var form = new EstatisticasLotesForm())
+            {
+                var linhas = ((BindingSource)EmissaoDaGuiaTests.Campo<BindingSource>(form, "bsEstatisticas")).DataSource as List<EstatisticasLotesForm.EstatisticaLote>;
+                Assert.Equal(new[] { "ABERTO 1 2", "ENVIADO 2 4", "TOTAL 3 6" }, linhas.Select(l => l.sSituacaoLote + " " + l.iQuantidadeLotes + " " + l.iQuantidadeGuias));
+            }
+        }
+    }
+
     /// <summary>A prestador/operadora of the test's own, logged in, with TISS 2.02.03 (removed with its guias).</summary>
     internal sealed class Sessao : IDisposable
     {

@@ -330,12 +330,10 @@ namespace APCONTA_.Forms
 
         private void btnEstatisticasLotes_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 _RI.AddTabPage(new EstatisticasLotesForm(), false);
             });
-#endif
         }
 
         private void btnDemonstrativoAnaliseConta_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
