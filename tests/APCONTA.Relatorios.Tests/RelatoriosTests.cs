@@ -147,6 +147,100 @@ namespace APCONTA.Relatorios.Tests
         }
     }
 
+    [Collection("sessao")]
+    public class DespesasMedicasTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Despesas_medicas_imprimem_as_guias_do_periodo_e_pedem_um_tipo_de_guia()
+        {
+            foreach (var emissao in new[] { DateTime.Today, DateTime.Today.AddYears(-1) })
+                BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Insert(new GUIA_GCS_GuiaConsulta
+                {
+                    iControlePRT = sessao.Prestador.iControlePRT, sNomeBeneficiario = "BEN", sNomeProfissionalExec = "MED " + sessao.Marca,
+                    sCodigoTabelaProcedimento = "22", sCodigoProcedimento = "10101012", sDescricaoProcedimento = "CONSULTA " + emissao.Year,
+                    dDataEmissaoGuia = emissao, dDataAtendimento = emissao, dValidadeCarteira = emissao,
+                });
+
+            using (var janelas = new Janelas())
+            {
+                // the period of the screen (this month) holds only this year's guia
+                using (var form = new FiltroRDespesasMedicasForm())
+                {
+                    form.Show();
+                    EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                }
+                Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
+                Assert.Contains("Profissional: MED " + sessao.Marca, janelas.Relatorios[0]);
+                Assert.Contains("CONSULTA " + DateTime.Today.Year, janelas.Relatorios[0]);
+                Assert.DoesNotContain("CONSULTA " + DateTime.Today.AddYears(-1).Year, janelas.Relatorios[0]);
+
+                // no guia type checked: the screen's message, no report
+                using (var form = new FiltroRDespesasMedicasForm())
+                {
+                    form.Show();
+                    foreach (var caixa in new[] { "chkGuiasCONSULTA", "chkGuiasSADT", "chkGuiasHONORARIOINDIVIDUAL", "chkGuiasRESUMOINTERNACAO", "chkGuiasODONTOLOGIA" })
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, caixa).Checked = false;
+                    EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                }
+                Assert.Single(janelas.Relatorios);
+                Assert.Contains(janelas.Textos, t => t.Contains("Tipo de Guia"));
+            }
+        }
+    }
+
+    [Collection("sessao")]
+    public class GuiasDigitadasTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose()
+        {
+            foreach (var g in BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaConsulta_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT))
+                BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaConsulta_TISS_3_01_00>().Delete(g);
+            sessao.Dispose();
+        }
+
+        [Fact]
+        public void Guias_digitadas_listam_as_guias_do_lote_escolhido_e_nenhuma_de_um_lote_vazio()
+        {
+            _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
+            var lote = sessao.Lote("ENVIADO");
+            var vazio = sessao.Lote("ENVIADO");
+            foreach (var nome in new[] { "ANA", "BRUNO" })
+            {
+                var guia = new GUIA_GCS_GuiaConsulta_TISS_3_02_00
+                {
+                    iControlePRT = sessao.Prestador.iControlePRT, sVersaoTISS = _Globais._sVersaoTISS, sNumeroGuiaPrestador = nome + sessao.Marca.Substring(0, 6),
+                    sNomeBeneficiario = nome + " " + sessao.Marca, cValorProcedimento = 100m, dDataAtendimento = DateTime.Today, dDataCadastroGuia = DateTime.Today,
+                    iNumeroLote = nome == "ANA" ? (int?)lote.iNumeroLote : null,
+                };
+                BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaConsulta_TISS_3_01_00>().Insert(guia);
+            }
+
+            using (var janelas = new Janelas())
+            {
+                foreach (var numero in new[] { lote.iNumeroLote, vazio.iNumeroLote })
+                    using (var form = new FiltroRGuiasDigitalizadasForm())
+                    {
+                        form.Show();
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquizarPorLote").Checked = true;
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "grdNumeroLote").Text = numero.ToString();
+                        EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                    }
+                Assert.True(janelas.Relatorios.Count == 2, string.Join(" | ", janelas.Textos));
+                Assert.Contains("ANA " + sessao.Marca, janelas.Relatorios[0]);
+                Assert.DoesNotContain("BRUNO " + sessao.Marca, janelas.Relatorios[0]);
+                Assert.Contains("Quantidade: 1", janelas.Relatorios[0]);
+                Assert.DoesNotContain(sessao.Marca, janelas.Relatorios[1].Replace("PRT " + sessao.Marca, "").Replace("OPR " + sessao.Marca, ""));
+                Assert.Contains("Quantidade: 0", janelas.Relatorios[1]);
+            }
+        }
+    }
+
     /// <summary>A prestador/operadora of the test's own, logged in, with TISS 2.02.03 (removed with its guias).</summary>
     internal sealed class Sessao : IDisposable
     {
@@ -163,6 +257,12 @@ namespace APCONTA.Relatorios.Tests
             _Globais.OperadoraAtual = Operadora;
             _Globais.PrestadorLogado = Prestador;
             _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_2_02_03;
+
+            // Under Mono in the test host, the first query loads System.Web, whose configuration system takes the place of
+            // the client one (no appSettings of this .config); the report filters read AppSettings (OPR.IsOdonto).
+            var sistema = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            if (sistema != null && sistema.GetValue(null).GetType().Name == "HttpConfigurationSystem")
+                sistema.SetValue(null, Activator.CreateInstance(typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
         /// <summary>A lote of the prestador generated now, in the situation given (its protocol: "P" + its number).</summary>

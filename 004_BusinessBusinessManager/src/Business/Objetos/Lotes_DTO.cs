@@ -6,7 +6,7 @@ namespace Business.Objetos
     /// <summary>
     /// One claim form line of the batch delivery report (REntregaFaturamento_DTO).
     /// </summary>
-    public class Guia_DTO
+    public partial class Guia_DTO
     {
         public string sNumeroGuiaPrestador { get; set; }
         public string sNumeroCarteira { get; set; }

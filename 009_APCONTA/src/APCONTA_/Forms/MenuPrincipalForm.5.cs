@@ -204,13 +204,11 @@ namespace APCONTA_.Forms
 
         private void btnRelatorioDespesasMedicas_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 var frm = new FiltroRDespesasMedicasForm();
                 frm.ShowDialog();
             });
-#endif
         }
 
         private void ribbon_MouseEnter(object sender, EventArgs e)

@@ -11,9 +11,7 @@ using APCONTA_.Utils.RI;
 using APCONTA_.Utils.Enuns;
 using Business.BusinessProcess;
 using Atualizador_Startiss_APP.Utils;
-#if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
-#endif
 using APCONTA_.ObjetosBind;
 using DevExpress.XtraBars.Docking2010.Views;
 using System.Windows.Forms;
@@ -217,7 +215,6 @@ namespace APCONTA_.Forms
 
         private void btnRelatorioGuiasDigitalizadas_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 var _form = new FiltroRGuiasDigitalizadasForm();
@@ -230,7 +227,6 @@ namespace APCONTA_.Forms
                 };
                 _form.ShowDialog();
             });
-#endif
         }
 
         [Method(EnumButtonRibbonEvent.CADASTRO_GUIA_ODONTO)]

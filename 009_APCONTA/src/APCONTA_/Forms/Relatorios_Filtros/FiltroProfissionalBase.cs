@@ -263,10 +263,10 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 					//Configurações que diferem as versões do TISS sobre o combo do tipo do profissional e o lookup de UF
 					DM_CONSELHO_PROFISSIONAL.DataSource = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional
 						.GetLista()
-						.OrderBy(x => x.Termo);
+						.OrderBy(x => x.Termo).ToList();
 					DM_UF.DataSource = FENTETIA.Fendarix.TISS_3_02_00.Dominios.UF
 						.GetLista()
-						.OrderBy(x => x.Termo);
+						.OrderBy(x => x.Termo).ToList();
 					break;
 				case VersaoTISS.TISS_3_02_00:
 					chkGuiasSADT.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00).ToDescription();
@@ -278,10 +278,10 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 					//Configurações que diferem as versões do TISS sobre o combo do tipo do profissional e o lookup de UF
 					DM_CONSELHO_PROFISSIONAL.DataSource = FENTETIA.Fendarix.TISS_3_02_01.Dominios.ConselhoProfissional
 						.GetLista()
-						.OrderBy(x => x.Termo);
+						.OrderBy(x => x.Termo).ToList();
 					DM_UF.DataSource = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF
 						.GetLista()
-						.OrderBy(x => x.Termo);
+						.OrderBy(x => x.Termo).ToList();
 					break;
 			}
 			#endregion

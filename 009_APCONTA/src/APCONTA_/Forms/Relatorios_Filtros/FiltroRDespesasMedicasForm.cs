@@ -135,7 +135,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                         switch (_Globais.VersaoTiss)
                         {
                             case Dominio.Utils.VersaoTISS.TISS_2_02_03:
-                                objFiltroRDespesasMedicas_DTO.sUFProfissional = sNumeroConselhoExec.Text;
+                                objFiltroRDespesasMedicas_DTO.sUFProfissional = sUFConselhoSiglaExec.Text;
                                 objFiltroRDespesasMedicas_DTO.sCodigoConselhoProfissional = ConselhoExecLookUp.Text;
                                 break;
                             default:

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
+using Business.Objetos;
 using Business.Objetos.Relatorios;
 using Dominio.Utils;
 using Dominio.Utils.Extensoes;
@@ -12,7 +14,7 @@ using DevExpress.XtraReports.UI;
 
 namespace APCONTA_.Forms.TISS_2_02_03.relatorios
 {
-    public class RGuiasDigitalizadasProfissional_TISS_2_02_03 : XtraMasterRelatorioEntity
+    public partial class RGuiasDigitalizadasProfissional_TISS_2_02_03 : XtraMasterRelatorioEntity
     {
         private System.ComponentModel.IContainer components;
         private DetailBand Detail;

@@ -3,7 +3,6 @@ using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Business.Objetos;
 using Business.Objetos.Relatorios;
-using Business.Utils;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Dominio.Models;
@@ -20,7 +19,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
     /// flat list of ProcedimentoDTO rows, and the designer bands group, count and total those rows.
     /// Each row is one procedure, other expense or dental item taken from a claim form.
     /// </summary>
-    public class RDespesasMedicas_TISS_3_01_00 : XtraMasterRelatorioEntity
+    public partial class RDespesasMedicas_TISS_3_01_00 : XtraMasterRelatorioEntity
     {
         /// <summary>
         /// The report writes these values into sTipoDespesa. Info also uses the first three
