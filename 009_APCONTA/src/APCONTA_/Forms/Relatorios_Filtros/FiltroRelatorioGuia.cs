@@ -191,16 +191,19 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 
             this.lblNumeroGuiaPrestador.Location = new System.Drawing.Point(12, 12);
             this.lblNumeroGuiaPrestador.Text = "Nº Guia Prestador";
+            this.lblNumeroGuiaPrestador.Size = new System.Drawing.Size(150, 16);
             this.txtNumeroGuiaPrestador.Location = new System.Drawing.Point(12, 30);
             this.txtNumeroGuiaPrestador.Size = new System.Drawing.Size(150, 20);
             this.txtNumeroGuiaPrestador.Name = "txtNumeroGuiaPrestador";
             this.lblNumeroCarteira.Location = new System.Drawing.Point(172, 12);
             this.lblNumeroCarteira.Text = "Nº Carteira";
+            this.lblNumeroCarteira.Size = new System.Drawing.Size(150, 16);
             this.txtNumeroCarteira.Location = new System.Drawing.Point(172, 30);
             this.txtNumeroCarteira.Size = new System.Drawing.Size(150, 20);
             this.txtNumeroCarteira.Name = "txtNumeroCarteira";
             this.lblNomeBeneficiario.Location = new System.Drawing.Point(332, 12);
             this.lblNomeBeneficiario.Text = "Beneficiário";
+            this.lblNomeBeneficiario.Size = new System.Drawing.Size(150, 16);
             this.txtNomeBeneficiario.Location = new System.Drawing.Point(332, 30);
             this.txtNomeBeneficiario.Size = new System.Drawing.Size(250, 20);
             this.txtNomeBeneficiario.Name = "txtNomeBeneficiario";
