@@ -160,7 +160,9 @@ namespace DevExpress.XtraLayout
         public Image CaptionImage { get; set; }
         public OptionsItemText OptionsItemText { get; private set; }
         public bool AllowDrawBackground { get; set; } = true;
-        public void Remove(BaseLayoutItem item) { Items.Remove(item); }
+        public void Remove(BaseLayoutItem item) { Items.Remove(item); Hide(item); }
+        /// <summary>A removed item's controls leave the screen with it.</summary>
+        static void Hide(BaseLayoutItem item) { var c = item as LayoutControlItem; if (c != null && c.Control != null) c.Control.Visible = false; var g = item as LayoutGroup; if (g != null) foreach (BaseLayoutItem i in g.Items) Hide(i); }
         public LayoutControlItem AddItem(string text, Control control)
         {
             var i = new LayoutControlItem { Text = text, Control = control };
