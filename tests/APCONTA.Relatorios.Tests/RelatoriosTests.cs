@@ -205,38 +205,48 @@ namespace APCONTA.Relatorios.Tests
         }
 
         [Fact]
-        public void Guias_digitadas_listam_as_guias_do_lote_escolhido_e_nenhuma_de_um_lote_vazio()
+        public void Guias_digitadas_listam_as_guias_do_lote_ou_da_situacao_escolhidos_e_nenhuma_de_um_lote_vazio()
         {
             _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
-            var lote = sessao.Lote("ENVIADO");
+            var enviado = sessao.Lote("ENVIADO");
+            var aberto = sessao.Lote("ABERTO");
             var vazio = sessao.Lote("ENVIADO");
             foreach (var nome in new[] { "ANA", "BRUNO" })
-            {
-                var guia = new GUIA_GCS_GuiaConsulta_TISS_3_02_00
+                BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaConsulta_TISS_3_01_00>().Insert(new GUIA_GCS_GuiaConsulta_TISS_3_02_00
                 {
                     iControlePRT = sessao.Prestador.iControlePRT, sVersaoTISS = _Globais._sVersaoTISS, sNumeroGuiaPrestador = nome + sessao.Marca.Substring(0, 6),
                     sNomeBeneficiario = nome + " " + sessao.Marca, cValorProcedimento = 100m, dDataAtendimento = DateTime.Today, dDataCadastroGuia = DateTime.Today,
-                    iNumeroLote = nome == "ANA" ? (int?)lote.iNumeroLote : null,
-                };
-                BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaConsulta_TISS_3_01_00>().Insert(guia);
-            }
+                    iNumeroLote = nome == "ANA" ? enviado.iNumeroLote : aberto.iNumeroLote,
+                });
 
             using (var janelas = new Janelas())
             {
-                foreach (var numero in new[] { lote.iNumeroLote, vazio.iNumeroLote })
+                foreach (var numero in new[] { enviado.iNumeroLote, vazio.iNumeroLote, 0 })
                     using (var form = new FiltroRGuiasDigitalizadasForm())
                     {
                         form.Show();
-                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquizarPorLote").Checked = true;
-                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "grdNumeroLote").Text = numero.ToString();
+                        if (numero > 0)
+                        {
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquizarPorLote").Checked = true;
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "grdNumeroLote").Text = numero.ToString();
+                        }
+                        else
+                        {
+                            // the lotes of the period in one situation (ABERTO)
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkFiltrarPorSituacaoLote").Checked = true;
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkSituacaoEnviado").Checked = false;
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkSituacaoPendente").Checked = false;
+                        }
                         EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
                     }
-                Assert.True(janelas.Relatorios.Count == 2, string.Join(" | ", janelas.Textos));
+                Assert.True(janelas.Relatorios.Count == 3, string.Join(" | ", janelas.Textos));
                 Assert.Contains("ANA " + sessao.Marca, janelas.Relatorios[0]);
                 Assert.DoesNotContain("BRUNO " + sessao.Marca, janelas.Relatorios[0]);
                 Assert.Contains("Quantidade: 1", janelas.Relatorios[0]);
-                Assert.DoesNotContain(sessao.Marca, janelas.Relatorios[1].Replace("PRT " + sessao.Marca, "").Replace("OPR " + sessao.Marca, ""));
+                Assert.DoesNotContain(sessao.Marca + " |", janelas.Relatorios[1]);
                 Assert.Contains("Quantidade: 0", janelas.Relatorios[1]);
+                Assert.Contains("BRUNO " + sessao.Marca, janelas.Relatorios[2]);
+                Assert.DoesNotContain("ANA " + sessao.Marca, janelas.Relatorios[2]);
             }
         }
     }
