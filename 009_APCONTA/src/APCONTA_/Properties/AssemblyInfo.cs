@@ -13,3 +13,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("APCONTA.Envio.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Sistema.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Cadastros.Tests")]
+[assembly: InternalsVisibleTo("APCONTA.Relatorios.Tests")]

@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using APCONTA_.Forms;
+using APCONTA_.Forms.Relatorios_Filtros;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
+
+using Dominio.Models;
+
+using Newtonsoft.Json;
+
+using Xunit;
+
+namespace APCONTA.Relatorios.Tests
+{
+    /// <summary>
+    /// The Relatórios tab's screens on the shared database of db/create.sh, through their own handlers, with a
+    /// prestador/operadora of their own logged in (as after the login). Each report is read as the report stand-in
+    /// writes it (the preview the screen opens is caught by <see cref="Janelas"/>).
+    /// </summary>
+    [Collection("sessao")]
+    public class EmissaoDaGuiaTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Emissao_da_guia_filtra_e_imprime_so_a_guia_escolhida()
+        {
+            foreach (var nome in new[] { "ANA", "BRUNO" })
+                BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Insert(new GUIA_GCS_GuiaConsulta
+                {
+                    iControlePRT = sessao.Prestador.iControlePRT, sRegistroANS = sessao.Operadora.sCodFontePagadora,
+                    sNumeroGuiaPrestador = nome + sessao.Marca.Substring(0, 6), sNomeBeneficiario = nome + " " + sessao.Marca,
+                    sNumeroCarteira = "C" + nome, sDescricaoProcedimento = "CONSULTA", dDataEmissaoGuia = DateTime.Today, dDataAtendimento = DateTime.Today, dValidadeCarteira = DateTime.Today,
+                });
+
+            // the menu's call (barButtonItem1_ItemClick, TISS 2.02.03): the guias of the prestador as their DTO
+            var guias = JsonConvert.DeserializeObject<List<APCONTA_.DTO.GuiaConsultaDTO_TISS_2_02_03>>(JsonConvert.SerializeObject(
+                BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(p => p.iControlePRT == sessao.Prestador.iControlePRT)));
+
+            using (var janelas = new Janelas())
+            using (var form = new FiltroRelatorioGuia())
+            {
+                form.Start(guias);
+                form.Show();
+                var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvGuias");
+                Assert.Equal(2, grade.DataRowCount);
+
+                Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNomeBeneficiario").EditValue = "bruno";
+                Clicar(form, "btnPesquisar_Click");
+                Assert.Equal(1, grade.DataRowCount);
+                grade.SelectRow(0);
+                Clicar(form, "btnImprimir_Click");
+                string texto = janelas.Relatorios.Single();
+                Assert.Contains("BRUNO " + sessao.Marca, texto);
+                Assert.DoesNotContain("ANA " + sessao.Marca, texto);
+
+                // a filter that matches nothing: an empty list, and printing asks for a guia
+                Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumeroCarteira").EditValue = "NENHUMA";
+                Clicar(form, "btnPesquisar_Click");
+                Assert.Equal(0, grade.DataRowCount);
+                Clicar(form, "btnImprimir_Click");
+                Assert.Single(janelas.Relatorios);
+                Assert.Contains(janelas.Textos, t => t.Contains("Selecione ao menos uma guia"));
+            }
+        }
+
+        internal static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        internal static void Clicar(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+    }
+
+    [Collection("sessao")]
+    public class LotesGeradosTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Lotes_gerados_imprime_os_lotes_da_situacao_escolhida_e_avisa_quando_nenhum_confere()
+        {
+            var enviado = sessao.Lote("ENVIADO");
+            var aberto = sessao.Lote("ABERTO");
+
+            using (var janelas = new Janelas())
+            {
+                using (var form = new FiltroRLotesGeradosForm())
+                {
+                    form.Show();
+                    EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.ComboBoxEdit>(form, "cmbSituacao").EditValue = "ENVIADO";
+                    EmissaoDaGuiaTests.Clicar(form, "btnImprimir_Click");
+                }
+                Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
+                string texto = janelas.Relatorios[0];
+                Assert.Contains("Situação: ENVIADO", texto);
+                Assert.Contains("P" + enviado.iNumeroLote, texto);
+                Assert.DoesNotContain("P" + aberto.iNumeroLote, texto);
+                Assert.Contains("Lotes: 1", texto);
+
+                using (var form = new FiltroRLotesGeradosForm())
+                {
+                    form.Show();
+                    EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.DateEdit>(form, "dtDataInicial").DateTime = DateTime.Today.AddYears(-2);
+                    EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.DateEdit>(form, "dtDataFinal").DateTime = DateTime.Today.AddYears(-1);
+                    EmissaoDaGuiaTests.Clicar(form, "btnImprimir_Click");
+                }
+                Assert.Single(janelas.Relatorios);
+                Assert.Contains(janelas.Textos, t => t.Contains("Nenhum lote gerado"));
+            }
+        }
+    }
+
+    [Collection("sessao")]
+    public class EstatisticasLotesTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Estatisticas_contam_lotes_e_guias_por_situacao()
+        {
+            sessao.Lote("ENVIADO");
+            sessao.Lote("ENVIADO");
+            sessao.Lote("ABERTO");
+
+            using (var form = new EstatisticasLotesForm())
+            {
+                var linhas = ((BindingSource)EmissaoDaGuiaTests.Campo<BindingSource>(form, "bsEstatisticas")).DataSource as List<EstatisticasLotesForm.EstatisticaLote>;
+                Assert.Equal(new[] { "ABERTO 1 2", "ENVIADO 2 4", "TOTAL 3 6" }, linhas.Select(l => l.sSituacaoLote + " " + l.iQuantidadeLotes + " " + l.iQuantidadeGuias));
+            }
+        }
+    }
+
+    [Collection("sessao")]
+    public class DespesasMedicasTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Despesas_medicas_imprimem_as_guias_do_periodo_e_pedem_um_tipo_de_guia()
+        {
+            foreach (var emissao in new[] { DateTime.Today, DateTime.Today.AddYears(-1) })
+                BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Insert(new GUIA_GCS_GuiaConsulta
+                {
+                    iControlePRT = sessao.Prestador.iControlePRT, sNomeBeneficiario = "BEN", sNomeProfissionalExec = "MED " + sessao.Marca,
+                    sCodigoTabelaProcedimento = "22", sCodigoProcedimento = "10101012", sDescricaoProcedimento = "CONSULTA " + emissao.Year,
+                    dDataEmissaoGuia = emissao, dDataAtendimento = emissao, dValidadeCarteira = emissao,
+                });
+
+            using (var janelas = new Janelas())
+            {
+                // the period of the screen (this month) holds only this year's guia
+                using (var form = new FiltroRDespesasMedicasForm())
+                {
+                    form.Show();
+                    EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                }
+                Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
+                Assert.Contains("Profissional: MED " + sessao.Marca, janelas.Relatorios[0]);
+                Assert.Contains("CONSULTA " + DateTime.Today.Year, janelas.Relatorios[0]);
+                Assert.DoesNotContain("CONSULTA " + DateTime.Today.AddYears(-1).Year, janelas.Relatorios[0]);
+
+                // no guia type checked: the screen's message, no report
+                using (var form = new FiltroRDespesasMedicasForm())
+                {
+                    form.Show();
+                    foreach (var caixa in new[] { "chkGuiasCONSULTA", "chkGuiasSADT", "chkGuiasHONORARIOINDIVIDUAL", "chkGuiasRESUMOINTERNACAO", "chkGuiasODONTOLOGIA" })
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, caixa).Checked = false;
+                    EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                }
+                Assert.Single(janelas.Relatorios);
+                Assert.Contains(janelas.Textos, t => t.Contains("Tipo de Guia"));
+            }
+        }
+    }
+
+    [Collection("sessao")]
+    public class GuiasDigitadasTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose()
+        {
+            foreach (var g in BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaConsulta_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT))
+                BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaConsulta_TISS_3_01_00>().Delete(g);
+            sessao.Dispose();
+        }
+
+        [Fact]
+        public void Guias_digitadas_listam_as_guias_do_lote_ou_da_situacao_escolhidos_e_nenhuma_de_um_lote_vazio()
+        {
+            _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
+            var enviado = sessao.Lote("ENVIADO");
+            var aberto = sessao.Lote("ABERTO");
+            var vazio = sessao.Lote("ENVIADO");
+            foreach (var nome in new[] { "ANA", "BRUNO" })
+                BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaConsulta_TISS_3_01_00>().Insert(new GUIA_GCS_GuiaConsulta_TISS_3_02_00
+                {
+                    iControlePRT = sessao.Prestador.iControlePRT, sVersaoTISS = _Globais._sVersaoTISS, sNumeroGuiaPrestador = nome + sessao.Marca.Substring(0, 6),
+                    sNomeBeneficiario = nome + " " + sessao.Marca, cValorProcedimento = 100m, dDataAtendimento = DateTime.Today, dDataCadastroGuia = DateTime.Today,
+                    iNumeroLote = nome == "ANA" ? enviado.iNumeroLote : aberto.iNumeroLote,
+                });
+
+            using (var janelas = new Janelas())
+            {
+                foreach (var numero in new[] { enviado.iNumeroLote, vazio.iNumeroLote, 0 })
+                    using (var form = new FiltroRGuiasDigitalizadasForm())
+                    {
+                        form.Show();
+                        if (numero > 0)
+                        {
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquizarPorLote").Checked = true;
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "grdNumeroLote").Text = numero.ToString();
+                        }
+                        else
+                        {
+                            // the lotes of the period in one situation (ABERTO)
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkFiltrarPorSituacaoLote").Checked = true;
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkSituacaoEnviado").Checked = false;
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkSituacaoPendente").Checked = false;
+                        }
+                        EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                    }
+                Assert.True(janelas.Relatorios.Count == 3, string.Join(" | ", janelas.Textos));
+                Assert.Contains("ANA " + sessao.Marca, janelas.Relatorios[0]);
+                Assert.DoesNotContain("BRUNO " + sessao.Marca, janelas.Relatorios[0]);
+                Assert.Contains("Quantidade: 1", janelas.Relatorios[0]);
+                Assert.DoesNotContain(sessao.Marca + " |", janelas.Relatorios[1]);
+                Assert.Contains("Quantidade: 0", janelas.Relatorios[1]);
+                Assert.Contains("BRUNO " + sessao.Marca, janelas.Relatorios[2]);
+                Assert.DoesNotContain("ANA " + sessao.Marca, janelas.Relatorios[2]);
+            }
+        }
+    }
+
+    /// <summary>A prestador/operadora of the test's own, logged in, with TISS 2.02.03 (removed with its guias).</summary>
+    internal sealed class Sessao : IDisposable
+    {
+        public readonly string Marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+        public readonly TSW_OPR_Operadoras Operadora;
+        public readonly TSW_PRT_Prestadores Prestador;
+
+        public Sessao()
+        {
+            Operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = Marca.Substring(0, 6), sNomeOperadora = "OPR " + Marca, sNumeroDocumento = Marca };
+            BPMasterManter.Using<BPOperadora>().Insert(Operadora);
+            Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = Marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca };
+            BPMasterManter.Using<BPPrestador>().Insert(Prestador);
+            _Globais.OperadoraAtual = Operadora;
+            _Globais.PrestadorLogado = Prestador;
+            _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_2_02_03;
+
+            // Under Mono in the test host, the first query loads System.Web, whose configuration system takes the place of
+            // the client one (no appSettings of this .config); the report filters read AppSettings (OPR.IsOdonto).
+            var sistema = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            if (sistema != null && sistema.GetValue(null).GetType().Name == "HttpConfigurationSystem")
+                sistema.SetValue(null, Activator.CreateInstance(typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
+        }
+
+        /// <summary>A lote of the prestador generated now, in the situation given (its protocol: "P" + its number).</summary>
+        public GUIA_LTG_LotesGuias Lote(string situacao)
+        {
+            var lote = new GUIA_LTG_LotesGuias { iControlePRT = Prestador.iControlePRT, dDataGeracao = DateTime.Now, iQuantidadeGuias = 2, sTipoLote = "GUIA CONSULTA", sTipoEnvio = "WEBSERVICE", sVersaoTISS = _Globais._sVersaoTISS };
+            BPMasterManter.Using<BPLotes>().Insert(lote);
+            // Insert marks a new lote GERADO: the situation and the protocol are set after it
+            lote.sSituacaoLote = situacao;
+            lote.sNumeroprotocolo = "P" + lote.iNumeroLote;
+            BPMasterManter.Using<BPLotes>().Update(lote);
+            return lote;
+        }
+
+        public void Dispose()
+        {
+            foreach (var l in BPMasterManter.Using<BPLotes>().List(l => l.iControlePRT == Prestador.iControlePRT))
+                BPMasterManter.Using<BPLotes>().Delete(l);
+            foreach (var g in BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
+                BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Delete(g);
+            BPMasterManter.Using<BPPrestador>().Delete(Prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(Operadora);
+        }
+    }
+
+    /// <summary>
+    /// While it lives: reads and closes the report previews the screens open (their text, as the report stand-in
+    /// writes it) and closes the message boxes (their texts kept).
+    /// </summary>
+    internal sealed class Janelas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+        public readonly List<string> Relatorios = new List<string>();
+        public readonly List<string> Textos = new List<string>();
+
+        public Janelas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var preview = f as _Preview;
+                    if (preview != null && preview.Visible)
+                    {
+                        Relatorios.Add(string.Join("\n", preview.Report.GetDocumentLines()));
+                        preview.Close();
+                    }
+                    else if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
+                        f.DialogResult = DialogResult.OK;
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
