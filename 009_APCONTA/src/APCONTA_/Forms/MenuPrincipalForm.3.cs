@@ -225,7 +225,6 @@ namespace APCONTA_.Forms
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_HONORARIO)]
         public void btnGuiaHonorario_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // Fee forms follow the same rule: TISS_1 uses the 2.02.03 types with a
@@ -241,6 +240,7 @@ namespace APCONTA_.Forms
                                                                   DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaHonorarioIndividualDTO_TISS_2_02_03)), false, true, new object[] { RI._Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals" }), false);
                         break;
 
+#if TELAS_COMPLETAS
                     case VersaoTISS.TISS_3_02_02:
 
                         RI._RI.AddTabPage(new MasterPesquisaForm(
@@ -274,9 +274,9 @@ namespace APCONTA_.Forms
                                                                     DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaHonorarioIndividualDTO_TISS_3_01_00)), false, true, new object[] { RI._Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals", RI._Globais._sVersaoTISS, "sVersaoTISS", "Equals" }), false);
 
                         break;
+#endif
                 }
             });
-#endif
         }
 
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_RI)]

@@ -1,0 +1,184 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using APCONTA_.Forms.TISS_2_02_03;
+using APCONTA_.Forms.TISS_2_02_03.Relatorios;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
+
+using Dominio.Models;
+
+using Xunit;
+
+namespace APCONTA.Honorario.Tests
+{
+    /// <summary>
+    /// The Guia de Honorário Individual screens through their own toolbar handlers, on the database of db/create.sh,
+    /// with a prestador/operadora of the test's own logged in (as after the login); message boxes answered by Caixas.
+    /// </summary>
+    [Collection("sessao")]
+    public class Honorario2Tests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao(Dominio.Utils.VersaoTISS.TISS_2_02_03);
+
+        public void Dispose()
+        {
+            foreach (var g in BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT))
+            {
+                g.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos.Clear();
+                BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().Update(g);
+                BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().Delete(g);
+            }
+            sessao.Dispose();
+        }
+
+        private GuiaHonorarioIndividualForm_TISS_2_02_03 Preenchida(string nomeBeneficiario)
+        {
+            var form = new GuiaHonorarioIndividualForm_TISS_2_02_03(null);
+            form.Show();
+            Sessao.Preencher(form, "txtNumCarteira", "123" + sessao.Numero);
+            Sessao.Preencher(form, "txtNomeBeneficiario", nomeBeneficiario);
+            Sessao.Preencher(form, "txtNomePlano", "PLANO");
+            Sessao.Preencher(form, "txtNumeroGuiaPrincipal", "P" + sessao.Numero);
+            Sessao.Preencher(form, "cbTipoDocumentoLocalContratado", "Codigo");
+            Sessao.Preencher(form, "txtNumeroDocumentoLocalContratado", "C" + sessao.Numero);
+            Sessao.Preencher(form, "txtNomeLocalContratado", "CONTRATADO");
+            Sessao.Preencher(form, "txtNomeProfissionalExec", "MEDICO");
+            Sessao.Preencher(form, "gluSiglaConselhoExec", "CRM");
+            Sessao.Preencher(form, "txtNumConselhoExec", "12345");
+            Sessao.Preencher(form, "cbUFConselhoSiglaExec", "SP");
+            Sessao.Preencher(form, "lueCodGrauParticipacao", "00");
+            var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
+            foreach (var valor in new[] { 10m, 25m })
+                procedimentos.Add(new GUIA_GHIP_GuiaHonorarioIndividualProcedimentos
+                {
+                    dDataProcedimento = DateTime.Today, dHoraInicioProcedimento = DateTime.Today, dHoraFinalProcedimento = DateTime.Today,
+                    sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento, sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento,
+                    iQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = valor, cValorTotal = valor
+                });
+            return form;
+        }
+
+        [Fact]
+        public void Guia_de_honorario_2_com_dois_procedimentos_grava_e_e_achada_e_impressa()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida("BEN " + sessao.Numero))
+            {
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().FindWithRelationship(
+                    g => g.iControlePRT == sessao.Prestador.iControlePRT, g => g.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos);
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal(sessao.Operadora.sCodFontePagadora, gravada.sRegistroANS);
+                Assert.Equal("C" + sessao.Numero, gravada.sNumeroDocumentoExec);
+                Assert.Equal(2, gravada.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos.Count);
+                Assert.Equal(35m, gravada.cValorTotal_Geral);
+
+                // found again as the search screen finds it (its DTO's filter), and printed by the report the DTO names
+                var achadas = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().GetFilterResult(new List<Business.Objetos.FilterDTO>
+                {
+                    new Business.Objetos.FilterDTO { Field = "sNomeBeneficiario", Operador = "=", Valor = "BEN " + sessao.Numero, Condicional = "" }
+                });
+                Assert.Equal(gravada.iControleGHI, Assert.Single(achadas).iControleGHI);
+                using (var preview = new Form())
+                {
+                    var relatorio = new RGuiaHonorarioIndividual_TISS_2_02_03(gravada, preview, "Guia de Honorário Individual");
+                    string texto = string.Join("\n", relatorio.GetDocumentLines());
+                    Assert.Contains("BEN " + sessao.Numero, texto);
+                    Assert.True(texto.Contains(sessao.Procedimento.sCodigoProcedimento), texto);
+                }
+            }
+        }
+
+        [Fact]
+        public void Guia_de_honorario_2_sem_beneficiario_nao_grava_e_avisa()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(""))
+            {
+                form.btnGravar_ItemClick(null, null);
+
+                Assert.Empty(BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Contains(_RI.Mensagem("MSG02"), caixas.Textos);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A prestador and operadora of the test's own (unique values), logged in through _Globais as the login does,
+    /// with one procedure of the prestador; deleted at the end.
+    /// </summary>
+    internal sealed class Sessao : IDisposable
+    {
+        public readonly string Marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+        public readonly string Numero = new Random().Next(1000000, 9999999).ToString();
+        public readonly TSW_OPR_Operadoras Operadora;
+        public readonly TSW_PRT_Prestadores Prestador;
+        public readonly TSW_PRC_Procedimentos Procedimento;
+
+        public Sessao(Dominio.Utils.VersaoTISS versao)
+        {
+            Operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = Marca.Substring(0, 6), sNomeOperadora = "OPR " + Marca, sNumeroDocumento = Marca };
+            BPMasterManter.Using<BPOperadora>().Insert(Operadora);
+            Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = Marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca, sCodigoCNES = "1234567" };
+            BPMasterManter.Using<BPPrestador>().Insert(Prestador);
+            Procedimento = new TSW_PRC_Procedimentos { iControlePRT = Prestador.iControlePRT, sCodigoTabela = "22", sCodigoProcedimento = Marca.Substring(0, 8), sDescricaoProcedimento = "PROC " + Marca };
+            BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>().Insert(Procedimento);
+
+            _Globais.OperadoraAtual = Operadora;
+            _Globais.PrestadorLogado = Prestador;
+            _Globais.VersaoTiss = versao;
+        }
+
+        public void Dispose()
+        {
+            BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>().Delete(Procedimento);
+            BPMasterManter.Using<BPPrestador>().Delete(Prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(Operadora);
+        }
+
+        internal static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Types a value into an editor of the screen (the editor's name in a failure).</summary>
+        internal static void Preencher(object form, string nome, object valor)
+        {
+            try { Campo<DevExpress.XtraEditors.BaseEdit>(form, nome).EditValue = valor; }
+            catch (Exception ex) { throw new InvalidOperationException(nome + ": " + ex.Message, ex); }
+        }
+    }
+
+    /// <summary>Closes the message boxes shown while it lives (answering OK), keeping their texts.</summary>
+    internal sealed class Caixas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+
+        public readonly List<string> Textos = new List<string>();
+
+        public Caixas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
