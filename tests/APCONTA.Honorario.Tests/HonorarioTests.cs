@@ -10,6 +10,7 @@ using APCONTA_.Utils.RI;
 
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 
 using Dominio.Models;
 
@@ -110,6 +111,108 @@ namespace APCONTA.Honorario.Tests
         }
     }
 
+    [Collection("sessao")]
+    public class Honorario3Tests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao(Dominio.Utils.VersaoTISS.TISS_3_02_00);
+
+        public void Dispose()
+        {
+            // the guia's procedures and their professionals go with it (the lists emptied, then the guia)
+            var bp = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>();
+            foreach (var g in bp.ListWithRelationship(g => g.iControlePRT == sessao.Prestador.iControlePRT, g => g.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00))
+            {
+                foreach (var p in g.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00)
+                    p.GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 = new List<GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00>();
+                var guia = g;
+                bp.AtualizarProcedimentosGuiaHonorario(ref guia, g);
+                guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00 = new List<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00>();
+                bp.Update(guia);
+                bp.Delete(bp.FindBy(x => x.iControleGHI == guia.iControleGHI));
+            }
+            sessao.Dispose();
+        }
+
+        private APCONTA_.Forms.TISS_3_01_00.GuiaHonorarioIndividualForm_TISS_3_01_00 Preenchida(string nomeLocal)
+        {
+            var form = new APCONTA_.Forms.TISS_3_01_00.GuiaHonorarioIndividualForm_TISS_3_01_00(null);
+            form.Show();
+            Sessao.Preencher(form, "txtNumCarteiraBeneficiario", "123" + sessao.Numero);
+            Sessao.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Numero);
+            Sessao.Preencher(form, "lueAtendimentoRN", "N");
+            Sessao.Preencher(form, "txtNumGuiaSolicitacao", "S" + sessao.Numero);
+            Sessao.Preencher(form, "txtNumGuiaPretador", "H" + sessao.Numero);
+            Sessao.Preencher(form, "cbTipoDocumentoLocalContratado", "Codigo");
+            Sessao.Preencher(form, "txtNumDocumentoLocalContratado", "L" + sessao.Numero);
+            Sessao.Preencher(form, "txtNomeLocalContratado", nomeLocal);
+            Sessao.Preencher(form, "txtCodCNESLocalContratado", "1234567");
+            Sessao.Preencher(form, "txtCodCNESContratadoExec", "1234567");
+            Sessao.Preencher(form, "dDataInicioFaturamento", DateTime.Today);
+            Sessao.Preencher(form, "dDataFimFaturamento", DateTime.Today);
+            var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
+            foreach (var valor in new[] { 10m, 25m })
+                procedimentos.Add(new GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00
+                {
+                    dDataExecucao = DateTime.Today, sHoraInicioProcedimento = "08:00", sHoraFinalProcedimento = "09:00",
+                    sCodigoTabela = "22", sCodigoProcedimento = "10101012", sDescricaoProcedimento = "CONSULTA",
+                    iQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = valor, cValorTotal = valor,
+                    GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 = new List<GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00>
+                    {
+                        new GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00
+                        {
+                            sGrauPart = "00", sNomeProfissional = "MEDICO", sConselhoProfissional = "06", sNumeroConselhoProfissional = "12345",
+                            sUF = "35", sCBO = "225125", sTipoDocumentoProfissional = "Codigo", sCodigoContratado = "M" + sessao.Numero
+                        }
+                    }
+                });
+            return form;
+        }
+
+        [Fact]
+        public void Guia_de_honorario_3_com_dois_procedimentos_grava_e_e_achada_e_impressa()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida("HOSPITAL"))
+            {
+                form.btnGravar_ItemClick(null, null);
+
+                var bp = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>();
+                var gravada = bp.FindWithRelationship(g => g.iControlePRT == sessao.Prestador.iControlePRT, g => g.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00);
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", Sessao.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpHonorarioIndividual").GetInvalidControls().Select(c => c.Name)));
+                Assert.Equal(sessao.Operadora.sCodFontePagadora, gravada.sRegistroANS);
+                Assert.Equal(2, gravada.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.Count);
+
+                // found again as the search screen finds it, and printed by the report the DTO names
+                var achadas = bp.GetFilterResult(new List<Business.Objetos.FilterDTO>
+                {
+                    new Business.Objetos.FilterDTO { Field = "sNomeBeneficiario", Operador = "=", Valor = "BEN " + sessao.Numero, Condicional = "" }
+                });
+                Assert.Equal(gravada.iControleGHI, Assert.Single(achadas).iControleGHI);
+                var tipoRelatorio = (Type)typeof(APCONTA_.DTO.TISS_3_01_00.GuiaHonorarioIndividualDTO_TISS_3_01_00).GetProperty("BindRelatorioGuia").GetValue(null, null);
+                using (var preview = new Form())
+                {
+                    var relatorio = (DevExpress.XtraReports.UI.XtraReport)Activator.CreateInstance(tipoRelatorio, gravada, preview, "Guia de Honorário Individual");
+                    string texto = string.Join("\n", relatorio.GetDocumentLines());
+                    Assert.Contains("BEN " + sessao.Numero, texto);
+                    Assert.Contains("10101012", texto);
+                }
+            }
+        }
+
+        [Fact]
+        public void Guia_de_honorario_3_sem_local_contratado_nao_grava_e_avisa()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(""))
+            {
+                form.btnGravar_ItemClick(null, null);
+
+                Assert.Empty(BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Contains(_RI.Mensagem("MSG02"), caixas.Textos);
+            }
+        }
+    }
+
     /// <summary>
     /// A prestador and operadora of the test's own (unique values), logged in through _Globais as the login does,
     /// with one procedure of the prestador; deleted at the end.
@@ -134,6 +237,12 @@ namespace APCONTA.Honorario.Tests
             _Globais.OperadoraAtual = Operadora;
             _Globais.PrestadorLogado = Prestador;
             _Globais.VersaoTiss = versao;
+            if (versao != Dominio.Utils.VersaoTISS.TISS_2_02_03)
+            {
+                // the TUSS tables the login loads for a 3.x operadora
+                _Globais.ProcedimentosTUSS = FENTETIA.Fendarix.TISS_3_02_00.Dominios.Procedimento.GetLista();
+                _Globais.Procedimentos_Tabelas_TUSS = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPProcedimentos_TUSS_TISS_3_01_00>().List();
+            }
         }
 
         public void Dispose()

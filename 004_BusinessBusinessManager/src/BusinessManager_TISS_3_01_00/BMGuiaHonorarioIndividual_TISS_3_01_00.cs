@@ -113,10 +113,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 AtualizarProcedimentosGuiaHonorario(ref entity, originalGuia);
             }
 
-            using (BMGuiaHonorarioIndividual_TISS_3_01_00 bMGuia = new BMGuiaHonorarioIndividual_TISS_3_01_00())
-            {
-                bMGuia.Update(entity);
-            }
+            // The guia's own row through the repository (calling this Update again never returned).
+            base.Update(entity);
         }
 
         public void AtualizarProcedimentosGuiaHonorario(ref GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00 _guia, GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00 originalGuia)

@@ -240,7 +240,6 @@ namespace APCONTA_.Forms
                                                                   DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaHonorarioIndividualDTO_TISS_2_02_03)), false, true, new object[] { RI._Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals" }), false);
                         break;
 
-#if TELAS_COMPLETAS
                     case VersaoTISS.TISS_3_02_02:
 
                         RI._RI.AddTabPage(new MasterPesquisaForm(
@@ -274,7 +273,6 @@ namespace APCONTA_.Forms
                                                                     DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaHonorarioIndividualDTO_TISS_3_01_00)), false, true, new object[] { RI._Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals", RI._Globais._sVersaoTISS, "sVersaoTISS", "Equals" }), false);
 
                         break;
-#endif
                 }
             });
         }

@@ -105,7 +105,9 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         {
             using (BMGuiaHonorarioIndividual_TISS_3_01_00 bm = new BMGuiaHonorarioIndividual_TISS_3_01_00())
             {
-                return bm.ExistEntity(entity);
+                // By key, as the 2.02.03 guia does: attaching a new guia's graph (the repository's check) fails
+                // as soon as it holds two new procedures, which share the key 0.
+                return bm.FindBy(x => x.iControleGHI == entity.iControleGHI) != null;
             }
         }
 

@@ -1,11 +1,5 @@
-using APCONTA.Business.TISSV3_02_00;
 
 using Business;
-using Business.Biometria;
-using Business.EventClass;
-using Business.Repository;
-using Business.TISSV3_02_00;
-using Business.Validate;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -15,15 +9,11 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Dominio;
 using Dominio.Models;
-using Startiss.Business.Model;
-using StartissForms.Biometria;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using static APCONTA.Business.Repository.Domain.DominioFila;
-using APCONTA_.Business.Repository;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {
@@ -398,7 +388,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 switch (cbTipoDocumentoLocalContratado.Text.ToUpper())
                 {
                     case "CNPJ":
+#if TELAS_COMPLETAS
                         vpHonorarioIndividual.SetValidationRule(txtNumDocumentoLocalContratado, new GuiaSPSADTForm_TISS_3_01_00.CnpjValidationRule());
+#endif
 
                         // When switching to CNPJ, a value that is not exactly 14 characters long
                         // is cleared. For example, an 11-character CPF left from the previous type
@@ -412,7 +404,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         break;
 
                     case "CPF":
+#if TELAS_COMPLETAS
                         vpHonorarioIndividual.SetValidationRule(txtNumDocumentoLocalContratado, new GuiaSPSADTForm_TISS_3_01_00.CpfValidationRule());
+#endif
 
                         // The same applies for CPF with 11 characters, so a leftover 14-character
                         // CNPJ is cleared.
@@ -474,7 +468,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         // The invalid text is cleared and the CNPJ rule is put back, so the
                         // provider still flags the empty field after focus returns.
                         txtNumDocumentoLocalContratado.Text = null;
+#if TELAS_COMPLETAS
                         vpHonorarioIndividual.SetValidationRule(txtNumDocumentoLocalContratado, new GuiaSPSADTForm_TISS_3_01_00.CnpjValidationRule());
+#endif
                         txtNumDocumentoLocalContratado.Focus();
                     }
                     else

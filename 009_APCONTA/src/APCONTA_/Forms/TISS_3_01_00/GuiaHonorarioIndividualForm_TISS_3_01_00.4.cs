@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using APCONTA_.Utils;
-using APCONTA_.Classes;
 using Dominio.Models;
 using Microsoft.SqlServer.Management.Smo;
 using System.Data.SqlClient;

@@ -1,8 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using System.Windows.Forms;
-using APCONTA_.Forms.Consultas;
-using APCONTA_.Forms.Grids.Tables_Config.TISS_3_03_03;
 using APCONTA_.Utils.RI;
 using Business;
 using Business.BusinessProcess;
@@ -14,7 +12,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Dominio.Models;
 using Dominio.Utils;
-using APCONTA_.Forms.Grids.Tables_Config.TISS_3_02_00;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {

@@ -7,11 +7,11 @@ using Business;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Business.Objetos;
 using Business.Objetos.Relatorios.TISS_3_01_00;
-using Business.Objetos.Relatorios.TISS_3_02_00;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using Dominio.Models;
 using APCONTA_.Utils.RI;
+using BusinessProcess = Business.BusinessProcess;
 
 
 namespace APCONTA_.Forms.TISS_4_00_00.Relatorios
