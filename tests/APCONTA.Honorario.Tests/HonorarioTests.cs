@@ -87,11 +87,23 @@ namespace APCONTA.Honorario.Tests
                     new Business.Objetos.FilterDTO { Field = "sNomeBeneficiario", Operador = "=", Valor = "BEN " + sessao.Numero, Condicional = "" }
                 });
                 Assert.Equal(gravada.iControleGHI, Assert.Single(achadas).iControleGHI);
+
+                // opened as the search screen's Alterar does, changed and saved again (the procedures stay)
+                using (var edicao = new GuiaHonorarioIndividualForm_TISS_2_02_03(achadas[0], true))
+                {
+                    edicao.Show();
+                    Sessao.Preencher(edicao, "txtNomeBeneficiario", "ALTERADO " + sessao.Numero);
+                    edicao.btnGravar_ItemClick(null, null);
+                }
+                gravada = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().FindWithRelationship(
+                    g => g.iControleGHI == gravada.iControleGHI, g => g.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos);
+                Assert.True("ALTERADO " + sessao.Numero == gravada.sNomeBeneficiario, string.Join(" | ", caixas.Textos));
+                Assert.Equal(2, gravada.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos.Count);
                 using (var preview = new Form())
                 {
                     var relatorio = new RGuiaHonorarioIndividual_TISS_2_02_03(gravada, preview, "Guia de Honorário Individual");
                     string texto = string.Join("\n", relatorio.GetDocumentLines());
-                    Assert.Contains("BEN " + sessao.Numero, texto);
+                    Assert.Contains("ALTERADO " + sessao.Numero, texto);
                     Assert.True(texto.Contains(sessao.Procedimento.sCodigoProcedimento), texto);
                 }
             }
@@ -188,12 +200,23 @@ namespace APCONTA.Honorario.Tests
                     new Business.Objetos.FilterDTO { Field = "sNomeBeneficiario", Operador = "=", Valor = "BEN " + sessao.Numero, Condicional = "" }
                 });
                 Assert.Equal(gravada.iControleGHI, Assert.Single(achadas).iControleGHI);
+
+                // opened as the search screen's Alterar does, changed and saved again (procedures and professionals stay)
+                using (var edicao = new APCONTA_.Forms.TISS_3_01_00.GuiaHonorarioIndividualForm_TISS_3_01_00(achadas[0], true))
+                {
+                    edicao.Show();
+                    Sessao.Preencher(edicao, "txtNomeBeneficiario", "ALTERADO " + sessao.Numero);
+                    edicao.btnGravar_ItemClick(null, null);
+                }
+                gravada = bp.FindWithRelationship(g => g.iControleGHI == gravada.iControleGHI, g => g.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00);
+                Assert.True("ALTERADO " + sessao.Numero == gravada.sNomeBeneficiario, string.Join(" | ", caixas.Textos));
+                Assert.Equal(2, gravada.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.Count);
                 var tipoRelatorio = (Type)typeof(APCONTA_.DTO.TISS_3_01_00.GuiaHonorarioIndividualDTO_TISS_3_01_00).GetProperty("BindRelatorioGuia").GetValue(null, null);
                 using (var preview = new Form())
                 {
                     var relatorio = (DevExpress.XtraReports.UI.XtraReport)Activator.CreateInstance(tipoRelatorio, gravada, preview, "Guia de Honorário Individual");
                     string texto = string.Join("\n", relatorio.GetDocumentLines());
-                    Assert.Contains("BEN " + sessao.Numero, texto);
+                    Assert.Contains("ALTERADO " + sessao.Numero, texto);
                     Assert.Contains("10101012", texto);
                 }
             }
