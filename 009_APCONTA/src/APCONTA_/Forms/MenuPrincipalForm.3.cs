@@ -225,7 +225,6 @@ namespace APCONTA_.Forms
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_HONORARIO)]
         public void btnGuiaHonorario_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // Fee forms follow the same rule: TISS_1 uses the 2.02.03 types with a
@@ -276,7 +275,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_RI)]
