@@ -8,6 +8,7 @@ using ImportarGuias;
 using System.IO;
 using Newtonsoft.Json;
 using Business.BusinessProcess;
+using BusinessProcess_TISS_3_01_00 = Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Dominio.Models;
 using System.Data.Entity;
 
@@ -441,7 +442,7 @@ namespace APCONTA_.Forms
                                     // Codes are checked against the TISS 3.05.00 domain tables by
                                     // an exact match on Codigo. Case or padding differences in the
                                     // file make a code fail.
-                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.IndicadorAcidente>()).Any(x => x.Codigo == guiaExistente.sCodIndicacaoAcidente))
+                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.IndicadorAcidente>()).Any(x => x.Codigo == guiaExistente.sCodIndicacaoAcidente))
                                     {
                                         throw new Exception("A tabela de dominio Indicação Acidente " + guia.IndicacaoAcidente + ", beneficiário " + guia.NomeBeneficiario + " Inválido");
                                     }
@@ -456,7 +457,7 @@ namespace APCONTA_.Forms
                                 if (!string.IsNullOrEmpty(guia.MotivoEncerramento))
                                 {
                                     guiaExistente.sCodMotivoSaidaObito = guia.MotivoEncerramento;
-                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.MotivoSaida>()).Any(x => x.Codigo == guiaExistente.sCodMotivoSaidaObito))
+                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.MotivoSaida>()).Any(x => x.Codigo == guiaExistente.sCodMotivoSaidaObito))
                                     {
                                         throw new Exception("A tabela de dominio Motivo de Encerramento " + guia.MotivoEncerramento + ", beneficiário " + guia.NomeBeneficiario + " Inválido");
                                     }
@@ -465,7 +466,7 @@ namespace APCONTA_.Forms
                                 if (!string.IsNullOrEmpty(guia.CBOSProfissionalSolicitante))
                                 {
                                     guiaExistente.sCodigoCBOSProfissionalSol = guia.CBOSProfissionalSolicitante;
-                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.Cbos>()).Any(x => x.Codigo == guiaExistente.sCodigoCBOSProfissionalSol))
+                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.Cbos>()).Any(x => x.Codigo == guiaExistente.sCodigoCBOSProfissionalSol))
                                     {
                                         throw new Exception("O CBOS " + guia.CBOSProfissionalSolicitante + ", da GUIA " + guia.NumeroGuiaPrestador + " Inválido!");
                                     }
@@ -478,7 +479,7 @@ namespace APCONTA_.Forms
                                 if (!string.IsNullOrEmpty(guia.TipoConselhoProfissionalSolicitante))
                                 {
                                     guiaExistente.sCodConselhoProfissionalSol = guia.TipoConselhoProfissionalSolicitante;
-                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.ConselhoProfissional>()).Any(x => x.Codigo == guiaExistente.sCodConselhoProfissionalSol))
+                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.ConselhoProfissional>()).Any(x => x.Codigo == guiaExistente.sCodConselhoProfissionalSol))
                                     {
                                         throw new Exception("Cod. Conselho profissional " + guia.TipoConselhoProfissionalSolicitante + ", da GUIA " + guia.NumeroGuiaPrestador + " Inválido!");
                                     }
@@ -493,7 +494,7 @@ namespace APCONTA_.Forms
                                 if (!string.IsNullOrEmpty(guia.CaraterAtendimento))
                                 {
                                     guiaExistente.sCodCareterAtendimento = guia.CaraterAtendimento;
-                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.CaraterAtendimento>()).Any(x => x.Codigo == guiaExistente.sCodCareterAtendimento))
+                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.CaraterAtendimento>()).Any(x => x.Codigo == guiaExistente.sCodCareterAtendimento))
                                     {
                                         throw new Exception("Cod. Carater Atendimento " + guia.CaraterAtendimento + ", da GUIA " + guia.NumeroGuiaPrestador + " Inválido!");
                                     }
@@ -507,7 +508,7 @@ namespace APCONTA_.Forms
                                 if (!string.IsNullOrEmpty(guia.TipoAtendimento))
                                 {
                                     guiaExistente.sCodTipoAtendimento = guia.TipoAtendimento;
-                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.TipoAtendimento>()).Any(x => x.Codigo == guiaExistente.sCodTipoAtendimento))
+                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.TipoAtendimento>()).Any(x => x.Codigo == guiaExistente.sCodTipoAtendimento))
                                     {
                                         throw new Exception("Cod. Tipo de Atendimento " + guia.TipoAtendimento + ", da GUIA " + guia.NumeroGuiaPrestador + " Inválido!");
                                     }
@@ -520,7 +521,7 @@ namespace APCONTA_.Forms
                                 if (!string.IsNullOrEmpty(guia.UFConselhoProfissionalSolicitante))
                                 {
                                     guiaExistente.sUFConselhoProfissionalSol = guia.UFConselhoProfissionalSolicitante;
-                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.UF>()).Any(x => x.Codigo == guiaExistente.sUFConselhoProfissionalSol))
+                                    if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF>()).Any(x => x.Codigo == guiaExistente.sUFConselhoProfissionalSol))
                                     {
                                         throw new Exception("Cod. UF Conselho Profissional " + guia.UFConselhoProfissionalExecutante + ", da GUIA " + guia.NumeroGuiaPrestador + " Inválido!");
                                     }
@@ -535,7 +536,7 @@ namespace APCONTA_.Forms
                                 if (!string.IsNullOrEmpty(guia.AusenciaCodValidacao))
                                 {
                                     guiaExistente.sAusenciaCodValidacao = guia.AusenciaCodValidacao;
-                                    if ((!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.AusenciaCodValidacao>()).Any(x => x.Codigo == guiaExistente.sAusenciaCodValidacao)))
+                                    if ((!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.AusenciaCodValidacao>()).Any(x => x.Codigo == guiaExistente.sAusenciaCodValidacao)))
                                     {
                                         throw new Exception("Cod. Ausencia Validação " + guia.AusenciaCodValidacao + ", da GUIA " + guia.NumeroGuiaPrestador + " Inválido!");
                                     }
@@ -709,7 +710,7 @@ namespace APCONTA_.Forms
                                     if (!string.IsNullOrEmpty(_g.Via))
                                     {
                                         procedimentoGuia.sCodigoViaAcesso = _g.Via;
-                                        if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.ViaAcesso>())
+                                        if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.ViaAcesso>())
                                             .Any(x => x.Codigo == procedimentoGuia.sCodigoViaAcesso))
                                         {
                                             throw new Exception("Via de acesso do procedimento " + procedimentoGuia.sCodigoProcedimento + ", da GUIA SEQUENCIAL " + guia.Sequencial + " Inválido!");
@@ -719,7 +720,7 @@ namespace APCONTA_.Forms
                                     if (!string.IsNullOrEmpty(_g.Tecnica))
                                     {
                                         procedimentoGuia.sCodigoTecnicaUtilizada = _g.Tecnica;
-                                        if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.TecnicaUtilizada>())
+                                        if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.TecnicaUtilizada>())
                                             .Any(x => x.Codigo == procedimentoGuia.sCodigoTecnicaUtilizada))
                                         {
                                             throw new Exception("Técninca do procedimento " + procedimentoGuia.sCodigoProcedimento + ", da GUIA SEQUENCIAL " + guia.Sequencial + " Inválido!");
@@ -808,7 +809,7 @@ namespace APCONTA_.Forms
                                             }
                                             equipeMedica.sCodConselhoProfissional = _g.TipoConselhoProfissionalExecutante;
 
-                                            if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.ConselhoProfissional>())
+                                            if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.ConselhoProfissional>())
                                             .Any(x => x.Codigo == equipeMedica.sCodConselhoProfissional))
                                             {
                                                 throw new Exception("Cod. Tipo de Atendimento '" + _g.TipoConselhoProfissionalExecutante + ",' da GUIA " + _g.NumeroGuiaPrestador + " Inválido!");
@@ -829,7 +830,7 @@ namespace APCONTA_.Forms
                                             }
                                             equipeMedica.sUFConselhoProfissional = _g.UFConselhoProfissionalExecutante;
 
-                                            if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.UF>())
+                                            if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF>())
                                             .Any(x => x.Codigo == equipeMedica.sUFConselhoProfissional))
                                             {
                                                 throw new Exception("Cod. Tipo de Atendimento '" + _g.UFConselhoProfissionalExecutante + ",' da GUIA " + _g.NumeroGuiaPrestador + " Inválido!");
@@ -849,7 +850,7 @@ namespace APCONTA_.Forms
                                             }
                                             equipeMedica.sCodigoCBOS = _g.CBOSProfissionalExecutante;
 
-                                            if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_05_00.Dominios.Cbos>())
+                                            if (!((IEnumerable<dynamic>)_RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.Cbos>())
                                             .Any(x => x.Codigo == equipeMedica.sCodigoCBOS))
                                             {
                                                 throw new Exception("Cod. Tipo Conselho Profissional Exec. '" + _g.CBOSProfissionalExecutante + ",' da GUIA " + _g.NumeroGuiaPrestador + " Inválido!");

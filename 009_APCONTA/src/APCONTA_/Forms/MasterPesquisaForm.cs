@@ -346,9 +346,8 @@ namespace APCONTA_.Forms
                 cbeExpressao.ItemIndex = 0;
                 tipoRelatorio.SelectedIndex = 1;
 
-                // The import button stays visible only when TipoDTO is GuiaSPSADTDTO_TISS_3_01_00, and only
-                // while the import is in the build (IMPORTACAO_SICLIM, see btnImportarSiclim_Click).
-#if IMPORTACAO_SICLIM
+                // The import button stays visible only when TipoDTO is GuiaSPSADTDTO_TISS_3_01_00.
+#if TELAS_COMPLETAS
                 if (TipoDTO != typeof(APCONTA_.DTO.TISS_3_01_00.GuiaSPSADTDTO_TISS_3_01_00))
 #endif
                     lcImportar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -611,9 +610,6 @@ namespace APCONTA_.Forms
 
         private void btnImportarSiclim_Click(object sender, EventArgs e)
         {
-            // ImportarGuiasParametros (the SICLIM import) stays out of the build: it is written against
-            // the TISS 3.05.00 domain classes and an outside spreadsheet reader (ImportarGuias), neither here.
-#if IMPORTACAO_SICLIM
             ExecuteWithTryCatch(() =>{
                 ImportarGuiasParametros Parametros = new ImportarGuiasParametros();
             // The search reruns after the dialog closes, whatever its result.
@@ -621,7 +617,6 @@ namespace APCONTA_.Forms
             btnPesquisarGuia_Click(null, null);
 
             });
-#endif
         }
 
         private void ExibirModalGuia()

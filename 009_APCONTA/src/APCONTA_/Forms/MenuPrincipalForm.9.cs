@@ -292,12 +292,10 @@ namespace APCONTA_.Forms
 
         private void btnParametroImportacao_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
-                _RI.AddTabPage(new ParametrosImportacaoForm(), false);
+                _RI.AddTabPage(new ImportarGuiasParametros(), false);
             });
-#endif
         }
 
 
