@@ -991,10 +991,8 @@ namespace APCONTA_.Forms
             subtotalOutrasDespesas = GastosProcedimentoExecutado + subtotalHonorario +
                         GastosGasosMedicinais;
 
-            // subtotalOutrasDespesas already contains GastosProcedimentoExecutado and
-            // subtotalHonorario, and both are added again here. With only procedures summing to
-            // 100 and every other expense at 0, the general total comes out as 200.
-            double totalizarGuia = GastosProcedimentoExecutado + subtotalHonorario + subtotalOutrasDespesas;
+            // subtotalOutrasDespesas already holds the procedures and every expense: it is the total.
+            double totalizarGuia = subtotalOutrasDespesas;
 
             guia.cValorTotal_Geral = Convert.ToDecimal(totalizarGuia);
         }
