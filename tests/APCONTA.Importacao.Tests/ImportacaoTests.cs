@@ -70,9 +70,11 @@ namespace APCONTA.Importacao.Tests
             }
         }
 
+        /// <summary>The prestador's guias of the current TISS version: the filter the SP/SADT search screen opens with.</summary>
         private List<GUIA_GSD_GuiaSADT_TISS_3_02_00> GuiasDoPrestador()
         {
-            return BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().ListWithRelationship(g => g.iControlePRT == prestador.iControlePRT,
+            string versao = _Globais._sVersaoTISS;
+            return BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().ListWithRelationship(g => g.iControlePRT == prestador.iControlePRT && g.sVersaoTISS == versao,
                 g => g.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00);
         }
 
