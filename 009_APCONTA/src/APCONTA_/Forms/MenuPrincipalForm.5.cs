@@ -344,7 +344,6 @@ namespace APCONTA_.Forms
 
         private void btnDemonstrativoAnaliseConta_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -358,7 +357,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         /// <summary>

@@ -17,9 +17,7 @@ using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using System.Security.Cryptography.X509Certificates;
 using Dominio.Utils;
-#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._CANCELAMENTO_GUIA;
-#endif
 
 namespace APCONTA_.Utils
 {

@@ -1,4 +1,6 @@
+#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
+#endif
 using APCONTA_.Forms.TISS_3_01_00.Relatorios;
 using APCONTA_.Utils;
 using APCONTA_.Utils.Async;
@@ -70,7 +72,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     new RSolicitacaoDemonstrativo_Analise_TISS_3_01_00(_historico);
 
                 t.Report = rRDemonstrativo_Analise;
-                _RI.AddTabPage(t, showInTestMode: true);
+                _RI.AddTabPage(t, true);
                 Close();
             });
         }
@@ -85,7 +87,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     new RSolicitacaoDemonstrativo_Analise_TISS_3_01_00(_historico);
 
                 t.Report = rRDemonstrativo_Analise;
-                _RI.AddTabPage(t, showInTestMode: true);
+                _RI.AddTabPage(t, true);
                 Close();
             });
         }
@@ -125,6 +127,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             });
         }
 
+#if TELAS_COMPLETAS
         /// <summary>
         /// If the appeal already exists, its protocol number is shown and no form opens. Otherwise
         /// the built appeal opens in an appeal tab.
@@ -406,6 +409,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 throw new Exception("Erro ao montar Recurso de Glosa:" + e.Message, e);
             }
         }
+#endif
         #endregion
 
 

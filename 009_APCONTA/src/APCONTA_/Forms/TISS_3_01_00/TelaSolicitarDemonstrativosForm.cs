@@ -23,12 +23,9 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
     using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
     using DemonstrativoRetorno_3_02 = FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
     using DemonstrativoRetorno_3_02_01 = FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
-    // TISS_3_02_02_E_3_03_00: the 3.02.02 and 3.03.00 branches need FENTETIA classes of those versions, which 006
-    // does not hold (only 3.02.00 and 3.02.01): they stay out of the build (README).
-#if TISS_3_02_02_E_3_03_00
-    using DemonstrativoRetorno_3_02_02 = FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
-    using DemonstrativoRetorno_3_03 = FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
-#endif
+    // 3.02.02 and 3.03.00 send 3.02.01 messages: 006 holds no classes of those versions (as LotesEnviarForm does).
+    using DemonstrativoRetorno_3_02_02 = FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
+    using DemonstrativoRetorno_3_03 = FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno;
     using Dominio = global::Dominio;
     using Protocolo = APCONTA_.ObjetosBind.Protocolo;
 
@@ -316,17 +313,13 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
 
                     WebServiceSOAPclient<ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_00.demonstrativoRetornoWS> _webServiceRetorno_3_02 = new WebServiceSOAPclient<ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_00.demonstrativoRetornoWS>();
                     FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS> _webServiceRetorno_3_02_01 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS>();
-#if TISS_3_02_02_E_3_03_00
-                    FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_02.demonstrativoRetornoWS> _webServiceRetorno_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_02.demonstrativoRetornoWS>();
-                    FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_03_00.demonstrativoRetornoWS> _webServiceRetorno_3_03 = new FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_03_00.demonstrativoRetornoWS>();
-#endif
+                    FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS> _webServiceRetorno_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS>();
+                    FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS> _webServiceRetorno_3_03 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno, FENTETIA.TISS.TISS_3_02_01.demonstrativoRetornoWS>();
 
                     DemonstrativoRetorno_3_02 _retorno_3_02 = new DemonstrativoRetorno_3_02();
                     DemonstrativoRetorno_3_02_01 _retorno_3_02_01 = null;
-#if TISS_3_02_02_E_3_03_00
                     DemonstrativoRetorno_3_02_02 _retorno_3_02_02 = null;
                     DemonstrativoRetorno_3_03 _retorno_3_03 = null;
-#endif
 
                     this.Async.SetItemVisible(this.btnBuscarDemonstrativo, false);
 
@@ -340,17 +333,15 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                             _webServiceRetorno_3_02_01.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_02_01>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_02_01);
                             break;
 
-#if TISS_3_02_02_E_3_03_00
                         case VersaoTISS.TISS_3_02_02:
                             _retorno_3_02_02 = new DemonstrativoRetorno_3_02_02();
-                            _webServiceRetorno_3_02_02.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_02_02>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_02_02);
+                            _webServiceRetorno_3_02_02.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_02_02>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_02_02);
                             break;
 
                         case VersaoTISS.TISS_3_03_00:
                             _retorno_3_03 = new DemonstrativoRetorno_3_03();
-                            _webServiceRetorno_3_03.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_03>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_03);
+                            _webServiceRetorno_3_03.SendWebServiceAndConvertTO<DemonstrativoRetorno_3_03>(APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametrosSoap), ref _retorno_3_03);
                             break;
-#endif
                     }
 
                     ErroTiss erro = null;
@@ -361,7 +352,6 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                             erro = new ErroTiss(new Exception(_webServiceRetorno_3_02_01.erro.Message + _webServiceRetorno_3_02_01.erro.InnerMessage), _webServiceRetorno_3_02_01.erro.Descricao);
                     }
 
-#if TISS_3_02_02_E_3_03_00
                     if (_retorno_3_02_02 != null) {
                         _retorno_3_02 = APCONTA_.Utils.RI._RI.Clonar<DemonstrativoRetorno_3_02>(_retorno_3_02_02);
                         if (_webServiceRetorno_3_02_02.erro != null)
@@ -371,9 +361,6 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                         if (_webServiceRetorno_3_03.erro != null)
                             erro = new ErroTiss(new Exception(_webServiceRetorno_3_03.erro.Message + _webServiceRetorno_3_03.erro.InnerMessage), _webServiceRetorno_3_03.erro.Descricao);
                     } else {
-#else
-                    {
-#endif
                         if (_webServiceRetorno_3_02.erro != null)
                             erro = new ErroTiss(new Exception(_webServiceRetorno_3_02.erro.Message + _webServiceRetorno_3_02.erro.InnerMessage), _webServiceRetorno_3_02.erro.Descricao);
                     }
