@@ -889,7 +889,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // lstImagens
             // 
-            this.lstImagens.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("lstImagens.ImageStream")));
+            this.lstImagens.ImageStream = null;
             this.lstImagens.TransparentColor = System.Drawing.Color.Transparent;
             this.lstImagens.Images.SetKeyName(0, "PENDENTE_AUTORIZACAO_16.png");
             this.lstImagens.Images.SetKeyName(1, "procedimento_Autorizado.png");

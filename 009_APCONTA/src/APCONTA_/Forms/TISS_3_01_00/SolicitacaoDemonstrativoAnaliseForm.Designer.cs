@@ -263,7 +263,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // lstImagens
             // 
-            this.lstImagens.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("lstImagens.ImageStream")));
+            this.lstImagens.ImageStream = null;
             this.lstImagens.TransparentColor = System.Drawing.Color.Transparent;
             this.lstImagens.Images.SetKeyName(0, "PENDENTE_AUTORIZACAO_16.png");
             this.lstImagens.Images.SetKeyName(1, "procedimento_Autorizado.png");
@@ -322,8 +322,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             this.bteImprimirHistorico.AutoHeight = false;
             this.bteImprimirHistorico.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("bteImprimirHistorico.Buttons"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "Imprimir", null, null, true),
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("bteImprimirHistorico.Buttons1"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject2, "Detalhar Demonstrativo", null, null, true)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, "Imprimir", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject2, "Detalhar Demonstrativo", null, null, true)});
             this.bteImprimirHistorico.Name = "bteImprimirHistorico";
             this.bteImprimirHistorico.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this.bteImprimirHistorico.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteImprimirHistorico_ButtonClick);
@@ -487,8 +487,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             this.bteImprimir.AutoHeight = false;
             this.bteImprimir.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("bteImprimir.Buttons"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject3, "Imprimir", null, null, true),
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("bteImprimir.Buttons1"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject4, "Detalhar Demonstrativo", null, null, true)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject3, "Imprimir", null, null, true),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject4, "Detalhar Demonstrativo", null, null, true)});
             this.bteImprimir.Name = "bteImprimir";
             this.bteImprimir.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this.bteImprimir.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteImprimir_ButtonClick);
@@ -994,7 +994,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // btnSolicitarDemonstrativo
             // 
-            this.btnSolicitarDemonstrativo.Image = ((System.Drawing.Image)(resources.GetObject("btnSolicitarDemonstrativo.Image")));
+            this.btnSolicitarDemonstrativo.Image = null;
             this.btnSolicitarDemonstrativo.Location = new System.Drawing.Point(24, 556);
             this.btnSolicitarDemonstrativo.Name = "btnSolicitarDemonstrativo";
             this.btnSolicitarDemonstrativo.Size = new System.Drawing.Size(1306, 22);
@@ -1037,7 +1037,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // btnAdicionarProtocolo
             // 
-            this.btnAdicionarProtocolo.Image = ((System.Drawing.Image)(resources.GetObject("btnAdicionarProtocolo.Image")));
+            this.btnAdicionarProtocolo.Image = null;
             this.btnAdicionarProtocolo.Location = new System.Drawing.Point(24, 530);
             this.btnAdicionarProtocolo.Name = "btnAdicionarProtocolo";
             this.btnAdicionarProtocolo.Size = new System.Drawing.Size(1306, 22);
@@ -1051,7 +1051,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.txtNumeroProtocolo.Location = new System.Drawing.Point(24, 504);
             this.txtNumeroProtocolo.Name = "txtNumeroProtocolo";
             this.txtNumeroProtocolo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("txtNumeroProtocolo.Properties.Buttons"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject5, "", null, null, true)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, null, new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject5, "", null, null, true)});
             this.txtNumeroProtocolo.Properties.Mask.EditMask = "[A-Za-z0-9]+";
             this.txtNumeroProtocolo.Properties.MaxLength = 12;
             this.txtNumeroProtocolo.Size = new System.Drawing.Size(1306, 22);
@@ -1383,7 +1383,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // cmsImprimir
             // 
-            this.cmsImprimir.Image = ((System.Drawing.Image)(resources.GetObject("cmsImprimir.Image")));
+            this.cmsImprimir.Image = null;
             this.cmsImprimir.Name = "cmsImprimir";
             this.cmsImprimir.Size = new System.Drawing.Size(120, 22);
             this.cmsImprimir.Text = "Imprimir";
@@ -1391,7 +1391,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // cmsDetalhar
             // 
-            this.cmsDetalhar.Image = ((System.Drawing.Image)(resources.GetObject("cmsDetalhar.Image")));
+            this.cmsDetalhar.Image = null;
             this.cmsDetalhar.Name = "cmsDetalhar";
             this.cmsDetalhar.Size = new System.Drawing.Size(120, 22);
             this.cmsDetalhar.Text = "Detalhar";

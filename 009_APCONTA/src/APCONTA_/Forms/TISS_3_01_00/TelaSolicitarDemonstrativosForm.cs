@@ -1022,7 +1022,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
             this.ClientSize = new System.Drawing.Size(371, 464);
             this.Controls.Add(this.layoutControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Icon = null;
             this.MaximizeBox = false;
             this.Name = "TelaSolicitarDemonstrativosForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;

@@ -42,13 +42,13 @@ namespace APCONTA_.Utils.RI
             switch (documento == null ? null : documento.ToUpper())
             {
                 case "CPF":
-                    return TipoIdentificacao.CPF;
+                    return TipoIdentificacao.Cpf;
                 case "CNPJ":
-                    return TipoIdentificacao.CNPJ;
+                    return TipoIdentificacao.Cnpj;
                 case "REGISTRO ANS":
                     return TipoIdentificacao.RegistroANS;
             }
-            return TipoIdentificacao.Codigo;
+            return TipoIdentificacao.CodigoPrestador;
         }
 
         /// <summary>

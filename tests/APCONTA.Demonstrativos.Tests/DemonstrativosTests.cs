@@ -1,0 +1,256 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using APCONTA_.Forms.TISS_3_01_00;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
+
+using Dominio.Models;
+using Dominio.Utils;
+
+using FENTETIA.Fendarix.TISS_3_02_01.Comuns;
+using FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP;
+using FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils;
+using FENTETIA.Fendarix.TISS_3_02_01.LoteGuias;
+
+using Xunit;
+
+namespace APCONTA.Demonstrativos.Tests
+{
+    /// <summary>
+    /// Demonstrativos and Cancelamento de Guias on the shared database of db/create.sh, against the operadora
+    /// stand-in (stubs/TissServer) started on a free port: a prestador of their own is logged in, the URL
+    /// parameters point at the stand-in and a lote of two guias (the second with a procedure without value)
+    /// is sent to it first, as LotesEnviarForm would.
+    /// </summary>
+    [Collection("sessao")]
+    public class DemonstrativosTests : IClassFixture<TissServer.Tests.ServidorTiss>, IDisposable
+    {
+        private readonly Sessao sessao;
+
+        public DemonstrativosTests(TissServer.Tests.ServidorTiss servidor)
+        {
+            sessao = new Sessao(servidor.Url);
+        }
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Demonstrativo_de_analise_do_protocolo_enviado_traz_a_glosa_do_procedimento_sem_valor()
+        {
+            string protocolo = sessao.EnviarLote();
+            using (var caixas = new Caixas())
+            {
+                DemonstrativoArgs resposta = Solicitar(new TelaSolicitarDemonstrativosForm(0), form =>
+                {
+                    Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumProtocolo").Text = protocolo;
+                    Chamar(form, "btnAdicionarProtocolo_Click");
+                });
+                Assert.True(resposta != null && resposta.Sucesso, string.Join(" | ", caixas.Textos));
+            }
+
+            using (var form = new SolicitacaoDemonstrativoAnaliseForm())
+            {
+                form.Show();
+                var historicos = Aguardar(() => Campo<BindingSource>(form, "DM_ProtocolosSolicitados").DataSource as List<DEMA_HistoricosProtocolos>);
+                DEMA_HistoricosProtocolos historico = historicos.Single(h => h.sNumeroProtocolo == protocolo);
+                Assert.Equal("5", historico.sSituacaoProtocolo);
+
+                var detalhe = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistoricoProtocolo(
+                    historico.iControleDemonstrativo, sessao.Prestador.iControlePRT, 0, APCONTA_.Utils.RI._Globais._sVersaoTISS);
+                using (var detalhar = new DetalharDemonstrativoForm(detalhe))
+                {
+                    var guias = (IEnumerable<DEMA_Guias>)Campo<BindingSource>(detalhar, "bsGuias").DataSource;
+                    DEMA_Guias glosada = guias.Single(g => g.sNumeroGuiaPrestador == "B" + sessao.Numero);
+                    Assert.Equal(0m, glosada.nValorLiberadoGuia);
+                    Assert.Equal("1706", glosada.DEMA_GuiasProcedimentos.Single().DEMA_ProcedimentosGlosas.Single().sTipoGlosa);
+                    Assert.Equal(80m, guias.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero).nValorLiberadoGuia);
+                }
+            }
+        }
+
+        [Fact]
+        public void Demonstrativo_de_protocolo_que_a_operadora_nao_conhece_nao_grava_nada_e_avisa()
+        {
+            using (var caixas = new Caixas())
+            {
+                DemonstrativoArgs resposta = Solicitar(new TelaSolicitarDemonstrativosForm(0), form =>
+                {
+                    Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumProtocolo").Text = "0" + sessao.Numero;
+                    Chamar(form, "btnAdicionarProtocolo_Click");
+                });
+                Assert.Contains(caixas.Textos, t => t.Contains("NÃO LOCALIZADO"));
+            }
+            Assert.Empty(BPMasterManter.Using<BPConvenio_TISS_3_01_00>().List(c => c.sNumeroDocumento == sessao.Marca));
+        }
+
+        /// <summary>Opens the request screen, fills it, presses Buscar and waits for its answer (null when none came).</summary>
+        internal static DemonstrativoArgs Solicitar(TelaSolicitarDemonstrativosForm form, Action<TelaSolicitarDemonstrativosForm> preencher, string envio = "EnviarAnalise")
+        {
+            DemonstrativoArgs resposta = null;
+            bool terminou = false;
+            form.RespostaEvent += (s, e) => resposta = e;
+            form.FormClosed += (s, e) => terminou = true;
+            form.Show();
+            preencher(form);
+            // Buscar's own send (btnBuscarDemonstrativo_Click after its Bloqueio check, which asks the update server
+            // only for the StarTiss product): under the test host EF leaves ConfigurationManager.AppSettings empty.
+            form.GetType().GetMethod(envio, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
+            Aguardar(() => terminou || resposta != null ? (object)true : null, falhar: false);
+            Aguardar(() => terminou ? (object)true : null, falhar: false, segundos: 3);
+            if (!form.IsDisposed) form.Dispose();
+            return resposta;
+        }
+
+        internal static T Aguardar<T>(Func<T> valor, bool falhar = true, int segundos = 30) where T : class
+        {
+            DateTime limite = DateTime.Now.AddSeconds(segundos);
+            while (DateTime.Now < limite)
+            {
+                Application.DoEvents();
+                T v = valor();
+                if (v != null) return v;
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.False(falhar, "tempo esgotado");
+            return null;
+        }
+
+        internal static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        internal static void Chamar(object form, string metodo)
+        {
+            form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+    }
+
+    [CollectionDefinition("sessao", DisableParallelization = true)]
+    public class SessaoCollection { }
+
+    /// <summary>
+    /// A prestador/operadora of its own logged in on TISS 3.02.00 (the test operadora of 009_APCONTA/testdata), with the demonstrativo and cancelamento addresses
+    /// pointed at the stand-in; removes its rows afterwards.
+    /// </summary>
+    internal sealed class Sessao : IDisposable
+    {
+        public readonly string Marca = DateTime.Now.Ticks.ToString().Substring(4);
+        public readonly string Numero;
+        public readonly TSW_OPR_Operadoras Operadora;
+        public readonly TSW_PRT_Prestadores Prestador;
+        private readonly string url;
+
+        public Sessao(string url)
+        {
+            this.url = url;
+            Numero = Marca.Substring(Marca.Length - 8);
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            Operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = Marca.Substring(0, 6), sNomeOperadora = "OPR " + Marca, sNumeroDocumento = Marca };
+            BPMasterManter.Using<BPOperadora>().Insert(Operadora);
+            Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = Marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca };
+            BPMasterManter.Using<BPPrestador>().Insert(Prestador);
+            foreach (var nome in new[] { TipoInformacaoParametro.URL_DEMONSTRATIVO_2_02_03, TipoInformacaoParametro.UrlWebService })
+                BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros { iControlePRT = Prestador.iControlePRT, sNomeParametro = nome.ToString(), sValorParametro = url, sVisivel = "SIM" });
+            APCONTA_.Utils.RI._Globais.OperadoraAtual = Operadora;
+            APCONTA_.Utils.RI._Globais.PrestadorLogado = Prestador;
+            APCONTA_.Utils.RI._Globais.VersaoTiss = VersaoTISS.TISS_3_02_01;
+        }
+
+        /// <summary>Sends the lote of two guias to the stand-in (006's 3.02.01 client); returns its protocolo.</summary>
+        public string EnviarLote()
+        {
+            Func<string, decimal, GuiaSPSADT> guia = (letra, valor) => new GuiaSPSADT
+            {
+                RegistroANS = Operadora.sCodFontePagadora, NumeroGuiaPrestador = letra + Numero, NumeroCarteira = "0003" + Numero, AtendimentoRN = "N",
+                NomeBeneficiario = "BEN " + letra, TipoContratadoSolicitante = DadosExecutante.Cnpj, IdentificacaoContratadoSolicitante = Marca,
+                NomeContratado = Prestador.sNomeContratado, NomeProfissional = "DR JOAO", ConselhoProfissional = "06", NumeroConselhoProfissional = "4321",
+                UF = "35", CBOS = "225125", CaraterAtendimento = "1", TipoContratadoExecutante = DadosExecutante.Cnpj,
+                IdentificacaoContratadoExecutante = Marca, NomeContratadoExecutante = Prestador.sNomeContratado, CNES = "1234567",
+                TipoAtendimento = "05", IndicacaoAcidente = "9", ValorTotalGeral = valor,
+                ProcedimentosExecutados = new List<ProcedimentoExecutado>
+                {
+                    new ProcedimentoExecutado { DataExecucao = DateTime.Today, CodigoTabela = "22", CodigoProcedimento = "40304361",
+                        DescricaoProcedimento = "GLICOSE", QuantidadeExecutada = 1, ValorUnitario = valor, ValorTotal = valor }
+                }
+            };
+            var lote = new LoteGuias { NumeroLote = Numero, TipoGuia = TipoGuia.SpSadt, GuiasSpSadt = new List<GuiaSPSADT> { guia("A", 80m), guia("B", 0m) } };
+            var cabecalho = new CabecalhoTransacao
+            {
+                TipoIdentificacaoOrigem = TipoIdentificacao.Cnpj, IdentificacaoOrigem = Marca,
+                TipoIdentificacaoDestino = TipoIdentificacao.RegistroANS, IdentificacaoDestino = Operadora.sCodFontePagadora,
+                SequencialTransacao = Numero, VersaoPadrao = "30201"
+            };
+            string xml;
+            ErroTiss erro;
+            Assert.True(new ConverteLoteGuias().Converter(lote, cabecalho, TipoConversao.OnlineNonTISS, out xml, out erro), erro?.Descricao);
+            var cliente = new WebServiceSOAPclient<ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS>();
+            ProtocoloRecebimento protocolo = null;
+            cliente.SendWebServiceAndConvertTO(new ParametrosSoap { soapXMLEnvio = xml, enderecoWebService = url, tissWebService = TissWebService.StarTiss }, ref protocolo);
+            Assert.Null(cliente.erro);
+            return protocolo.NumeroProtocolo;
+        }
+
+        public void Dispose()
+        {
+            // the demonstrativos stored for this prestador (by its document, key by key) and its cancelamentos
+            const string sql = @"
+delete from DEMA_ProcedimentosGlosas where iControleProcedimento in (select p.iControleProcedimento from DEMA_GuiasProcedimentos p join DEMA_Guias g on g.iControleGuia = p.iControleGuia join DEMA_HistoricosProtocolos h on h.iControleProtocolo = g.iControleProtocolo join DEM_Demonstrativos d on d.iControleDemonstrativo = h.iControleDemonstrativo join DEM_Convenios c on c.iControleConvenio = d.iControleConvenio where c.sNumeroDocumento = @doc);
+delete from DEMA_GuiasProcedimentos where iControleGuia in (select g.iControleGuia from DEMA_Guias g join DEMA_HistoricosProtocolos h on h.iControleProtocolo = g.iControleProtocolo join DEM_Demonstrativos d on d.iControleDemonstrativo = h.iControleDemonstrativo join DEM_Convenios c on c.iControleConvenio = d.iControleConvenio where c.sNumeroDocumento = @doc);
+delete from DEMA_GuiasGlosas where iControleGuia in (select g.iControleGuia from DEMA_Guias g join DEMA_HistoricosProtocolos h on h.iControleProtocolo = g.iControleProtocolo join DEM_Demonstrativos d on d.iControleDemonstrativo = h.iControleDemonstrativo join DEM_Convenios c on c.iControleConvenio = d.iControleConvenio where c.sNumeroDocumento = @doc);
+create temp table protocolos_teste as select h.iControleProtocolo from DEMA_HistoricosProtocolos h join DEM_Demonstrativos d on d.iControleDemonstrativo = h.iControleDemonstrativo join DEM_Convenios c on c.iControleConvenio = d.iControleConvenio where c.sNumeroDocumento = @doc;
+delete from DEMA_Guias where iControleProtocolo in (select iControleProtocolo from protocolos_teste);
+delete from DEMA_HistoricosProtocolos where iControleProtocolo in (select iControleProtocolo from protocolos_teste);
+delete from DEMA_Protocolos where iControleProtocolo in (select iControleProtocolo from protocolos_teste);
+drop table protocolos_teste;
+delete from DEMP_Protocolos where iControlePagamentoPorData in (select p.iControlePagamentoPorData from DEMP_PagamentosPorData p join DEM_Demonstrativos d on d.iControleDemonstrativo = p.iControleDemonstrativo join DEM_Convenios c on c.iControleConvenio = d.iControleConvenio where c.sNumeroDocumento = @doc);
+delete from DEMP_PagamentosPorData where iControleDemonstrativo in (select d.iControleDemonstrativo from DEM_Demonstrativos d join DEM_Convenios c on c.iControleConvenio = d.iControleConvenio where c.sNumeroDocumento = @doc);
+delete from DEM_Demonstrativos where iControleConvenio in (select iControleConvenio from DEM_Convenios where sNumeroDocumento = @doc);
+delete from DEM_Convenios where sNumeroDocumento = @doc;
+delete from Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 where iControleGSCG in (select iControleGSCG from Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00 where iControlePRT = @prt);
+delete from Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00 where iControlePRT = @prt;
+delete from TSW_PTP_PrestadoresParametros where iControlePRT = @prt;";
+            using (var conexao = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=apconta;Username=apconta;Password=apconta"))
+            using (var comando = new Npgsql.NpgsqlCommand(sql, conexao))
+            {
+                conexao.Open();
+                comando.Parameters.AddWithValue("doc", Marca);
+                comando.Parameters.AddWithValue("prt", Prestador.iControlePRT);
+                comando.ExecuteNonQuery();
+            }
+            BPMasterManter.Using<BPPrestador>().Delete(Prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(Operadora);
+        }
+    }
+
+    /// <summary>Closes the message boxes shown while it lives (answering OK) and keeps their texts.</summary>
+    internal sealed class Caixas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+        public readonly List<string> Textos = new List<string>();
+
+        public Caixas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
