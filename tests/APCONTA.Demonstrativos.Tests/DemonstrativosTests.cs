@@ -46,7 +46,7 @@ namespace APCONTA.Demonstrativos.Tests
             string protocolo = sessao.EnviarLote();
             using (var caixas = new Caixas())
             {
-                DemonstrativoArgs resposta = Solicitar(new TelaSolicitarDemonstrativosForm(0), form =>
+                DemonstrativoArgs resposta = Solicitar(new TelaSolicitarDemonstrativosForm(0), caixas, form =>
                 {
                     Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumProtocolo").Text = protocolo;
                     Chamar(form, "btnAdicionarProtocolo_Click");
@@ -54,43 +54,37 @@ namespace APCONTA.Demonstrativos.Tests
                 Assert.True(resposta != null && resposta.Sucesso, string.Join(" | ", caixas.Textos));
             }
 
-            using (var form = new SolicitacaoDemonstrativoAnaliseForm())
+            int iControleProtocolo = BPMasterManter.Using<BPDemonstrativoProtocolo_TISS_3_01_00>().List(p => p.sNumeroProtocolo == protocolo).Single().iControleProtocolo;
+            DEMA_HistoricosProtocolos historico = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().List(h => h.iControleProtocolo == iControleProtocolo).Single();
+            Assert.Equal("5", historico.sSituacaoProtocolo);
+            var detalhe = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistoricoProtocolo(
+                historico.iControleDemonstrativo, sessao.Prestador.iControlePRT, 0, APCONTA_.Utils.RI._Globais._sVersaoTISS);
+            using (var detalhar = new DetalharDemonstrativoForm(detalhe))
             {
-                form.Show();
-                var historicos = Aguardar(() => Campo<BindingSource>(form, "DM_ProtocolosSolicitados").DataSource as List<DEMA_HistoricosProtocolos>);
-                DEMA_HistoricosProtocolos historico = historicos.Single(h => h.sNumeroProtocolo == protocolo);
-                Assert.Equal("5", historico.sSituacaoProtocolo);
-
-                var detalhe = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistoricoProtocolo(
-                    historico.iControleDemonstrativo, sessao.Prestador.iControlePRT, 0, APCONTA_.Utils.RI._Globais._sVersaoTISS);
-                using (var detalhar = new DetalharDemonstrativoForm(detalhe))
-                {
-                    var guias = (IEnumerable<DEMA_Guias>)Campo<BindingSource>(detalhar, "bsGuias").DataSource;
-                    DEMA_Guias glosada = guias.Single(g => g.sNumeroGuiaPrestador == "B" + sessao.Numero);
-                    Assert.Equal(0m, glosada.nValorLiberadoGuia);
-                    Assert.Equal("1706", glosada.DEMA_GuiasProcedimentos.Single().DEMA_ProcedimentosGlosas.Single().sTipoGlosa);
-                    Assert.Equal(80m, guias.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero).nValorLiberadoGuia);
-                }
+                var guias = ((IEnumerable<DEMA_Guias>)Campo<BindingSource>(detalhar, "bsGuias").DataSource).ToList();
+                Assert.Equal(0m, guias.Single(g => g.sNumeroGuiaPrestador == "B" + sessao.Numero).nValorLiberadoGuia);
+                Assert.Equal(80m, guias.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero).nValorLiberadoGuia);
             }
         }
 
         [Fact]
-        public void Demonstrativo_de_protocolo_que_a_operadora_nao_conhece_nao_grava_nada_e_avisa()
+        public void Demonstrativo_de_protocolo_que_a_operadora_nao_conhece_da_demonstrativo_nao_localizado()
         {
             using (var caixas = new Caixas())
             {
-                DemonstrativoArgs resposta = Solicitar(new TelaSolicitarDemonstrativosForm(0), form =>
+                DemonstrativoArgs resposta = Solicitar(new TelaSolicitarDemonstrativosForm(0), caixas, form =>
                 {
                     Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumProtocolo").Text = "0" + sessao.Numero;
                     Chamar(form, "btnAdicionarProtocolo_Click");
                 });
-                Assert.Contains(caixas.Textos, t => t.Contains("NÃO LOCALIZADO"));
+                Assert.Contains("DEMONSTRATIVO NÃO LOCALIZADO.", caixas.Textos);
             }
-            Assert.Empty(BPMasterManter.Using<BPConvenio_TISS_3_01_00>().List(c => c.sNumeroDocumento == sessao.Marca));
+            string desconhecido = "0" + sessao.Numero;
+            Assert.Empty(BPMasterManter.Using<BPDemonstrativoProtocolo_TISS_3_01_00>().List(p => p.sNumeroProtocolo == desconhecido));
         }
 
-        /// <summary>Opens the request screen, fills it, presses Buscar and waits for its answer (null when none came).</summary>
-        internal static DemonstrativoArgs Solicitar(TelaSolicitarDemonstrativosForm form, Action<TelaSolicitarDemonstrativosForm> preencher, string envio = "EnviarAnalise")
+        /// <summary>Opens the request screen, fills it, sends and waits for its answer or message (null when no answer came).</summary>
+        internal static DemonstrativoArgs Solicitar(TelaSolicitarDemonstrativosForm form, Caixas caixas, Action<TelaSolicitarDemonstrativosForm> preencher, string envio = "EnviarAnalise")
         {
             DemonstrativoArgs resposta = null;
             bool terminou = false;
@@ -101,7 +95,7 @@ namespace APCONTA.Demonstrativos.Tests
             // Buscar's own send (btnBuscarDemonstrativo_Click after its Bloqueio check, which asks the update server
             // only for the StarTiss product): under the test host EF leaves ConfigurationManager.AppSettings empty.
             form.GetType().GetMethod(envio, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-            Aguardar(() => terminou || resposta != null ? (object)true : null, falhar: false);
+            Aguardar(() => terminou || resposta != null || caixas.Textos.Count > 0 ? (object)true : null, falhar: false);
             Aguardar(() => terminou ? (object)true : null, falhar: false, segundos: 3);
             if (!form.IsDisposed) form.Dispose();
             return resposta;

@@ -83,6 +83,7 @@ namespace TissServer
         public const string GLOSA_HASH = "5014", GLOSA_HASH_TEXTO = "CÓDIGO HASH INVÁLIDO. MENSAGEM PODE ESTAR CORROMPIDA.";
         public const string GLOSA_CARTEIRA = "1001", GLOSA_CARTEIRA_TEXTO = "NÚMERO DA CARTEIRA INVÁLIDO";
         public const string GLOSA_EXCLUIDO = "1014", GLOSA_EXCLUIDO_TEXTO = "BENEFICIÁRIO COM DATA DE EXCLUSÃO";
+        public const string GLOSA_DEMONSTRATIVO = "3040", GLOSA_DEMONSTRATIVO_TEXTO = "DEMONSTRATIVO NAO LOCALIZADO";
 
         readonly object _trava = new object();
         public readonly List<Lote> Lotes = new List<Lote>();

@@ -18,7 +18,8 @@
 //   excluded beneficiaries); autorizações for an ineligible card are denied;
 // - a lote is paid on the day it is received: its situation is 3 (liberado para pagamento), 5 when
 //   some glosa applies, 4 when nothing is left to pay; demonstrativos list the prestador's lotes of
-//   the period (or of the protocols) asked;
+//   the period (or of the protocols) asked; a demonstrativo de análise of protocols none of which it
+//   knows answers glosa 3040 DEMONSTRATIVO NAO LOCALIZADO;
 // - a recurso de glosa is "em análise" (2) when it names one of the prestador's protocols, else
 //   "não localizado" (7); cancelamento marks the guias cancelled (1) or not found (2).
 // What it stores lives in memory while it runs. Replies go out in UTF-8; the process works in the

@@ -710,6 +710,11 @@ namespace TissServer
             string prestador = string.IsNullOrEmpty(analise.DadosPrestador) ? Prestador(cabecalho) : analise.DadosPrestador;
             List<Lote> lotes = (analise.Protocolos ?? new List<string>())
                 .Select(p => _armazem.LotePorProtocolo(prestador, p)).Where(l => l != null).ToList();
+            if (lotes.Count == 0)
+            {
+                Erro(demonstrativo, Armazem.GLOSA_DEMONSTRATIVO, Armazem.GLOSA_DEMONSTRATIVO_TEXTO);
+                return;
+            }
 
             demonstrativo.Retorno = TipoDemonstrativoRetorno.DemonstrativoAnaliseConta;
             IList lista = Modelo.NovaLista(demonstrativo, "DemonstrativosAnaliseConta");

@@ -889,18 +889,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // lstImagens
             // 
-            this.lstImagens.ImageStream = null;
             this.lstImagens.TransparentColor = System.Drawing.Color.Transparent;
-            this.lstImagens.Images.SetKeyName(0, "PENDENTE_AUTORIZACAO_16.png");
-            this.lstImagens.Images.SetKeyName(1, "procedimento_Autorizado.png");
-            this.lstImagens.Images.SetKeyName(2, "EM_ANALISE_16.png");
-            this.lstImagens.Images.SetKeyName(3, "procedimento_Negado.png");
-            this.lstImagens.Images.SetKeyName(4, "ERRO_AUTORIZACAO_16.png");
-            this.lstImagens.Images.SetKeyName(5, "aguardando_informacao_complementar.png");
-            this.lstImagens.Images.SetKeyName(6, "analisado_aguardando_liberacao.png");
-            this.lstImagens.Images.SetKeyName(7, "encerrado_sem_pagamento.png");
-            this.lstImagens.Images.SetKeyName(8, "liberado_pagamento.png");
-            this.lstImagens.Images.SetKeyName(9, "recebido.png");
             // 
             // colnValorInformadoGuia
             // 
