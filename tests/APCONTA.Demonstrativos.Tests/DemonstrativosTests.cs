@@ -83,6 +83,32 @@ namespace APCONTA.Demonstrativos.Tests
             Assert.Empty(BPMasterManter.Using<BPDemonstrativoProtocolo_TISS_3_01_00>().List(p => p.sNumeroProtocolo == desconhecido));
         }
 
+        [Fact]
+        public void Demonstrativo_de_pagamento_do_dia_lista_e_imprime_o_protocolo_enviado()
+        {
+            string protocolo = sessao.EnviarLote();
+            using (var caixas = new Caixas())
+            {
+                DemonstrativoArgs resposta = Solicitar(new TelaSolicitarDemonstrativosForm(1), caixas, form =>
+                {
+                    Campo<DevExpress.XtraEditors.RadioGroup>(form, "rgPeriodo").SelectedIndex = 0;
+                    Campo<DevExpress.XtraEditors.DateEdit>(form, "dteDataPagamento").DateTime = DateTime.Today;
+                }, "EnviarPagamento");
+                Assert.True(resposta != null && resposta.Sucesso, string.Join(" | ", caixas.Textos));
+            }
+            using (var form = new SolicitacaoDemonstrativoPagamentoForm())
+            {
+                form.Show();
+                Chamar(form, "btnFiltrar_Click");
+                DEMP_PagamentosPorData pagamento = ((List<DEMP_PagamentosPorData>)Campo<BindingSource>(form, "bsPagamentos").DataSource).Single();
+                DEMP_Protocolos pago = pagamento.DEMP_Protocolos.Single(p => p.sNumeroProtocolo == protocolo);
+                Assert.Equal(80m, pago.nValorLiberado);
+                var relatorio = new APCONTA_.Forms.TISS_3_01_00.Relatorios.RSolicitacaoDemonstrativoPagamentoFINAL_TISS_3_01_00(pagamento);
+                relatorio.CreateDocument();
+                Assert.Contains(relatorio.GetDocumentLines(), l => l.Contains(protocolo));
+            }
+        }
+
         /// <summary>Opens the request screen, fills it, sends and waits for its answer or message (null when no answer came).</summary>
         internal static DemonstrativoArgs Solicitar(TelaSolicitarDemonstrativosForm form, Caixas caixas, Action<TelaSolicitarDemonstrativosForm> preencher, string envio = "EnviarAnalise")
         {

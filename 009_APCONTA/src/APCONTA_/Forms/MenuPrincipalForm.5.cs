@@ -395,7 +395,6 @@ namespace APCONTA_.Forms
 
         private void btnDemonstrativoPagamento_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 Tratamento.ExecuteWithTryCath(() =>
@@ -412,7 +411,6 @@ namespace APCONTA_.Forms
                     }
                 });
             });
-#endif
         }
        
         private void btnRecursoGlosa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

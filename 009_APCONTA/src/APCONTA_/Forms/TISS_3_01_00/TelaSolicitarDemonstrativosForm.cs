@@ -269,7 +269,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
             demonstrativo.TipoPeriodo = (TipoPeriodo)Enum.Parse(typeof(TipoPeriodo), this.rgPeriodo.SelectedIndex.ToString());
 
             switch (demonstrativo.TipoPeriodo) {
-                case TipoPeriodo.Pagamento:
+                case TipoPeriodo.DataPagamento:
                     demonstrativo.DataPagamento = this.dteDataPagamento.DateTime;
                     break;
 
