@@ -109,6 +109,34 @@ namespace APCONTA.Demonstrativos.Tests
             }
         }
 
+        [Fact]
+        public void Cancelamento_cancela_a_guia_enviada_e_grava_a_resposta_guia_a_guia()
+        {
+            string protocolo = sessao.EnviarLote();
+            using (var caixas = new Caixas())
+            using (var form = new SolicitarCancelamentoDeGuiaForm())
+            {
+                CancelamentoArgs resposta = null;
+                form.RespostaEvent += (s, e) => resposta = e;
+                form.Show();
+                Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumeroProtocolo").Text = protocolo;
+                foreach (var numero in new[] { "A" + sessao.Numero, "X" + sessao.Numero })
+                {
+                    Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumeroGuiaPrestador").Text = numero;
+                    Chamar(form, "btnAdicionar_Click");
+                }
+                Chamar(form, "btnSolicitarCancelamento_Click");
+
+                Assert.True(resposta != null && resposta.Sucesso, string.Join(" | ", caixas.Textos));
+                var guias = (List<APCONTA_.DTO.NOVA_ESTRUTURA._CANCELAMENTO_GUIA.GuiaSolicitacaoCancelaGuia_GuiasCanceladas_DTO>)Campo<BindingSource>(form, "bsGuias").DataSource;
+                Assert.Equal("Cancelado com sucesso", guias.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero).sStatusDescricao);
+                Assert.Equal("Não cancelado", guias.Single(g => g.sNumeroGuiaPrestador == "X" + sessao.Numero).sStatusDescricao);
+            }
+            var gravado = BPMasterManter.Using<BPCancelaGuia_TISS_3_01_00>().ListWithRelationship(c => c.iControlePRT == sessao.Prestador.iControlePRT, c => c.Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00).Single();
+            Assert.Equal(protocolo, gravado.sNumeroProtocolo);
+            Assert.Equal(new[] { "1", "2" }, gravado.Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00.OrderBy(g => g.sNumeroGuiaPrestador).Select(g => g.sStatusCancelamento));
+        }
+
         /// <summary>Opens the request screen, fills it, sends and waits for its answer or message (null when no answer came).</summary>
         internal static DemonstrativoArgs Solicitar(TelaSolicitarDemonstrativosForm form, Caixas caixas, Action<TelaSolicitarDemonstrativosForm> preencher, string envio = "EnviarAnalise")
         {

@@ -463,7 +463,6 @@ namespace APCONTA_.Forms
 
         private void btnSolicitarCancelamentoGuia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -476,7 +475,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         public void ConfiguraRodape()
