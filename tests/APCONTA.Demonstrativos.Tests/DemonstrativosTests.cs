@@ -208,7 +208,7 @@ namespace APCONTA.Demonstrativos.Tests
                 BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros { iControlePRT = Prestador.iControlePRT, sNomeParametro = nome.ToString(), sValorParametro = url, sVisivel = "SIM" });
             APCONTA_.Utils.RI._Globais.OperadoraAtual = Operadora;
             APCONTA_.Utils.RI._Globais.PrestadorLogado = Prestador;
-            APCONTA_.Utils.RI._Globais.VersaoTiss = VersaoTISS.TISS_3_02_01;
+            APCONTA_.Utils.RI._Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
         }
 
         /// <summary>Sends the lote of two guias to the stand-in (006's 3.02.01 client); returns its protocolo.</summary>

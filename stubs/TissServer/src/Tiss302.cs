@@ -89,6 +89,8 @@ namespace TissServer
                             Erro(demonstrativo, Armazem.GLOSA_HASH, Armazem.GLOSA_HASH_TEXTO);
                         else if (!conversor.Converter(pedido, out solicitacao, out erro))
                             Erro(demonstrativo, "5001", erro.Descricao);
+                        else if ((cabecalho.VersaoPadrao ?? "").Replace(".", "") == "30200")
+                            return Demonstrativo30200(solicitacao, cabecalho);
                         else
                             Demonstrativo(solicitacao, cabecalho, demonstrativo);
                         demonstrativoRetornoWS resposta;
@@ -254,6 +256,27 @@ namespace TissServer
                     }
             }
             throw new InvalidOperationException("Operação TISS 3.02 não atendida: " + mensagem.LocalName);
+        }
+
+        /// <summary>
+        /// The demonstrativo of a 3.02.00 request, written in 3.02.00 (its own model, converter and transaction
+        /// names): the same rules, the model filled by name.
+        /// </summary>
+        string Demonstrativo30200(SolicitacaoDemonstrativoRetorno solicitacao, CabecalhoTransacao cabecalho)
+        {
+            var demonstrativo = new FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno.DemonstrativoRetorno();
+            Demonstrativo(solicitacao, cabecalho, demonstrativo);
+            var conversor = new FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno.ConverteSolicitacaoDemonstrativoRetorno();
+            // its converter turns the header around itself: it gets the request's side
+            var cabecalho30200 = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.CabecalhoTransacao();
+            foreach (var p in cabecalho.GetType().GetProperties())
+                Modelo.Definir(cabecalho30200, p.Name, p.GetValue(cabecalho, null));
+            conversor.InverterCabecalho(ref cabecalho30200);
+            FENTETIA.TISS.TISS_3_02_00.demonstrativoRetornoWS resposta;
+            FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss erro;
+            if (!conversor.Converter(demonstrativo, cabecalho30200, out resposta, out erro))
+                throw new InvalidOperationException(erro != null ? erro.Descricao + " " + erro.Message : "Falha ao converter a resposta TISS.");
+            return Soap.EscreverComHash(resposta, null, h => resposta.hash = h);
         }
 
         static cabecalhoTransacao CabecalhoWS(ConverteBase conversor, CabecalhoTransacao cabecalho, dm_tipoTransacao tipo)
@@ -643,7 +666,7 @@ namespace TissServer
         /// receives it, so a DataPagamento picks the lotes received that day and a Competencia
         /// (AAAAMM) those received in that month.
         /// </summary>
-        void Pagamento(DemonstrativoPagamento pedido, CabecalhoTransacao cabecalho, DemonstrativoRetorno demonstrativo)
+        void Pagamento(DemonstrativoPagamento pedido, CabecalhoTransacao cabecalho, object demonstrativo)
         {
             string prestador = string.IsNullOrEmpty(pedido.DadosPrestador) ? Prestador(cabecalho) : pedido.DadosPrestador;
             DateTime inicio, fim;
@@ -656,7 +679,7 @@ namespace TissServer
                 inicio = fim = pedido.DataPagamento.Date;
             List<Lote> lotes = _armazem.LotesDoPeriodo(prestador, inicio, fim).OrderBy(l => l.Protocolo).ToList();
 
-            demonstrativo.Retorno = TipoDemonstrativoRetorno.DemonstrativoPagamento;
+            Modelo.Definir(demonstrativo, "Retorno", "DemonstrativoPagamento");
             object resposta = Modelo.Novo(demonstrativo.GetType().GetProperty("DemonstrativoPagamento").PropertyType);
             Modelo.Definir(resposta, "RegistroANS", cabecalho.IdentificacaoOrigem);
             Modelo.Definir(resposta, "NumeroDemonstrativo", _armazem.NovoNumero());
@@ -699,7 +722,7 @@ namespace TissServer
 
         // ---- demonstrativo de análise de conta ----
 
-        void Demonstrativo(SolicitacaoDemonstrativoRetorno solicitacao, CabecalhoTransacao cabecalho, DemonstrativoRetorno demonstrativo)
+        void Demonstrativo(SolicitacaoDemonstrativoRetorno solicitacao, CabecalhoTransacao cabecalho, object demonstrativo)
         {
             DemonstrativoAnalise analise = solicitacao.DemonstrativoAnalise;
             if (analise == null)
@@ -716,7 +739,7 @@ namespace TissServer
                 return;
             }
 
-            demonstrativo.Retorno = TipoDemonstrativoRetorno.DemonstrativoAnaliseConta;
+            Modelo.Definir(demonstrativo, "Retorno", "DemonstrativoAnaliseConta");
             IList lista = Modelo.NovaLista(demonstrativo, "DemonstrativosAnaliseConta");
             object conta = Modelo.NovoItem(lista);
             Modelo.Definir(conta, "RegistroANS", cabecalho.IdentificacaoOrigem);
