@@ -20,6 +20,7 @@
 //   some glosa applies, 4 when nothing is left to pay; demonstrativos list the prestador's lotes of
 //   the period (or of the protocols) asked; a demonstrativo de análise of protocols none of which it
 //   knows answers glosa 3040 DEMONSTRATIVO NAO LOCALIZADO;
+// - a demonstrativo asked in 3.02.00 is answered in 3.02.00 (other 3.02.0x replies are written in 3.02.01);
 // - a recurso de glosa is "em análise" (2) when it names one of the prestador's protocols, else
 //   "não localizado" (7); cancelamento marks the guias cancelled (1) or not found (2).
 // What it stores lives in memory while it runs. Replies go out in UTF-8; the process works in the
