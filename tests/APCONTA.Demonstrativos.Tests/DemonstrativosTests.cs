@@ -209,6 +209,8 @@ namespace APCONTA.Demonstrativos.Tests
             APCONTA_.Utils.RI._Globais.OperadoraAtual = Operadora;
             APCONTA_.Utils.RI._Globais.PrestadorLogado = Prestador;
             APCONTA_.Utils.RI._Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
+            // as the menu's INIT leaves it for a prestador without a proxy parameter
+            APCONTA_.Utils.RI._Globais.vg_proxy_ativo = null;
         }
 
         /// <summary>Sends the lote of two guias to the stand-in (006's 3.02.01 client); returns its protocolo.</summary>

@@ -91,8 +91,9 @@ namespace TissServer
         public readonly List<Protocolado> Anexos = new List<Protocolado>();
         public readonly List<Protocolado> Recursos = new List<Protocolado>();
 
-        // Numbers start from the clock so that a restarted server does not repeat them.
-        long _numero = long.Parse(DateTime.Now.ToString("yyMMddHHmm")) * 1000;
+        // Numbers start from the clock so that a restarted server does not repeat them; 12 digits, the
+        // length TISS gives a protocol number (st_texto12).
+        long _numero = long.Parse(DateTime.Now.ToString("yyMMddHHmm")) * 100;
         readonly Random _acaso = new Random();
 
         public string NovoNumero() { lock (_trava) return (++_numero).ToString(); }
