@@ -54,8 +54,14 @@ namespace APCONTA.Demonstrativos.Tests
                 Assert.True(resposta != null && resposta.Sucesso, string.Join(" | ", caixas.Textos));
             }
 
-            int iControleProtocolo = BPMasterManter.Using<BPDemonstrativoProtocolo_TISS_3_01_00>().List(p => p.sNumeroProtocolo == protocolo).Single().iControleProtocolo;
-            DEMA_HistoricosProtocolos historico = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().List(h => h.iControleProtocolo == iControleProtocolo).Single();
+            DEMA_HistoricosProtocolos historico;
+            using (var form = new SolicitacaoDemonstrativoAnaliseForm())
+            {
+                // the screen lists the prestador's protocols of the period when shown
+                form.Show();
+                historico = Aguardar(() => Campo<BindingSource>(form, "DM_ProtocolosSolicitados").DataSource as List<DEMA_HistoricosProtocolos>)
+                    .Single(h => h.sNumeroProtocolo == protocolo);
+            }
             Assert.Equal("5", historico.sSituacaoProtocolo);
             var detalhe = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistoricoProtocolo(
                 historico.iControleDemonstrativo, sessao.Prestador.iControlePRT, 0, APCONTA_.Utils.RI._Globais._sVersaoTISS);

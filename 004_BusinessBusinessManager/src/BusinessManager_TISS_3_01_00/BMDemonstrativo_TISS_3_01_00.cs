@@ -435,6 +435,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     historico.sCodigoGlosa = protocolo.CodigoGlosa;
                     historico.sDescricaoGlosa = protocolo.DescricaoGlosa;
                     historico.sSituacaoProtocolo = protocolo.SituacaoProtocolo;
+                    // the protocol's number and lote, which the history lists show and match on
+                    historico.sNumeroProtocolo = protocoloDB.sNumeroProtocolo;
+                    historico.sNumeroLote = protocoloDB.sNumeroLotePrestador;
 
                     bmHistoricos.Insert(historico);
                 }
