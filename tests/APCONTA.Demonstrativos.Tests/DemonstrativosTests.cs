@@ -65,8 +65,12 @@ namespace APCONTA.Demonstrativos.Tests
             Assert.Equal("5", historico.sSituacaoProtocolo);
             var detalhe = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistoricoProtocolo(
                 historico.iControleDemonstrativo, sessao.Prestador.iControlePRT, 0, APCONTA_.Utils.RI._Globais._sVersaoTISS);
+            using (var caixas = new Caixas())
             using (var detalhar = new DetalharDemonstrativoForm(detalhe))
             {
+                detalhar.Show();
+                Application.DoEvents();
+                Assert.True(caixas.Textos.Count == 0, string.Join(" | ", caixas.Textos));
                 var guias = ((IEnumerable<DEMA_Guias>)Campo<BindingSource>(detalhar, "bsGuias").DataSource).ToList();
                 Assert.Equal(0m, guias.Single(g => g.sNumeroGuiaPrestador == "B" + sessao.Numero).nValorLiberadoGuia);
                 Assert.Equal(80m, guias.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero).nValorLiberadoGuia);

@@ -1132,7 +1132,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // dteDataProtocolo
             // 
-            this.dteDataProtocolo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsProtocolos, "dDataProtocolo", true));
+            this.dteDataProtocolo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsProtocolos, "DEMA_Protocolos.dDataProtocolo", true));
             this.dteDataProtocolo.EditValue = null;
             this.dteDataProtocolo.Location = new System.Drawing.Point(36, 159);
             this.dteDataProtocolo.Name = "dteDataProtocolo";
