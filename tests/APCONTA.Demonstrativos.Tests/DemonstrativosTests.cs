@@ -72,7 +72,9 @@ namespace APCONTA.Demonstrativos.Tests
                 Application.DoEvents();
                 Assert.True(caixas.Textos.Count == 0, string.Join(" | ", caixas.Textos));
                 var guias = ((IEnumerable<DEMA_Guias>)Campo<BindingSource>(detalhar, "bsGuias").DataSource).ToList();
-                Assert.Equal(0m, guias.Single(g => g.sNumeroGuiaPrestador == "B" + sessao.Numero).nValorLiberadoGuia);
+                DEMA_Guias semValor = guias.Single(g => g.sNumeroGuiaPrestador == "B" + sessao.Numero);
+                Assert.Equal(0m, semValor.nValorLiberadoGuia);
+                Assert.Equal("1706", semValor.DEMA_GuiasProcedimentos.Single().DEMA_ProcedimentosGlosas.Single().sTipoGlosa);
                 Assert.Equal(80m, guias.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero).nValorLiberadoGuia);
             }
         }
