@@ -83,6 +83,7 @@ namespace TissServer
         public const string GLOSA_HASH = "5014", GLOSA_HASH_TEXTO = "CÓDIGO HASH INVÁLIDO. MENSAGEM PODE ESTAR CORROMPIDA.";
         public const string GLOSA_CARTEIRA = "1001", GLOSA_CARTEIRA_TEXTO = "NÚMERO DA CARTEIRA INVÁLIDO";
         public const string GLOSA_EXCLUIDO = "1014", GLOSA_EXCLUIDO_TEXTO = "BENEFICIÁRIO COM DATA DE EXCLUSÃO";
+        public const string GLOSA_DEMONSTRATIVO = "3040", GLOSA_DEMONSTRATIVO_TEXTO = "DEMONSTRATIVO NAO LOCALIZADO";
 
         readonly object _trava = new object();
         public readonly List<Lote> Lotes = new List<Lote>();
@@ -90,8 +91,9 @@ namespace TissServer
         public readonly List<Protocolado> Anexos = new List<Protocolado>();
         public readonly List<Protocolado> Recursos = new List<Protocolado>();
 
-        // Numbers start from the clock so that a restarted server does not repeat them.
-        long _numero = long.Parse(DateTime.Now.ToString("yyMMddHHmm")) * 1000;
+        // Numbers start from the clock so that a restarted server does not repeat them; 12 digits, the
+        // length TISS gives a protocol number (st_texto12).
+        long _numero = long.Parse(DateTime.Now.ToString("yyMMddHHmm")) * 100;
         readonly Random _acaso = new Random();
 
         public string NovoNumero() { lock (_trava) return (++_numero).ToString(); }

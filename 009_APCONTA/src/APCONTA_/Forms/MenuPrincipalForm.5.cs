@@ -334,7 +334,6 @@ namespace APCONTA_.Forms
 
         private void btnDemonstrativoAnaliseConta_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -348,7 +347,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         /// <summary>
@@ -383,7 +381,6 @@ namespace APCONTA_.Forms
 
         private void btnDemonstrativoPagamento_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 Tratamento.ExecuteWithTryCath(() =>
@@ -400,7 +397,6 @@ namespace APCONTA_.Forms
                     }
                 });
             });
-#endif
         }
        
         private void btnRecursoGlosa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -453,7 +449,6 @@ namespace APCONTA_.Forms
 
         private void btnSolicitarCancelamentoGuia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -466,7 +461,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         public void ConfiguraRodape()

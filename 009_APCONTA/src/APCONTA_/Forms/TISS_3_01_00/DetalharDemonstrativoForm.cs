@@ -1,4 +1,6 @@
+#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
+#endif
 using APCONTA_.Forms.TISS_3_01_00.Relatorios;
 using APCONTA_.Utils;
 using APCONTA_.Utils.Async;
@@ -70,7 +72,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     new RSolicitacaoDemonstrativo_Analise_TISS_3_01_00(_historico);
 
                 t.Report = rRDemonstrativo_Analise;
-                _RI.AddTabPage(t, showInTestMode: true);
+                _RI.AddTabPage(t, true);
                 Close();
             });
         }
@@ -85,7 +87,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     new RSolicitacaoDemonstrativo_Analise_TISS_3_01_00(_historico);
 
                 t.Report = rRDemonstrativo_Analise;
-                _RI.AddTabPage(t, showInTestMode: true);
+                _RI.AddTabPage(t, true);
                 Close();
             });
         }
@@ -125,6 +127,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             });
         }
 
+#if TELAS_COMPLETAS
         /// <summary>
         /// If the appeal already exists, its protocol number is shown and no form opens. Otherwise
         /// the built appeal opens in an appeal tab.
@@ -406,6 +409,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 throw new Exception("Erro ao montar Recurso de Glosa:" + e.Message, e);
             }
         }
+#endif
         #endregion
 
 
@@ -885,18 +889,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // lstImagens
             // 
-            this.lstImagens.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("lstImagens.ImageStream")));
             this.lstImagens.TransparentColor = System.Drawing.Color.Transparent;
-            this.lstImagens.Images.SetKeyName(0, "PENDENTE_AUTORIZACAO_16.png");
-            this.lstImagens.Images.SetKeyName(1, "procedimento_Autorizado.png");
-            this.lstImagens.Images.SetKeyName(2, "EM_ANALISE_16.png");
-            this.lstImagens.Images.SetKeyName(3, "procedimento_Negado.png");
-            this.lstImagens.Images.SetKeyName(4, "ERRO_AUTORIZACAO_16.png");
-            this.lstImagens.Images.SetKeyName(5, "aguardando_informacao_complementar.png");
-            this.lstImagens.Images.SetKeyName(6, "analisado_aguardando_liberacao.png");
-            this.lstImagens.Images.SetKeyName(7, "encerrado_sem_pagamento.png");
-            this.lstImagens.Images.SetKeyName(8, "liberado_pagamento.png");
-            this.lstImagens.Images.SetKeyName(9, "recebido.png");
             // 
             // colnValorInformadoGuia
             // 
@@ -1139,7 +1132,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // dteDataProtocolo
             // 
-            this.dteDataProtocolo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsProtocolos, "dDataProtocolo", true));
+            this.dteDataProtocolo.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsProtocolos, "DEMA_Protocolos.dDataProtocolo", true));
             this.dteDataProtocolo.EditValue = null;
             this.dteDataProtocolo.Location = new System.Drawing.Point(36, 159);
             this.dteDataProtocolo.Name = "dteDataProtocolo";
