@@ -168,7 +168,6 @@ namespace APCONTA_.Forms
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_SADT)]
         public void btnGuiaSP_SADT_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // Same version split as the consultation screen. This constructor call passes two
@@ -219,7 +218,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_HONORARIO)]

@@ -1,9 +1,4 @@
 using APCONTA_.DTO;
-using APCONTA_.DTO.LogsGuias;
-using APCONTA_.Forms.GuiasUTIL0005;
-using APCONTA_.Forms.TissV3_02_02;
-using APCONTA_.Rotinas.LogsGuias.Log_GUIA_SP_SADT;
-using APCONTA_.Rotinas.TissV3_02_02;
 using APCONTA_.Utils;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
@@ -112,10 +107,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
              return;
           }
           var columncQuantidade = gridViewProcedimentos.Columns["cQuantidade"];
-          // The cast assumes the cell holds a boxed Int32 once it is non-empty. Any other boxed
-          // type throws InvalidCastException, and ExecuteWithTryCatch handles it rather than the
-          // grid.
-          var valorQuantidade = (Int32)gridViewProcedimentos.GetRowCellValue(e.RowHandle, "cQuantidade");
+          // The cell holds the row's decimal cQuantidade once it is non-empty.
+          var valorQuantidade = Convert.ToInt32(gridViewProcedimentos.GetRowCellValue(e.RowHandle, "cQuantidade"));
           gridViewProcedimentos.SetColumnError(columncQuantidade, "", ErrorType.None);
           e.ErrorText = "";
           e.Valid = true;
@@ -137,7 +130,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
           // control number and name on every row validation.
           var iControlePRT = _Globais.PrestadorLogado.iControlePRT;
           var dataProc = TipoInformacaoParametro.Data_Procedimentos_XML.ToString();
-          var pp = BPMasterManter.Using<BPPrestadoresParametros>().FindBy<TSW_PTP_PrestadoresParametros>(t => t.iControlePRT == iControlePRT && t.sNomeParametro.Equals(dataProc));
+          var pp = BPMasterManter.Using<BPPrestadoresParametros>().FindBy(t => t.iControlePRT == iControlePRT && t.sNomeParametro.Equals(dataProc));
 
           // Only the exact text "false", in any case, or a missing parameter turns on the
           // future-date check. Any other stored value, such as "TRUE", lets future dates through.

@@ -348,7 +348,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                 // CPF: 11 characters, checked by the CPF rule. The length check
                                 // runs before the rule is set, while CNPJ sets the rule first, but
                                 // both end in the same state.
-                                vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new CustomValidationCPF());
+                                vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new CpfValidationRule());
 
                                 txtNumDocumentoContratadoSolicitante.Properties.MaxLength = 11;
                                 break;

@@ -1,6 +1,5 @@
 using APCONTA_.Forms.TISS_2_02_03;
 using APCONTA_.Utils;
-using APCONTA_.Windows;
 using Business;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
@@ -13,21 +12,16 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Dominio;
-using Dominio.Interfaces;
 using Dominio.Models;
-using Dominio.ModelsView;
-using Dominio.ModelsViewModel;
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using static APCONTA_.Utils.Enuns;
-using static APCONTA_.Utils.ZipFiles;
-using static APCONTA_.Utils.RI;
-using static Utils.Util;
+using APCONTA_.Utils.Enuns;
+using APCONTA_.Utils.RI;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {
-    public partial class GuiaSPSADTForm_TISS_3_01_00 : Windows.MasterFormManterEntity
+    public partial class GuiaSPSADTForm_TISS_3_01_00 : MasterFormManterEntity
     {
         private void TotalizarGuia(TipoTotalizacao _TipoTotalizacao)
         {
@@ -243,7 +237,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         {
                             txtNumDocumentoContratadoSolicitante.Text = null;
                         }
-                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new CustomValidationCPF());
+                        vpGuiaSPSADT.SetValidationRule(txtNumDocumentoContratadoSolicitante, new CpfValidationRule());
                         txtNumDocumentoContratadoSolicitante.Properties.MaxLength = 11;
                         break;
                     case "CODIGO":

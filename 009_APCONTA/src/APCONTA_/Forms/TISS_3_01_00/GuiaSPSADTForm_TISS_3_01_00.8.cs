@@ -1,39 +1,10 @@
 using System.Windows.Forms;
-using APCONTA_.FormsShared;
 using APCONTA_.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.DXErrorProvider;
-using _RotinasExternas;
 
 namespace APCONTA_.Forms.TISS_3_01_00 {
     public partial class GuiaSPSADTForm_TISS_3_01_00 : MasterFormManterEntity {
-        #region AdicionarItemRemoverCharts
-
-        /// <summary>
-        /// Each handler only forwards to the base form, which owns the save, delete, add, cancel
-        /// and edit behaviour.
-        /// </summary>
-        private void btnGravar_ItemClick(object sender, ItemClickEventArgs e) {
-            base.btnGravar_ItemClick(sender, e);
-        }
-
-        private void btnExcluirMaster_ItemClick(object sender, ItemClickEventArgs e) {
-            base.btnExcluirMaster_ItemClick(sender, e);
-        }
-
-        private void btnIncluirMaster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            base.btnIncluirMaster_ItemClick(sender, e);
-        }
-
-        private void btnCancelarMaster_ItemClick(object sender, ItemClickEventArgs e) {
-            base.btnCancelarMaster_ItemClick(sender, e);
-        }
-
-        private void btnAlterarMaster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-            base.btnAlterarMaster_ItemClick(sender, e);
-        }
-
-        #endregion
         /// <summary>
         /// Classe que realiza a validação do CNPJ,
         /// verificando se o campo não está nulo ou vazio e usando o método '

@@ -1,5 +1,4 @@
 using System;
-using APCONTA_.Base.Masters.Forms;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
@@ -8,15 +7,9 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using APCONTA_.Utils.Enuns;
-using APCONTA_.Base.Structs;
 using DevExpress.Utils;
 using DevExpress.XtraLayout;
-using ConsumoAPI.Classes;
-using ConsumoAPI.Enuns;
 using Dominio.Models;
-using APCONTA_.Forms.TISS.FormEdit;
-using Dominio.Extensions;
-using static ApplicationUtils.Enuns.ImageIndexEnum;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {

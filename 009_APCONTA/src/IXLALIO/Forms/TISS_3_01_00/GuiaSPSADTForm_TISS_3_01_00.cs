@@ -6,10 +6,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using APCONTA_.Utils;
-using Business.Helpers;
 using Business.Objetos;
-using Business.Repository;
-using Business.ValueObjects;
 using DevExpress.Data;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -19,19 +16,18 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Dominio.Models;
-using Dominio.Repository;
 using Dominio.Utils;
 using Microsoft.Win32;
 using Business.BusinessProcess;
 using System.Linq.Expressions;
 using APCONTA_.Utils.RI;
+using Enuns = APCONTA_.Utils.Enuns;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using System.Net.Http;
-using Dominio.Dtos;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {
-    public partial class GuiaSPSADTForm_TISS_3_01_00 : APCONTA_.Forms.MasterForm.MasterFormManterEntity
+    public partial class GuiaSPSADTForm_TISS_3_01_00 : MasterFormManterEntity
     {
         #region Eventos 
 

@@ -1,0 +1,170 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using APCONTA_.Forms.TISS_3_01_00;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
+
+using Dominio.Models;
+
+using Xunit;
+
+namespace APCONTA.Guias3a.Tests
+{
+    /// <summary>
+    /// The Guia de SP/SADT 3.01.00 through its own Gravar handler, on a prestador/operadora of the test's own,
+    /// logged in on TISS 3.02.00 as the login does.
+    /// </summary>
+    [Collection("sessao")]
+    public class GuiaSPSADTTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        private GuiaSPSADTForm_TISS_3_01_00 Preenchida(Caixas caixas)
+        {
+            var form = new GuiaSPSADTForm_TISS_3_01_00(null);
+            form.Show();
+            Assert.True(Sessao.Campo<BindingSource>(form, "bsGuiaSPSADT").Current != null, string.Join(" | ", caixas.Textos));
+            Sessao.Preencher(form, "txtNumGuiaPrestador", sessao.Marca);
+            Sessao.Preencher(form, "txtNumCarteira", "C" + sessao.Marca);
+            Sessao.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
+            Sessao.Preencher(form, "lueAtendimentoRN", "N");
+            Sessao.Preencher(form, "cbTipoDocumentoContratadoSol", "CODIGO");
+            Sessao.Preencher(form, "txtNumDocumentoContratadoSolicitante", "S" + sessao.Marca);
+            Sessao.Preencher(form, "txtNomeContratadoSolicitante", "SOL " + sessao.Marca);
+            Sessao.Preencher(form, "txtNomeProfissionalSolicitante", "MED " + sessao.Marca);
+            Sessao.Preencher(form, "gluConselhoProfissional", "06");
+            Sessao.Preencher(form, "txtNumConselhoProfissionalSolicitante", "12345");
+            Sessao.Preencher(form, "cbUFProfissionalSolicitante", "35");
+            Sessao.Preencher(form, "gluCBOSProfSolicitante", "225125");
+            Sessao.Preencher(form, "lueCaraterAtendimento", "1");
+            Sessao.Preencher(form, "dteDataHoraSolicitacao", DateTime.Today);
+            Sessao.Preencher(form, "lueTipoAtendimento", "05");
+            Sessao.Preencher(form, "lueIndicacaoAcidente", "9");
+            Sessao.Preencher(form, "txtCNESContratadoExecutante", "1234567");
+            var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentosSPSADT");
+            foreach (var codigo in new[] { "10101012", "10101020" })
+                procedimentos.Add(new GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00
+                {
+                    dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo,
+                    cQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = 10, cValorTotal = 10
+                });
+            return form;
+        }
+
+        [Fact]
+        public void Guia_de_SPSADT_3_grava_com_dois_procedimentos_e_e_achada()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
+                Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", Sessao.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaSPSADT").GetInvalidControls().Select(c => c.Name)));
+                Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
+                Assert.Equal(sessao.Operadora.sCodFontePagadora, gravada[0].sRegistroANS);
+                int iControleGSD = gravada[0].iControleGSD;
+                var itens = BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_3_01_00>().List(p => p.iControleGSD == iControleGSD);
+                Assert.Equal(new[] { "10101012", "10101020" }, itens.Select(p => p.sCodigoProcedimento).OrderBy(c => c).ToArray());
+                Assert.Equal(20m, gravada[0].cValorTotal_Geral);
+                Assert.Equal(new[] { "Registro gravado com sucesso." }, caixas.Textos);
+            }
+        }
+
+        [Fact]
+        public void Guia_de_SPSADT_3_sem_numero_da_carteira_nao_grava()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                Sessao.Preencher(form, "txtNumCarteira", null);
+
+                form.btnGravar_ItemClick(null, null);
+
+                Assert.Empty(BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Contains(_RI.Mensagem("MSG02"), caixas.Textos);
+            }
+        }
+    }
+
+    /// <summary>
+    /// A prestador and operadora of the test's own (unique values), logged in through _Globais on TISS 3.02.00 as the
+    /// login does; the guias the test saved and the two rows are deleted at the end.
+    /// </summary>
+    internal sealed class Sessao : IDisposable
+    {
+        public readonly string Marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+        public readonly TSW_OPR_Operadoras Operadora;
+        public readonly TSW_PRT_Prestadores Prestador;
+
+        public Sessao()
+        {
+            Operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = Marca.Substring(0, 6), sNomeOperadora = "OPR " + Marca, sNumeroDocumento = Marca };
+            BPMasterManter.Using<BPOperadora>().Insert(Operadora);
+            Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = Marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca, sCodigoCNES = "1234567" };
+            BPMasterManter.Using<BPPrestador>().Insert(Prestador);
+            _Globais.OperadoraAtual = Operadora;
+            _Globais.PrestadorLogado = Prestador;
+            _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
+            _Globais.ProcedimentosTUSS = FENTETIA.Fendarix.TISS_3_02_00.Dominios.Procedimento.GetLista();
+            _Globais.Procedimentos_Tabelas_TUSS = BPMasterManter.Using<BPProcedimentos_TUSS_TISS_3_01_00>().List();
+        }
+
+        public void Dispose()
+        {
+            foreach (var g in BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().List(g => g.iControlePRT == Prestador.iControlePRT))
+            {
+                int id = g.iControleGSD;
+                foreach (var p in BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_3_01_00>().List(p => p.iControleGSD == id))
+                    BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_3_01_00>().Delete(p);
+                BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().Delete(g);
+            }
+            BPMasterManter.Using<BPPrestador>().Delete(Prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(Operadora);
+        }
+
+        internal static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        internal static void Preencher(object form, string nome, object valor)
+        {
+            try { Campo<DevExpress.XtraEditors.BaseEdit>(form, nome).EditValue = valor; }
+            catch (Exception ex) { throw new InvalidOperationException(nome + ": " + ex.Message, ex); }
+        }
+    }
+
+    /// <summary>Closes the message boxes shown while it lives (answering OK), keeping their texts.</summary>
+    internal sealed class Caixas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+
+        public readonly System.Collections.Generic.List<string> Textos = new System.Collections.Generic.List<string>();
+
+        public Caixas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
