@@ -95,6 +95,72 @@ namespace APCONTA.Guias3a.Tests
     }
 
     /// <summary>
+    /// The Guia de Resumo de Internação 3.01.00 through its own Gravar handler, on the same kind of session.
+    /// </summary>
+    [Collection("sessao")]
+    public class GuiaResumoInternacaoTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        private GuiaResumoInternacaoForm_TISS_3_01_00 Preenchida(Caixas caixas)
+        {
+            var form = new GuiaResumoInternacaoForm_TISS_3_01_00(null);
+            form.Show();
+            Assert.True(Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao").Current != null, string.Join(" | ", caixas.Textos));
+            Sessao.Preencher(form, "bteNumCarteiraBeneficiario", "C" + sessao.Marca);
+            Sessao.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
+            Sessao.Preencher(form, "dDataInicioFaturamento", DateTime.Today.AddDays(-2));
+            Sessao.Preencher(form, "dDataFimFaturamento", DateTime.Today);
+            Sessao.Preencher(form, "lueCodMotivoSaida", "11");
+            var procedimentos = Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos");
+            foreach (var codigo in new[] { "10101012", "10101020" })
+                procedimentos.Add(new GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00
+                {
+                    dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo,
+                    cQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = 10, cValorTotal = 10
+                });
+            return form;
+        }
+
+        [Fact]
+        public void Guia_de_resumo_de_internacao_3_grava_com_dois_procedimentos_e_e_achada()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
+                Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", Sessao.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaResumoInternacao").GetInvalidControls().Select(c => c.Name)));
+                Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
+                Assert.Equal(sessao.Operadora.sCodFontePagadora, gravada[0].sRegistroANS);
+                int id = gravada[0].iControleGRI;
+                var achada = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().FindWithRelationship(g => g.iControleGRI == id, g => g.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00);
+                Assert.Equal(new[] { "10101012", "10101020" }, achada.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00.Select(p => p.sCodigoProcedimento).OrderBy(c => c).ToArray());
+                Assert.Equal(20m, gravada[0].cValorTotal_Geral);
+                Assert.Equal(new[] { "Registro gravado com sucesso." }, caixas.Textos);
+            }
+        }
+
+        [Fact]
+        public void Guia_de_resumo_de_internacao_3_sem_motivo_de_encerramento_nao_grava()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                Sessao.Preencher(form, "lueCodMotivoSaida", null);
+
+                form.btnGravar_ItemClick(null, null);
+
+                Assert.Empty(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Contains(_RI.Mensagem("MSG02"), caixas.Textos);
+            }
+        }
+    }
+
+    /// <summary>
     /// A prestador and operadora of the test's own (unique values), logged in through _Globais on TISS 3.02.00 as the
     /// login does; the guias the test saved and the two rows are deleted at the end.
     /// </summary>
@@ -106,6 +172,8 @@ namespace APCONTA.Guias3a.Tests
 
         public Sessao()
         {
+            // the program runs in pt-BR (run.sh): the forms write dates as dd/MM/yyyy
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
             Operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = Marca.Substring(0, 6), sNomeOperadora = "OPR " + Marca, sNumeroDocumento = Marca };
             BPMasterManter.Using<BPOperadora>().Insert(Operadora);
             Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = Marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca, sCodigoCNES = "1234567" };
@@ -125,6 +193,18 @@ namespace APCONTA.Guias3a.Tests
                 foreach (var p in BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_3_01_00>().List(p => p.iControleGSD == id))
                     BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_3_01_00>().Delete(p);
                 BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().Delete(g);
+            }
+            foreach (var g in BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == Prestador.iControlePRT))
+            {
+                // the guia's procedures have no BP of their own: deleted by key (parameter) before the guia
+                using (var conexao = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=apconta;Username=apconta;Password=apconta"))
+                using (var comando = new Npgsql.NpgsqlCommand("delete from GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00 where iControleGRI = @id", conexao))
+                {
+                    conexao.Open();
+                    comando.Parameters.AddWithValue("id", g.iControleGRI);
+                    comando.ExecuteNonQuery();
+                }
+                BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().Delete(g);
             }
             BPMasterManter.Using<BPPrestador>().Delete(Prestador);
             BPMasterManter.Using<BPOperadora>().Delete(Operadora);

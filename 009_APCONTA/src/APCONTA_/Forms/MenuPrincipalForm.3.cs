@@ -280,7 +280,6 @@ namespace APCONTA_.Forms
         [RI.Method(EnumButtonRibbonEvent.CADASTRO_GUIA_RI)]
         public void btnGuiaResumoInternacao_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // Hospital-stay summaries use the same mapping. Any change to the filter layout
@@ -329,7 +328,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         /// <summary>

@@ -1,14 +1,7 @@
 using APCONTA_.DTO;
-using APCONTA_.Forms.TISS_3_01_00.GRID;
-using APCONTA_.TISS_WEB.Classes;
-using APCONTA_.Utils.Constantes;
 using APCONTA_.Utils.RI;
-using APCONTA_.Views;
-using APCONTA_.Views._Guias;
 using Business.BusinessProcess;
-using Business.Helpers;
 using Dominio.Models;
-using Dominio.Models.TabelasTemporarias;
 using DevExpress.Data;
 using System;
 using System.Collections.Generic;
@@ -343,7 +336,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                     if (ItemView != null)
                     {
-                        (((sender as GridView).GetFocusedRow() as GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00).sDescricaoProcedimento = !string.IsNullOrEmpty(ItemView.sDescricaoProcedimento) ? _RI.formata_descricao_procedimento(150, ItemView.sDescricaoProcedimento) : string.Empty);
+                        ((sender as GridView).GetFocusedRow() as GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00).sDescricaoProcedimento = !string.IsNullOrEmpty(ItemView.sDescricaoProcedimento) ? _RI.formata_descricao_procedimento(150, ItemView.sDescricaoProcedimento) : string.Empty;
 
                         // A factor of 0 would zero the procedure's value, so it is reset to 1,
                         // meaning no reduction or increase. The value is passed as text and the

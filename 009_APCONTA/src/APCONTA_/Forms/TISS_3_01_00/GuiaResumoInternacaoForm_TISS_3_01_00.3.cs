@@ -1,8 +1,5 @@
 namespace APCONTA_.Forms.TISS_3_01_00
 {
-    using APCONTA_.Actions.TISS_3_01_00.GuiaRI;
-    using APCONTA_.Business;
-    using APCONTA_.tsPreUsuario;
     using APCONTA_.Utils.RI;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;

@@ -2,14 +2,12 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using TISSV2_3_03;
 using System.Data.Entity;
 using System.Collections;
 using Dominio.Models;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Business;
 using APCONTA_.Utils;
-using Business.ProcessarGuias;
 using Dominio.Utils;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Columns;
@@ -30,7 +28,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 {
     public partial class GuiaResumoInternacaoForm_TISS_3_01_00 : MasterFormManterEntity
     {
-        private void btnGravar_ItemClick(object sender, ItemClickEventArgs e)
+        private void GravarGuia(object sender, ItemClickEventArgs e)
         {
             GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00 _guia = this.bsGuiaResumoInternacao.Current as GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00;
 
@@ -198,7 +196,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                         base.btnGravar_ItemClick(sender, e);
                         SetDefaultsTabPages();
-                        DefinirItensVisualizacao(DefineItensHabilitados.PESQUISAR);
+                        DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                     }
                     else
                     {
@@ -233,26 +231,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     }
                 }
             }
-        }
-
-        private void btnIncluirMaster_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            base.btnIncluirMaster_ItemClick(sender, e);
-        }
-
-        private void btnCancelarMaster_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            base.btnCancelarMaster_ItemClick(sender, e);
-        }
-
-        private void btnExcluirMaster_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            base.btnExcluirMaster_ItemClick(sender, e);
-        }
-
-        private void btnAlterarMaster_ItemClick(object sender, ItemClickEventArgs e)
-        {
-            base.btnAlterarMaster_ItemClick(sender, e);
         }
     }
 }

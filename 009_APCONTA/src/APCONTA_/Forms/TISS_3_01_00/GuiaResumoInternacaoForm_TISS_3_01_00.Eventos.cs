@@ -3,20 +3,13 @@ using System.Collections.Generic;
 using System.Resources;
 using System.Windows.Forms;
 using APCONTA_.Utils;
-using APCONTA_.Utils.Compartilhados;
 using APCONTA_.Utils.Enuns;
-using APCONTA_.Utils.Helpers;
-using APCONTA_.Utils.Interfaces;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Dominio.Models;
-using TISS_Compiler.Models;
 using APCONTA_.Properties;
-using APCONTA_.Forms.TISS_3_01_00.TISS_3_01_00.Utils;
-using Dominio.Models.TISS_3_02_00;
-using TISS_Compiler.Extensions;
 
 
 

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
-using Business.BusinessProcess.BusinessProcess_Global;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Business.Objetos;
-using Business.Utils;
 using Dominio;
 using Dominio.Models;
 using DevExpress.Data;
@@ -86,7 +84,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                 // Saving is refused while the claim belongs to a medical account, and the base
                 // save never runs.
-                if (BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().GuiaTemContaAssociada(guiaResumoInternacao.iControleGRI.Value))
+                if (BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().GuiaTemContaAssociada(guiaResumoInternacao.iControleGRI))
                 {
                     // Mensagem informando ao usuário que a guia está associado a uma conta.
                     XtraMessageBox.Show("Essa guia está associada a uma conta médica, não é possível gravar alterações.", "Atenção..", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -94,7 +92,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 else
                 {
                     // Se guia não estiver associado a conta, gravar normalmente.
-                    base.btnGravar_ItemClick(sender, e);
+                    GravarGuia(sender, e);
                 }
             });
         }

@@ -3,6 +3,7 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Business.Objetos.Relatorios.TISS_3_01_00;
+using APCONTA_.Utils.RI;
 
 namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
 {

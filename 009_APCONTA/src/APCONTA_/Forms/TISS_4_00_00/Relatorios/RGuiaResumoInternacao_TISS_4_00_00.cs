@@ -1,11 +1,8 @@
-using APCONTA_.Forms.TISS_3_03_00;
 using APCONTA_.Forms.TISS_4_00_00;
 using APCONTA_.Utils.RI;
 using Business;
 using Business.BusinessProcess;
-using Business.BusinessProcess.BusinessProcess_3_02_00;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
-using Business.BusinessProcess.BusinessProcess_TISS_4_00_00;
 using Business.Objetos.Relatorios.TISS_3_01_00;
 using Dominio.Models;
 using System.ComponentModel;

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Dominio.Models;
+
+namespace APCONTA_.Forms.TISS_3_01_00
+{
+    /// <summary>
+    /// The fields its code uses besides the controls, and the constructor, of the Guia de Resumo de Internação 3.01.00
+    /// (they existed nowhere); the constructor follows the Guia de Consulta 3.01.00.
+    /// </summary>
+    public partial class GuiaResumoInternacaoForm_TISS_3_01_00 : MasterFormManterEntity
+    {
+        bool IsNewGuia { get; set; }
+        bool passou;
+        /// <summary>The codes of the four diagnosis slots (1 principal, 2-4 the others), in slot order.</summary>
+        Dictionary<int, string> lstCIDS = new Dictionary<int, string> { { 1, "" }, { 2, "" }, { 3, "" }, { 4, "" } };
+        int IdentityProcedimento_Equipe { get; set; }
+        int GetNextIDProcedimento_Equipe { get { IdentityProcedimento_Equipe--; return IdentityProcedimento_Equipe; } }
+
+        /// <summary>The one-argument form the screens that open guias by reflection use (Activator fills no defaults).</summary>
+        public GuiaResumoInternacaoForm_TISS_3_01_00(GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00 _GuiaRI) : this(_GuiaRI, false)
+        {
+        }
+
+        /// <summary>
+        /// Passing a guia opens it for viewing; passing none starts a new one. IsAlterar enters edit mode at once.
+        /// </summary>
+        public GuiaResumoInternacaoForm_TISS_3_01_00(GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00 _GuiaRI = null, bool IsAlterar = false)
+            : base(typeof(DTO.TISS_3_01_00.GuiaResumoInternacaoDTO_TISS_3_01_00), typeof(GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00))
+        {
+            ExecuteWithTryCatch(() =>
+            {
+                InitializeComponent();
+                Form form = this;
+
+                DM_MotivoSaida.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.MotivoSaidaObito>();
+
+                if (_GuiaRI != null)
+                {
+                    CarregaGuia(_GuiaRI);
+                    Text = Utils.RI._RI.Mensagem("MSG06", Text, _GuiaRI.sNumeroGuiaPrestador, _GuiaRI.sNomeBeneficiario);
+                }
+
+                Start(ref form, ref bsGuiaResumoInternacao, ref vpGuiaResumoInternacao, true, lcPrincipal);
+
+                if (_GuiaRI == null)
+                {
+                    Text = Utils.RI._RI.Mensagem("MSG07", Text);
+                    bsGuiaResumoInternacao.AddNew();
+                    IsNewGuia = true;
+                }
+
+                if (IsAlterar)
+                    btnAlterarMaster_ItemClick(null, null);
+            });
+        }
+    }
+}

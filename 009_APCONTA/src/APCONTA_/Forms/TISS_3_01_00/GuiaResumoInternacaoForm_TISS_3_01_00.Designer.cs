@@ -1,0 +1,310 @@
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout;
+
+namespace APCONTA_.Forms.TISS_3_01_00
+{
+    /// <summary>
+    /// The designer of the Guia de Resumo de Internação 3.01.00 existed nowhere: written from the controls its code uses,
+    /// looks up (lueCodMotivoSaida) or binds, in the plainest layout (the guia's fields above, the tabs of declarações,
+    /// procedimentos/equipe and outras despesas below, the totals at the foot), wired to the handlers that exist.
+    /// </summary>
+    public partial class GuiaResumoInternacaoForm_TISS_3_01_00
+    {
+        private System.ComponentModel.IContainer components;
+        private LayoutControl lcPrincipal;
+        private LayoutControlGroup lcgPrincipal;
+        private BindingSource bsGuiaResumoInternacao;
+        private BindingSource bsGuiaResumoInternacao_Procedimentos;
+        private BindingSource bsGuiaResumoInternacao_Procedimentos_Equipe;
+        private BindingSource bsGuiaResumoInternacao_OutrasDespesas;
+        private BindingSource bsGuiaResumoInternacao_Obitos;
+        private BindingSource bsGuiaResumoInternacao_Nascimento;
+        private BindingSource bsGuiaResumoInternacao_OPM;
+        private BindingSource itemRelacionadoDTOBindingSource;
+        private BindingSource DM_MotivoSaida;
+        private DXValidationProvider vpGuiaResumoInternacao;
+        private TextEdit txtRegistroANS;
+        private TextEdit txtNumGuiaPrestador;
+        private DateEdit dDataAutorizacao;
+        private ButtonEdit bteNumCarteiraBeneficiario;
+        private TextEdit txtNomeBeneficiario;
+        private TextEdit txtNumeroCNS;
+        private TextEdit txtTipoDocumentoContratadoExec;
+        private TextEdit txtNumDocumentoContratadoExec;
+        private TextEdit txtNomeContratadoExec;
+        private DateEdit dDataInicioFaturamento;
+        private DateEdit dDataFimFaturamento;
+        private GridLookUpEdit gluCIDPrin;
+        private GridLookUpEdit gluCID02;
+        private GridLookUpEdit gluCID03;
+        private GridLookUpEdit gluCID4;
+        private LookUpEdit lueCodMotivoSaida;
+        private TabbedControlGroup tabbedControlGroup_Abas;
+        private TabbedControlGroup tabbedControlGroup_Proc_e_Equipe;
+        private GridControl gUIA_GRIN_GuiaResumoInternacao_NascimentoGridControl;
+        private GridView gridViewDN;
+        private GridControl gUIA_GRIOB_GuiaResumoInternacao_ObitoGridControl;
+        private GridView gridViewDeclaracaoObito;
+        private GridControl gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl;
+        private GridView gridViewProcedimentos;
+        private GridColumn colSequencialItem;
+        private TextEdit txtCodProcedimentoAbaEquipe;
+        private TextEdit txtTabelaProcedimentoAbaEquipe;
+        private TextEdit txtDescricaoProcedimentoAbaEquipe;
+        private GridControl grvProcedimentoEquipe;
+        private GridView gridViewProcedimentosEquipe;
+        private GridControl gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl;
+        private GridView gridViewOutrasDespesas;
+        private GridColumn colItemRelacionado;
+        private TextEdit txtTotalProcedimentos;
+        private TextEdit txtTotalDiarias;
+        private TextEdit txtTotalTaxasAlugueis;
+        private TextEdit txtTotalMateriais;
+        private TextEdit txtTotalOrtesesProteses;
+        private TextEdit txtTotalMedicamentos;
+        private TextEdit txtTotalGasesMedicinais;
+        private TextEdit txtTotalGeralGuia;
+
+        /// <summary>A caption above its control, the control at (x, y) of the form's layout.</summary>
+        private LayoutControlItem Item(string texto, Control controle, int x, int y, int largura, int altura = 20)
+        {
+            controle.Location = new Point(x + 12, y + 30);
+            controle.Size = new Size(largura - 12, altura);
+            if (controle.Name.Length == 0) controle.Name = texto;
+            lcPrincipal.Controls.Add(controle);
+            return new LayoutControlItem { Text = texto, Control = controle, TextLocation = DevExpress.Utils.Locations.Top, TextSize = new Size(largura - 12, 13), Location = new Point(x, y), Size = new Size(largura, altura + 24) };
+        }
+
+        /// <summary>An editor bound to a field of the guia.</summary>
+        private T Campo<T>(T editor, string nome, string campo) where T : BaseEdit
+        {
+            editor.Name = nome;
+            editor.DataBindings.Add(new Binding("EditValue", bsGuiaResumoInternacao, campo, true, DataSourceUpdateMode.OnPropertyChanged));
+            return editor;
+        }
+
+        /// <summary>A grid on its binding source with one column per field { caption, field }.</summary>
+        private GridView Grade(GridControl grade, string nome, BindingSource fonte, params GridColumn[] colunas)
+        {
+            var view = new GridView();
+            grade.Name = nome;
+            grade.DataSource = fonte;
+            grade.MainView = view;
+            grade.ViewCollection.Add(view);
+            view.GridControl = grade;
+            view.OptionsView.NewItemRowPosition = NewItemRowPosition.Top;
+            view.OptionsView.ShowGroupPanel = false;
+            for (int i = 0; i < colunas.Length; i++) { colunas[i].Visible = true; colunas[i].VisibleIndex = i; }
+            view.Columns.AddRange(colunas);
+            return view;
+        }
+
+        private static GridColumn Coluna(string caption, string campo)
+        {
+            return new GridColumn { Caption = caption, FieldName = campo, Name = "col" + campo };
+        }
+
+        private static ConditionValidationRule Obrigatorio()
+        {
+            return new ConditionValidationRule { ConditionOperator = ConditionOperator.IsNotBlank, ErrorText = "Campo obrigatório", ErrorType = ErrorType.Critical };
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.lcPrincipal = new LayoutControl();
+            this.lcgPrincipal = new LayoutControlGroup();
+            this.bsGuiaResumoInternacao = new BindingSource(this.components);
+            this.bsGuiaResumoInternacao_Procedimentos = new BindingSource(this.components);
+            this.bsGuiaResumoInternacao_Procedimentos_Equipe = new BindingSource(this.components);
+            this.bsGuiaResumoInternacao_OutrasDespesas = new BindingSource(this.components);
+            this.bsGuiaResumoInternacao_Obitos = new BindingSource(this.components);
+            this.bsGuiaResumoInternacao_Nascimento = new BindingSource(this.components);
+            this.bsGuiaResumoInternacao_OPM = new BindingSource(this.components);
+            this.itemRelacionadoDTOBindingSource = new BindingSource(this.components);
+            this.DM_MotivoSaida = new BindingSource(this.components);
+            this.vpGuiaResumoInternacao = new DXValidationProvider(this.components);
+            this.txtRegistroANS = new TextEdit();
+            this.txtNumGuiaPrestador = new TextEdit();
+            this.dDataAutorizacao = new DateEdit();
+            this.bteNumCarteiraBeneficiario = new ButtonEdit();
+            this.txtNomeBeneficiario = new TextEdit();
+            this.txtNumeroCNS = new TextEdit();
+            this.txtTipoDocumentoContratadoExec = new TextEdit();
+            this.txtNumDocumentoContratadoExec = new TextEdit();
+            this.txtNomeContratadoExec = new TextEdit();
+            this.dDataInicioFaturamento = new DateEdit();
+            this.dDataFimFaturamento = new DateEdit();
+            this.gluCIDPrin = new GridLookUpEdit();
+            this.gluCID02 = new GridLookUpEdit();
+            this.gluCID03 = new GridLookUpEdit();
+            this.gluCID4 = new GridLookUpEdit();
+            this.lueCodMotivoSaida = new LookUpEdit();
+            this.tabbedControlGroup_Abas = new TabbedControlGroup();
+            this.tabbedControlGroup_Proc_e_Equipe = new TabbedControlGroup();
+            this.gUIA_GRIN_GuiaResumoInternacao_NascimentoGridControl = new GridControl();
+            this.gUIA_GRIOB_GuiaResumoInternacao_ObitoGridControl = new GridControl();
+            this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl = new GridControl();
+            this.colSequencialItem = new GridColumn();
+            this.txtCodProcedimentoAbaEquipe = new TextEdit();
+            this.txtTabelaProcedimentoAbaEquipe = new TextEdit();
+            this.txtDescricaoProcedimentoAbaEquipe = new TextEdit();
+            this.grvProcedimentoEquipe = new GridControl();
+            this.gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl = new GridControl();
+            this.colItemRelacionado = new GridColumn();
+            this.txtTotalProcedimentos = new TextEdit();
+            this.txtTotalDiarias = new TextEdit();
+            this.txtTotalTaxasAlugueis = new TextEdit();
+            this.txtTotalMateriais = new TextEdit();
+            this.txtTotalOrtesesProteses = new TextEdit();
+            this.txtTotalMedicamentos = new TextEdit();
+            this.txtTotalGasesMedicinais = new TextEdit();
+            this.txtTotalGeralGuia = new TextEdit();
+            this.SuspendLayout();
+
+            this.bsGuiaResumoInternacao.DataSource = typeof(Dominio.Models.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00);
+            this.bsGuiaResumoInternacao_Procedimentos.DataSource = typeof(Dominio.Models.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00);
+            this.bsGuiaResumoInternacao_Procedimentos.CurrentChanged += new System.EventHandler(this.bsGuiaResumoInternacao_Procedimentos_CurrentChanged);
+            this.bsGuiaResumoInternacao_Procedimentos_Equipe.DataSource = typeof(Dominio.Models.GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00);
+            this.bsGuiaResumoInternacao_OutrasDespesas.DataSource = typeof(Dominio.Models.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00);
+            this.bsGuiaResumoInternacao_Obitos.DataSource = typeof(Dominio.Models.GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00);
+            this.bsGuiaResumoInternacao_Nascimento.DataSource = typeof(Dominio.Models.GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00);
+            this.itemRelacionadoDTOBindingSource.DataSource = typeof(APCONTA_.DTO.ItemRelacionado_DTO);
+
+            this.lcPrincipal.Dock = DockStyle.Fill;
+            this.lcPrincipal.Name = "lcPrincipal";
+            this.lcPrincipal.Root = this.lcgPrincipal;
+            this.lcgPrincipal.Name = "lcgPrincipal";
+            this.lcgPrincipal.TextVisible = false;
+
+            // the guia
+            this.lcgPrincipal.Items.AddRange(new BaseLayoutItem[] {
+                Item("1 - Registro ANS", Campo(this.txtRegistroANS, "txtRegistroANS", "sRegistroANS"), 0, 0, 180),
+                Item("2 - Nº Guia no Prestador", Campo(this.txtNumGuiaPrestador, "txtNumGuiaPrestador", "sNumeroGuiaPrestador"), 180, 0, 200),
+                Item("5 - Data da Autorização", Campo(this.dDataAutorizacao, "dDataAutorizacao", "dDataAutorizacao"), 380, 0, 160),
+                Item("9 - Número da Carteira", Campo(this.bteNumCarteiraBeneficiario, "bteNumCarteiraBeneficiario", "sNumeroCarteira"), 540, 0, 220),
+                Item("12 - Cartão Nacional de Saúde", Campo(this.txtNumeroCNS, "txtNumeroCNS", "sNumeroCNS"), 760, 0, 200),
+                Item("11 - Nome", Campo(this.txtNomeBeneficiario, "txtNomeBeneficiario", "sNomeBeneficiario"), 0, 44, 480),
+                Item("Tipo Doc. Contratado", Campo(this.txtTipoDocumentoContratadoExec, "txtTipoDocumentoContratadoExec", "sTipoDocumentoContratadoExec"), 480, 44, 140),
+                Item("13 - Código na Operadora", Campo(this.txtNumDocumentoContratadoExec, "txtNumDocumentoContratadoExec", "sNumeroDocumentoContratadoExec"), 620, 44, 160),
+                Item("14 - Nome do Contratado", Campo(this.txtNomeContratadoExec, "txtNomeContratadoExec", "sNomeContratadoExec"), 780, 44, 300),
+                Item("23 - Data Início Faturamento", Campo(this.dDataInicioFaturamento, "dDataInicioFaturamento", "dDataInicioFaturamento"), 0, 88, 180),
+                Item("25 - Data Fim Faturamento", Campo(this.dDataFimFaturamento, "dDataFimFaturamento", "dDataFinalFaturamento"), 180, 88, 180),
+                Item("CID Principal", Campo(this.gluCIDPrin, "gluCIDPrin", "sCodigoDiagnostico"), 360, 88, 120),
+                Item("CID 2", Campo(this.gluCID02, "gluCID02", "sCodigoDiagnostico_OP1"), 480, 88, 120),
+                Item("CID 3", Campo(this.gluCID03, "gluCID03", "sCodigoDiagnostico_OP2"), 600, 88, 120),
+                Item("CID 4", Campo(this.gluCID4, "gluCID4", "sCodigoDiagnostico_OP3"), 720, 88, 120) });
+            this.bteNumCarteiraBeneficiario.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteNumCarteiraBeneficiario_ButtonClick);
+            this.bteNumCarteiraBeneficiario.Leave += new System.EventHandler(this.bteNumCarteiraBeneficiario_Leave);
+            this.gluCIDPrin.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCIDPrin_Closed);
+            this.gluCID02.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCID02_Closed);
+            this.gluCID03.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCID03_Closed);
+            this.gluCID4.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCID4_Closed);
+            foreach (BaseEdit obrigatorio in new BaseEdit[] { this.txtRegistroANS, this.dDataAutorizacao, this.bteNumCarteiraBeneficiario, this.txtNomeBeneficiario,
+                this.txtNumDocumentoContratadoExec, this.txtNomeContratadoExec, this.dDataInicioFaturamento, this.dDataFimFaturamento, this.lueCodMotivoSaida })
+                this.vpGuiaResumoInternacao.SetValidationRule(obrigatorio, Obrigatorio());
+
+            // the tabs: 0 nascidos vivos, 1 óbitos, 2 procedimentos (with the motivo de saída) and equipe, 3 outras despesas
+            this.tabbedControlGroup_Abas.Name = "tabbedControlGroup_Abas";
+            this.tabbedControlGroup_Abas.Location = new Point(0, 132);
+            this.tabbedControlGroup_Abas.Size = new Size(1080, 360);
+            this.gridViewDN = Grade(this.gUIA_GRIN_GuiaResumoInternacao_NascimentoGridControl, "gUIA_GRIN_GuiaResumoInternacao_NascimentoGridControl", this.bsGuiaResumoInternacao_Nascimento,
+                Coluna("Número da Declaração de Nascido Vivo", "sNumeroDN"));
+            this.gridViewDN.Name = "gridViewDN";
+            this.gridViewDN.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewDN_ValidateRow);
+            this.gridViewDN.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewDN_InvalidRowException);
+            this.tabbedControlGroup_Abas.AddTabPage("Declarações de Nascidos Vivos").Items.Add(Item("", this.gUIA_GRIN_GuiaResumoInternacao_NascimentoGridControl, 0, 160, 1060, 300));
+            this.gridViewDeclaracaoObito = Grade(this.gUIA_GRIOB_GuiaResumoInternacao_ObitoGridControl, "gUIA_GRIOB_GuiaResumoInternacao_ObitoGridControl", this.bsGuiaResumoInternacao_Obitos,
+                Coluna("Número da Declaração de Óbito", "sDeclaracaoObito"), Coluna("CID do Óbito", "sDiagnosticoObito"), Coluna("Indicador DO de RN", "sIndicadorDORN"));
+            this.gridViewDeclaracaoObito.Name = "gridViewDeclaracaoObito";
+            this.tabbedControlGroup_Abas.AddTabPage("Declarações de Óbito").Items.Add(Item("", this.gUIA_GRIOB_GuiaResumoInternacao_ObitoGridControl, 0, 160, 1060, 300));
+
+            var procedimentos = this.tabbedControlGroup_Abas.AddTabPage("Procedimentos e Exames Realizados");
+            this.lueCodMotivoSaida.Properties.DataSource = this.DM_MotivoSaida;
+            this.lueCodMotivoSaida.Properties.DisplayMember = "Descricao";
+            this.lueCodMotivoSaida.Properties.ValueMember = "Codigo";
+            this.lueCodMotivoSaida.Properties.NullText = "";
+            procedimentos.Items.Add(Item("28 - Motivo de Encerramento", Campo(this.lueCodMotivoSaida, "lueCodMotivoSaida", "sCodigoMotivoSaida"), 0, 160, 400));
+            this.colSequencialItem.Caption = "Seq.";
+            this.colSequencialItem.FieldName = "iSequencialItem";
+            this.colSequencialItem.Name = "colSequencialItem";
+            this.gridViewProcedimentos = Grade(this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl", this.bsGuiaResumoInternacao_Procedimentos,
+                this.colSequencialItem, Coluna("Data", "dDataProcedimento"), Coluna("Hora Inicial", "sHoraInicioProcedimento"), Coluna("Hora Final", "sHoraFinalProcedimento"),
+                Coluna("Tabela", "sCodigoTabela"), Coluna("Código do Procedimento", "sCodigoProcedimento"), Coluna("Descrição", "sDescricaoProcedimento"), Coluna("Qtde.", "cQuantidade"),
+                Coluna("Via", "sCodigoViaAcesso"), Coluna("Técnica", "sCodigoTecnicaUtilizada"), Coluna("Fator Red./Acresc.", "cPercentualRedAcresc"),
+                Coluna("Valor Unitário", "cValorUnitario"), Coluna("Valor Total", "cValorTotal"));
+            this.gridViewProcedimentos.Name = "gridViewProcedimentos";
+            this.gridViewProcedimentos.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewProcedimentos_ValidateRow);
+            this.gridViewProcedimentos.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewProcedimentos_InvalidRowException);
+            this.gridViewProcedimentos.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewProcedimentos_RowUpdated);
+            this.tabbedControlGroup_Proc_e_Equipe.Name = "tabbedControlGroup_Proc_e_Equipe";
+            this.tabbedControlGroup_Proc_e_Equipe.Location = new Point(0, 44);
+            this.tabbedControlGroup_Proc_e_Equipe.SelectedPageChanged += new LayoutTabPageChangedEventHandler(this.tabbedControlGroup_Proc_e_Equipe_SelectedPageChanged);
+            this.tabbedControlGroup_Proc_e_Equipe.AddTabPage("Procedimentos").Items.Add(Item("", this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl, 0, 230, 1060, 230));
+            this.gridViewProcedimentosEquipe = Grade(this.grvProcedimentoEquipe, "grvProcedimentoEquipe", this.bsGuiaResumoInternacao_Procedimentos_Equipe,
+                Coluna("Grau de Participação", "sCodigoGrauParticipacao"), Coluna("Tipo Doc.", "sTipoDocumento"), Coluna("Nº Documento", "sNumeroDocumento"),
+                Coluna("Nome do Profissional", "sNomeProfissional"), Coluna("Conselho", "sCodConselho"), Coluna("Nº no Conselho", "sNumeroConselho"),
+                Coluna("UF", "sUFConselhoProfissional"), Coluna("CBO", "sCodigoCBOS"));
+            this.gridViewProcedimentosEquipe.Name = "gridViewProcedimentosEquipe";
+            this.gridViewProcedimentosEquipe.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewProcedimentosEquipe_ValidateRow);
+            this.gridViewProcedimentosEquipe.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewProcedimentosEquipe_InvalidRowException);
+            this.gridViewProcedimentosEquipe.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewProcedimentosEquipe_RowUpdated);
+            this.grvProcedimentoEquipe.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.grvProcedimentoEquipe_EmbeddedNavigator_ButtonClick);
+            var equipe = this.tabbedControlGroup_Proc_e_Equipe.AddTabPage("Equipe");
+            equipe.Items.AddRange(new BaseLayoutItem[] {
+                Item("Código do Procedimento", this.txtCodProcedimentoAbaEquipe, 0, 230, 200),
+                Item("Tabela", this.txtTabelaProcedimentoAbaEquipe, 200, 230, 100),
+                Item("Descrição", this.txtDescricaoProcedimentoAbaEquipe, 300, 230, 760),
+                Item("", this.grvProcedimentoEquipe, 0, 274, 1060, 186) });
+            this.txtCodProcedimentoAbaEquipe.Name = "txtCodProcedimentoAbaEquipe";
+            this.txtTabelaProcedimentoAbaEquipe.Name = "txtTabelaProcedimentoAbaEquipe";
+            this.txtDescricaoProcedimentoAbaEquipe.Name = "txtDescricaoProcedimentoAbaEquipe";
+            foreach (TextEdit somenteLeitura in new[] { this.txtCodProcedimentoAbaEquipe, this.txtTabelaProcedimentoAbaEquipe, this.txtDescricaoProcedimentoAbaEquipe })
+                somenteLeitura.Properties.ReadOnly = true;
+            procedimentos.Items.Add(this.tabbedControlGroup_Proc_e_Equipe);
+
+            this.colItemRelacionado.Caption = "Item Relacionado";
+            this.colItemRelacionado.FieldName = "iSequencialRelacionado";
+            this.colItemRelacionado.Name = "colItemRelacionado";
+            this.gridViewOutrasDespesas = Grade(this.gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl, "gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl", this.bsGuiaResumoInternacao_OutrasDespesas,
+                Coluna("CD", "sTipoDespesa"), Coluna("Data", "dDataRealizacao"), Coluna("Hora Inicial", "sHoraInicio"), Coluna("Hora Final", "sHoraFinal"),
+                Coluna("Tabela", "sCodigoTabela"), Coluna("Código", "sCodigoProcedimento"), Coluna("Qtde.", "cQuantidade"), Coluna("Unidade", "sCodUnidadeMedida"),
+                Coluna("Fator Red./Acresc.", "cPercentualRedAcresc"), Coluna("Valor Unitário", "cValorUnitario"), Coluna("Valor Total", "cValorTotal"),
+                Coluna("Descrição", "sDescricaoProcedimento"), this.colItemRelacionado);
+            this.gridViewOutrasDespesas.Name = "gridViewOutrasDespesas";
+            this.gridViewOutrasDespesas.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewOutrasDespesas_ValidateRow);
+            this.gridViewOutrasDespesas.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewOutrasDespesas_InvalidRowException);
+            this.gridViewOutrasDespesas.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewOutrasDespesas_RowUpdated);
+            this.tabbedControlGroup_Abas.AddTabPage("Outras Despesas").Items.Add(Item("", this.gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl, 0, 160, 1060, 300));
+            this.lcgPrincipal.Items.Add(this.tabbedControlGroup_Abas);
+
+            // the totals
+            int x = 0;
+            foreach (var total in new[] {
+                new object[] { "Total Procedimentos", this.txtTotalProcedimentos, "cValorTotal_Servicos", "txtTotalProcedimentos" }, new object[] { "Total Diárias", this.txtTotalDiarias, "cValorTotal_Diarias", "txtTotalDiarias" },
+                new object[] { "Total Taxas e Aluguéis", this.txtTotalTaxasAlugueis, "cValorTotal_Taxas", "txtTotalTaxasAlugueis" }, new object[] { "Total Materiais", this.txtTotalMateriais, "cValorTotal_Materiais", "txtTotalMateriais" },
+                new object[] { "Total OPME", this.txtTotalOrtesesProteses, "cValorTotal_OrtesesProteses", "txtTotalOrtesesProteses" }, new object[] { "Total Medicamentos", this.txtTotalMedicamentos, "cValorTotal_Medicamentos", "txtTotalMedicamentos" },
+                new object[] { "Total Gases Medicinais", this.txtTotalGasesMedicinais, "cValorTotal_Gases", "txtTotalGasesMedicinais" }, new object[] { "Total Geral", this.txtTotalGeralGuia, "cValorTotal_Geral", "txtTotalGeralGuia" } })
+            {
+                var editor = (TextEdit)total[1];
+                editor.Properties.ReadOnly = true;
+                this.lcgPrincipal.Items.Add(Item((string)total[0], Campo(editor, (string)total[3], (string)total[2]), x, 510, 135));
+                x += 135;
+            }
+
+            this.ClientSize = new Size(1100, 600);
+            this.Controls.Add(this.lcPrincipal);
+            this.lcPrincipal.BringToFront();
+            this.Name = "GuiaResumoInternacaoForm_TISS_3_01_00";
+            this.Text = "Guia de Resumo de Internação";
+            this.Load += new System.EventHandler(this.GuiaResumoInternacaoForm_TISS_2_02_03_Load);
+            this.ResumeLayout(false);
+        }
+    }
+}
