@@ -384,6 +384,9 @@ namespace DevExpress.XtraBars
         void Build()
         {
             if (Form == null) return;
+            // Mono leaves the bars' docked strips unplaced on a form whose designer sets AutoSize (SP/SADT, Outras Despesas)
+            var form = Form as System.Windows.Forms.Form;
+            if (form != null) form.Load += (s, e) => form.AutoSize = false;
             foreach (Bar bar in Bars)
             {
                 if (bar.Strip != null) continue;
