@@ -743,7 +743,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// The table view of a GridControl. Row handle = index in the grid's data list (the new-item row is
     /// GridControl.NewItemRowHandle); values are read and written through the columns' FieldName.
     /// </summary>
-    public class GridView : ColumnView
+    public partial class GridView : ColumnView
     {
         readonly Dictionary<DataGridViewColumn, object> _map = new Dictionary<DataGridViewColumn, object>();
         readonly Dictionary<string, string> _errors = new Dictionary<string, string>();
@@ -857,6 +857,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _hooked = true;
             grid.CellValueNeeded += OnCellValueNeeded;
             grid.CellValuePushed += OnCellValuePushed;
+            grid.CellValuePushed += RaiseLookUpClosed;
             grid.NewRowNeeded += OnNewRowNeeded;
             grid.RowValidating += OnRowValidating;
             grid.RowValidated += OnRowValidated;
