@@ -53,8 +53,12 @@ namespace APCONTA.Guias3a.Tests
                 procedimentos.Add(new GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00
                 {
                     dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo,
-                    cQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = 10, cValorTotal = 10
+                    cQuantidade = 1, cPercentualRedAcresc = 1
                 });
+            // the unit value typed in the grid gives each row its total
+            var grade = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+            for (int linha = 0; linha < 2; linha++)
+                grade.SetRowCellValue(linha, "cValorUnitario", 10m);
             return form;
         }
 

@@ -43,7 +43,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     // The unboxing casts throw when a cell is null, for example on a new row. The
                     // catch then sets the total to 0 instead of letting the exception escape the
                     // event.
-                    cQuantidade = (int)gridViewProcedimentos.GetRowCellValue(e.RowHandle, gridViewProcedimentos.Columns["cQuantidade"]);
+                    cQuantidade = Convert.ToInt32(gridViewProcedimentos.GetRowCellValue(e.RowHandle, gridViewProcedimentos.Columns["cQuantidade"]));
                     cPercentualRedAcresc = (decimal)gridViewProcedimentos.GetRowCellValue(e.RowHandle, gridViewProcedimentos.Columns["cPercentualRedAcresc"]);
 
                     // Calcula o valor total da despesa
