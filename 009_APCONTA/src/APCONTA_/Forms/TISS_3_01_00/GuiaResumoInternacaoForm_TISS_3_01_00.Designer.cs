@@ -199,7 +199,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Item("CID Principal", Campo(this.gluCIDPrin, "gluCIDPrin", "sCodigoDiagnostico"), 360, 88, 120),
                 Item("CID 2", Campo(this.gluCID02, "gluCID02", "sCodigoDiagnostico_OP1"), 480, 88, 120),
                 Item("CID 3", Campo(this.gluCID03, "gluCID03", "sCodigoDiagnostico_OP2"), 600, 88, 120),
-                Item("CID 4", Campo(this.gluCID4, "gluCID4", "sCodigoDiagnostico_OP3"), 720, 88, 120) });
+                Item("CID 4", Campo(this.gluCID4, "gluCID4", "sCodigoDiagnostico_OP3"), 720, 88, 120),
+                Item("28 - Motivo de Encerramento", Campo(this.lueCodMotivoSaida, "lueCodMotivoSaida", "sCodigoMotivoSaida"), 840, 88, 240) });
             this.bteNumCarteiraBeneficiario.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteNumCarteiraBeneficiario_ButtonClick);
             this.bteNumCarteiraBeneficiario.Leave += new System.EventHandler(this.bteNumCarteiraBeneficiario_Leave);
             this.gluCIDPrin.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCIDPrin_Closed);
@@ -210,7 +211,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 this.txtNumDocumentoContratadoExec, this.txtNomeContratadoExec, this.dDataInicioFaturamento, this.dDataFimFaturamento, this.lueCodMotivoSaida })
                 this.vpGuiaResumoInternacao.SetValidationRule(obrigatorio, Obrigatorio());
 
-            // the tabs: 0 nascidos vivos, 1 óbitos, 2 procedimentos (with the motivo de saída) and equipe, 3 outras despesas
+            // the tabs: 0 nascidos vivos, 1 óbitos, 2 procedimentos and equipe, 3 outras despesas
             this.tabbedControlGroup_Abas.Name = "tabbedControlGroup_Abas";
             this.tabbedControlGroup_Abas.Location = new Point(0, 132);
             this.tabbedControlGroup_Abas.Size = new Size(1080, 360);
@@ -230,7 +231,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.lueCodMotivoSaida.Properties.DisplayMember = "Descricao";
             this.lueCodMotivoSaida.Properties.ValueMember = "Codigo";
             this.lueCodMotivoSaida.Properties.NullText = "";
-            procedimentos.Items.Add(Item("28 - Motivo de Encerramento", Campo(this.lueCodMotivoSaida, "lueCodMotivoSaida", "sCodigoMotivoSaida"), 0, 160, 400));
             this.colSequencialItem.Caption = "Seq.";
             this.colSequencialItem.FieldName = "iSequencialItem";
             this.colSequencialItem.Name = "colSequencialItem";
