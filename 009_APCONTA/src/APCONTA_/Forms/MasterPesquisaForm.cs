@@ -347,9 +347,7 @@ namespace APCONTA_.Forms
                 tipoRelatorio.SelectedIndex = 1;
 
                 // The import button stays visible only when TipoDTO is GuiaSPSADTDTO_TISS_3_01_00.
-#if TELAS_COMPLETAS
                 if (TipoDTO != typeof(APCONTA_.DTO.TISS_3_01_00.GuiaSPSADTDTO_TISS_3_01_00))
-#endif
                     lcImportar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
              });
         }

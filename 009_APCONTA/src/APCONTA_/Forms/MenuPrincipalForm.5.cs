@@ -144,7 +144,6 @@ namespace APCONTA_.Forms
                         break;
 
                     // Any version other than 2.02.03 runs the 3.01.00 branch.
-#if TELAS_COMPLETAS
                     default:
                     case VersaoTISS.TISS_3_01_00:
                         // The 3.01.00 DTO type is GuiaSPSADTDTO, with no underscore, unlike the
@@ -158,7 +157,6 @@ namespace APCONTA_.Forms
                         _filtroRelatorio.Start<GuiaSPSADTDTO_TISS_3_01_00>(dataTableRel_TISS_3_01_00);
                         _filtroRelatorio.ShowDialog();
                         break;
-#endif
                 }
             });
         }
@@ -183,7 +181,6 @@ namespace APCONTA_.Forms
                         break;
 
                     // Any version other than 2.02.03 runs the 3.01.00 branch.
-#if TELAS_COMPLETAS
                     default:
                     case VersaoTISS.TISS_3_01_00:
                         var dataTableRel_TISS_3_01_00 = JsonConvert.DeserializeObject<List<GuiaResumoInternacaoDTO_TISS_3_01_00>>
@@ -195,7 +192,6 @@ namespace APCONTA_.Forms
                         _filtroRelatorio.Start<GuiaResumoInternacaoDTO_TISS_3_01_00>(dataTableRel_TISS_3_01_00);
                         _filtroRelatorio.ShowDialog();
                         break;
-#endif
                 }
             });
         }

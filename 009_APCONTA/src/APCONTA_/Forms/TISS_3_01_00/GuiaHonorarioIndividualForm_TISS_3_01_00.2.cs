@@ -388,9 +388,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 switch (cbTipoDocumentoLocalContratado.Text.ToUpper())
                 {
                     case "CNPJ":
-#if TELAS_COMPLETAS
                         vpHonorarioIndividual.SetValidationRule(txtNumDocumentoLocalContratado, new GuiaSPSADTForm_TISS_3_01_00.CnpjValidationRule());
-#endif
 
                         // When switching to CNPJ, a value that is not exactly 14 characters long
                         // is cleared. For example, an 11-character CPF left from the previous type
@@ -404,9 +402,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         break;
 
                     case "CPF":
-#if TELAS_COMPLETAS
                         vpHonorarioIndividual.SetValidationRule(txtNumDocumentoLocalContratado, new GuiaSPSADTForm_TISS_3_01_00.CpfValidationRule());
-#endif
 
                         // The same applies for CPF with 11 characters, so a leftover 14-character
                         // CNPJ is cleared.
@@ -468,9 +464,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         // The invalid text is cleared and the CNPJ rule is put back, so the
                         // provider still flags the empty field after focus returns.
                         txtNumDocumentoLocalContratado.Text = null;
-#if TELAS_COMPLETAS
                         vpHonorarioIndividual.SetValidationRule(txtNumDocumentoLocalContratado, new GuiaSPSADTForm_TISS_3_01_00.CnpjValidationRule());
-#endif
                         txtNumDocumentoLocalContratado.Focus();
                     }
                     else

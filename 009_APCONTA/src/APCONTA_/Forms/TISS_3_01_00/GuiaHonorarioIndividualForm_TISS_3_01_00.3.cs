@@ -453,9 +453,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         // CNPJ check. Any other value, or any other operator, is validated.
                         if (APCONTA_.Utils.RI.OPR.IsGarvimex && !this.txtNumDocumentoLocalContratado.Text.Equals("99999999999999") || !APCONTA_.Utils.RI.OPR.IsGarvimex)
                         {
-#if TELAS_COMPLETAS
                             vpHonorarioIndividual.SetValidationRule(this.txtNumDocumentoLocalContratado, new APCONTA_.Forms.TISS_3_01_00.GuiaSPSADTForm_TISS_3_01_00.CnpjValidationRule());
-#endif
                         }
 
                         // A number whose length does not fit the chosen type is cleared, not cut,
@@ -466,9 +464,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         this.txtNumDocumentoLocalContratado.Properties.MaxLength = 14;
                         break;
                     case "CPF":
-#if TELAS_COMPLETAS
                         vpHonorarioIndividual.SetValidationRule(this.txtNumDocumentoLocalContratado, new APCONTA_.Forms.TISS_3_01_00.GuiaSPSADTForm_TISS_3_01_00.CpfValidationRule());
-#endif
 
                         if (txtNumDocumentoLocalContratado.Text.Length != 11)
                             txtNumDocumentoLocalContratado.Text = null;
