@@ -1889,3 +1889,47 @@ ALTER TABLE RGS_RecursoGlosa_Guia_TISS_3_02_00 ADD CONSTRAINT fk_80_fk_rgs_recur
 CREATE INDEX ix_80_rgs_recursoglosa_guia_tiss_3_02_00 ON RGS_RecursoGlosa_Guia_TISS_3_02_00 (iControleRecursoGlosa);
 ALTER TABLE Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 ADD CONSTRAINT fk_81_fk_guia_gscggc_guiasolicitacaocancelagui FOREIGN KEY (iControleGSCG) REFERENCES Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00 (iControleGSCG);
 CREATE INDEX ix_81_guia_gscggc_guiasolicitacaocancelaguia_g ON Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 (iControleGSCG);
+
+-- odonto (issue 23 job 2, Guia de Odontologia 2.02.03): the columns the guia form, its DTO and the lote
+-- messages read that the first model did not hold (model: Conexao.csdl/ssdl/msl and the entity classes).
+ALTER TABLE GUIA_GO_GuiaOdontologia
+    ADD COLUMN sNumeroGuiaOperadora text,
+    ADD COLUMN sNumeroGuiaPrincipal text,
+    ADD COLUMN dDataAutorizacao timestamp,
+    ADD COLUMN sSenhaAutorizacao text,
+    ADD COLUMN dDataValidadeSenha timestamp,
+    ADD COLUMN dValidadeCarteira timestamp,
+    ADD COLUMN mIdentificadorBeneficiario text,
+    ADD COLUMN sNomeEmpresa text,
+    ADD COLUMN sNumeroTelefone text,
+    ADD COLUMN sNomeTitular text,
+    ADD COLUMN sNumeroConselho text,
+    ADD COLUMN sUFConselhoSigla text,
+    ADD COLUMN sCodigoCBOSProfExec text,
+    ADD COLUMN cQuantidadeTotalUS numeric(18,2),
+    ADD COLUMN cTotalFranquiaCopart numeric(18,2),
+    ADD COLUMN cValorTotalProcedimentos numeric(18,2),
+    ADD COLUMN cValorTotal_Diarias numeric(18,2),
+    ADD COLUMN cValorTotal_Taxas numeric(18,2),
+    ADD COLUMN cValorTotal_Materiais numeric(18,2),
+    ADD COLUMN cValorTotal_Medicamentos numeric(18,2),
+    ADD COLUMN cValorTotal_Gases numeric(18,2),
+    ADD COLUMN cValorTotal_OutrasDespesas numeric(18,2),
+    ADD COLUMN dDataTerminoTrat timestamp,
+    ADD COLUMN sTipoAtendimento text,
+    ADD COLUMN sTipoFaturamento text,
+    ADD COLUMN mObservacao text;
+ALTER TABLE GUIA_GOPC_GuiaOdontologia_Procedimentos
+    ADD COLUMN sCodigoProcedimento text,
+    ADD COLUMN sTipoTabela text,
+    ADD COLUMN sTipoDenteRegiao text,
+    ADD COLUMN sDenteRegiao text,
+    ADD COLUMN sFace text;
+ALTER TABLE GUIA_GOOD_GuiaOdontologia_OutrasDespesas
+    ADD COLUMN sCodigoOutraDespesa text,
+    ADD COLUMN sTipoTabelaOutraDespesa text,
+    ADD COLUMN sDescricaoOutraDespesa text,
+    ADD COLUMN cPercentualRedAcresc numeric(18,2),
+    ADD COLUMN cValorUnitario numeric(18,2),
+    ADD COLUMN dHoraInicial timestamp,
+    ADD COLUMN dHoraFinal timestamp;

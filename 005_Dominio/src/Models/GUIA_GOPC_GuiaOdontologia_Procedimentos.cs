@@ -13,6 +13,11 @@ namespace Dominio.Models
         public int iControleGO { get; set; }
         public int? iQuantidade { get; set; }
         public string sDescricaoProcedimento { get; set; }
+        public string sCodigoProcedimento { get; set; }
+        public string sTipoTabela { get; set; }
+        public string sTipoDenteRegiao { get; set; }
+        public string sDenteRegiao { get; set; }
+        public string sFace { get; set; }
 
         public virtual GUIA_GO_GuiaOdontologia GUIA_GO_GuiaOdontologia { get; set; }
 

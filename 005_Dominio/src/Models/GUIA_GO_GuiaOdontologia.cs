@@ -45,6 +45,32 @@ namespace Dominio.Models
         // Not columns: kept in memory by the screens and business code only.
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public bool SelecionadoLote { get; set; }
+        public string sNumeroGuiaOperadora { get; set; }
+        public string sNumeroGuiaPrincipal { get; set; }
+        public DateTime? dDataAutorizacao { get; set; }
+        public string sSenhaAutorizacao { get; set; }
+        public DateTime? dDataValidadeSenha { get; set; }
+        public DateTime? dValidadeCarteira { get; set; }
+        public string mIdentificadorBeneficiario { get; set; }
+        public string sNomeEmpresa { get; set; }
+        public string sNumeroTelefone { get; set; }
+        public string sNomeTitular { get; set; }
+        public string sNumeroConselho { get; set; }
+        public string sUFConselhoSigla { get; set; }
+        public string sCodigoCBOSProfExec { get; set; }
+        public decimal? cQuantidadeTotalUS { get; set; }
+        public decimal? cTotalFranquiaCopart { get; set; }
+        public decimal? cValorTotalProcedimentos { get; set; }
+        public decimal? cValorTotal_Diarias { get; set; }
+        public decimal? cValorTotal_Taxas { get; set; }
+        public decimal? cValorTotal_Materiais { get; set; }
+        public decimal? cValorTotal_Medicamentos { get; set; }
+        public decimal? cValorTotal_Gases { get; set; }
+        public decimal? cValorTotal_OutrasDespesas { get; set; }
+        public DateTime? dDataTerminoTrat { get; set; }
+        public string sTipoAtendimento { get; set; }
+        public string sTipoFaturamento { get; set; }
+        public string mObservacao { get; set; }
 
         public virtual ICollection<GUIA_GOOD_GuiaOdontologia_OutrasDespesas> GUIA_GOOD_GuiaOdontologia_OutrasDespesas { get; set; }
         public virtual ICollection<GUIA_GOPC_GuiaOdontologia_Procedimentos> GUIA_GOPC_GuiaOdontologia_Procedimentos { get; set; }

@@ -236,7 +236,6 @@ namespace APCONTA_.Forms
         [Method(EnumButtonRibbonEvent.CADASTRO_GUIA_ODONTO)]
         public void btnGuiaOdontologia_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
 
@@ -249,6 +248,7 @@ namespace APCONTA_.Forms
                     case VersaoTISS.TISS_2_02_03:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_2_02_03), typeof(GUIA_GO_GuiaOdontologia), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_2_02_03)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals"), false);
                         break;
+#if TELAS_COMPLETAS
                     case VersaoTISS.TISS_3_01_00:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_3_01_00), typeof(GUIA_GO_GuiaOdontologia_TISS_3_02_00), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_3_01_00)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals", _Globais._sVersaoTISS, "sVersaoTISS", "Equals"), false);
                         break;
@@ -262,10 +262,9 @@ namespace APCONTA_.Forms
                     default:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_3_01_00), typeof(GUIA_GO_GuiaOdontologia_TISS_3_02_00), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_3_01_00)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals", _Globais._sVersaoTISS, "sVersaoTISS", "Equals"), false);
                         break;
+#endif
                 }
             });
-
-#endif
         }
 
 

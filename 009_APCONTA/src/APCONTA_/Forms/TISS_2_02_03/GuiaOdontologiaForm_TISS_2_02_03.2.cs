@@ -262,7 +262,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                         // base call.
                         this.bindingSourceMestre = _guiaOdontologia;
 
-                        base.btnGravarMaster_ItemClick(sender, e);
+                        base.btnGravar_ItemClick(sender, e);
                         // After saving, the form goes back to the main tab in search mode.
                         SetDefaultsTabPages();
                         DefinirItensVisualizacao(Utils.Enuns.DefineItensHabilitados.PESQUISAR);

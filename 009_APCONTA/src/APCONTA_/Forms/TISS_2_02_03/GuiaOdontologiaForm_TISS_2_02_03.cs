@@ -301,7 +301,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                     this.Text = APCONTA_.Utils.RI._RI.Mensagem("MSG06", this.Text, _GuiaOdontologia.sNumeroGuiaPrestador, _GuiaOdontologia.sNomeBeneficiario);
 
                     //DEfine os itens visiveis e invisiveis do menu ao visualizar ou instanciar a guia
-                    DefinirItensVisualizacao(Enuns.DefineItensHabilitados.PESQUISAR);
+                    DefinirItensVisualizacao(Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                 }
 
                 //Configura todos os aspectos dos comportamentos visuais da tela

@@ -1,0 +1,177 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+
+using Dominio.Models;
+
+using Xunit;
+
+namespace APCONTA.Odonto.Tests
+{
+    /// <summary>
+    /// The Guia de Odontologia (2.02.03 and 3.01.00) on the shared database of db/create.sh, through the form's own
+    /// Gravar handler, with a prestador/operadora of the test's own logged in (as after the login); message boxes are
+    /// answered by <see cref="Caixas"/>.
+    /// </summary>
+    [Collection("sessao")]
+    public class GuiaOdontologia_2_02_03_Tests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao(Dominio.Utils.VersaoTISS.TISS_2_02_03);
+
+        public void Dispose()
+        {
+            sessao.Apagar("GUIA_GOPC_GuiaOdontologia_Procedimentos", "GUIA_GO_GuiaOdontologia");
+            sessao.Dispose();
+        }
+
+        private APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03 NovaGuia()
+        {
+            var form = new APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03();
+            form.Show();
+            // the user opens each tab page before typing into it (its editors show, and push to the guia, from then on)
+            var abas = Sessao.Campo<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabPrincipal");
+            Sessao.Preencher(form, "sNumeroGuiaPrestadorTextEdit", sessao.Marca);
+            abas.SelectedTabPageIndex = 2;
+            Sessao.Preencher(form, "sNomeProfissionalExecutante", "DENT " + sessao.Marca);
+            abas.SelectedTabPageIndex = 3;
+            Sessao.Preencher(form, "sTipoAtendimento", "1");
+            abas.SelectedTabPageIndex = 1;
+            Sessao.Preencher(form, "bNumeroCarteira", "C" + sessao.Marca);
+            return form;
+        }
+
+        [Fact]
+        public void Guia_com_dois_procedimentos_grava_e_imprime()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                Sessao.Preencher(form, "sNomeBeneficiarioTextEdit", "BEN " + sessao.Marca);
+                var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
+                foreach (var codigo in new[] { "81000030", "85100196" })
+                    procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sTipoTabela = "98", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo, dDataRealizacao = DateTime.Today, iQuantidade = 1, cValor = 50, sTipoDenteRegiao = "Dente", sDenteRegiao = "11" });
+
+                form.btnGravar_ItemClick(null, null);
+
+                var bp = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BPGuiaOdontologia_TISS_2_02_03>();
+                var gravada = bp.FindWithRelationship(g => g.iControlePRT == sessao.Prestador.iControlePRT, g => g.GUIA_GOPC_GuiaOdontologia_Procedimentos);
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal("BEN " + sessao.Marca, gravada.sNomeBeneficiario);
+                Assert.Equal(sessao.Operadora.sCodFontePagadora, gravada.sRegistroANS);
+                Assert.Equal(new[] { "81000030", "85100196" }, gravada.GUIA_GOPC_GuiaOdontologia_Procedimentos.Select(p => p.sCodigoProcedimento).OrderBy(c => c));
+                Assert.Equal(100m, gravada.cValorTotal_Geral);
+
+                // the report the DTO names (BindRelatorioGuia), as the form's print button opens it
+                using (var preview = new Form())
+                {
+                    var relatorio = new APCONTA_.Forms.TISS_2_02_03.Relatorios.RGuiaOdontologia_TISS_2_02_03(gravada, preview, "Guia de Odontologia");
+                    string texto = string.Join("\n", relatorio.GetDocumentLines());
+                    Assert.Contains("BEN " + sessao.Marca, texto);
+                    Assert.Contains("85100196", texto);
+                }
+            }
+        }
+
+        [Fact]
+        public void Beneficiario_vazio_nao_grava_e_avisa()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                Sessao.Campo<BindingSource>(form, "bsProcedimentos").Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sCodigoProcedimento = "81000030", dDataRealizacao = DateTime.Today, iQuantidade = 1 });
+
+                form.btnGravar_ItemClick(null, null);
+                Application.DoEvents();
+
+                Assert.Contains(_RI.Mensagem("MSG02"), caixas.Textos);
+                Assert.Empty(BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BPGuiaOdontologia_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+            }
+        }
+    }
+
+    /// <summary>
+    /// A prestador and operadora of the test's own (unique values) on the given TISS version, logged in through
+    /// _Globais as the login does; the rows the test made are deleted at the end.
+    /// </summary>
+    internal sealed class Sessao : IDisposable
+    {
+        public readonly string Marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+        public readonly TSW_OPR_Operadoras Operadora;
+        public readonly TSW_PRT_Prestadores Prestador;
+
+        public Sessao(Dominio.Utils.VersaoTISS versao)
+        {
+            Operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = Marca.Substring(0, 6), sNomeOperadora = "OPR " + Marca, sNumeroDocumento = Marca };
+            BPMasterManter.Using<BPOperadora>().Insert(Operadora);
+            Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = Marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca, sCodigoCNES = "1234567" };
+            BPMasterManter.Using<BPPrestador>().Insert(Prestador);
+            _Globais.OperadoraAtual = Operadora;
+            _Globais.PrestadorLogado = Prestador;
+            _Globais.VersaoTiss = versao;
+        }
+
+        /// <summary>Deletes the prestador's guias of table guias and their rows in child (by key, parameters).</summary>
+        public void Apagar(string filhos, string guias)
+        {
+            using (var conexao = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=apconta;Username=apconta;Password=apconta"))
+            {
+                conexao.Open();
+                foreach (var sql in new[] { "delete from " + filhos + " where iControleGO in (select iControleGO from " + guias + " where iControlePRT = @prt)", "delete from " + guias + " where iControlePRT = @prt" })
+                    using (var comando = new Npgsql.NpgsqlCommand(sql, conexao))
+                    {
+                        comando.Parameters.AddWithValue("prt", Prestador.iControlePRT);
+                        comando.ExecuteNonQuery();
+                    }
+            }
+        }
+
+        public void Dispose()
+        {
+            BPMasterManter.Using<BPPrestador>().Delete(Prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(Operadora);
+        }
+
+        internal static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Types a value into an editor of the screen (the editor's name in a failure).</summary>
+        internal static void Preencher(object form, string nome, object valor)
+        {
+            try { Campo<DevExpress.XtraEditors.BaseEdit>(form, nome).EditValue = valor; }
+            catch (Exception ex) { throw new InvalidOperationException(nome + ": " + ex.Message, ex); }
+        }
+    }
+
+    /// <summary>Closes the message boxes shown while it lives (answering OK), keeping their texts.</summary>
+    internal sealed class Caixas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+
+        public readonly System.Collections.Generic.List<string> Textos = new System.Collections.Generic.List<string>();
+
+        public Caixas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
