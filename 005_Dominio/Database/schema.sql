@@ -1933,3 +1933,7 @@ ALTER TABLE GUIA_GOOD_GuiaOdontologia_OutrasDespesas
     ADD COLUMN cValorUnitario numeric(18,2),
     ADD COLUMN dHoraInicial timestamp,
     ADD COLUMN dHoraFinal timestamp;
+
+-- odonto (issue 16 job 3, Guia de Odontologia 3.01.00): the beneficiary's nome social the form binds (as the Guia de
+-- Consulta 3.x holds it).
+ALTER TABLE GUIA_GO_GuiaOdontologia_TISS_3_02_00 ADD COLUMN sNomeSocial text;

@@ -94,6 +94,88 @@ namespace APCONTA.Odonto.Tests
         }
     }
 
+    [Collection("sessao")]
+    public class GuiaOdontologia_3_01_00_Tests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao(Dominio.Utils.VersaoTISS.TISS_3_02_00);
+
+        public GuiaOdontologia_3_01_00_Tests()
+        {
+            // the procedure tables the login loads for a 3.x operadora
+            _Globais.ProcedimentosTUSS = FENTETIA.Fendarix.TISS_3_02_00.Dominios.Procedimento.GetLista();
+            _Globais.Procedimentos_Tabelas_TUSS = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPProcedimentos_TUSS_TISS_3_01_00>().List();
+        }
+
+        public void Dispose()
+        {
+            sessao.Apagar("GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00", "GUIA_GO_GuiaOdontologia_TISS_3_02_00");
+            sessao.Dispose();
+        }
+
+        private APCONTA_.Forms.TISS_3_01_00.GuiaOdontologiaForm_TISS_3_01_00 NovaGuia()
+        {
+            var form = new APCONTA_.Forms.TISS_3_01_00.GuiaOdontologiaForm_TISS_3_01_00();
+            form.Show();
+            Sessao.Preencher(form, "sNumeroGuiaPrestador", "7" + sessao.Marca.GetHashCode().ToString("X"));
+            Sessao.Preencher(form, "sPlanoBeneficiario", "PLANO");
+            Sessao.Preencher(form, "sNomeBeneficiario", "BEN " + sessao.Marca);
+            Sessao.Preencher(form, "sAtendimentoRN", "N");
+            Sessao.Preencher(form, "sCROProfissionalExec_Primeiro", "12345");
+            Sessao.Preencher(form, "sUFProfissionalExec_Primeiro", "35");
+            Sessao.Preencher(form, "sCBOSProfissionalExec_Segundo", "223208");
+            Sessao.Preencher(form, "sTipoFaturamento", "4");
+            Sessao.Preencher(form, "sTipoAtendimento", "1");
+            var procedimentos = Sessao.Campo<BindingSource>(form, "bsGuiaOdontologia_Procedimentos");
+            foreach (var codigo in new[] { "81000030", "85100196" })
+                procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00 { sCodTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo, dDataRealizacao = DateTime.Today, iQuantidade = 1, cValorProcedimento = 50, sTipoDenteRegiao = "CodDente", sDenteRegiao = "11" });
+            return form;
+        }
+
+        [Fact]
+        public void Guia_com_dois_procedimentos_grava_e_imprime()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                Sessao.Preencher(form, "sNumeroCarteira", "C" + sessao.Marca);
+
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaOdontologia_TISS_3_01_00>().FindWithRelationship(g => g.iControlePRT == sessao.Prestador.iControlePRT, g => g.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00);
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal("BEN " + sessao.Marca, gravada.sNomeBeneficiario);
+                Assert.Equal("3_02_00", gravada.sVersaoTISS);
+                Assert.Equal(new[] { "81000030", "85100196" }, gravada.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00.Select(p => p.sCodigoProcedimento).OrderBy(c => c));
+                Assert.Equal(100m, gravada.cValorTotalProcedimentos);
+
+                // the report the DTO names for a 3.x version up to 3.05.00 (BindRelatorioGuia)
+                using (var preview = new Form())
+                {
+                    Assert.Equal(typeof(APCONTA_.Forms.TISS_3_01_00.Relatorios.RGuiaOdontologia_TISS_3_01_00), APCONTA_.DTO.GuiaOdontologia_DTO_TISS_3_01_00.BindRelatorioGuia);
+                    var relatorio = new APCONTA_.Forms.TISS_3_01_00.Relatorios.RGuiaOdontologia_TISS_3_01_00(gravada, preview, "Guia de Odontologia");
+                    string texto = string.Join("\n", relatorio.GetDocumentLines());
+                    Application.DoEvents();
+                    Assert.True(texto.Contains("BEN " + sessao.Marca), string.Join(" | ", caixas.Textos));
+                    Assert.Contains("85100196", texto);
+                }
+            }
+        }
+
+        [Fact]
+        public void Carteira_vazia_nao_grava_e_avisa()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                form.btnGravar_ItemClick(null, null);
+                Application.DoEvents();
+
+                Assert.Contains(_RI.Mensagem("MSG02"), caixas.Textos);
+                Assert.Empty(BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaOdontologia_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+            }
+        }
+    }
+
     /// <summary>
     /// A prestador and operadora of the test's own (unique values) on the given TISS version, logged in through
     /// _Globais as the login does; the rows the test made are deleted at the end.

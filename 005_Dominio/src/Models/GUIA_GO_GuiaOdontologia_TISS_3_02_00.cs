@@ -62,6 +62,7 @@ namespace Dominio.Models
         // Not columns: kept in memory by the screens and business code only.
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public bool SelecionadoLote { get; set; }
+        public string sNomeSocial { get; set; }
 
         public virtual ICollection<GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00> GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00 { get; set; }
         public virtual ICollection<GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00> GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00 { get; set; }

@@ -276,10 +276,10 @@ namespace Dominio.Repositorio
         {
             try
             {
-                db.Set<T>().Attach(entity);
-                // Loads every row of the set into memory and compares each by reference with the
-                // given instance.
-                return db.Set<T>().AsEnumerable().Any(t => t == entity);
+                // Looked up by its key, not attached: attaching the graph fails when it holds two new
+                // children (key 0 each), such as a new guia's procedures.
+                var chave = ((System.Data.Entity.Infrastructure.IObjectContextAdapter)db).ObjectContext.CreateObjectSet<T>().EntitySet.ElementType.KeyMembers;
+                return db.Set<T>().Find(chave.Select(k => typeof(T).GetProperty(k.Name).GetValue(entity, null)).ToArray()) != null;
             }
             catch (Entity.Validation.DbEntityValidationException e)
             {

@@ -248,7 +248,6 @@ namespace APCONTA_.Forms
                     case VersaoTISS.TISS_2_02_03:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_2_02_03), typeof(GUIA_GO_GuiaOdontologia), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_2_02_03)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals"), false);
                         break;
-#if TELAS_COMPLETAS
                     case VersaoTISS.TISS_3_01_00:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_3_01_00), typeof(GUIA_GO_GuiaOdontologia_TISS_3_02_00), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_3_01_00)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals", _Globais._sVersaoTISS, "sVersaoTISS", "Equals"), false);
                         break;
@@ -262,7 +261,6 @@ namespace APCONTA_.Forms
                     default:
                         _RI.AddTabPage(new MasterPesquisaForm(typeof(GuiaOdontologia_DTO_TISS_3_01_00), typeof(GUIA_GO_GuiaOdontologia_TISS_3_02_00), Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaOdontologia_DTO_TISS_3_01_00)), false, true, _Globais.PrestadorLogado.iControlePRT.ToString(), "iControlePRT", "Equals", _Globais._sVersaoTISS, "sVersaoTISS", "Equals"), false);
                         break;
-#endif
                 }
             });
         }

@@ -11,4 +11,3 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("APCONTA.Telas3.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Telas4.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Envio.Tests")]
-[assembly: InternalsVisibleTo("APCONTA.Odonto.Tests")]

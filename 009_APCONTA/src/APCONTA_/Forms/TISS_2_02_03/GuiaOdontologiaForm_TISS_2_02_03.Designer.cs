@@ -323,7 +323,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
             // tab 0: Procedimentos Executados
             this.layoutControlGroup2.Text = "Procedimentos Executados";
-            Item(this.layoutControlGroup2, this.layoutControlItem1, "", this.gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl, 10, 150, 1100, 300);
+            Item(this.layoutControlGroup2, this.layoutControlItem1, "", this.gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl, 10, 150, 1100, 270);
             this.layoutControlItem1.TextVisible = false;
             this.gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl.Name = "gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl";
             this.gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl.DataSource = this.bsProcedimentos;
@@ -391,14 +391,14 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
             // tab 1: Beneficiário
             this.layoutControlGroup3.Text = "Beneficiário";
-            Item(this.layoutControlGroup3, this.layoutControlItem2, "8 - Número da Carteira", this.bNumeroCarteira, 10, 150, 200);
-            Item(this.layoutControlGroup3, this.layoutControlItem4, "9 - Plano", this.sNomePlanoButtonEdit, 220, 150, 300);
-            Item(this.layoutControlGroup3, this.layoutControlItem5, "10 - Validade da Carteira", this.dValidadeCarteiraDateEdit, 530, 150, 150);
-            Item(this.layoutControlGroup3, this.layoutControlItem6, "11 - Nome", this.sNomeBeneficiarioTextEdit, 10, 194, 400);
-            Item(this.layoutControlGroup3, this.layoutControlItem7, "12 - Cartão Nacional de Saúde", this.sNumeroCNSTextEdit, 420, 194, 200);
-            Item(this.layoutControlGroup3, this.layoutControlItem8, "13 - Nome do Titular", this.sNomeTitularTextEdit, 10, 238, 400);
-            Item(this.layoutControlGroup3, this.layoutControlItem9, "14 - Empresa", this.sNomeEmpresaTextEdit, 420, 238, 250);
-            Item(this.layoutControlGroup3, this.layoutControlItem11, "15 - Telefone", this.sNumeroTelefoneTextEdit, 680, 238, 150);
+            Item(this.layoutControlGroup3, this.layoutControlItem2, "8 - Número da Carteira", this.bNumeroCarteira, 10, 180, 200);
+            Item(this.layoutControlGroup3, this.layoutControlItem4, "9 - Plano", this.sNomePlanoButtonEdit, 220, 180, 300);
+            Item(this.layoutControlGroup3, this.layoutControlItem5, "10 - Validade da Carteira", this.dValidadeCarteiraDateEdit, 530, 180, 150);
+            Item(this.layoutControlGroup3, this.layoutControlItem6, "11 - Nome", this.sNomeBeneficiarioTextEdit, 10, 224, 400);
+            Item(this.layoutControlGroup3, this.layoutControlItem7, "12 - Cartão Nacional de Saúde", this.sNumeroCNSTextEdit, 420, 224, 200);
+            Item(this.layoutControlGroup3, this.layoutControlItem8, "13 - Nome do Titular", this.sNomeTitularTextEdit, 10, 268, 400);
+            Item(this.layoutControlGroup3, this.layoutControlItem9, "14 - Empresa", this.sNomeEmpresaTextEdit, 420, 268, 250);
+            Item(this.layoutControlGroup3, this.layoutControlItem11, "15 - Telefone", this.sNumeroTelefoneTextEdit, 680, 268, 150);
             this.bNumeroCarteira.Name = "bNumeroCarteira";
             this.bNumeroCarteira.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bNumeroCarteira_ButtonClick);
             this.bNumeroCarteira.Leave += new System.EventHandler(this.bNumeroCarteira_Leave);
@@ -415,16 +415,16 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
             // tab 2: Contratado and Profissional Executante
             this.layoutControlGroup4.Text = "Contratado / Profissional Executante";
-            Item(this.layoutControlGroup4, this.layoutControlItem12, "16 - Tipo de Documento", this.sTipoDocumento, 10, 150, 120);
-            Item(this.layoutControlGroup4, this.layoutControlItem24, "17 - Código na Operadora / CNPJ / CPF", this.sCodPrestadorNaOperadora, 140, 150, 220);
-            Item(this.layoutControlGroup4, this.layoutControlItem26, "18 - Nome do Contratado", this.sNomeContratadoExecutante, 370, 150, 350);
-            Item(this.layoutControlGroup4, this.layoutControlItem27, "19 - Código CNES", this.sCodCNES, 730, 150, 120);
-            Item(this.layoutControlGroup4, this.layoutControlItem28, "20 - Número no CRO", this.sNumeroConselhoTextEdit, 10, 194, 200);
-            Item(this.layoutControlGroup4, this.layoutControlItem3, "21 - UF", this.sUFConselhoSiglaComboBoxEdit, 220, 194, 60);
-            Item(this.layoutControlGroup4, this.layoutControlItem25, "22 - Nome do Profissional Executante", this.sNomeProfissionalExecutante, 10, 238, 350);
-            Item(this.layoutControlGroup4, this.layoutControlItem29, "23 - Número no CRO", this.sNumeroConselhoProfTextEdit, 370, 238, 150);
-            Item(this.layoutControlGroup4, this.layoutControlItem30, "24 - UF", this.sUFConselhoSiglaProfComboBoxEdit, 530, 238, 60);
-            Item(this.layoutControlGroup4, this.layoutControlItem15, "25 - Código CBO S", this.sCBOSProfComboBoxEdit, 600, 238, 250);
+            Item(this.layoutControlGroup4, this.layoutControlItem12, "16 - Tipo de Documento", this.sTipoDocumento, 10, 180, 120);
+            Item(this.layoutControlGroup4, this.layoutControlItem24, "17 - Código na Operadora / CNPJ / CPF", this.sCodPrestadorNaOperadora, 140, 180, 220);
+            Item(this.layoutControlGroup4, this.layoutControlItem26, "18 - Nome do Contratado", this.sNomeContratadoExecutante, 370, 180, 350);
+            Item(this.layoutControlGroup4, this.layoutControlItem27, "19 - Código CNES", this.sCodCNES, 730, 180, 120);
+            Item(this.layoutControlGroup4, this.layoutControlItem28, "20 - Número no CRO", this.sNumeroConselhoTextEdit, 10, 224, 200);
+            Item(this.layoutControlGroup4, this.layoutControlItem3, "21 - UF", this.sUFConselhoSiglaComboBoxEdit, 220, 224, 60);
+            Item(this.layoutControlGroup4, this.layoutControlItem25, "22 - Nome do Profissional Executante", this.sNomeProfissionalExecutante, 10, 268, 350);
+            Item(this.layoutControlGroup4, this.layoutControlItem29, "23 - Número no CRO", this.sNumeroConselhoProfTextEdit, 370, 268, 150);
+            Item(this.layoutControlGroup4, this.layoutControlItem30, "24 - UF", this.sUFConselhoSiglaProfComboBoxEdit, 530, 268, 60);
+            Item(this.layoutControlGroup4, this.layoutControlItem15, "25 - Código CBO S", this.sCBOSProfComboBoxEdit, 600, 268, 250);
             this.sTipoDocumento.Properties.ReadOnly = true;
             this.sCodPrestadorNaOperadora.Properties.ReadOnly = true;
             this.sNomeContratadoExecutante.Properties.ReadOnly = true;
@@ -474,10 +474,10 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
             // tab 3: Atendimento
             this.layoutControlGroup5.Text = "Atendimento";
-            Item(this.layoutControlGroup5, this.layoutControlItem10, "26 - Tipo de Atendimento", this.sTipoAtendimento, 10, 150, 250);
-            Item(this.layoutControlGroup5, this.layoutControlItem33, "27 - Tipo de Faturamento", this.sTipoFaturamento, 270, 150, 150);
-            Item(this.layoutControlGroup5, this.layoutControlItem32, "28 - Data de Término do Tratamento", this.dDataTerminoTratDateEdit, 430, 150, 200);
-            Item(this.layoutControlGroup5, this.layoutControlItem34, "29 - Observação", this.memoEdit2, 10, 194, 820, 80);
+            Item(this.layoutControlGroup5, this.layoutControlItem10, "26 - Tipo de Atendimento", this.sTipoAtendimento, 10, 180, 250);
+            Item(this.layoutControlGroup5, this.layoutControlItem33, "27 - Tipo de Faturamento", this.sTipoFaturamento, 270, 180, 150);
+            Item(this.layoutControlGroup5, this.layoutControlItem32, "28 - Data de Término do Tratamento", this.dDataTerminoTratDateEdit, 430, 180, 200);
+            Item(this.layoutControlGroup5, this.layoutControlItem34, "29 - Observação", this.memoEdit2, 10, 224, 820, 80);
             Lookup(this.sTipoAtendimento.Properties, this.gridView3, this.DM_TipoAtendimento, "sCodigoTipoAtendimentoOdonto", "sDescricaoTipoAtendimentoOdonto",
                 this.coliTipoAtendimentoOdonto1, this.colsDescAtendimentoOdonto1);
             Column(this.coliTipoAtendimentoOdonto1, "Código", "sCodigoTipoAtendimentoOdonto", 0);
@@ -491,7 +491,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
             // tab 4: Outras Despesas
             this.layoutControlGroup6.Text = "Outras Despesas";
-            Item(this.layoutControlGroup6, this.layoutControlItem31, "", this.gUIA_GO_GuiaOdontologia_OutrasDespesasGridControl, 10, 150, 1100, 300);
+            Item(this.layoutControlGroup6, this.layoutControlItem31, "", this.gUIA_GO_GuiaOdontologia_OutrasDespesasGridControl, 10, 150, 1100, 270);
             this.layoutControlItem31.TextVisible = false;
             this.gUIA_GO_GuiaOdontologia_OutrasDespesasGridControl.Name = "gUIA_GO_GuiaOdontologia_OutrasDespesasGridControl";
             this.gUIA_GO_GuiaOdontologia_OutrasDespesasGridControl.DataSource = this.bsOutrasDespesas;
@@ -552,13 +552,13 @@ namespace APCONTA_.Forms.TISS_2_02_03
             Item(this.layoutControlGroup8, this.layoutControlItem36, "Total Franquia/Copart.", this.cTotalFranquiaCopartTextEdit, 170, 480, 150);
             Item(this.layoutControlGroup8, this.layoutControlItem37, "Total Procedimentos", this.cValorTotalProcedimentosTextEdit, 330, 480, 150);
             this.layoutControlGroup9.Text = "Totais das Despesas";
-            Item(this.layoutControlGroup9, this.layoutControlItem38, "Gases Medicinais", this.cValorTotal_GasesTextEdit, 10, 524, 120);
-            Item(this.layoutControlGroup9, this.layoutControlItem39, "Medicamentos", this.cValorTotal_MedicamentosTextEdit, 140, 524, 120);
-            Item(this.layoutControlGroup9, this.layoutControlItem41, "Materiais", this.cValorTotal_MateriaisTextEdit, 270, 524, 120);
-            Item(this.layoutControlGroup9, this.layoutControlItem42, "Taxas Diversas", this.cValorTotal_TaxasTextEdit, 400, 524, 120);
-            Item(this.layoutControlGroup9, this.layoutControlItem43, "Diárias", this.cValorTotal_DiariasTextEdit, 530, 524, 120);
-            Item(this.layoutControlGroup9, this.layoutControlItem44, "Total Outras Despesas", this.cValorTotal_OutrasDespesasTextEdit, 660, 524, 140);
-            Item(this.layoutControlGroup9, this.layoutControlItem45, "Total Geral", this.cValorTotal_GeralTextEdit, 810, 524, 140);
+            Item(this.layoutControlGroup9, this.layoutControlItem38, "Gases Medicinais", this.cValorTotal_GasesTextEdit, 10, 550, 120);
+            Item(this.layoutControlGroup9, this.layoutControlItem39, "Medicamentos", this.cValorTotal_MedicamentosTextEdit, 140, 550, 120);
+            Item(this.layoutControlGroup9, this.layoutControlItem41, "Materiais", this.cValorTotal_MateriaisTextEdit, 270, 550, 120);
+            Item(this.layoutControlGroup9, this.layoutControlItem42, "Taxas Diversas", this.cValorTotal_TaxasTextEdit, 400, 550, 120);
+            Item(this.layoutControlGroup9, this.layoutControlItem43, "Diárias", this.cValorTotal_DiariasTextEdit, 530, 550, 120);
+            Item(this.layoutControlGroup9, this.layoutControlItem44, "Total Outras Despesas", this.cValorTotal_OutrasDespesasTextEdit, 660, 550, 140);
+            Item(this.layoutControlGroup9, this.layoutControlItem45, "Total Geral", this.cValorTotal_GeralTextEdit, 810, 550, 140);
             this.cQuantidadeTotalUSTextEdit.Properties.ReadOnly = true;
             Bind(this.cQuantidadeTotalUSTextEdit, "cQuantidadeTotalUS");
             this.cTotalFranquiaCopartTextEdit.Properties.ReadOnly = true;

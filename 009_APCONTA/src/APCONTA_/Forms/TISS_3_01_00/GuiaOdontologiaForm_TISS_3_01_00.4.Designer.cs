@@ -1,5 +1,3 @@
-using APCONTAComponentesXtraSis;
-using CAMPOSMODELO;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using DevExpress.XtraEditors.Repository;

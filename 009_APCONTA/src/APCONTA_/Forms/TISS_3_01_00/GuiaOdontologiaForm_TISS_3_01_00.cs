@@ -3,25 +3,16 @@ using APCONTA_.Utils;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 using DevExpress.XtraEditors;
-using Dominio.Interfaces;
 using Dominio.Models;
 using DevExpress.XtraLayout;
-using msLibV3;
-using APCONTA_.Utils.ModernUI;
-using Dominio.Models.Validations;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Dominio.Models.UnityOfWork;
-using APCONTA_.BPZensato;
-using Dominio.ExportarDocumentos;
 using static System.String;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
-using APCONTA_.Forms.FluxoPadraoImportarAtendimentos;
 using DevExpress;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using APCONTA_.Forms.TabelaEventSaude;
 using Business;
 
 namespace APCONTA_.Forms.TISS_3_01_00
@@ -137,7 +128,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 // The currency manager is refreshed before the totals are recalculated, so that
                 // bindings to the current item show the changed list.
                 bsGuiaOdontologia_Procedimentos.CurrencyManager.Refresh();
-                TotalizarGuia(Enuns.TipoTotalizacao.Totalizar_Procedimentos);
+                TotalizarGuia(Utils.Enuns.TipoTotalizacao.Totalizar_Procedimentos);
             });
         }
 

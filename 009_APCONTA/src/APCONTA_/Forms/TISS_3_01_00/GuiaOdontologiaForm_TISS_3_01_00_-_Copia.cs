@@ -1,7 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using APCONTA_.Classes;
-using APCONTA_.Topper;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
 

@@ -20,7 +20,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
     /// Prints one dental treatment claim from a binding source that holds a single claim object.
     /// The procedure and tooth lists are printed by subreports.
     /// </summary>
-    public class RGuiaOdontologia_TISS_3_01_00 : Relatorios.XtraMasterRelatorioEntity
+    public class RGuiaOdontologia_TISS_3_01_00 : XtraMasterRelatorioEntity
     {
         private IContainer components;
         private DetailBand Detail;
