@@ -63,6 +63,7 @@ namespace APCONTA.Odonto.Tests
                 Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
                 Assert.Equal("BEN " + sessao.Marca, gravada.sNomeBeneficiario);
                 Assert.Equal(sessao.Operadora.sCodFontePagadora, gravada.sRegistroANS);
+                Assert.Equal(sessao.Prestador.sNomeContratado, gravada.sNomeContratado);
                 Assert.Equal(new[] { "81000030", "85100196" }, gravada.GUIA_GOPC_GuiaOdontologia_Procedimentos.Select(p => p.sCodigoProcedimento).OrderBy(c => c));
                 Assert.Equal(100m, gravada.cValorTotal_Geral);
 

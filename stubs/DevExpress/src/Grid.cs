@@ -1038,12 +1038,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             var cc = dc as DataGridViewComboBoxColumn;
             if (cc != null && look != null)
             {
-                var items = new List<KeyValuePair<object, string>>();
-                foreach (object r in look.GetRows()) items.Add(new KeyValuePair<object, string>(ListHelper.GetValue(r, look.ValueMember), Convert.ToString(ListHelper.GetValue(r, look.DisplayMember))));
+                Func<List<KeyValuePair<object, string>>> items = () => look.GetRows().Cast<object>().Select(r => new KeyValuePair<object, string>(ListHelper.GetValue(r, look.ValueMember), Convert.ToString(ListHelper.GetValue(r, look.DisplayMember)))).ToList();
                 cc.ValueType = typeof(object);
-                cc.DataSource = items;
+                cc.DataSource = items();
                 cc.ValueMember = "Key";
                 cc.DisplayMember = "Value";
+                // rows the lookup gets after the grid is built (a form's lists load after InitializeComponent) show too
+                var lista = look.GetRows() as IBindingList;
+                if (lista != null) lista.ListChanged += (s, e) => { if (g.Columns.Contains(cc)) cc.DataSource = items(); };
             }
             else if (cc != null && combo != null)
             {

@@ -415,10 +415,11 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
             // tab 2: Contratado and Profissional Executante
             this.layoutControlGroup4.Text = "Contratado / Profissional Executante";
-            Item(this.layoutControlGroup4, this.layoutControlItem12, "16 - Tipo de Documento", this.sTipoDocumento, 10, 180, 120);
-            Item(this.layoutControlGroup4, this.layoutControlItem24, "17 - Código na Operadora / CNPJ / CPF", this.sCodPrestadorNaOperadora, 140, 180, 220);
-            Item(this.layoutControlGroup4, this.layoutControlItem26, "18 - Nome do Contratado", this.sNomeContratadoExecutante, 370, 180, 350);
-            Item(this.layoutControlGroup4, this.layoutControlItem27, "19 - Código CNES", this.sCodCNES, 730, 180, 120);
+            // the contratado (the logged prestador, filled on Load) stays in sight above the tabs
+            Item(this.layoutControlGroup7, this.layoutControlItem12, "16 - Tipo de Documento", this.sTipoDocumento, 500, 54, 100);
+            Item(this.layoutControlGroup7, this.layoutControlItem24, "17 - Código na Operadora / CNPJ / CPF", this.sCodPrestadorNaOperadora, 610, 54, 200);
+            Item(this.layoutControlGroup7, this.layoutControlItem26, "18 - Nome do Contratado", this.sNomeContratadoExecutante, 820, 54, 250);
+            Item(this.layoutControlGroup7, this.layoutControlItem27, "19 - Código CNES", this.sCodCNES, 1080, 54, 100);
             Item(this.layoutControlGroup4, this.layoutControlItem28, "20 - Número no CRO", this.sNumeroConselhoTextEdit, 10, 224, 200);
             Item(this.layoutControlGroup4, this.layoutControlItem3, "21 - UF", this.sUFConselhoSiglaComboBoxEdit, 220, 224, 60);
             Item(this.layoutControlGroup4, this.layoutControlItem25, "22 - Nome do Profissional Executante", this.sNomeProfissionalExecutante, 10, 268, 350);
