@@ -1092,6 +1092,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
             catch (Exception) { }
             _dirtyRow = e.RowIndex;
+            // a row chosen in a grid lookup closes its popup: the item's Closed, with an editor on the chosen value
+            var grade = col.ColumnEdit as RepositoryItemGridLookUpEdit;
+            if (grade != null && value != null)
+            {
+                var editor = new GridLookUpEdit();
+                editor.Properties.DataSource = grade.DataSource;
+                editor.Properties.ValueMember = grade.ValueMember;
+                editor.Properties.DisplayMember = grade.DisplayMember;
+                editor.EditValue = value;
+                grade.RaiseClosed(editor, new ClosedEventArgs(PopupCloseMode.Normal));
+            }
         }
 
         void OnNewRowNeeded(object sender, DataGridViewRowEventArgs e)

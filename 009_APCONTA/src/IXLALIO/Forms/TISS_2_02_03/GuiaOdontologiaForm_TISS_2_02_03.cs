@@ -304,7 +304,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 if (procedimento_ != null)
                 {
                     if (procedimento_.dDataRealizacao == DateTime.MinValue)
-                        gridViewProcedimentos.SetRowCellValue(gridViewProcedimentos.FocusedRowHandle, "dDataProcedimento", DateTime.Now.ToString(Formatar.Data));
+                        gridViewProcedimentos.SetRowCellValue(gridViewProcedimentos.FocusedRowHandle, "dDataRealizacaoNull", DateTime.Now.ToString(Formatar.Data));
 
                     // A missing or zero/negative quantity defaults to 1. The value is passed as
                     // text and the grid converts it to the column type.
