@@ -232,7 +232,6 @@ namespace APCONTA_.Forms
         [Method(EnumButtonRibbonEvent.CADASTRO_GUIA_ODONTO)]
         public void btnGuiaOdontologia_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
 
@@ -260,8 +259,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-
-#endif
         }
 
 
