@@ -267,7 +267,6 @@ namespace APCONTA_.Forms
             {
                 switch (_Globais.VersaoTiss)
                 {
-#if TELAS_COMPLETAS
                     case VersaoTISS.TISS_2_02_03:
 
                         // This uses the same JSON round-trip from entity to DTO as the
@@ -290,7 +289,6 @@ namespace APCONTA_.Forms
                         _filtroRelatorio.Start<GuiaOdontologia_DTO_TISS_3_01_00>(dataTableRel_TISS_3_01_00);
                         _filtroRelatorio.ShowDialog();
                         break;
-#endif
                 }
             });
         }
