@@ -200,14 +200,20 @@ namespace Dominio.Utils
     }
 
     /// <summary>
-    /// What a recurso of one guia contests: the whole guia or some of its procedures.
+    /// What a recurso of one guia contests: the whole guia or some of its procedures. The description is the code kept
+    /// in the guia's sObjetivoRecurso (ObjetivoRecursoGuia's "GUIA"/"PROCEDIMENTO"), which the recurso screens read
+    /// back with Enum.Parse: the upper-case names stand for the same two values.
     /// </summary>
     public enum TipoRecursoGuia
     {
-        [Description("Guia completa")]
+        [Description("GUIA")]
         Guia = 1,
-        [Description("Procedimentos")]
-        Procedimento = 2
+        [Description("PROCEDIMENTO")]
+        Procedimento = 2,
+        [Description("GUIA")]
+        GUIA = Guia,
+        [Description("PROCEDIMENTO")]
+        PROCEDIMENTO = Procedimento
     }
 
     /// <summary>

@@ -1,7 +1,5 @@
 using APCONTA_.DTO;
-#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
-#endif
 using APCONTA_.DTO.TISS_3_01_00;
 #if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
@@ -419,7 +417,6 @@ namespace APCONTA_.Forms
        
         private void btnRecursoGlosa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // The insurer is matched on both the provider's document number and the ANS
@@ -462,7 +459,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         private void btnSolicitarCancelamentoGuia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

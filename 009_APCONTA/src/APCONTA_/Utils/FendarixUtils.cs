@@ -11,9 +11,7 @@ using Dominio.Models.Partials;
 using APCONTA_.DTO.NOVA_ESTRUTURA._IMPORTACAO_SICLIM;
 using System.Security.Cryptography;
 using System.Linq.Expressions;
-#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
-#endif
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using System.Security.Cryptography.X509Certificates;
 using Dominio.Utils;

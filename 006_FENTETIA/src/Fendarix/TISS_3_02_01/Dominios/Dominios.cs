@@ -44,6 +44,21 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Dominios
         public static List<Dominio> GetLista() { return TabelaTISS.De(TISS_3_02_00.Dominios.TipoGlosa.GetLista()); }
     }
 
+    public class Tabela
+    {
+        public static List<Dominio> GetLista() { return TabelaTISS.De(TISS_3_02_00.Dominios.Tabela.GetLista()); }
+    }
+
+    public class GrauPart
+    {
+        public static List<Dominio> GetLista() { return TabelaTISS.De(TISS_3_02_00.Dominios.GrauPart.GetLista()); }
+    }
+
+    public class ObjetoRecurso
+    {
+        public static List<Dominio> GetLista() { return TabelaTISS.De(TISS_3_02_00.Dominios.ObjetoRecurso.GetLista()); }
+    }
+
     public class StatusCancelamento
     {
         /// <summary>dm_statusCancelamento: what the operadora answers for each guia of a cancelamento.</summary>

@@ -17,7 +17,8 @@ using APCONTA_.Utils;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Base;
 using Dominio.Models;
-using APCONTA_.Components;
+using TipoRecurso = Dominio.Utils.TipoRecurso;
+using TipoRecursoGuia = Dominio.Utils.TipoRecursoGuia;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {

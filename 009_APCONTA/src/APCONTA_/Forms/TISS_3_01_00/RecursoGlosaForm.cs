@@ -23,7 +23,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
     using Demonstrativo;
     using Demonstrativo.Report;
-    using Utilitarios;
 
     using Dominio.Models;
     using Dominio.Utils.Extensoes;

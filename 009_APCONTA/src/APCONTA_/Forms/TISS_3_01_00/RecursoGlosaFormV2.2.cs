@@ -1,6 +1,5 @@
 using APCONTA_.Utils;
 using Dominio;
-using Dominio.Interface;
 using Dominio.Models;
 using Dominio.Utils;
 using System;
@@ -9,13 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-using APCONTATISS_.App;
-using _Componentes.BO.IN;
-using APCONTA_.Models;
 using APCONTA_.DTO;
-using APCONTA_.Forms.Biometria;
-using APCONTA_.Forms.BuscaAG;
-using APCONTA_.Forms.CID;
 
 using APCONTA_.DTO.NOVA_ESTRUTURA;
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
@@ -38,7 +31,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             // The XML is built before any connection settings are read; a conversion error is
             // raised only after those settings are filled in.
-            string xml = GetXMLStatusRecursoGlosa(TipoConversao.ConverteTOtoTISS, ref erro);
+            string xml = GetXMLStatusRecursoGlosa(TipoConversao.Cliente, ref erro);
 
             parametrosSoap.tissWebService = Utils.RI.ConfiguracaoServicos.BuscarTipoWebservice();
             parametrosSoap.enderecoWebService = Utils.RI._RI.GetParametro(TipoInformacaoParametro.URL_WebServiceTISS) as string;
@@ -126,15 +119,14 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         // Convert.ToDecimal, so it is parsed with the current culture.
                         var ValorTotalAcatado = ReciboGlosa.GetType().GetProperty("ValorTotalAcatado").GetValue(ReciboGlosa, null).ToString();
                         var TipoOpcaoRecurso = ReciboGlosa.GetType().GetProperty("TipoOpcaoRecurso").GetValue(ReciboGlosa, null);
-                        var JustificativaOPSnaoAcatadoProt = ReciboGlosa.GetType().GetProperty("JustificativaOPSnaoAcatadoProt").GetValue(ReciboGlosa, null);
 
                         // A final receipt always marks the appeal as finished, whatever value
                         // RecursoAcatado holds.
                         _recursoGlosa.sStatusRecurso = "FINALIZADO";
                         _recursoGlosa.sRecursoAcatado = RecursoAcatado;
                         _recursoGlosa.cValorTotalAcatado = Convert.ToDecimal(ValorTotalAcatado);
-                        if (JustificativaOPSnaoAcatadoProt != null)
-                            _recursoGlosa.sJustificativaOPSnaoAcatadoProt = JustificativaOPSnaoAcatadoProt.ToString();
+                        // (the operadora's reasons for not accepting, JustificativaOPSnaoAcatadoProt/Guia, are 3.03.01 fields
+                        // that 006's 3.02.01 answer, which stands for the later versions here, does not carry)
 
                         var tipoOp = TipoOpcaoRecurso.ToString();
                         // A protocol-level appeal stores only the totals above; per-form or
@@ -146,9 +138,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                             case "RecursoGuia":
                                 // The reply items are cloned into the 3.03.01 types so they can be
                                 // read with typed properties, whatever version produced them.
-                                foreach (var itemGuia in Utils.RI._RI.Clonar<List<FENTETIA.Fendarix.TISS_3_03_01.Comuns.RecursoGuia>>(ReciboGlosa.GetType().GetProperty("RecursoGuia").GetValue(ReciboGlosa, null)))
+                                foreach (var itemGuia in Utils.RI._RI.Clonar<List<FENTETIA.Fendarix.TISS_3_02_01.Comuns.RecursoGuia>>(ReciboGlosa.GetType().GetProperty("RecursoGuia").GetValue(ReciboGlosa, null)))
                                 {
-                                    if (itemGuia.TipoRecursoGuia == FENTETIA.Fendarix.TISS_3_03_01.Comuns.TipoRecursoGuia.RecursoGuia)
+                                    if (itemGuia.TipoRecursoGuia == FENTETIA.Fendarix.TISS_3_02_01.Comuns.TipoRecursoGuia.RespostaGuia)
                                     {
                                         var guiaCompleta = itemGuia.RespostaGuia;
                                         // A whole-form answer is matched by the provider's form
@@ -159,7 +151,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                                         if (_rec != null)
                                         {
-                                            _rec.sJustificativaOPSnaoAcatadoGuia = guiaCompleta.JustificativaOPSnaoAcatadoGuia;
                                             // Only "S" counts as accepted; any other value,
                                             // including null, is stored as "NAO".
                                             _rec.sRecursoAcatado = guiaCompleta.RecursoGuiaAcatado == "S" ? "SIM" : "NAO";
@@ -217,7 +208,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             ErroTiss erro = null;
 
-            string xml = GetXMLRecursoGlosa(TipoConversao.ConverteTOtoTISS, ref erro);
+            string xml = GetXMLRecursoGlosa(TipoConversao.Cliente, ref erro);
 
             if (erro == null)
             {
@@ -226,8 +217,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 // sent.
                 FENTETIA.Fendarix.TISS_3_02_00.LoteRecursoGlosa.ProtocoloRecebimentoRecurso protocoloRecebimento = new FENTETIA.Fendarix.TISS_3_02_00.LoteRecursoGlosa.ProtocoloRecebimentoRecurso();
                 FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ProtocoloRecebimentoRecurso protocoloRecebimento_3_02_01 = null;
-                FENTETIA.Fendarix.TISS_3_02_02.LoteRecursoGlosa.ProtocoloRecebimentoRecurso protocoloRecebimento_3_02_02 = null;
-                FENTETIA.Fendarix.TISS_3_03_00.LoteRecursoGlosa.ProtocoloRecebimentoRecurso protocoloRecebimento_3_03_00 = null;
+                FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ProtocoloRecebimentoRecurso protocoloRecebimento_3_02_02 = null;
+                FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ProtocoloRecebimentoRecurso protocoloRecebimento_3_03_00 = null;
 
                 parametrosSoap.tissWebService = Utils.RI.ConfiguracaoServicos.BuscarTipoWebservice();
                 parametrosSoap.enderecoWebService = Utils.RI._RI.GetParametro(TipoInformacaoParametro.URL_WebServiceOPME_02_03).ToString();
@@ -237,8 +228,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 // configured version is used.
                 FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_00.protocoloRecebimentoRecursoWS> fendarix = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_00.protocoloRecebimentoRecursoWS>();
                 FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoRecursoWS> fendarix_3_02_01 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoRecursoWS>();
-                FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_02.protocoloRecebimentoRecursoWS> fendarix_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_02.protocoloRecebimentoRecursoWS>();
-                FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_03_00.protocoloRecebimentoRecursoWS> fendarix_3_03_00 = new FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_03_00.protocoloRecebimentoRecursoWS>();
+                FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoRecursoWS> fendarix_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoRecursoWS>();
+                FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoRecursoWS> fendarix_3_03_00 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoRecursoWS>();
 
                 switch (Utils.RI._Globais.VersaoTiss)
                 {
@@ -253,14 +244,14 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         fendarix_3_02_01.SendWebServiceAndConvertTO(Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimento_3_02_01);
                         break;
                     case VersaoTISS.TISS_3_02_02:
-                        protocoloRecebimento_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_02.LoteRecursoGlosa.ProtocoloRecebimentoRecurso();
+                        protocoloRecebimento_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ProtocoloRecebimentoRecurso();
 
-                        fendarix_3_02_02.SendWebServiceAndConvertTO(Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimento_3_02_02);
+                        fendarix_3_02_02.SendWebServiceAndConvertTO(Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimento_3_02_02);
                         break;
                     case VersaoTISS.TISS_3_03_00:
-                        protocoloRecebimento_3_03_00 = new FENTETIA.Fendarix.TISS_3_03_00.LoteRecursoGlosa.ProtocoloRecebimentoRecurso();
+                        protocoloRecebimento_3_03_00 = new FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa.ProtocoloRecebimentoRecurso();
 
-                        fendarix_3_03_00.SendWebServiceAndConvertTO(Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimento_3_03_00);
+                        fendarix_3_03_00.SendWebServiceAndConvertTO(Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimento_3_03_00);
                         break;
                 }
 
@@ -351,7 +342,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             ErroTiss erro = null;
 
-            string xml = GetXMLRecursoGlosa(TipoConversao.ConverteTOtoTISS, ref erro);
+            string xml = GetXMLRecursoGlosa(TipoConversao.Cliente, ref erro);
 
             parametrosSoap.tissWebService = Utils.RI.ConfiguracaoServicos.BuscarTipoWebservice();
             // The reflection path reads the address with "as string", so a non-string setting

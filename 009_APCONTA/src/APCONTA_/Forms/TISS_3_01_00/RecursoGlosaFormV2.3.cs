@@ -10,13 +10,11 @@ using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Business.BusinessProcess;
 using Dominio;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
-using FENTETIA.Fendarix.TISS_3_02_00.RG;
 using Dominio.Utils;
-using FENTETIA.Fendarix.TISS_3_02_00.RG.RetornoRecursoGlosa;
-using Dominio.Utils.Interfaces;
 using Dominio.Models;
 using Dominio.Utils.DTO;
 using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa;
+using BusinessProcess = Business.BusinessProcess;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {

@@ -9,8 +9,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using FENTETIA.Fendarix.TISS_3_02_01.Dominios;
-using GerapWeb_Model_2._0.control;
-using Dominio.Fendarix.TISS_3_02_01;
+using TipoRecursoGuia = Dominio.Utils.TipoRecursoGuia;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {

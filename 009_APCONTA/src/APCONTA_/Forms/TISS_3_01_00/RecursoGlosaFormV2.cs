@@ -1,7 +1,5 @@
-using APCONTA_.PopUps.TISS;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
-using Business.DataAccess;
 using Dominio;
 using DevExpress.XtraEditors;
 using System;
@@ -16,8 +14,7 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using Dominio.Models;
 using Dominio.Utils;
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
-using Business.BusinessProcess.BusinessProcess_TISS_3_2_00;
-using Business.BusinessProcess.BusinessProcess_TISS_3_2_9;
+using TipoRecursoGuia = FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoRecursoGuia;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {
@@ -49,7 +46,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                 // The request XML is built first; a conversion error here skips the web service
                 // call entirely and is reported by the final else branch.
-                string xml = this.GetXMLStatusRecursoGlosa(TipoConversao.ENTITY_TO_TISS, out erro);
+                string xml = this.GetXMLStatusRecursoGlosa(TipoConversao.Cliente, ref erro);
 
                 if (erro == null)
                 {
@@ -59,8 +56,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     // The other version results stay null unless their version is selected; the
                     // checks after the switch rely on that null to tell which client actually ran.
                     FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso situacaoProtocoloRecurso_301 = null;
-                    FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso situacaoProtocoloRecurso_302 = null;
-                    FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso situacaoProtocoloRecurso_303 = null;
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso situacaoProtocoloRecurso_302 = null;
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso situacaoProtocoloRecurso_303 = null;
 
                     parametrosSoap.tissWebService = ConfiguracaoServicos.BuscarTipoWebservice();
                     parametrosSoap.enderecoWebService = _RI.GetParametro(TipoInformacaoParametro.TISS_ENDERECO_WEBSERVICE_CO) as string;
@@ -68,27 +65,27 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                     FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, situacaoProtocoloRecursoWS> webService_3_02_00 = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, situacaoProtocoloRecursoWS>();
                     FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS> webService_3_02_01 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS>();
-                    FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_02.situacaoProtocoloRecursoWS> webService_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_02.situacaoProtocoloRecursoWS>();
-                    FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_03_00.situacaoProtocoloRecursoWS> webService_3_03_00 = new FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_03_00.situacaoProtocoloRecursoWS>();
+                    FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS> webService_3_02_02 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS>();
+                    FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS> webService_3_03_00 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.ConverteSolicitacaoStatusRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.situacaoProtocoloRecursoWS>();
 
                     switch (_Globais.VersaoTiss)
                     {
                         case VersaoTISS.TISS_3_02_00:
                             // For 3.02.00 the parameters are passed as they are; the other
                             // versions receive a clone converted to their own ParametrosSoap type.
-                            webService_3_02_00.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(parametrosSoap, out situacaoProtocoloRecurso);
+                            webService_3_02_00.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(parametrosSoap, ref situacaoProtocoloRecurso);
                             break;
                         case VersaoTISS.TISS_3_02_01:
                             situacaoProtocoloRecurso_301 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso();
-                            webService_3_02_01.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), out situacaoProtocoloRecurso_301);
+                            webService_3_02_01.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref situacaoProtocoloRecurso_301);
                             break;
                         case VersaoTISS.TISS_3_02_02:
-                            situacaoProtocoloRecurso_302 = new FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso();
-                            webService_3_02_02.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), out situacaoProtocoloRecurso_302);
+                            situacaoProtocoloRecurso_302 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso();
+                            webService_3_02_02.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref situacaoProtocoloRecurso_302);
                             break;
                         case VersaoTISS.TISS_3_03_00:
-                            situacaoProtocoloRecurso_303 = new FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso();
-                            webService_3_03_00.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), out situacaoProtocoloRecurso_303);
+                            situacaoProtocoloRecurso_303 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso();
+                            webService_3_03_00.SendWebServiceAndConvertTO<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusRecursoGlosa.SituacaoProtocoloRecurso>(_RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref situacaoProtocoloRecurso_303);
                             break;
                     }
 

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {
-    public class RecursoGuia_GuiaForm : APCONTA_.Utils.RI.MasterFormManterEntity
+    public class RecursoGuia_GuiaForm : APCONTA_.Forms.MasterFormManterEntity
     {
         /// <summary>
         /// Required designer variable.

@@ -9,15 +9,11 @@ using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using System.Data.Entity;
-using FENTETIA.Fendarix.TISS_3_02_00.ComunsGuia.DadosBeneficiario;
 using DevExpress.XtraEditors;
-using APCONTA_.Forms._Cadastros;
 using DevExpress.XtraEditors.Repository;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusRecursoGlosa;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteRecursoGlosa;
-using APCONTA_._Impressoes.TISS_3_01_00;
-using APCONTA_.Utils.Tiss;
 using DevExpress.XtraPdfViewer;
 using APCONTA_.Forms.TISS_3_01_00;
 using _Tiss3_02_01 = FENTETIA.Fendarix.TISS_3_02_01;
@@ -49,7 +45,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             ErroTiss _erro = null;
 
             // Converte a guia para o objeto do padrão TISS
-            string xmlRecurso = GetXMLRecursoGlosa(TipoConversao.TO_XML, ref _erro);
+            string xmlRecurso = GetXMLRecursoGlosa(TipoConversao.Cliente, ref _erro);
 
             if (_erro == null)
             {

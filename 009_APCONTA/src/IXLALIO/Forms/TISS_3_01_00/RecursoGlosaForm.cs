@@ -144,7 +144,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             bool retorno = false;
             ErroTiss erro = null;
-            var xmlRecurso = GetXMLStatusRecursoGlosa(TipoConversao.EnvioXML, ref erro);
+            var xmlRecurso = GetXMLStatusRecursoGlosa(TipoConversao.Cliente, ref erro);
 
             if (erro == null)
             {

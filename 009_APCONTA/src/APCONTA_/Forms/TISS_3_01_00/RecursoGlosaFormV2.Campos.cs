@@ -1,0 +1,130 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
+using APCONTA_.Utils.Async;
+using APCONTA_.Utils.RI;
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
+using DevExpress.XtraEditors;
+using Dominio.Models;
+
+namespace APCONTA_.Forms.TISS_3_01_00
+{
+    /// <summary>
+    /// The fields its code uses besides the controls, the constructors its callers call (the menu's search screen: none,
+    /// or (null, IsAlterar) for a new one; a grid row or a demonstrativo: the recurso), the recurso it shows, and the
+    /// toolbar's Gravar and Enviar (they existed nowhere; written as RecursoGlosaForm's Salvar/Enviar does: validate,
+    /// save, then send or, once sent, ask its status).
+    /// </summary>
+    public partial class RecursoGlosaFormV2 : MasterFormManterEntity
+    {
+        private readonly ExecuteAsyncWebForms webAsyn = new ExecuteAsyncWebForms();
+
+        /// <summary>The guias of the recurso shown, read when a guia or procedure recurso is added.</summary>
+        private List<RecursoGlosa_Guia_DTO> Guias { get; set; }
+
+        /// <summary>The recurso shown; once it has its protocolo the send button asks its status and editing ends.</summary>
+        private RecursoGlosa_DTO RecursoGlosa
+        {
+            get { return GetCurrentRecurso(); }
+            set
+            {
+                bsRecursoGlosa.DataSource = value;
+                bsRecursoGlosa.CurrencyManager.Refresh();
+                if (!string.IsNullOrEmpty(value.sProtocoloRecursado))
+                {
+                    btnEnviarWebServiceMaster.Caption = "Consultar Status";
+                    btnCancelarMaster.Enabled = false;
+                    btnAlterarMaster.Enabled = false;
+                }
+                AtualizaStatus();
+            }
+        }
+
+        public RecursoGlosaFormV2() : this(null)
+        {
+        }
+
+        public RecursoGlosaFormV2(RecursoGlosa_DTO recursoGlosa, bool IsAlterar = false)
+            : base(typeof(RecursoGlosa_DTO), typeof(RGS_RecursoGlosa_TISS_3_02_00))
+        {
+            ExecuteWithTryCatch(() =>
+            {
+                InitializeComponent();
+                Form form = this;
+                bsObjetoRecurso.DataSource = _RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_01.Dominios.ObjetoRecurso>();
+                btnEnviarWebServiceMaster.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+
+                if (recursoGlosa != null)
+                    bsRecursoGlosa.DataSource = recursoGlosa;
+
+                Start(ref form, ref bsRecursoGlosa, ref vpRecursoGlosa, true, lcPrincipal);
+
+                if (recursoGlosa == null)
+                    bsRecursoGlosa.AddNew();
+                else
+                    RecursoGlosa = recursoGlosa;
+
+                if (IsAlterar)
+                    btnAlterarMaster_ItemClick(null, null);
+            });
+        }
+
+        public override void btnGravar_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ExecuteWithTryCatch(() =>
+            {
+                if (Gravar())
+                    XtraMessageBox.Show(_RI.Mensagem("MSG10"), "Sucesso!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            });
+        }
+
+        /// <summary>Sends the recurso (saved first) to the operadora, or asks its status once it has its protocolo.</summary>
+        protected override void btnEnviarWebService_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ExecuteWithTryCatch(() =>
+            {
+                if (!string.IsNullOrEmpty(GetCurrentRecurso().sProtocoloRecursado))
+                {
+                    if (StatusRecurso())
+                        AtualizaStatus();
+                    return;
+                }
+
+                if (!Gravar())
+                    return;
+
+                int iControleRecursoGlosa = GetCurrentRecurso().iControleRecursoGlosa;
+                if (EnviarRecurso())
+                {
+                    RecursoGlosa = _RI.Clonar<RecursoGlosa_DTO>(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(iControleRecursoGlosa));
+                    XtraMessageBox.Show("Recurso de Glosa enviado para a Operadora." + Environment.NewLine + "Protocolo: " + GetCurrentRecurso().sProtocoloRecursado, "Sucesso", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            });
+        }
+
+        /// <summary>Validates and saves the recurso shown, then shows it as stored; false (with its message shown) when it can't.</summary>
+        private bool Gravar()
+        {
+            bsRecursoGlosa.EndEdit();
+            string mensagem = null;
+            var recurso = _RI.Clonar<RGS_RecursoGlosa_TISS_3_02_00>(GetCurrentRecurso());
+            if (!vpRecursoGlosa.Validate() || !ValidarRecursoGuia(recurso, out mensagem))
+            {
+                XtraMessageBox.Show(_RI.Mensagem("MSG02") + (!string.IsNullOrEmpty(mensagem) ? Environment.NewLine + mensagem : string.Empty), "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return false;
+            }
+
+            if (!SalvarDadosRecurso(recurso, out mensagem))
+            {
+                XtraMessageBox.Show("Não foi possível salvar o Recurso." + mensagem, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return false;
+            }
+
+            RecursoGlosa = _RI.Clonar<RecursoGlosa_DTO>(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(recurso.iControleRecursoGlosa));
+            DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
+            return true;
+        }
+    }
+}
