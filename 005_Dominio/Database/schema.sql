@@ -1889,3 +1889,8 @@ ALTER TABLE RGS_RecursoGlosa_Guia_TISS_3_02_00 ADD CONSTRAINT fk_80_fk_rgs_recur
 CREATE INDEX ix_80_rgs_recursoglosa_guia_tiss_3_02_00 ON RGS_RecursoGlosa_Guia_TISS_3_02_00 (iControleRecursoGlosa);
 ALTER TABLE Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 ADD CONSTRAINT fk_81_fk_guia_gscggc_guiasolicitacaocancelagui FOREIGN KEY (iControleGSCG) REFERENCES Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00 (iControleGSCG);
 CREATE INDEX ix_81_guia_gscggc_guiasolicitacaocancelaguia_g ON Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 (iControleGSCG);
+
+-- recurso (issue 19): a recurso's procedure has no end date nor accepted value until the operadora answers
+-- (RecursoGlosa_Guia_Procedimento_DTO holds both as nullable).
+ALTER TABLE RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00 ALTER COLUMN dDataFim DROP NOT NULL;
+ALTER TABLE RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00 ALTER COLUMN cValorAcatadoOperadora DROP NOT NULL;

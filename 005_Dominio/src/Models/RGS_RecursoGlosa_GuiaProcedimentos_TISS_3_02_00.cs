@@ -5,9 +5,9 @@ namespace Dominio.Models
 {
     public class RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00
     {
-        public decimal cValorAcatadoOperadora { get; set; }
+        public decimal? cValorAcatadoOperadora { get; set; }
         public decimal? cValorRecursado { get; set; }
-        public DateTime dDataFim { get; set; }
+        public DateTime? dDataFim { get; set; }
         public DateTime dDataInicio { get; set; }
         public int iControleGuia { get; set; }
         public int iControleProcedimento { get; set; }

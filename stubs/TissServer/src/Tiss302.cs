@@ -282,6 +282,8 @@ namespace TissServer
             ErroTiss erro;
             Conferir(conversor.ConverterCabecalho(pedido, out cabecalho, out erro), erro);
             conversor.InverterCabecalho(ref cabecalho);
+            // the operadora answers under its registro ANS, whatever type the request gave its destination
+            cabecalho.TipoIdentificacaoOrigem = TipoIdentificacao.RegistroANS;
             cabecalho.SequencialTransacao = _armazem.NovoNumero();
             if (!hashOk)
                 cabecalho.FalhaNegocio = Armazem.GLOSA_HASH;

@@ -8,6 +8,8 @@ using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using DevExpress.XtraEditors;
 using Dominio.Models;
+using Dominio.Utils.Extensoes;
+using TipoRecurso = Dominio.Utils.TipoRecurso;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {
@@ -24,22 +26,40 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// <summary>The guias of the recurso shown, read when a guia or procedure recurso is added.</summary>
         private List<RecursoGlosa_Guia_DTO> Guias { get; set; }
 
-        /// <summary>The recurso shown; once it has its protocolo the send button asks its status and editing ends.</summary>
+        /// <summary>
+        /// The recurso shown. Its stored objective is TipoRecurso's description (SalvarRecurso writes it); the screen and
+        /// the send work on its code ("1" protocolo, "2" guias), as RecursoGlosaForm.PreecherRecurso does.
+        /// </summary>
         private RecursoGlosa_DTO RecursoGlosa
         {
             get { return GetCurrentRecurso(); }
             set
             {
-                bsRecursoGlosa.DataSource = value;
+                if (value.sObjetivoRecurso == TipoRecurso.PROTOCOLO_GUIA.ToDescription())
+                    value.sObjetivoRecurso = "1";
+                else if (value.sObjetivoRecurso == TipoRecurso.GUIAS.ToDescription())
+                    value.sObjetivoRecurso = "2";
+                // an empty list (the designer's type) takes the recurso as its item: Mono's CurrencyManager reads the
+                // position of an empty parent (-1) when a DataSource replaces it, and bsRecursoGlosa_Guias hangs from it
+                if (bsRecursoGlosa.Count == 0)
+                    bsRecursoGlosa.Add(value);
+                else
+                    bsRecursoGlosa.DataSource = value;
                 bsRecursoGlosa.CurrencyManager.Refresh();
-                if (!string.IsNullOrEmpty(value.sProtocoloRecursado))
-                {
-                    btnEnviarWebServiceMaster.Caption = "Consultar Status";
-                    btnCancelarMaster.Enabled = false;
-                    btnAlterarMaster.Enabled = false;
-                }
-                AtualizaStatus();
+                AtualizaEnvio();
             }
+        }
+
+        /// <summary>Once the recurso has its protocolo the send button asks its status and editing ends.</summary>
+        private void AtualizaEnvio()
+        {
+            if (!string.IsNullOrEmpty(GetCurrentRecurso().sProtocoloRecursado))
+            {
+                btnEnviarWebServiceMaster.Caption = "Consultar Status";
+                btnCancelarMaster.Enabled = false;
+                btnAlterarMaster.Enabled = false;
+            }
+            AtualizaStatus();
         }
 
         public RecursoGlosaFormV2() : this(null)
@@ -57,14 +77,14 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 btnEnviarWebServiceMaster.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
 
                 if (recursoGlosa != null)
-                    bsRecursoGlosa.DataSource = recursoGlosa;
+                    RecursoGlosa = recursoGlosa;
 
                 Start(ref form, ref bsRecursoGlosa, ref vpRecursoGlosa, true, lcPrincipal);
 
                 if (recursoGlosa == null)
                     bsRecursoGlosa.AddNew();
                 else
-                    RecursoGlosa = recursoGlosa;
+                    AtualizaEnvio();
 
                 if (IsAlterar)
                     btnAlterarMaster_ItemClick(null, null);

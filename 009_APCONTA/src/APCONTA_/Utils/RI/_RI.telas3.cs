@@ -42,13 +42,13 @@ namespace APCONTA_.Utils.RI
             switch (documento == null ? null : documento.ToUpper())
             {
                 case "CPF":
-                    return TipoIdentificacao.CPF;
+                    return TipoIdentificacao.Cpf;
                 case "CNPJ":
-                    return TipoIdentificacao.CNPJ;
+                    return TipoIdentificacao.Cnpj;
                 case "REGISTRO ANS":
                     return TipoIdentificacao.RegistroANS;
             }
-            return TipoIdentificacao.Codigo;
+            return TipoIdentificacao.CodigoPrestador;
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace APCONTA_.Utils.RI
         /// </summary>
         public static void NecessitarProxy(ref FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros)
         {
-            var _isUsedProxy = _Globais.vg_proxy_ativo.Equals("SIM");
+            var _isUsedProxy = "SIM".Equals(_Globais.vg_proxy_ativo);
             if (!_isUsedProxy && ProxyRequired())
                 throw new Dominio.Utils.ExceptionTratada("A rede necessita de proxy, favor verificar na tela de \"Parâmetros do Sistema\".");
             if (_isUsedProxy)

@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
+using APCONTA_.Forms.TISS_3_01_00;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
+
+using Dominio.Models;
+using Dominio.Utils;
+
+using Xunit;
+
+namespace APCONTA.Recurso.Tests
+{
+    /// <summary>
+    /// Recurso de Glosa on the shared database of db/create.sh, through RecursoGlosaFormV2's own toolbar handlers, against
+    /// the operadora stand-in (stubs/TissServer) started on a free port; a prestador/operadora of its own is logged in on
+    /// TISS 3.02.00 with the recurso addresses pointed at the stand-in, and its rows are removed afterwards.
+    /// </summary>
+    public class RecursoTests : IClassFixture<TissServer.Tests.ServidorTiss>, IDisposable
+    {
+        private readonly string marca = DateTime.Now.Ticks.ToString().Substring(6);
+        private readonly TSW_OPR_Operadoras operadora;
+        private readonly TSW_PRT_Prestadores prestador;
+
+        public RecursoTests(TissServer.Tests.ServidorTiss servidor)
+        {
+            APCONTA.Testes.AppSettingsDoTeste.Restaurar();
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = marca.Substring(0, 6), sNomeOperadora = "OPR " + marca, sNumeroDocumento = marca };
+            BPMasterManter.Using<BPOperadora>().Insert(operadora);
+            prestador = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + marca, sCodigoCNES = "1234567" };
+            BPMasterManter.Using<BPPrestador>().Insert(prestador);
+            foreach (var nome in new[] { TipoInformacaoParametro.URL_WebServiceOPME_02_03, TipoInformacaoParametro.TISS_ENDERECO_WEBSERVICE_CO })
+                BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros { iControlePRT = prestador.iControlePRT, sNomeParametro = nome.ToString(), sValorParametro = servidor.Url, sVisivel = "SIM" });
+            _Globais.OperadoraAtual = operadora;
+            _Globais.PrestadorLogado = prestador;
+            _Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
+            _Globais.vg_proxy_ativo = null;
+        }
+
+        [Fact]
+        public void Recurso_de_dois_itens_glosados_grava_e_aberto_da_pesquisa_envia_com_o_protocolo_da_operadora()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var novo = new RecursoGlosaFormV2(Recurso("Procedimento realizado conforme solicitação")))
+                {
+                    novo.Show();
+                    novo.btnGravar_ItemClick(null, null);
+                }
+                var gravado = BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca);
+                Assert.True(gravado != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal(2, BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(gravado.iControleRecursoGlosa)
+                    .RGS_RecursoGlosa_Guia_TISS_3_02_00.Single().RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Count);
+
+                // found again as the search screen opens a row: the DTO built from the grid's row hands the screen
+                using (var aberto = (RecursoGlosaFormV2)((Func<Form>)new RecursoGlosa_DTO(gravado).ActionVisualize)())
+                {
+                    aberto.Show();
+                    Enviar(aberto);
+                    string protocolo = Campo<DevExpress.XtraEditors.TextEdit>(aberto, "txtProtocoloRecursado").Text;
+                    Assert.False(string.IsNullOrEmpty(protocolo), string.Join(" | ", caixas.Textos));
+                    Assert.Equal(protocolo, BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca).sProtocoloRecursado);
+                    Assert.Contains(caixas.Textos, t => t.Contains("Protocolo: " + protocolo));
+                }
+            }
+        }
+
+        [Fact]
+        public void Recurso_com_procedimento_sem_justificativa_nao_e_enviado_e_diz_qual()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new RecursoGlosaFormV2(Recurso("")))
+            {
+                form.Show();
+                Enviar(form);
+                Assert.Contains(caixas.Textos, t => t.Contains("O procedimento de código 40304361, da guia de nºA" + marca + " (nº guia prestador), não possui Justificativa."));
+            }
+            Assert.Null(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca));
+        }
+
+        /// <summary>A recurso of guias (objective "2") for one guia with two glosed procedures, as a demonstrativo's glosas give it.</summary>
+        private RecursoGlosa_DTO Recurso(string justificativa)
+        {
+            var guia = new RecursoGlosa_Guia_DTO { sNumeroGuiaPrestador = "A" + marca, sNumeroGuiaOperadora = "O" + marca, sObjetivoRecurso = "PROCEDIMENTO" };
+            foreach (var codigo in new[] { "40304361", "40302040" })
+                guia.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Add(new RecursoGlosa_Guia_Procedimento_DTO
+                {
+                    dDataInicio = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo,
+                    sCodigoGlosaItem = "1706", cValorRecursado = 50m, sJustificativaPrestador = justificativa
+                });
+            var recurso = new RecursoGlosa_DTO { sNumeroLote = marca, sNumeroProtocolo = "9" + marca, sObjetivoRecurso = "2", cValorTotalRecursado = 100m };
+            recurso.RGS_RecursoGlosa_Guia_TISS_3_02_00.Add(guia);
+            return recurso;
+        }
+
+        /// <summary>The toolbar's Enviar (btnEnviarWebServiceMaster's handler).</summary>
+        private static void Enviar(RecursoGlosaFormV2 form)
+        {
+            form.GetType().GetMethod("btnEnviarWebService_ItemClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+        }
+
+        private static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public void Dispose()
+        {
+            foreach (var recurso in BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().List(r => r.sNumeroLote == marca))
+                BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().RemoverComDependencias(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(recurso.iControleRecursoGlosa));
+            foreach (var convenio in BPMasterManter.Using<BPConvenio_TISS_3_01_00>().List(c => c.sNumeroDocumento == marca))
+                BPMasterManter.Using<BPConvenio_TISS_3_01_00>().Delete(convenio);
+            foreach (var parametro in BPMasterManter.Using<BPPrestadoresParametros>().List(p => p.iControlePRT == prestador.iControlePRT))
+                BPMasterManter.Using<BPPrestadoresParametros>().Delete(parametro);
+            BPMasterManter.Using<BPPrestador>().Delete(prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(operadora);
+        }
+    }
+
+    /// <summary>Closes the message boxes shown while it lives (answering OK) and keeps their texts.</summary>
+    internal sealed class Caixas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+        public readonly List<string> Textos = new List<string>();
+
+        public Caixas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
