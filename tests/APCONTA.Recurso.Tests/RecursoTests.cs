@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Windows.Forms;
 
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
+using APCONTA_.Forms;
 using APCONTA_.Forms.TISS_3_01_00;
 using APCONTA_.Utils.RI;
 
@@ -23,7 +24,7 @@ namespace APCONTA.Recurso.Tests
     /// the operadora stand-in (stubs/TissServer) started on a free port; a prestador/operadora of its own is logged in on
     /// TISS 3.02.00 with the recurso addresses pointed at the stand-in, and its rows are removed afterwards.
     /// </summary>
-    public class RecursoTests : IClassFixture<TissServer.Tests.ServidorTiss>, IDisposable
+    public partial class RecursoTests : IClassFixture<TissServer.Tests.ServidorTiss>, IDisposable
     {
         private readonly string marca = DateTime.Now.Ticks.ToString().Substring(6);
         private readonly TSW_OPR_Operadoras operadora;
@@ -60,8 +61,20 @@ namespace APCONTA.Recurso.Tests
                 Assert.Equal(2, BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(gravado.iControleRecursoGlosa)
                     .RGS_RecursoGlosa_Guia_TISS_3_02_00.Single().RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Count);
 
-                // found again as the search screen opens a row: the DTO built from the grid's row hands the screen
-                using (var aberto = (RecursoGlosaFormV2)((Func<Form>)new RecursoGlosa_DTO(gravado).ActionVisualize)())
+                // found again by the menu's search (MenuPrincipalForm.btnRecursoGlosa_ItemClick's call), and opened as its
+                // Visualizar does: the DTO built from the grid's row hands the screen
+                object linha;
+                using (var pesquisa = new MasterPesquisaForm(typeof(RecursoGlosa_DTO), typeof(RGS_RecursoGlosa_TISS_3_02_00),
+                    DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(RecursoGlosa_DTO)), true, true, false, false,
+                    gravado.iControleConvenio.ToString(), "iControleConvenio", "Equals", _Globais._sVersaoTISS, "sVersaoTISS", "Equals"))
+                {
+                    pesquisa.Show();
+                    Campo<DevExpress.XtraEditors.LookUpEdit>(pesquisa, "cbePropriedadeFiltro").EditValue = "sNumeroLote";
+                    Campo<DevExpress.XtraEditors.TextEdit>(pesquisa, "txtValorPesquisa").Text = marca;
+                    typeof(MasterPesquisaForm).GetMethod("btnPesquisarGuia_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pesquisa, new object[] { null, EventArgs.Empty });
+                    linha = ((System.Collections.IEnumerable)Campo<DevExpress.XtraGrid.GridControl>(pesquisa, "grvMasterPesquisa").DataSource).Cast<object>().Single();
+                }
+                using (var aberto = (RecursoGlosaFormV2)((Func<Form>)new RecursoGlosa_DTO(linha).ActionVisualize)())
                 {
                     aberto.Show();
                     Enviar(aberto);
@@ -69,6 +82,12 @@ namespace APCONTA.Recurso.Tests
                     Assert.False(string.IsNullOrEmpty(protocolo), string.Join(" | ", caixas.Textos));
                     Assert.Equal(protocolo, BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca).sProtocoloRecursado);
                     Assert.Contains(caixas.Textos, t => t.Contains("Protocolo: " + protocolo));
+
+                    // once sent the same button asks the operadora the recurso's status: the stand-in does not know the
+                    // lote's protocolo of this recurso, so "não localizado" (7) comes back and is kept
+                    Enviar(aberto);
+                    Assert.True("Não Localizado" == Campo<DevExpress.XtraEditors.LabelControl>(aberto, "lblStatus").Text, string.Join(" | ", caixas.Textos));
+                    Assert.Equal("7", BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca).sStatusRecurso);
                 }
             }
         }
@@ -109,7 +128,7 @@ namespace APCONTA.Recurso.Tests
 
         private static T Campo<T>(object form, string nome)
         {
-            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
         public void Dispose()

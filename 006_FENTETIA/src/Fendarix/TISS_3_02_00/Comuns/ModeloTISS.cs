@@ -1535,20 +1535,25 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
         DetalheLote,
     }
 
+    /// <summary>
+    /// A recurso's option: the protocol as a whole or its guias. 005's ConverteToTemproTISS names them GuiaCompleta
+    /// and ItensGuia, the recurso screens' status answers Guia: other names of the same two values, as in 3.02.01.
+    /// </summary>
     public enum TipoOpcaoRecurso
     {
-        ItensGuia,
-        GuiaCompleta,
         RecursoProtocolo,
         RecursoGuia,
-        Guia,
+        GuiaCompleta = RecursoProtocolo,
+        ItensGuia = RecursoGuia,
+        Guia = RecursoGuia,
     }
 
+    /// <summary>A guia's recurso: the whole guia (GuiaCompleta in 005) or its items, as in 3.02.01.</summary>
     public enum TipoOpcaoRecursoGuia
     {
-        GuiaCompleta,
-        ItensGuia,
         RecursoGuiaCompleta,
+        ItensGuia,
+        GuiaCompleta = RecursoGuiaCompleta,
     }
 
     public enum TipoOpcaoRecursoGuiaRecebimento

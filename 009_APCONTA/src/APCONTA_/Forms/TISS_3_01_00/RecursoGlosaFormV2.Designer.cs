@@ -157,7 +157,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.lcgPrincipal.Items.AddRange(new BaseLayoutItem[] {
                 Item("", this.btnRecursoGuia, 0, 150, 180, 24),
                 Item("", this.btnRecursoProcedimento, 180, 150, 200, 24),
-                Item("Guias do Recurso", this.grvRecursosGuias, 0, 180, 1100, 300) });
+                Item("Guias do Recurso", this.grvRecursosGuias, 0, 190, 1100, 300) });
 
             this.ClientSize = new Size(1120, 560);
             this.Controls.Add(this.lcPrincipal);
