@@ -77,6 +77,7 @@ namespace APCONTA.Recurso.Tests
                 using (var aberto = (RecursoGlosaFormV2)((Func<Form>)new RecursoGlosa_DTO(linha).ActionVisualize)())
                 {
                     aberto.Show();
+                    Assert.IsType<RecursoGlosa_Guia_DTO>(Campo<BindingSource>(aberto, "bsRecursoGlosa_Guias").List.Cast<object>().Single());
                     Enviar(aberto);
                     string protocolo = Campo<DevExpress.XtraEditors.TextEdit>(aberto, "txtProtocoloRecursado").Text;
                     Assert.False(string.IsNullOrEmpty(protocolo), string.Join(" | ", caixas.Textos));
@@ -103,6 +104,35 @@ namespace APCONTA.Recurso.Tests
                 Assert.Contains(caixas.Textos, t => t.Contains("O procedimento de código 40304361, da guia de nºA" + marca + " (nº guia prestador), não possui Justificativa."));
             }
             Assert.Null(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca));
+        }
+
+        [Fact]
+        public void Recurso_aberto_na_tela_do_demonstrativo_mostra_seus_dados_e_se_exclui()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var novo = new RecursoGlosaFormV2(Recurso("Procedimento realizado conforme solicitação")))
+                {
+                    novo.Show();
+                    novo.btnGravar_ItemClick(null, null);
+                }
+                var gravado = BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca);
+                var recurso = APCONTA_.Utils.RI._RI.Clonar<RecursoGlosa_DTO>(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(gravado.iControleRecursoGlosa));
+
+                // as DetalharDemonstrativoForm opens it
+                caixas.Textos.Clear();
+                using (var form = new RecursoGlosaForm(recurso))
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    Assert.True(caixas.Textos.Count == 0, string.Join(" | ", caixas.Textos));
+                    Assert.Equal(marca, Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumeroLote").Text);
+                    Assert.Equal("40304361", ((RecursoGlosa_Guia_Procedimento_DTO)Campo<BindingSource>(form, "bsRecursoGlosa_Guia_Procedimentos").Current).sCodigoProcedimento);
+
+                    form.btnExcluir_Click(null, EventArgs.Empty);
+                }
+                Assert.Null(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca));
+            }
         }
 
         /// <summary>A recurso of guias (objective "2") for one guia with two glosed procedures, as a demonstrativo's glosas give it.</summary>
@@ -144,7 +174,7 @@ namespace APCONTA.Recurso.Tests
         }
     }
 
-    /// <summary>Closes the message boxes shown while it lives (answering OK) and keeps their texts.</summary>
+    /// <summary>Closes the message boxes shown while it lives (answering Yes to a question) and keeps their texts.</summary>
     internal sealed class Caixas : IDisposable
     {
         private readonly Timer timer = new Timer { Interval = 100 };
@@ -159,7 +189,7 @@ namespace APCONTA.Recurso.Tests
                     if (!f.GetType().Name.Contains("MessageBox")) continue;
                     var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = DialogResult.Yes;
                     f.Close();
                 }
             };

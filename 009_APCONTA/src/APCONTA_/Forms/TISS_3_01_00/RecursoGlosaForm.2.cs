@@ -229,8 +229,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// </summary>
         private void lueObjetoRecurso_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            if ((e.OldValue.ToString() == "1" && (!string.IsNullOrEmpty(memJustificativaProtocolo.Text) || !string.IsNullOrEmpty(txtCodGlosaProtocolo.Text))) ||
-                (e.OldValue.ToString() == "2" && HasRecursoGuia()))
+            if ((Convert.ToString(e.OldValue) == "1" && (!string.IsNullOrEmpty(memJustificativaProtocolo.Text) || !string.IsNullOrEmpty(txtCodGlosaProtocolo.Text))) ||
+                (Convert.ToString(e.OldValue) == "2" && HasRecursoGuia()))
             {
                 // Takes the description of the old code for the prompt; FirstOrDefault gives null
                 // when the code is not in the list, and reading Descricao would then throw.
@@ -248,8 +248,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// </summary>
         private void lueTipoRecursoGuia_EditValueChanging(object sender, ChangingEventArgs e)
         {
-            if ((e.OldValue.ToString() == TipoRecursoGuia.Guia.ToDescription() && bsRecursoGlosa_Guia_Guia.Count > 0) ||
-                (e.OldValue.ToString() == TipoRecursoGuia.Procedimento.ToDescription() && bsRecursoGlosa_Guia_Procedimentos.Count > 0))
+            if ((Convert.ToString(e.OldValue) == TipoRecursoGuia.Guia.ToDescription() && bsRecursoGlosa_Guia_Guia.Count > 0) ||
+                (Convert.ToString(e.OldValue) == TipoRecursoGuia.Procedimento.ToDescription() && bsRecursoGlosa_Guia_Procedimentos.Count > 0))
             {
                 e.Cancel = (XtraMessageBox.Show("A alteração do Tipo de Recurso de Guia acarretará na perda de todos os dados já preenchidos para o Tipo: \"" + e.OldValue.ToString() + "\"." + Environment.NewLine + "Confirma alteração ?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No);
 
@@ -437,8 +437,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// </summary>
         private void TrocarTipoRecursoDaGuia()
         {
-            grupoRecursoGuia_Guia.Enabled = lueTipoRecursoGuia.EditValue.ToString().Equals(TipoRecursoGuia.Guia.ToDescription(), StringComparison.InvariantCultureIgnoreCase);
-            grupoRecursoGuia_Procedimento.Enabled = lueTipoRecursoGuia.EditValue.ToString().Equals(TipoRecursoGuia.Procedimento.ToDescription(), StringComparison.InvariantCultureIgnoreCase);
+            grupoRecursoGuia_Guia.Enabled = Convert.ToString(lueTipoRecursoGuia.EditValue).Equals(TipoRecursoGuia.Guia.ToDescription(), StringComparison.InvariantCultureIgnoreCase);
+            grupoRecursoGuia_Procedimento.Enabled = Convert.ToString(lueTipoRecursoGuia.EditValue).Equals(TipoRecursoGuia.Procedimento.ToDescription(), StringComparison.InvariantCultureIgnoreCase);
         }
 
         private void ClearRecursoGuia()

@@ -171,13 +171,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             // binding sources: the recurso, its guias, each guia's complete-guia glosas and procedures; the look-up lists
             this.bsRecursoGlosa.DataSource = typeof(APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA.RecursoGlosa_DTO);
-            this.bsRecursoGlosa_Guias.DataSource = this.bsRecursoGlosa;
-            this.bsRecursoGlosa_Guias.DataMember = "RGS_RecursoGlosa_Guia_TISS_3_02_00";
             this.bsRecursoGlosa_Guias.CurrentItemChanged += new System.EventHandler(this.bsRecursoGlosa_Guias_CurrentItemChanged);
-            this.bsRecursoGlosa_Guia_Guia.DataSource = this.bsRecursoGlosa_Guias;
-            this.bsRecursoGlosa_Guia_Guia.DataMember = "RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00";
-            this.bsRecursoGlosa_Guia_Procedimentos.DataSource = this.bsRecursoGlosa_Guias;
-            this.bsRecursoGlosa_Guia_Procedimentos.DataMember = "RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00";
+            APCONTA_.Utils.RI._RI.Encadear(this.bsRecursoGlosa, this.bsRecursoGlosa_Guias, "RGS_RecursoGlosa_Guia_TISS_3_02_00");
+            APCONTA_.Utils.RI._RI.Encadear(this.bsRecursoGlosa_Guias, this.bsRecursoGlosa_Guia_Guia, "RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00");
+            APCONTA_.Utils.RI._RI.Encadear(this.bsRecursoGlosa_Guias, this.bsRecursoGlosa_Guia_Procedimentos, "RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00");
 
             this.lcPrincipal.Name = "lcPrincipal";
             this.lcPrincipal.Dock = DockStyle.Fill;

@@ -39,12 +39,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     value.sObjetivoRecurso = "1";
                 else if (value.sObjetivoRecurso == TipoRecurso.GUIAS.ToDescription())
                     value.sObjetivoRecurso = "2";
-                // an empty list (the designer's type) takes the recurso as its item: Mono's CurrencyManager reads the
-                // position of an empty parent (-1) when a DataSource replaces it, and bsRecursoGlosa_Guias hangs from it
-                if (bsRecursoGlosa.Count == 0)
-                    bsRecursoGlosa.Add(value);
-                else
-                    bsRecursoGlosa.DataSource = value;
+                bsRecursoGlosa.DataSource = value;
                 bsRecursoGlosa.CurrencyManager.Refresh();
                 AtualizaEnvio();
             }

@@ -92,8 +92,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.SuspendLayout();
 
             this.bsRecursoGlosa.DataSource = typeof(APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA.RecursoGlosa_DTO);
-            this.bsRecursoGlosa_Guias.DataSource = this.bsRecursoGlosa;
-            this.bsRecursoGlosa_Guias.DataMember = "RGS_RecursoGlosa_Guia_TISS_3_02_00";
+            APCONTA_.Utils.RI._RI.Encadear(this.bsRecursoGlosa, this.bsRecursoGlosa_Guias, "RGS_RecursoGlosa_Guia_TISS_3_02_00");
 
             this.lcPrincipal.Dock = DockStyle.Fill;
             this.lcPrincipal.Name = "lcPrincipal";

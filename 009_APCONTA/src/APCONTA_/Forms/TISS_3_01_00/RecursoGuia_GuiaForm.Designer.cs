@@ -441,8 +441,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // bsRecursoGuiaCompleta
             // 
-            this.bsRecursoGuiaCompleta.DataMember = "RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00";
-            this.bsRecursoGuiaCompleta.DataSource = this.bsRecursoGuia;
+            APCONTA_.Utils.RI._RI.Encadear(this.bsRecursoGuia, this.bsRecursoGuiaCompleta, "RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00");
             // 
             // bsRecursoGuia
             // 

@@ -637,8 +637,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // bsRecursoGuiaProcedimento
             // 
-            this.bsRecursoGuiaProcedimento.DataMember = "RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00";
-            this.bsRecursoGuiaProcedimento.DataSource = this.bsRecursoGuia;
+            APCONTA_.Utils.RI._RI.Encadear(this.bsRecursoGuia, this.bsRecursoGuiaProcedimento, "RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00");
             // 
             // bsRecursoGuia
             // 
