@@ -83,6 +83,7 @@ namespace APCONTA.Recurso.Tests
                     Assert.False(string.IsNullOrEmpty(protocolo), string.Join(" | ", caixas.Textos));
                     Assert.Equal(protocolo, BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca).sProtocoloRecursado);
                     Assert.Contains(caixas.Textos, t => t.Contains("Protocolo: " + protocolo));
+                    Assert.Equal("Enviado", Campo<DevExpress.XtraEditors.LabelControl>(aberto, "lblSituacao").Text);
 
                     // once sent the same button asks the operadora the recurso's status: the stand-in does not know the
                     // lote's protocolo of this recurso, so "não localizado" (7) comes back and is kept

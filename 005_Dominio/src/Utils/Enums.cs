@@ -240,11 +240,12 @@ namespace Dominio.Utils
     }
 
     /// <summary>
-    /// Situations of a recurso de glosa.
+    /// Situations of a recurso de glosa. The description is the text kept in sSituacaoRecurso, which the recurso screen
+    /// (RecursoGlosaFormV2.AtualizaStatus) reads as "Pendentes": sent once it also has its protocolo.
     /// </summary>
     public enum SituacaoRecurso
     {
-        [Description("Enviado")]
+        [Description("Pendentes")]
         Enviado
     }
 

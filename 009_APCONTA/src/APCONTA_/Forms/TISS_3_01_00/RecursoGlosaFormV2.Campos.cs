@@ -119,6 +119,44 @@ namespace APCONTA_.Forms.TISS_3_01_00
             });
         }
 
+        /// <summary>
+        /// Prints the stored recurso as the search grid's Imprimir does (RecursoGlosa_DTO's action: RecursoGlosaForm's button);
+        /// the base's would look for a business class of the DTO.
+        /// </summary>
+        protected override void btnImprimirMaster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ExecuteWithTryCatch(() => new RecursoGlosaForm(RecursoArmazenado()).btnImprimir_Click(null, null));
+        }
+
+        /// <summary>Deletes the stored recurso as the search grid's Excluir does (RecursoGlosaForm's button, which asks first), then closes.</summary>
+        public override void btnExcluirMaster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ExecuteWithTryCatch(() =>
+            {
+                int iControleRecursoGlosa = GetCurrentRecurso().iControleRecursoGlosa;
+                new RecursoGlosaForm(RecursoArmazenado()).btnExcluir_Click(null, null);
+                if (BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(t => t.iControleRecursoGlosa == iControleRecursoGlosa) == null)
+                    Close();
+            });
+        }
+
+        /// <summary>Drops the edits: a stored recurso is shown again as stored.</summary>
+        public override void btnCancelarMaster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ExecuteWithTryCatch(() =>
+            {
+                bsRecursoGlosa.CancelEdit();
+                if (GetCurrentRecurso().iControleRecursoGlosa != 0)
+                    RecursoGlosa = RecursoArmazenado();
+                DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
+            });
+        }
+
+        private RecursoGlosa_DTO RecursoArmazenado()
+        {
+            return _RI.Clonar<RecursoGlosa_DTO>(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(GetCurrentRecurso().iControleRecursoGlosa));
+        }
+
         /// <summary>Validates and saves the recurso shown, then shows it as stored; false (with its message shown) when it can't.</summary>
         private bool Gravar()
         {
