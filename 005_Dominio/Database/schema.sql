@@ -1938,3 +1938,7 @@ ALTER TABLE GUIA_GOOD_GuiaOdontologia_OutrasDespesas
 -- odonto (issue 16 job 3, Guia de Odontologia 3.01.00): the beneficiary's nome social the form binds (as the Guia de
 -- Consulta 3.x holds it).
 ALTER TABLE GUIA_GO_GuiaOdontologia_TISS_3_02_00 ADD COLUMN sNomeSocial text;
+-- recurso (issue 19): a recurso's procedure has no end date nor accepted value until the operadora answers
+-- (RecursoGlosa_Guia_Procedimento_DTO holds both as nullable).
+ALTER TABLE RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00 ALTER COLUMN dDataFim DROP NOT NULL;
+ALTER TABLE RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00 ALTER COLUMN cValorAcatadoOperadora DROP NOT NULL;

@@ -200,14 +200,20 @@ namespace Dominio.Utils
     }
 
     /// <summary>
-    /// What a recurso of one guia contests: the whole guia or some of its procedures.
+    /// What a recurso of one guia contests: the whole guia or some of its procedures. The description is the code kept
+    /// in the guia's sObjetivoRecurso (ObjetivoRecursoGuia's "GUIA"/"PROCEDIMENTO"), which the recurso screens read
+    /// back with Enum.Parse: the upper-case names stand for the same two values.
     /// </summary>
     public enum TipoRecursoGuia
     {
-        [Description("Guia completa")]
+        [Description("GUIA")]
         Guia = 1,
-        [Description("Procedimentos")]
-        Procedimento = 2
+        [Description("PROCEDIMENTO")]
+        Procedimento = 2,
+        [Description("GUIA")]
+        GUIA = Guia,
+        [Description("PROCEDIMENTO")]
+        PROCEDIMENTO = Procedimento
     }
 
     /// <summary>
@@ -234,11 +240,12 @@ namespace Dominio.Utils
     }
 
     /// <summary>
-    /// Situations of a recurso de glosa.
+    /// Situations of a recurso de glosa. The description is the text kept in sSituacaoRecurso, which the recurso screen
+    /// (RecursoGlosaFormV2.AtualizaStatus) reads as "Pendentes": sent once it also has its protocolo.
     /// </summary>
     public enum SituacaoRecurso
     {
-        [Description("Enviado")]
+        [Description("Pendentes")]
         Enviado
     }
 

@@ -1,7 +1,5 @@
 using APCONTA_.DTO;
-#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
-#endif
 using APCONTA_.DTO.TISS_3_01_00;
 using APCONTA_.Forms.Relatorios_Filtros;
 using APCONTA_.Forms.TISS_3_01_00;
@@ -395,7 +393,6 @@ namespace APCONTA_.Forms
        
         private void btnRecursoGlosa_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // The insurer is matched on both the provider's document number and the ANS
@@ -438,7 +435,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         private void btnSolicitarCancelamentoGuia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
