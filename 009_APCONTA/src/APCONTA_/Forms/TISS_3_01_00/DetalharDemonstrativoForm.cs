@@ -1,6 +1,4 @@
-#if TELAS_COMPLETAS
 using APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA;
-#endif
 using APCONTA_.Forms.TISS_3_01_00.Relatorios;
 using APCONTA_.Utils;
 using APCONTA_.Utils.Async;
@@ -127,7 +125,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
             });
         }
 
-#if TELAS_COMPLETAS
         /// <summary>
         /// If the appeal already exists, its protocol number is shown and no form opens. Otherwise
         /// the built appeal opens in an appeal tab.
@@ -409,7 +406,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 throw new Exception("Erro ao montar Recurso de Glosa:" + e.Message, e);
             }
         }
-#endif
         #endregion
 
 

@@ -9,16 +9,6 @@ namespace APCONTA_.Utils.RI
     public static partial class _RI
     {
         /// <summary>
-        /// Enables (true) or disables (false) every editor of a layout; the caller then enables the few it still allows.
-        /// (The same member as _RI.guias3a.cs of the guias3a branch: one of the two goes when both are in.)
-        /// </summary>
-        public static void _bloqueia_edicao(bool habilitar, DevExpress.XtraLayout.LayoutControl layout)
-        {
-            foreach (Control control in layout.Controls)
-                control.Enabled = habilitar;
-        }
-
-        /// <summary>
         /// Chains <paramref name="filho"/> to the list <paramref name="membro"/> of <paramref name="pai"/>'s current item, as a
         /// designer's DataSource = pai / DataMember = membro does. Mono resolves a chained BindingSource's list only while its
         /// parent has an item (an empty parent leaves it a list of the member's own type, and replacing the empty parent's
