@@ -39,7 +39,8 @@ if ! pg_lsclusters -h 2>/dev/null | awk '{print $1"/"$2}' | grep -qx "$VER/$CLUS
   pg_createcluster "$VER" "$CLUSTER" --port 5432 >/dev/null
 fi
 if ! pg_lsclusters -h | awk -v v="$VER" -v c="$CLUSTER" '$1==v && $2==c {print $4}' | grep -q online; then
-  pg_ctlcluster "$VER" "$CLUSTER" start
+  # the server must not inherit the lock's descriptor, or it holds the lock for good
+  pg_ctlcluster "$VER" "$CLUSTER" start 9>&-
 fi
 for i in $(seq 1 30); do
   as_pg pg_isready -q -h 127.0.0.1 -p 5432 && break
