@@ -1,9 +1,16 @@
--- Test data for tries of the program, as after an activation: one operadora, its prestador, a
--- parameter of the prestador for TISS 3.02.00 (the login takes the prestador's TISS version from its
--- parameters) and a user of that operadora (login/password given as psql variables). Run by carregar.sh; leaves
--- existing rows alone (a second run adds nothing).
---   psql -v login=teste -v senha=teste123 -f prestador_teste.sql
+-- Test data for tries of the program, as after an activation: one operadora, its prestador, the
+-- prestador's web-service parameters of one TISS version (psql variable tiss: 3_02_00, the default, or
+-- 2_02_03; the login takes the prestador's TISS version from its parameters) and a user of that operadora
+-- (login/password given as psql variables). Run by carregar.sh; leaves existing rows alone (a second run
+-- adds nothing), but the prestador's parameters of the other TISS version are removed.
+-- For 3.02.00 the prestador holds its 3.01.00 addresses, which the first login carries over to 3.02.00
+-- through the address tables of the .config (MenuPrincipalForm.HabilitaPluginsTISS_3_02_00).
+--   psql -v login=teste -v senha=teste123 -v tiss=3_02_00 -f prestador_teste.sql
 \set ON_ERROR_STOP 1
+\if :{?tiss}
+\else
+  \set tiss 3_02_00
+\endif
 \if :{?login}
 \else
   \set login teste
@@ -26,11 +33,33 @@ from tsw_opr_operadoras o
 where o.scodfontepagadora = :'ans'
   and not exists (select 1 from tsw_prt_prestadores p where p.icontroleopr = o.icontroleopr);
 
+-- the prestador's parameters: the addresses of the stand-in TISS server (stubs/TissServer, any path)
+delete from tsw_ptp_prestadoresparametros t
+using tsw_prt_prestadores p join tsw_opr_operadoras o on o.icontroleopr = p.icontroleopr
+where o.scodfontepagadora = :'ans' and t.icontroleprt = p.icontroleprt and coalesce(t.sversaotiss, '') <> ''
+  and t.sversaotiss <> all (case when :'tiss' = '2_02_03' then array['2_02_03'] else array['3_01_00', '3_02_00'] end);
+
 insert into tsw_ptp_prestadoresparametros (icontroleprt, snomeparametro, svalorparametro, sdescricaoparametro, svisivel, sversaotiss)
-select p.icontroleprt, 'URLFaturamento', 'http://127.0.0.1:8090/tissLoteGuias', 'Endereço do serviço de envio de lotes', 'SIM', '3_02_00'
+select p.icontroleprt, v.nome, v.valor, v.descricao, 'SIM', v.versao
 from tsw_prt_prestadores p join tsw_opr_operadoras o on o.icontroleopr = p.icontroleopr
-where o.scodfontepagadora = :'ans'
-  and not exists (select 1 from tsw_ptp_prestadoresparametros t where t.icontroleprt = p.icontroleprt and t.snomeparametro = 'URLFaturamento');
+cross join (values
+  ('3_02_00', '3_01_00', 'URLFaturamento', 'http://127.0.0.1:8090/v30100/tissLoteGuias', 'Endereço do serviço de envio de lotes'),
+  ('3_02_00', '3_01_00', 'URLVerificaElegibilidade', 'http://127.0.0.1:8090/v30100/tissVerificaElegibilidade', 'Endereço do serviço de elegibilidade'),
+  ('3_02_00', '3_01_00', 'URLConsultaStatusAutorizacao', 'http://127.0.0.1:8090/v30100/tissSolicitacaoStatusAutorizacao', 'Endereço do serviço de status da autorização'),
+  ('3_02_00', '3_01_00', 'URLSolicitacaoProcedimentoAutorizacao', 'http://127.0.0.1:8090/v30100/tissSolicitacaoProcedimento', 'Endereço do serviço de solicitação de procedimentos'),
+  ('3_02_00', '3_02_00', 'URLFaturamento', 'http://127.0.0.1:8090/tissLoteGuias', 'Endereço do serviço de envio de lotes'),
+  ('3_02_00', '3_02_00', 'URLVerificaElegibilidade', 'http://127.0.0.1:8090/tissVerificaElegibilidade', 'Endereço do serviço de elegibilidade'),
+  ('3_02_00', '3_02_00', 'URLConsultaStatusAutorizacao', 'http://127.0.0.1:8090/tissSolicitacaoStatusAutorizacao', 'Endereço do serviço de status da autorização'),
+  ('3_02_00', '3_02_00', 'URLSolicitacaoProcedimentoAutorizacao', 'http://127.0.0.1:8090/tissSolicitacaoProcedimento', 'Endereço do serviço de solicitação de procedimentos'),
+  ('3_02_00', '3_02_00', 'URLDemonstrativoAnalise', '', 'Endereço do serviço de demonstrativo de análise'),
+  ('3_02_00', '3_02_00', 'UrlWebService', 'http://127.0.0.1:8090/tissLoteGuias', 'Endereço do web service TISS'),
+  ('2_02_03', '2_02_03', 'UrlWebService', 'http://127.0.0.1:8090/tissLoteGuias', 'Endereço do web service TISS'),
+  ('2_02_03', '2_02_03', 'UrlWebServiceTISS203', 'http://127.0.0.1:8090/tissSolicitacaoProcedimento', 'Endereço do web service TISS 2.02.03'),
+  ('2_02_03', '2_02_03', 'UrlWebServiceElegibilidade_TISS', 'http://127.0.0.1:8090/tissVerificaElegibilidade', 'Endereço do serviço de elegibilidade')
+) v(modo, versao, nome, valor, descricao)
+where o.scodfontepagadora = :'ans' and v.modo = :'tiss'
+  and not exists (select 1 from tsw_ptp_prestadoresparametros t
+                  where t.icontroleprt = p.icontroleprt and t.snomeparametro = v.nome and t.sversaotiss = v.versao);
 
 insert into tsw_usr_usuarios (icontroleopr, snomeusuario, slogin, ssenha)
 select o.icontroleopr, 'USUARIO DE TESTE', :'login', :'senha'
