@@ -114,14 +114,20 @@ namespace APCONTA_.Utils.RI
 
         /// <summary>
         /// The tables that turn an operadora's stored service address into the address of a newer
-        /// TISS version (key: stored address, value: new address). The operadoras' addresses are not
-        /// part of this program's sources, so the tables start empty: an address found in none of
-        /// them is stored empty by the callers, to be set in the system parameters.
+        /// TISS version (key: stored address, value: new address), read from the appSettings of the
+        /// .config whose key is the table's name, a colon and the stored address. An address found in
+        /// none of them is stored empty by the callers, to be set in the system parameters.
         /// </summary>
-        public static Dictionary<string, string> EnderecosWebServicesFaturamento = new Dictionary<string, string>();
-        public static Dictionary<string, string> EnderecosWebServicesElegibilidade = new Dictionary<string, string>();
-        public static Dictionary<string, string> EnderecosWebServicesStatusAutorizacao = new Dictionary<string, string>();
-        public static Dictionary<string, string> EnderecosWebServicesSolicitacaoProcedimentos = new Dictionary<string, string>();
+        public static Dictionary<string, string> EnderecosWebServicesFaturamento = Enderecos("EnderecosWebServicesFaturamento:");
+        public static Dictionary<string, string> EnderecosWebServicesElegibilidade = Enderecos("EnderecosWebServicesElegibilidade:");
+        public static Dictionary<string, string> EnderecosWebServicesStatusAutorizacao = Enderecos("EnderecosWebServicesStatusAutorizacao:");
+        public static Dictionary<string, string> EnderecosWebServicesSolicitacaoProcedimentos = Enderecos("EnderecosWebServicesSolicitacaoProcedimentos:");
+
+        private static Dictionary<string, string> Enderecos(string tabela)
+        {
+            return ConfigurationManager.AppSettings.AllKeys.Where(k => k.StartsWith(tabela))
+                .ToDictionary(k => k.Substring(tabela.Length), k => ConfigurationManager.AppSettings[k]);
+        }
 
         /// <summary>Shows an information message.</summary>
         public static void MensagemInformacao(string mensagem, string titulo)
