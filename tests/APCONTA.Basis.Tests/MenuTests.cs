@@ -42,6 +42,20 @@ namespace APCONTA.Basis.Tests
         }
     }
 
+    public class ErroTests
+    {
+        [Fact]
+        public void Excecao_que_um_botao_deixa_passar_chega_como_a_mensagem_de_erro_do_programa()
+        {
+            using (var caixas = new Caixas())
+            {
+                // what Main hooks to Application.ThreadException
+                APCONTA_.Program.Application_Error(null, new System.Threading.ThreadExceptionEventArgs(new InvalidOperationException("falhou")));
+                Assert.Contains(caixas.Textos, t => t.StartsWith("Ocorreu um erro ao executar a operação.") && t.Contains("falhou"));
+            }
+        }
+    }
+
     /// <summary>
     /// A new operadora and prestador logged in (as LoginForm leaves _Globais) in the TISS version given;
     /// removes them, their parameters and markers at the end.

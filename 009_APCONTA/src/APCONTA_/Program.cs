@@ -19,8 +19,14 @@ namespace APCONTA_
 {
     internal static class Program
     {
+        /// <summary>
+        /// Application.ThreadException: an exception that a screen's handler (a toolbar button) lets
+        /// through reaches the user as the program's error message (Tratamento).
+        /// </summary>
         public static void Application_Error(object send = null, ThreadExceptionEventArgs e = null)
         {
+            if (e != null && e.Exception != null)
+                Tratamento.ExecuteWithTryCath(() => { throw e.Exception; });
         }
         public const int VersaoBanco = 76;
 
@@ -34,6 +40,7 @@ namespace APCONTA_
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += Application_Error;
 
             Thread.Sleep(2000);
         

@@ -305,7 +305,8 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; private set; }
         public BarItemLinkCollection ItemLinks { get; private set; }
         public OptionsBar OptionsBar { get; private set; }
-        public bool Visible { get; set; }
+        bool _visible;
+        public bool Visible { get { return _visible; } set { _visible = value; if (Strip != null) Strip.Visible = value; } }
         public Point FloatLocation { get; set; }
         public void AddItem(BarItem item) { ItemLinks.Add(item); }
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
@@ -331,7 +332,7 @@ namespace DevExpress.XtraBars
 
     public class BarDockControl : Control
     {
-        public BarDockControl() { Height = 0; }
+        public BarDockControl() { Height = 0; Visible = false; }
         public BarManager Manager { get; set; }
         public BarDockStyle DockStyle { get; set; }
     }
@@ -774,6 +775,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             if (form != null && Manager != null && Manager.MdiParent != null)
             {
                 form.MdiParent = Manager.MdiParent;
+                form.AutoSize = false; // a document fills its tab (under Mono an AutoSize form docks nothing)
                 form.FormClosed += (s, e) => { _documents.Remove(doc); Sync(); DocumentClosed?.Invoke(this, EventArgs.Empty); };
                 form.TextChanged += (s, e) => Sync();
                 form.WindowState = FormWindowState.Maximized;

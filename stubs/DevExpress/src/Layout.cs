@@ -350,17 +350,18 @@ namespace DevExpress.XtraLayout
             Invalidate();
         }
 
-        void Place(BaseLayoutItem item, bool visible)
+        void Place(BaseLayoutItem item, bool visible, bool enabled = true)
         {
             item.Owner = this;
             visible = visible && item.Visible && !HiddenItems.Contains(item);
+            enabled = enabled && item.Enabled;
             var ci = item as LayoutControlItem;
             if (ci != null && ci.Control != null)
             {
                 Control c = ci.Control;
                 if (c.Parent == null) Controls.Add(c);
                 c.Visible = visible;
-                if (!ci.Enabled) c.Enabled = false;
+                if (!enabled) c.Enabled = false;
                 PlaceCaption(ci, visible);
                 return;
             }
@@ -375,7 +376,7 @@ namespace DevExpress.XtraLayout
                 return;
             }
             var g = item as LayoutGroup;
-            if (g != null) { foreach (BaseLayoutItem c in g.Items) Place(c, visible); return; }
+            if (g != null) { foreach (BaseLayoutItem c in g.Items) Place(c, visible, enabled); return; }
             var t = item as TabbedGroup;
             if (t != null)
             {
@@ -383,7 +384,7 @@ namespace DevExpress.XtraLayout
                 {
                     BaseLayoutItem page = t.TabPages[i];
                     page.Owner = this;
-                    Place(page, visible && i == t.SelectedTabPageIndex);
+                    Place(page, visible && i == t.SelectedTabPageIndex, enabled);
                 }
                 PlaceStrip(t, visible);
             }
