@@ -749,10 +749,11 @@ namespace APCONTA_.Forms
 					List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> cbosDTO = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto);
 					dynamic _ListaObjeto2 = _RI.GetDominioTISSClass<ConselhoProfissional>();
 					List<APCONTA_.DTO.TISS_3_01_00.CbosDTO> cbosDTO2 = _RI.Clonar<List<APCONTA_.DTO.TISS_3_01_00.CbosDTO>>(_ListaObjeto2);
-					DM_CBOS.DataSource = cbosDTO.OrderBy((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Codigo);
+					DM_CBOS.DataSource = cbosDTO.OrderBy((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Codigo).ToList();
 					// In dental mode, only the council whose acronym is CRO is offered. Otherwise,
-					// all councils are offered, sorted by acronym.
-					DM_CONSELHO_PROFISSIONAL.DataSource = (OPR.IsOdonto ? cbosDTO2.Where((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Termo.Equals("CRO")) : cbosDTO2.OrderBy((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Termo));
+					// all councils are offered, sorted by acronym. Both as lists: Mono's BindingSource
+					// resets an enumerator, which a LINQ query's doesn't support.
+					DM_CONSELHO_PROFISSIONAL.DataSource = (OPR.IsOdonto ? cbosDTO2.Where((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Termo.Equals("CRO")) : cbosDTO2.OrderBy((APCONTA_.DTO.TISS_3_01_00.CbosDTO t) => t.Termo)).ToList();
 					DM_UF.DataSource = UF.GetLista();
 				}
 			});
