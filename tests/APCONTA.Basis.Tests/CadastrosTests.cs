@@ -13,6 +13,7 @@ using Xunit;
 namespace APCONTA.Basis.Tests
 {
     /// <summary>The cadastro screens as the search screen's Incluir opens them, through their toolbar handlers.</summary>
+    [Collection("sessao")]
     public class CadastrosTests
     {
         [Fact]
@@ -51,6 +52,41 @@ namespace APCONTA.Basis.Tests
                             BPMasterManter.Using<BPProfissionaisCBOS>().Delete(c);
                         BPMasterManter.Using<BPProfissionais>().Delete(gravado);
                     }
+                }
+            }
+        }
+
+        [Fact]
+        public void Incluir_no_cadastro_da_operadora_comeca_uma_nova_sem_mudar_a_gravada()
+        {
+            string marca = System.Guid.NewGuid().ToString("N").Substring(0, 10);
+            using (var caixas = new Caixas())
+            using (var form = new CadastroOperadoraForm())
+            {
+                form.Show();
+                try
+                {
+                    form.txtTipoFontePagadora.EditValue = "REGISTRO ANS";
+                    form.txtCodFontePagadora.EditValue = marca.Substring(0, 6);
+                    form.txtNomeOperadora.EditValue = "OPR1 " + marca;
+                    form.txtNumeroDocumento.EditValue = marca;
+                    form.btnGravar_ItemClick(null, null);
+
+                    form.btnIncluirMaster_ItemClick(null, null);
+                    Assert.True(string.IsNullOrEmpty(form.txtNomeOperadora.EditValue as string));
+                    form.txtTipoFontePagadora.EditValue = "REGISTRO ANS";
+                    form.txtCodFontePagadora.EditValue = marca.Substring(4, 6);
+                    form.txtNomeOperadora.EditValue = "OPR2 " + marca;
+                    form.txtNumeroDocumento.EditValue = marca;
+                    form.btnGravar_ItemClick(null, null);
+
+                    var gravadas = BPMasterManter.Using<BPOperadora>().List(o => o.sNumeroDocumento == marca).Select(o => o.sNomeOperadora).OrderBy(n => n).ToList();
+                    Assert.Equal(new[] { "OPR1 " + marca, "OPR2 " + marca }, gravadas);
+                }
+                finally
+                {
+                    foreach (var o in BPMasterManter.Using<BPOperadora>().List(o => o.sNumeroDocumento == marca))
+                        BPMasterManter.Using<BPOperadora>().Delete(o);
                 }
             }
         }

@@ -18,6 +18,7 @@ namespace APCONTA.Basis.Tests
     /// What the main menu does at the login, on the shared database of db/create.sh, with a prestador and
     /// operadora of its own (as after activation).
     /// </summary>
+    [Collection("sessao")]
     public class MenuTests
     {
         [Fact]
@@ -42,6 +43,7 @@ namespace APCONTA.Basis.Tests
         }
     }
 
+    [Collection("sessao")]
     public class ErroTests
     {
         [Fact]

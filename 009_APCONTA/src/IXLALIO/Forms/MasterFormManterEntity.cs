@@ -196,7 +196,8 @@ namespace APCONTA_.Forms
                     // next to the new item.
                     bind.Clear();
                 }
-                bind.AddNew();
+                // The new item becomes the current one (Mono's BindingSource.AddNew leaves Position where it was).
+                bind.Position = bind.IndexOf(bind.AddNew());
                 DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.INCLUIR);
                 form.Text = RI._RI.Mensagem("MSG07", BuscarNomeGuia());
 
