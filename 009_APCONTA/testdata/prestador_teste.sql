@@ -1,5 +1,5 @@
 -- Test data for tries of the program, as after an activation: one operadora, its prestador, the
--- prestador's web-service parameters of one TISS version (psql variable tiss: 3_02_00, the default, or
+-- procedures it selected, the prestador's web-service parameters of one TISS version (psql variable tiss: 3_02_00, the default, or
 -- 2_02_03; the login takes the prestador's TISS version from its parameters) and a user of that operadora
 -- (login/password given as psql variables). Run by carregar.sh; leaves existing rows alone (a second run
 -- adds nothing), but the prestador's parameters of the other TISS version are removed.
@@ -60,6 +60,19 @@ cross join (values
 where o.scodfontepagadora = :'ans' and v.modo = :'tiss'
   and not exists (select 1 from tsw_ptp_prestadoresparametros t
                   where t.icontroleprt = p.icontroleprt and t.snomeparametro = v.nome and t.sversaotiss = v.versao);
+
+-- the procedures the prestador selected (Selecionar Procedimentos): the Código do Procedimento lists of the
+-- TISS 3.x guias (_Globais.GetProcedimentosCompleta) offer these when any is selected
+insert into tsw_prc_procedimentos_tiss_3_02_00 (bselecionado, icontroleprt, nvalor, scodigoprocedimento, scodigotabela, sdescricaoprocedimento)
+select true, p.icontroleprt, v.valor, v.codigo, '22', v.descricao
+from tsw_prt_prestadores p join tsw_opr_operadoras o on o.icontroleopr = p.icontroleopr
+cross join (values
+  ('10101012', 'CONSULTA EM CONSULTORIO (NO HORARIO NORMAL OU PREESTABELECIDO)', 100.00),
+  ('10101039', 'CONSULTA EM PRONTO SOCORRO', 120.00),
+  ('40301630', 'CREATININA - PESQUISA E/OU DOSAGEM', 15.50)
+) v(codigo, descricao, valor)
+where o.scodfontepagadora = :'ans'
+  and not exists (select 1 from tsw_prc_procedimentos_tiss_3_02_00 t where t.icontroleprt = p.icontroleprt and t.scodigoprocedimento = v.codigo);
 
 insert into tsw_usr_usuarios (icontroleopr, snomeusuario, slogin, ssenha)
 select o.icontroleopr, 'USUARIO DE TESTE', :'login', :'senha'

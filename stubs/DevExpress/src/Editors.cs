@@ -478,8 +478,6 @@ namespace DevExpress.XtraEditors
                     DateTime dt;
                     value = DateTime.TryParse((string)value, out dt) ? (object)dt : null;
                 }
-                if (value is DateTime && Properties.NullDate is DateTime && (DateTime)value == (DateTime)Properties.NullDate && (DateTime)value == DateTime.MinValue)
-                    value = null;
                 base.EditValue = value;
             }
         }

@@ -546,6 +546,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public override string GetDisplayText(object value)
         {
+            // the null date (a new record's DateTime field) shows empty and stays the value, as nothing was typed
+            if (value is DateTime && NullDate is DateTime && (DateTime)value == (DateTime)NullDate) return "";
             if (value is DateTime) return ((DateTime)value).ToString(DateFormat);
             return base.GetDisplayText(value);
         }
