@@ -518,7 +518,8 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (BarItemLink link in g.ItemLinks)
                 {
                     if (link.BeginGroup && _strip.Items.Count > 0) _strip.Items.Add(new ToolStripSeparator());
-                    bool large = (link.Item.RibbonStyle & RibbonItemStyles.Large) != 0;
+                    // a ribbon shows an item with a large glyph large unless its style says otherwise
+                    bool large = (link.Item.RibbonStyle & RibbonItemStyles.Large) != 0 || (link.Item.RibbonStyle == RibbonItemStyles.Default && link.Item.LargeGlyph != null);
                     ToolStripItem ti = link.Item.CreateToolStripItem(link, large);
                     if (link.Width > 0) { ti.AutoSize = false; ti.Width = link.Width; }
                     _strip.Items.Add(ti);
@@ -650,6 +651,8 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonStatusBar StatusBar { get; set; }
         public DefaultBoolean AllowFormGlass { get; set; }
         public bool RibbonVisibility { get; set; } = true;
+        // maximized, it fills the screen also where no window manager maximizes it (Xvfb)
+        protected override void OnLoad(EventArgs e) { if (WindowState == FormWindowState.Maximized) Bounds = Screen.FromControl(this).WorkingArea; base.OnLoad(e); }
     }
 
 }
@@ -759,7 +762,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             {
                 if (_syncing || _tabs.SelectedTab == null) return;
                 var f = _tabs.SelectedTab.Tag as Form;
-                if (f != null && !f.IsDisposed) f.Activate();
+                if (f != null && !f.IsDisposed) { f.Activate(); f.Focus(); } // the focused document takes Ctrl+F4
             };
             parent.Controls.Add(_tabs);
             parent.MdiChildActivate += (s, e) => Sync();
@@ -780,6 +783,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
                 form.TextChanged += (s, e) => Sync();
                 form.WindowState = FormWindowState.Maximized;
                 form.Show();
+                form.Focus();
             }
             DocumentAdded?.Invoke(this, EventArgs.Empty);
             Sync();

@@ -485,17 +485,32 @@ namespace DevExpress.XtraLayout
                 var g = item as LayoutGroup;
                 if (g == null || g == _root || !g.GroupBordersVisible || !IsShown(g)) continue;
                 if (g.Parent == null && !(item.Owner == this && HiddenItems.Contains(item)) && IsTabPage(g)) continue;
-                var rects = All(g).OfType<LayoutControlItem>().Where(i => i.Control != null && i.Control.Visible)
-                    .SelectMany(i => i.CaptionLabel != null && i.CaptionLabel.Visible ? new[] { i.Control.Bounds, i.CaptionLabel.Bounds } : new[] { i.Control.Bounds }).ToList();
-                if (rects.Count == 0) continue;
-                Rectangle r = rects.Aggregate(Rectangle.Union);
-                r.Inflate(4, 4);
-                int captionHeight = g.TextVisible ? Font.Height + 4 : 0;
-                r.Y -= captionHeight; r.Height += captionHeight;
+                Rectangle r = Caixa(g);
+                if (r.IsEmpty) continue;
                 e.Graphics.DrawRectangle(SystemPens.ControlDark, r);
                 if (g.TextVisible && !string.IsNullOrEmpty(g.Text))
                     TextRenderer.DrawText(e.Graphics, g.Text, Font, new Point(r.X + 4, r.Y + 2), ForeColor);
             }
+        }
+
+        /// <summary>A group's frame: around its controls and the frames of its inner groups, with its caption on top.</summary>
+        Rectangle Caixa(LayoutGroup g)
+        {
+            var rects = new List<Rectangle>();
+            foreach (BaseLayoutItem i in g.Items)
+            {
+                var sub = i as LayoutGroup;
+                if (sub != null) { if (IsShown(sub)) rects.Add(Caixa(sub)); continue; }
+                rects.AddRange(All(i).OfType<LayoutControlItem>().Where(c => c.Control != null && c.Control.Visible)
+                    .SelectMany(c => c.CaptionLabel != null && c.CaptionLabel.Visible ? new[] { c.Control.Bounds, c.CaptionLabel.Bounds } : new[] { c.Control.Bounds }));
+            }
+            rects.RemoveAll(x => x.IsEmpty);
+            if (rects.Count == 0) return Rectangle.Empty;
+            Rectangle r = rects.Aggregate(Rectangle.Union);
+            r.Inflate(4, 4);
+            int captionHeight = g.GroupBordersVisible && g.TextVisible ? Font.Height + 4 : 0;
+            r.Y -= captionHeight; r.Height += captionHeight;
+            return r;
         }
 
         bool IsTabPage(LayoutGroup g) { return All(_root).OfType<TabbedGroup>().Any(t => t.TabPages.Contains(g)); }
