@@ -762,7 +762,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             {
                 if (_syncing || _tabs.SelectedTab == null) return;
                 var f = _tabs.SelectedTab.Tag as Form;
-                if (f != null && !f.IsDisposed) { f.Activate(); f.Focus(); } // the focused document takes Ctrl+F4
+                if (f != null && !f.IsDisposed) { f.Activate(); Focar(f); }
             };
             parent.Controls.Add(_tabs);
             parent.MdiChildActivate += (s, e) => Sync();
@@ -783,12 +783,15 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
                 form.TextChanged += (s, e) => Sync();
                 form.WindowState = FormWindowState.Maximized;
                 form.Show();
-                form.Focus();
+                form.BeginInvoke((Action)(() => Focar(form)));
             }
             DocumentAdded?.Invoke(this, EventArgs.Empty);
             Sync();
             return doc;
         }
+
+        // the keyboard goes into the shown document (where Ctrl+F4 closes it), as a click into it would do
+        static void Focar(Form f) { if (f.ActiveControl != null) f.ActiveControl.Focus(); else f.SelectNextControl(null, true, true, true, true); }
 
         public void ActivateDocument(Control control) { var f = control as Form; if (f != null) f.Activate(); }
 
