@@ -305,7 +305,8 @@ namespace DevExpress.XtraBars
         public LinksInfo LinksPersistInfo { get; private set; }
         public BarItemLinkCollection ItemLinks { get; private set; }
         public OptionsBar OptionsBar { get; private set; }
-        public bool Visible { get; set; }
+        bool _visible;
+        public bool Visible { get { return _visible; } set { _visible = value; if (Strip != null) Strip.Visible = value; } }
         public Point FloatLocation { get; set; }
         public void AddItem(BarItem item) { ItemLinks.Add(item); }
         public void AddItems(BarItem[] items) { foreach (var i in items) ItemLinks.Add(i); }
@@ -331,7 +332,7 @@ namespace DevExpress.XtraBars
 
     public class BarDockControl : Control
     {
-        public BarDockControl() { Height = 0; }
+        public BarDockControl() { Height = 0; Visible = false; }
         public BarManager Manager { get; set; }
         public BarDockStyle DockStyle { get; set; }
     }
@@ -520,7 +521,8 @@ namespace DevExpress.XtraBars.Ribbon
                 foreach (BarItemLink link in g.ItemLinks)
                 {
                     if (link.BeginGroup && _strip.Items.Count > 0) _strip.Items.Add(new ToolStripSeparator());
-                    bool large = (link.Item.RibbonStyle & RibbonItemStyles.Large) != 0;
+                    // a ribbon shows an item with a large glyph large unless its style says otherwise
+                    bool large = (link.Item.RibbonStyle & RibbonItemStyles.Large) != 0 || (link.Item.RibbonStyle == RibbonItemStyles.Default && link.Item.LargeGlyph != null);
                     ToolStripItem ti = link.Item.CreateToolStripItem(link, large);
                     if (link.Width > 0) { ti.AutoSize = false; ti.Width = link.Width; }
                     _strip.Items.Add(ti);
@@ -652,6 +654,8 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonStatusBar StatusBar { get; set; }
         public DefaultBoolean AllowFormGlass { get; set; }
         public bool RibbonVisibility { get; set; } = true;
+        // maximized, it fills the screen also where no window manager maximizes it (Xvfb)
+        protected override void OnLoad(EventArgs e) { if (WindowState == FormWindowState.Maximized) Bounds = Screen.FromControl(this).WorkingArea; base.OnLoad(e); }
     }
 
 }
@@ -761,7 +765,7 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             {
                 if (_syncing || _tabs.SelectedTab == null) return;
                 var f = _tabs.SelectedTab.Tag as Form;
-                if (f != null && !f.IsDisposed) f.Activate();
+                if (f != null && !f.IsDisposed) { f.Activate(); Focar(f); }
             };
             parent.Controls.Add(_tabs);
             parent.MdiChildActivate += (s, e) => Sync();
@@ -777,15 +781,20 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
             if (form != null && Manager != null && Manager.MdiParent != null)
             {
                 form.MdiParent = Manager.MdiParent;
+                form.AutoSize = false; // a document fills its tab (under Mono an AutoSize form docks nothing)
                 form.FormClosed += (s, e) => { _documents.Remove(doc); Sync(); DocumentClosed?.Invoke(this, EventArgs.Empty); };
                 form.TextChanged += (s, e) => Sync();
                 form.WindowState = FormWindowState.Maximized;
                 form.Show();
+                form.BeginInvoke((Action)(() => Focar(form)));
             }
             DocumentAdded?.Invoke(this, EventArgs.Empty);
             Sync();
             return doc;
         }
+
+        // the keyboard goes into the shown document (where Ctrl+F4 closes it), as a click into it would do
+        static void Focar(Form f) { if (f.ActiveControl != null) f.ActiveControl.Focus(); else f.SelectNextControl(null, true, true, true, true); }
 
         public void ActivateDocument(Control control) { var f = control as Form; if (f != null) f.Activate(); }
 

@@ -14,3 +14,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("APCONTA.Sistema.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Cadastros.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Relatorios.Tests")]
+[assembly: InternalsVisibleTo("APCONTA.Basis.Tests")]
