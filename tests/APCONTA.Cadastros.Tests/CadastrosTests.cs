@@ -22,11 +22,12 @@ namespace APCONTA.Cadastros.Tests
 {
     /// <summary>
     /// Cadastros on a 3.x operadora (database of db/create.sh): Cadastro de Procedimento 3.x, the selection of procedures
-    /// and outras despesas that the guia forms' lists obey, and the Odontologia product's search of dentists.
+    /// and outras despesas that the guia forms' lists obey, and the Odontologia product's search of dentists (this project's
+    /// .config names the Odontologia product's id).
     /// </summary>
     public class CadastrosTests : IDisposable
     {
-        static CadastrosTests() { APCONTA.Testes.AppSettingsDoTeste.Restaurar(); }
+
 
         readonly string marca = Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly TSW_OPR_Operadoras operadora;
@@ -108,8 +109,7 @@ namespace APCONTA.Cadastros.Tests
             var medico = new TSW_PRF_Profissionais { sNomeProfissional = "MED " + marca, sConselhoSigla = "06", sNumeroConselho = "2", sUFConselhoSigla = "35", sCPF = marca + "1" };
             BPMasterManter.Using<BPProfissionais>().Insert(dentista);
             BPMasterManter.Using<BPProfissionais>().Insert(medico);
-            string produto = ConfigurationManager.AppSettings["IdentificacaoProduto"];
-            ConfigurationManager.AppSettings["IdentificacaoProduto"] = "7964BEF73DB3DFF1D63276E18C59DB36";
+            Assert.True(OPR.IsOdonto);
             var nomes = new System.Collections.Generic.List<string>();
             var timer = new Timer { Interval = 200 };
             timer.Tick += (s, e) =>
@@ -132,7 +132,6 @@ namespace APCONTA.Cadastros.Tests
             finally
             {
                 timer.Dispose();
-                ConfigurationManager.AppSettings["IdentificacaoProduto"] = produto;
                 BPMasterManter.Using<BPProfissionais>().Delete(dentista);
                 BPMasterManter.Using<BPProfissionais>().Delete(medico);
             }

@@ -32,7 +32,6 @@ namespace APCONTA.Recurso.Tests
 
         public RecursoTests(TissServer.Tests.ServidorTiss servidor)
         {
-            APCONTA.Testes.AppSettingsDoTeste.Restaurar();
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
             operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = marca.Substring(0, 6), sNomeOperadora = "OPR " + marca, sNumeroDocumento = marca };
             BPMasterManter.Using<BPOperadora>().Insert(operadora);

@@ -29,7 +29,6 @@ namespace APCONTA.Sistema.Tests
         static object IniciarServidor()
         {
             if (Directory.Exists(pasta)) Directory.Delete(pasta, true);
-            APCONTA.Testes.AppSettingsDoTeste.Restaurar();
             new Thread(() => AtualizadorServidor.Program.Main(new[] { "18095", pasta })) { IsBackground = true }.Start();
             Thread.Sleep(500);
             return new object();
