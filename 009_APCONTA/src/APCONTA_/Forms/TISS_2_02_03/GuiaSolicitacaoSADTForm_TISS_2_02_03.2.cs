@@ -441,7 +441,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 foreach (WS_TISSV2_02_03.ct_itemSolicitacao ct_sol in solicitacao.procedimentos)
                 {
                     if (ct_sol.statusSolicitacaoProcedimento ==
-                        WS_TISSV2_02_03.st_statusSolicitacao.Item1)
+                        WS_TISSV2_02_03.st_statusSolicitacao.Item2)
                     {
                         existeAlgumPendente = true;
                         break;
@@ -453,14 +453,14 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 // denied. Authorisation data that is partial keeps the default enum value of the
                 // unspecified field.
                 if (existeAlgumPendente)
-                    statusSolicitacao = WS_TISSV2_02_03.st_statusSolicitacao.Item1;
+                    statusSolicitacao = WS_TISSV2_02_03.st_statusSolicitacao.Item2;
                 else if (solicitacao.dadosAutorizacao != null)
                 {
                     if (!string.IsNullOrEmpty(solicitacao.dadosAutorizacao.senhaAutorizacao) && solicitacao.dadosAutorizacao.dataAutorizacaoSpecified && solicitacao.dadosAutorizacao.validadeSenhaSpecified)
-                        statusSolicitacao = WS_TISSV2_02_03.st_statusSolicitacao.Item0;
+                        statusSolicitacao = WS_TISSV2_02_03.st_statusSolicitacao.Item1;
                 }
                 else
-                    statusSolicitacao = WS_TISSV2_02_03.st_statusSolicitacao.Item2;
+                    statusSolicitacao = WS_TISSV2_02_03.st_statusSolicitacao.Item3;
             }
 
             // The date received from the operator is replaced with the local time of receipt
@@ -491,7 +491,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
             switch (st_status)
             {
-                case WS_TISSV2_02_03.st_statusSolicitacao.Item0: //Dados Aprovados
+                case WS_TISSV2_02_03.st_statusSolicitacao.Item1: //Dados Aprovados
                     // An approval without authorisation data is rejected, because there is no
                     // password, date or validity to store.
                     if (dadosAutorizacao == null)
@@ -499,10 +499,10 @@ namespace APCONTA_.Forms.TISS_2_02_03
                             "TISS retornou informações com dados inválidos e incompletos, os valores de autorização como 'Data', 'Senha' e 'Validade de Senha' não foram retornados. Se o erro persistir entre em contato com a operadora");
                     status = StatusSolicitacaoProcedimento_TISS_2_02_03.Autorizado;
                     break;
-                case WS_TISSV2_02_03.st_statusSolicitacao.Item1: //Pendente 
+                case WS_TISSV2_02_03.st_statusSolicitacao.Item2: //Pendente 
                     status = StatusSolicitacaoProcedimento_TISS_2_02_03.Com_Pendencia;
                     break;
-                case WS_TISSV2_02_03.st_statusSolicitacao.Item2: //Negada
+                case WS_TISSV2_02_03.st_statusSolicitacao.Item3: //Negada
                     status = StatusSolicitacaoProcedimento_TISS_2_02_03.Negado;
                     break;
             }

@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Windows.Forms;
+
+using APCONTA_.Forms.TISS_2_02_03;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
+
+using Dominio.Models;
+
+using Xunit;
+
+namespace APCONTA.Atendimento.Tests
+{
+    /// <summary>
+    /// Solicitação de SP/SADT 2.02.03 through the program's own form, sent to the TISS stand-in (stubs/TissServer,
+    /// run in this process on a free port) in the pt-BR culture the program runs in.
+    /// </summary>
+    [Collection("sessao")]
+    public class Solicitacao20203Tests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao(Dominio.Utils.VersaoTISS.TISS_2_02_03, "2_02_03");
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Solicitacao_de_dois_procedimentos_e_autorizada_e_seu_status_consultado()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSolicitacaoSADTForm_TISS_2_02_03())
+            {
+                form.Show();
+                Application.DoEvents();
+                Preencher(form, "12345" + sessao.Numero);
+                Chamar(form, "btn_Enviar_Click");
+                var gravada = Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
+                    .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao != "Aguardando_Retorno").FirstOrDefault());
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal("Autorizado", gravada.sStatusSolicitacao);
+                Assert.False(string.IsNullOrEmpty(gravada.sSenhaAutorizacao));
+                Assert.Equal("Autorizado", Sessao.Campo<Control>(form, "lblStatusSolicitacao").Text);
+
+                // the status asked later: the stored status is read back from the operadora's answer
+                gravada.sStatusSolicitacao = "Com_Pendencia";
+                BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>().UpdateProperty(gravada, "sStatusSolicitacao");
+                int id = gravada.iControleGSS;
+                Chamar(form, "btnConsultarStatus_Click");
+                Assert.NotNull(Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
+                    .List(g => g.iControleGSS == id && g.sStatusSolicitacao == "Autorizado").FirstOrDefault()));
+                Assert.Empty(caixas.Textos);
+            }
+        }
+
+        [Fact]
+        public void Solicitacao_para_carteira_inelegivel_e_negada_com_o_motivo_da_operadora()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSolicitacaoSADTForm_TISS_2_02_03())
+            {
+                form.Show();
+                Application.DoEvents();
+                Preencher(form, "99" + sessao.Numero);
+                Chamar(form, "btn_Enviar_Click");
+                var gravada = Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
+                    .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao != "Aguardando_Retorno").FirstOrDefault());
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal("Negado", gravada.sStatusSolicitacao);
+                Assert.Equal("Negado", Sessao.Campo<Control>(form, "lblStatusSolicitacao").Text);
+                var motivos = Sessao.Campo<BindingSource>(form, "bsGuiaSolicitacaoSADT_MotivosNegativa");
+                Assert.NotEqual(0, motivos.Count);
+            }
+        }
+
+        internal void Preencher(Form form, string carteira)
+        {
+            var guia = (GUIA_GSS_GuiaSolicitacaoSADT)Sessao.Campo<BindingSource>(form, "bsGuiaSolicitacaoSADT").Current;
+            guia.sNumeroCarteira = carteira;
+            guia.sNomeBeneficiario = "BEN " + sessao.Marca;
+            guia.sNomePlano = "PLANO";
+            guia.dValidadeCarteira = DateTime.Today.AddYears(1);
+            guia.sTipoDocumentoSol = "CNPJ";
+            guia.sNumeroDocumentoSol = sessao.Prestador.sNumeroDocumento;
+            guia.sNomeContratadoSol = sessao.Prestador.sNomeContratado;
+            guia.sNomeProfissionalSol = "MEDICO " + sessao.Marca;
+            guia.sSiglaConselhoProfSol = "CRM";
+            guia.sNumeroConselhoProfSol = "12345";
+            guia.sUFConselhoSiglaProfSol = "SP";
+            guia.sCodigoCBOSProfSol = "225125";
+            guia.sCodigoCaraterSolicitacao = "E";
+            guia.mIndicacaoClinica = "DOR";
+            var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
+            foreach (var codigo in new[] { "10101012", "40301630" })
+                procedimentos.Add(new GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos
+                {
+                    sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo, iQuantidadeSolicitada = 1
+                });
+        }
+
+        internal static void Chamar(Form form, string metodo)
+        {
+            form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>Pumps the form's messages (the send answers on another thread) until the value comes.</summary>
+        internal static T Esperar<T>(Func<T> valor) where T : class
+        {
+            var fim = DateTime.Now.AddSeconds(20);
+            T v;
+            while ((v = valor()) == null && DateTime.Now < fim)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(100);
+            }
+            Application.DoEvents();
+            return v;
+        }
+    }
+
+    /// <summary>
+    /// A prestador and operadora of the test's own, logged in through _Globais as the login does, with the
+    /// prestador's web-service addresses pointing at a TISS stand-in of its own; its rows are deleted at the end.
+    /// </summary>
+    internal sealed class Sessao : IDisposable
+    {
+        public readonly string Marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+        public readonly string Numero = new Random().Next(100000, 999999).ToString();
+        public readonly TSW_OPR_Operadoras Operadora;
+        public readonly TSW_PRT_Prestadores Prestador;
+        private static string url;
+
+        public Sessao(Dominio.Utils.VersaoTISS versao, string sVersao)
+        {
+            var brasil = new System.Globalization.CultureInfo("pt-BR");
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = brasil;
+            System.Threading.Thread.CurrentThread.CurrentCulture = brasil;
+            if (url == null)
+            {
+                var livre = new TcpListener(IPAddress.Loopback, 0);
+                livre.Start();
+                int porta = ((IPEndPoint)livre.LocalEndpoint).Port;
+                livre.Stop();
+                new TissServer.Servidor(porta).Iniciar();
+                url = "http://127.0.0.1:" + porta + "/";
+            }
+            Operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = Marca.Substring(0, 6), sNomeOperadora = "OPR " + Marca, sNumeroDocumento = Marca };
+            BPMasterManter.Using<BPOperadora>().Insert(Operadora);
+            Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = "11222333000181", sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca, sCodigoCNES = "1234567" };
+            BPMasterManter.Using<BPPrestador>().Insert(Prestador);
+            foreach (var nome in new[] { "UrlWebServiceTISS203", "WebServiceSolicitacaoStatusAutorizacaoSADT", "UrlWebServiceElegibilidade_TISS" })
+                BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros
+                {
+                    iControlePRT = Prestador.iControlePRT, sNomeParametro = nome, sValorParametro = url + nome, sVersaoTISS = sVersao
+                });
+
+            _Globais.OperadoraAtual = Operadora;
+            _Globais.PrestadorLogado = Prestador;
+            _Globais.VersaoTiss = versao;
+            _Globais.vg_proxy_ativo = "NAO";
+        }
+
+        public void Dispose()
+        {
+            int prt = Prestador.iControlePRT;
+            using (var conexao = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=apconta;Username=apconta;Password=apconta"))
+            {
+                conexao.Open();
+                foreach (var sql in new[] {
+                    "delete from GUIA_GSSPMG_GuiaSolicitacaoSADT_ProcedimentoMotivoGlosa where iControleGSSPC in (select p.iControleGSSPC from GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos p join GUIA_GSS_GuiaSolicitacaoSADT g on g.iControleGSS = p.iControleGSS where g.iControlePRT = @prt)",
+                    "delete from GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos where iControleGSS in (select iControleGSS from GUIA_GSS_GuiaSolicitacaoSADT where iControlePRT = @prt)",
+                    "delete from GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa where iControleGSS in (select iControleGSS from GUIA_GSS_GuiaSolicitacaoSADT where iControlePRT = @prt)",
+                    "delete from GUIA_GSS_GuiaSolicitacaoSADT where iControlePRT = @prt",
+                    "delete from GUIA_GSD_GuiaSADT where iControlePRT = @prt",
+                    "delete from TSW_PTP_PrestadoresParametros where iControlePRT = @prt" })
+                    using (var comando = new Npgsql.NpgsqlCommand(sql, conexao))
+                    {
+                        comando.Parameters.AddWithValue("prt", prt);
+                        comando.ExecuteNonQuery();
+                    }
+            }
+            BPMasterManter.Using<BPPrestador>().Delete(Prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(Operadora);
+        }
+
+        internal static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+    }
+
+    /// <summary>Closes the message boxes shown while it lives (answering OK / Yes), keeping their texts.</summary>
+    internal sealed class Caixas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+        public readonly List<string> Textos = new List<string>();
+
+        public Caixas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
