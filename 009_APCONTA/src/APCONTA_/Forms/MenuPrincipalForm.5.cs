@@ -28,7 +28,6 @@ namespace APCONTA_.Forms
     {
         private void btnSolicitarGuiaProcedimento_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // The default label sits on the TISS 3.01.00 case, so any version other than
@@ -40,11 +39,12 @@ namespace APCONTA_.Forms
                         break;
                     default:
                     case VersaoTISS.TISS_3_01_00:
+#if TELAS_COMPLETAS
                         _RI.AddTabPage(new TISS_3_01_00.GuiaSolicitacaoSADTForm_TISS3_01_00(), false);
+#endif
                         break;
                 }
             });
-#endif
         }
 
         private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)

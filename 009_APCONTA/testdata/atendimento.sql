@@ -1,0 +1,24 @@
+-- Test data for the Atendimento tries (run after prestador_teste.sql by carregar.sh): the prestador's parameters
+-- that open the "Atendimento" ribbon page (AUTORIZADOR_HABILITA = SIM, read by MenuPrincipalForm.HabilitaComponentes)
+-- and the 2.02.03 addresses of the solicitação, its status and the elegibilidade (the TISS stand-in of run.sh,
+-- port 8090). No sVersaoTISS: they hold for every version. Leaves existing rows alone.
+\set ON_ERROR_STOP 1
+insert into tsw_ptp_prestadoresparametros (icontroleprt, snomeparametro, svalorparametro, sdescricaoparametro, svisivel)
+select p.icontroleprt, v.nome, v.valor, v.descricao, 'SIM'
+from tsw_prt_prestadores p join tsw_opr_operadoras o on o.icontroleopr = p.icontroleopr
+cross join (values
+  ('AUTORIZADOR_HABILITA', 'SIM', 'Habilita a aba Atendimento (solicitação de autorização)'),
+  ('UrlWebServiceTISS203', 'http://127.0.0.1:8090/tissSolicitacaoProcedimento', 'Endereço do serviço de solicitação de procedimentos (2.02.03)'),
+  ('WebServiceSolicitacaoStatusAutorizacaoSADT', 'http://127.0.0.1:8090/tissSolicitacaoStatusAutorizacao', 'Endereço do serviço de status de autorização (2.02.03)'),
+  ('UrlWebServiceElegibilidade_TISS', 'http://127.0.0.1:8090/tissVerificaElegibilidade', 'Endereço do serviço de elegibilidade (2.02.03)')
+) as v(nome, valor, descricao)
+where o.scodfontepagadora = '999999'
+  and not exists (select 1 from tsw_ptp_prestadoresparametros t where t.icontroleprt = p.icontroleprt and t.snomeparametro = v.nome);
+
+-- two procedures of the prestador (the 2.02.03 request's procedure list: TSW_PRC_Procedimentos of the prestador)
+insert into tsw_prc_procedimentos (icontroleprt, scodigotabela, scodigoprocedimento, sdescricaoprocedimento)
+select p.icontroleprt, '22', v.codigo, v.descricao
+from tsw_prt_prestadores p join tsw_opr_operadoras o on o.icontroleopr = p.icontroleopr
+cross join (values ('10101012', 'CONSULTA EM CONSULTORIO'), ('40301630', 'HEMOGRAMA COMPLETO')) as v(codigo, descricao)
+where o.scodfontepagadora = '999999'
+  and not exists (select 1 from tsw_prc_procedimentos t where t.icontroleprt = p.icontroleprt and t.scodigoprocedimento = v.codigo);
