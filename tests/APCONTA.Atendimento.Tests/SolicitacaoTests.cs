@@ -77,6 +77,97 @@ namespace APCONTA.Atendimento.Tests
             }
         }
 
+        [Fact]
+        public void Solicitacao_enviada_e_encontrada_em_Consultar_e_aberta_com_sua_resposta()
+        {
+            using (var caixas = new Caixas())
+            {
+                var enviada = EnviarAutorizada(caixas);
+                using (var consulta = new APCONTA_.Forms.TISS_3_01_00.GuiaSolicitacaoConsultarForm_TISS_2_02_03())
+                {
+                    consulta.Show();
+                    Application.DoEvents();
+                    var lista = (System.Collections.IList)Sessao.Campo<DevExpress.XtraGrid.GridControl>(consulta, "gcSolicitacoes").DataSource;
+                    var achada = Assert.Single(lista.Cast<GUIA_GSS_GuiaSolicitacaoSADT>());
+                    Assert.Equal(enviada.iControleGSS, achada.iControleGSS);
+                    Assert.Equal("Autorizado", achada.sStatusSolicitacao);
+
+                    Chamar(consulta, "btnAbrir_Click");
+                    var aberta = (GuiaSolicitacaoSADTForm_TISS_2_02_03)sessao.Abas.Documents.Last().Form;
+                    aberta.Show();
+                    Application.DoEvents();
+                    Assert.Equal("Autorizado", Sessao.Campo<Control>(aberta, "lblStatusSolicitacao").Text);
+                    Assert.Equal(2, Sessao.Campo<BindingSource>(aberta, "bsProcedimentos").Count);
+                    aberta.Dispose();
+                }
+                Assert.Empty(caixas.Textos);
+            }
+        }
+
+        [Fact]
+        public void Solicitacao_autorizada_complementada_e_faturada_vira_guia_SPSADT()
+        {
+            using (var caixas = new Caixas())
+            {
+                var enviada = EnviarAutorizada(caixas);
+                // Complementar, from the request screen opened on it (as Consultar opens it)
+                int id = enviada.iControleGSS;
+                using (var aberta = new GuiaSolicitacaoSADTForm_TISS_2_02_03(BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
+                    .FindWithRelationship(t => t.iControleGSS == id, t => t.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos, t => t.GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa), true))
+                {
+                    aberta.Show();
+                    Application.DoEvents();
+                    Chamar(aberta, "btnComplementarGuia_Click");
+                }
+                using (var complemento = (GuiaSolicitacaoSADTComplementoForm_TISS_2_02_03)sessao.Abas.Documents.Last().Form)
+                {
+                    complemento.Show();
+                    Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(complemento, "lueTipoAtendimento").EditValue = "04";
+                    Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(complemento, "lueTipoSaida").EditValue = "1";
+                    foreach (GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos p in Sessao.Campo<BindingSource>(complemento, "bsProcedimentos").List)
+                        p.com_cValorUnitario = 25m;
+                    Chamar(complemento, "btnGravar_Click");
+                }
+
+                using (var faturar = new APCONTA_.Forms.FaturarGuiaSolicitacaoForm_TISS_2_02_03(typeof(APCONTA_.DTO.GUIA_GSS_GuiaSolicitacaoSADTDTO_TISS_2_02_03), typeof(GUIA_GSS_GuiaSolicitacaoSADT),
+                    Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(APCONTA_.DTO.GUIA_GSS_GuiaSolicitacaoSADTDTO_TISS_2_02_03))))
+                {
+                    faturar.Show();
+                    Application.DoEvents();
+                    Chamar(faturar, "btnPesquisarGuia_Click");
+                    Assert.True(faturar.Controls.Find("grvMasterPesquisa", true).Length > 0, string.Join(" | ", caixas.Textos));
+                    var grid = (DevExpress.XtraGrid.GridControl)faturar.Controls.Find("grvMasterPesquisa", true)[0];
+                    var listadas = ((System.Collections.Generic.List<GUIA_GSS_GuiaSolicitacaoSADT>)grid.DataSource);
+                    Assert.True(listadas.Count == 1, string.Join(" | ", caixas.Textos));
+                    listadas[0].SelecionadoLote = true;
+                    Chamar(faturar, "btnEnviarFaturamento_Click");
+                }
+                var sadt = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Equal(enviada.sSenhaAutorizacao, sadt.sSenhaAutorizacao);
+                Assert.Equal("04", sadt.sCodigoTipoAtendimento);
+                Assert.Equal(50m, sadt.cValorTotal_Geral);
+                var faturada = BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>().FindBy(t => t.iControleGSS == id);
+                Assert.Equal("SIM", faturada.sExportarFat);
+                Assert.Equal(sadt.sNumeroGuiaPrestador, faturada.sNumeroGuiaFaturamento);
+            }
+        }
+
+        /// <summary>A request of two procedures sent from its screen and authorized by the stand-in.</summary>
+        private GUIA_GSS_GuiaSolicitacaoSADT EnviarAutorizada(Caixas caixas)
+        {
+            using (var form = new GuiaSolicitacaoSADTForm_TISS_2_02_03())
+            {
+                form.Show();
+                Application.DoEvents();
+                Preencher(form, "12345" + sessao.Numero);
+                Chamar(form, "btn_Enviar_Click");
+                var gravada = Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
+                    .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao == "Autorizado").FirstOrDefault());
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                return gravada;
+            }
+        }
+
         internal void Preencher(Form form, string carteira)
         {
             var guia = (GUIA_GSS_GuiaSolicitacaoSADT)Sessao.Campo<BindingSource>(form, "bsGuiaSolicitacaoSADT").Current;
@@ -132,6 +223,8 @@ namespace APCONTA.Atendimento.Tests
         public readonly string Numero = new Random().Next(100000, 999999).ToString();
         public readonly TSW_OPR_Operadoras Operadora;
         public readonly TSW_PRT_Prestadores Prestador;
+        /// <summary>The main menu's tabs (_RI.AddTabPage puts the screens it opens here).</summary>
+        public DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView Abas = new DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView();
         private static string url;
 
         public Sessao(Dominio.Utils.VersaoTISS versao, string sVersao)
@@ -162,6 +255,7 @@ namespace APCONTA.Atendimento.Tests
             _Globais.PrestadorLogado = Prestador;
             _Globais.VersaoTiss = versao;
             _Globais.vg_proxy_ativo = "NAO";
+            _RI.StartAbas(ref Abas);
         }
 
         public void Dispose()
@@ -175,6 +269,7 @@ namespace APCONTA.Atendimento.Tests
                     "delete from GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos where iControleGSS in (select iControleGSS from GUIA_GSS_GuiaSolicitacaoSADT where iControlePRT = @prt)",
                     "delete from GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa where iControleGSS in (select iControleGSS from GUIA_GSS_GuiaSolicitacaoSADT where iControlePRT = @prt)",
                     "delete from GUIA_GSS_GuiaSolicitacaoSADT where iControlePRT = @prt",
+                    "delete from GUIA_GSPC_GuiaSADT_Procedimentos where iControleGSD in (select iControleGSD from GUIA_GSD_GuiaSADT where iControlePRT = @prt)",
                     "delete from GUIA_GSD_GuiaSADT where iControlePRT = @prt",
                     "delete from TSW_PTP_PrestadoresParametros where iControlePRT = @prt" })
                     using (var comando = new Npgsql.NpgsqlCommand(sql, conexao))

@@ -71,5 +71,9 @@ namespace Dominio.Models
 
         public virtual ICollection<GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa> GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa { get; set; }
         public virtual ICollection<GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos> GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos { get; set; }
+
+        // Not a column: the tick of Faturar Guia de Solicitação's grid (its column binds SelecionadoLote), as GUIA_GSD_GuiaSADT's.
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public bool SelecionadoLote { get; set; }
     }
 }

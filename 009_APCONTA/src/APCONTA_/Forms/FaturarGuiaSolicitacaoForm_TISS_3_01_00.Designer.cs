@@ -206,7 +206,7 @@ namespace APCONTA_.Forms
             // 
             // lstImage
             // 
-            this.lstImage.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("lstImage.ImageStream")));
+            this.lstImage.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
             this.lstImage.TransparentColor = System.Drawing.Color.Transparent;
             this.lstImage.Images.SetKeyName(0, "check_no.png");
             this.lstImage.Images.SetKeyName(1, "check_yes.png");
@@ -253,7 +253,7 @@ namespace APCONTA_.Forms
             // btnNovaGuiaPesquisarMaster
             // 
             this.btnNovaGuiaPesquisarMaster.Caption = "Adicionar Guia";
-            this.btnNovaGuiaPesquisarMaster.Glyph = ((System.Drawing.Image)(resources.GetObject("btnNovaGuiaPesquisarMaster.Glyph")));
+            this.btnNovaGuiaPesquisarMaster.Glyph = new System.Drawing.Bitmap(16, 16);
             this.btnNovaGuiaPesquisarMaster.Id = 0;
             this.btnNovaGuiaPesquisarMaster.Name = "btnNovaGuiaPesquisarMaster";
             this.btnNovaGuiaPesquisarMaster.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
@@ -442,7 +442,7 @@ namespace APCONTA_.Forms
             // 
             // lcgPesquisarGuia
             // 
-            this.lcgPesquisarGuia.CaptionImage = ((System.Drawing.Image)(resources.GetObject("lcgPesquisarGuia.CaptionImage")));
+            this.lcgPesquisarGuia.CaptionImage = new System.Drawing.Bitmap(16, 16);
             this.lcgPesquisarGuia.CustomizationFormText = "layoutControlGroup1";
             this.lcgPesquisarGuia.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlGroup2,
@@ -638,14 +638,14 @@ namespace APCONTA_.Forms
             // 
             // btnVisualizarGuia
             // 
-            this.btnVisualizarGuia.Image = ((System.Drawing.Image)(resources.GetObject("btnVisualizarGuia.Image")));
+            this.btnVisualizarGuia.Image = new System.Drawing.Bitmap(16, 16);
             this.btnVisualizarGuia.Name = "btnVisualizarGuia";
             this.btnVisualizarGuia.Size = new System.Drawing.Size(123, 22);
             this.btnVisualizarGuia.Text = "Visualizar";
             // 
             // btnImprimirGuia
             // 
-            this.btnImprimirGuia.Image = ((System.Drawing.Image)(resources.GetObject("btnImprimirGuia.Image")));
+            this.btnImprimirGuia.Image = new System.Drawing.Bitmap(16, 16);
             this.btnImprimirGuia.Name = "btnImprimirGuia";
             this.btnImprimirGuia.Size = new System.Drawing.Size(123, 22);
             this.btnImprimirGuia.Text = "Imprimir";

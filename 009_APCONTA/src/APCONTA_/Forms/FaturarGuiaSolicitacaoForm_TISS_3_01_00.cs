@@ -1,5 +1,3 @@
-using APCONTA_.Utils.Component;
-using APCONTA_.Utils.GridColumns;
 using APCONTA_.Utils.RI;
 using Dominio.Models;
 using Dominio.Utils;
@@ -20,6 +18,7 @@ using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
+using BusinessProcess_TISS_3_01_00 = Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 
 namespace APCONTA_.Forms
 {
@@ -78,7 +77,7 @@ namespace APCONTA_.Forms
             });
         }
 
-        private void btnPesquisarGuia_Click(object sender, EventArgs e)
+        protected void btnPesquisarGuia_Click(object sender, EventArgs e)
         {
             Tratamento.ExecuteWithTryCath(delegate()
             {
@@ -170,7 +169,7 @@ namespace APCONTA_.Forms
             }
         }
 
-        private void btnEnviarFaturamento_Click(object sender, EventArgs e)
+        protected virtual void btnEnviarFaturamento_Click(object sender, EventArgs e)
         {
             Tratamento.ExecuteWithTryCath(delegate()
             {

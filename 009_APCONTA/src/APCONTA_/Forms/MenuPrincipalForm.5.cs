@@ -252,7 +252,6 @@ namespace APCONTA_.Forms
 
         private void btnConsultarGuiaSolicitacao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -266,11 +265,12 @@ namespace APCONTA_.Forms
                     // Any version other than 2.02.03 opens the 3.01.00 consultation form.
                     default:
                     case VersaoTISS.TISS_3_01_00:
+#if TELAS_COMPLETAS
                         _RI.AddTabPage(new TISS_3_01_00.GuiaSolicitacaoConsultarForm_TISS_3_01_00(), false);
+#endif
                         break;
                 }
             });
-#endif
         }
 
         private void btnConsultarGuiaOdontologia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -309,7 +309,6 @@ namespace APCONTA_.Forms
 
         private void btnFaturarGuiaSolicitacao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -325,11 +324,12 @@ namespace APCONTA_.Forms
                     case VersaoTISS.TISS_3_01_00:
                         // The 3.01.00 branch pairs the 3.01.00 DTO with the entity type named
                         // TISS_3_02_00.
+#if TELAS_COMPLETAS
                         _RI.AddTabPage(new FaturarGuiaSolicitacaoForm_TISS_3_01_00(typeof(GuiaSolicitacaoProcedimentosDTO_TISS_3_01_00), typeof(GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00), DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaSolicitacaoProcedimentosDTO_TISS_3_01_00))), false);
+#endif
                         break;
                 }
             });
-#endif
         }
 
         private void btnEstatisticasLotes_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
