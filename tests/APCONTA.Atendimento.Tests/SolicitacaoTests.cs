@@ -245,7 +245,8 @@ namespace APCONTA.Atendimento.Tests
             BPMasterManter.Using<BPOperadora>().Insert(Operadora);
             Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = "11222333000181", sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca, sCodigoCNES = "1234567" };
             BPMasterManter.Using<BPPrestador>().Insert(Prestador);
-            foreach (var nome in new[] { "UrlWebServiceTISS203", "WebServiceSolicitacaoStatusAutorizacaoSADT", "UrlWebServiceElegibilidade_TISS" })
+            foreach (var nome in new[] { "UrlWebServiceTISS203", "WebServiceSolicitacaoStatusAutorizacaoSADT", "UrlWebServiceElegibilidade_TISS",
+                                         "WebServiceSolicitacaoProcedimento", "URLWEBSERVICE_STATUS", "WebServiceElegibilidadePedido", "WS_CancelamentoGuia_TISS" })
                 BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros
                 {
                     iControlePRT = Prestador.iControlePRT, sNomeParametro = nome, sValorParametro = url + nome, sVersaoTISS = sVersao
@@ -256,6 +257,16 @@ namespace APCONTA.Atendimento.Tests
             _Globais.VersaoTiss = versao;
             _Globais.vg_proxy_ativo = "NAO";
             _RI.StartAbas(ref Abas);
+            // the program's .config value (OPR reads it); the test host may not hand the test's .config to the code
+            var ajustes = System.Configuration.ConfigurationManager.AppSettings;
+            if (ajustes["IdentificacaoProduto"] == null)
+            {
+                typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ajustes, false, null);
+                ajustes["IdentificacaoProduto"] = "APCONTA";
+            }
+            // loaded at the program's start (Program.cs)
+            if (_Globais.Procedimentos_Tabelas_TUSS == null)
+                _Globais.Procedimentos_Tabelas_TUSS = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPProcedimentos_TUSS_TISS_3_01_00>().List();
         }
 
         public void Dispose()
@@ -269,6 +280,10 @@ namespace APCONTA.Atendimento.Tests
                     "delete from GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos where iControleGSS in (select iControleGSS from GUIA_GSS_GuiaSolicitacaoSADT where iControlePRT = @prt)",
                     "delete from GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa where iControleGSS in (select iControleGSS from GUIA_GSS_GuiaSolicitacaoSADT where iControlePRT = @prt)",
                     "delete from GUIA_GSS_GuiaSolicitacaoSADT where iControlePRT = @prt",
+                    "delete from GUIA_GSSPMG_GuiaSolicitacaoSADT_ProcedimentoMotivoGlosa_TISS_3_02_00 where iControleGSSPC in (select p.iControleGSSPC from GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00 p join GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 g on g.iControleGSS = p.iControleGSS where g.iControlePRT = @prt)",
+                    "delete from GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00 where iControleGSS in (select iControleGSS from GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 where iControlePRT = @prt)",
+                    "delete from GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa_TISS_3_02_00 where iControleGSS in (select iControleGSS from GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 where iControlePRT = @prt)",
+                    "delete from GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 where iControlePRT = @prt",
                     "delete from GUIA_GSPC_GuiaSADT_Procedimentos where iControleGSD in (select iControleGSD from GUIA_GSD_GuiaSADT where iControlePRT = @prt)",
                     "delete from GUIA_GSD_GuiaSADT where iControlePRT = @prt",
                     "delete from TSW_PTP_PrestadoresParametros where iControlePRT = @prt" })

@@ -39,9 +39,7 @@ namespace APCONTA_.Forms
                         break;
                     default:
                     case VersaoTISS.TISS_3_01_00:
-#if TELAS_COMPLETAS
                         _RI.AddTabPage(new TISS_3_01_00.GuiaSolicitacaoSADTForm_TISS3_01_00(), false);
-#endif
                         break;
                 }
             });
@@ -265,9 +263,7 @@ namespace APCONTA_.Forms
                     // Any version other than 2.02.03 opens the 3.01.00 consultation form.
                     default:
                     case VersaoTISS.TISS_3_01_00:
-#if TELAS_COMPLETAS
                         _RI.AddTabPage(new TISS_3_01_00.GuiaSolicitacaoConsultarForm_TISS_3_01_00(), false);
-#endif
                         break;
                 }
             });
@@ -324,9 +320,7 @@ namespace APCONTA_.Forms
                     case VersaoTISS.TISS_3_01_00:
                         // The 3.01.00 branch pairs the 3.01.00 DTO with the entity type named
                         // TISS_3_02_00.
-#if TELAS_COMPLETAS
                         _RI.AddTabPage(new FaturarGuiaSolicitacaoForm_TISS_3_01_00(typeof(GuiaSolicitacaoProcedimentosDTO_TISS_3_01_00), typeof(GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00), DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GuiaSolicitacaoProcedimentosDTO_TISS_3_01_00))), false);
-#endif
                         break;
                 }
             });

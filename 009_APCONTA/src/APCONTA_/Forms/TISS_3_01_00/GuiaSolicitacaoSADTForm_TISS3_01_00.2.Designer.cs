@@ -252,7 +252,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.txtNumDocumentoContratadoSol.MinimumSize = new System.Drawing.Size(0, 20);
             this.txtNumDocumentoContratadoSol.Name = "txtNumDocumentoContratadoSol";
             this.txtNumDocumentoContratadoSol.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("txtNumDocumentoContratadoSol.Properties.Buttons"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject2, "", null, null, true)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, new System.Drawing.Bitmap(16, 16), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject2, "", null, null, true)});
             this.txtNumDocumentoContratadoSol.Properties.Mask.EditMask = "[0-9]{1,14}";
             this.txtNumDocumentoContratadoSol.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.txtNumDocumentoContratadoSol.Properties.MaxLength = 20;

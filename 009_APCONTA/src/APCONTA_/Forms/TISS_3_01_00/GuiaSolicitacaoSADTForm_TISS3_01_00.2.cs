@@ -9,22 +9,18 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 
 using Business.Objetos;
-using Business.BusinessRules;
 using Business.BusinessProcess;
 using APCONTA_.Utils;
 using System.Reflection;
 using Business;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
-using Dominio.Utils.MensagensWS;
 using Dominio.Utils;
 using Dominio.Models;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
-using APCONTA_.Utils.RI.GeraPDF;
 using System.Net;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Dominio.Utils.DTO;
 using FENTETIA.Fendarix.TISS_3_02_00.Elegibilidade;
-using Dominio.Utils.RI_R2;
 
 namespace APCONTA_.Forms.TISS_3_01_00
 {
@@ -311,13 +307,22 @@ namespace APCONTA_.Forms.TISS_3_01_00
 			{
 				#region Guia de Envio
 
-				// The guide built on screen, guiaClone, is what gets converted and sent. A null
-				// result shows MSG17 and nothing is sent.
+				// The guide on screen, with the procedures to send, is stored (a new one is inserted) and becomes
+				// guiaClone, which is what gets converted and sent. A null result shows MSG17 and nothing is sent.
+				var guiaTela = bsGuiaSolicitacaoProcedimentos.Current as GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00;
+				guiaTela.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00 = lstProcedimentos;
+				guiaTela.iControlePRT = _Globais.PrestadorLogado.iControlePRT;
+				guiaTela.sVersaoTISS = _Globais._sVersaoTISS;
+				guiaTela.sComplementado = "NÃO";
+				guiaTela.sExportarFat = "NÃO";
+				if (guiaTela.iControleGSS == 0)
+					BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().Insert(guiaTela);
+				guiaClone = guiaTela;
 				RetornoTISS_DTO xmlRetorno = MontaObjetoTISSGenerico(guiaClone);
 
 				if (xmlRetorno != null)
 				{
-					EnviaWebServiceGenerico(xmlRetorno.xml.ToString());
+					EnviaWebServiceGenerico(xmlRetorno.conteudoXML);
 				}
 				else
 				{
@@ -344,9 +349,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
 			// The header parameters are refreshed first so the XML carries the current version and
 			// identification data.
 			AtualizarParametrosCabecalho();
-			FENTETIA.Fendarix.TISS_3_02_00.Comuns.SolicitacaoSpSadt solicitacao = Dominio.Utils.ConverteToFendarixTISS.Converte<FENTETIA.Fendarix.TISS_3_02_00.Comuns.SolicitacaoSpSadt, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00>(_Guia);
+			FENTETIA.Fendarix.TISS_3_02_00.Comuns.SolicitacaoSpSadt solicitacao = (FENTETIA.Fendarix.TISS_3_02_00.Comuns.SolicitacaoSpSadt)Dominio.Utils.ConverteToTemproTISS.Converte<FENTETIA.Fendarix.TISS_3_02_00.Comuns.SolicitacaoSpSadt, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00>(_Guia);
 			var converted = Dominio.Utils.ConverteToTISS.GetXML(new List<FENTETIA.Fendarix.TISS_3_02_00.Comuns.SolicitacaoSpSadt>() { solicitacao }
-									, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Interno
+									, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.OnlineNonTISS
 									, parametrosCabecalho, 0, null, null);
 			return converted;
 		}
@@ -359,11 +364,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
 			// Converte is then invoked through reflection, because the target type is only known
 			// at run time.
 			Type solicitacaoSpSadt = Dominio.Utils.ConverteToTISS.BuscarClassPorVersaoTiss("SolicitacaoSpSadt", parametrosCabecalho.VersaoTISS, null);
-			object solicitacaoSpSadtConvert = typeof(Dominio.Utils.ConverteToFendarixTISS).GetMethod("Converte").MakeGenericMethod(solicitacaoSpSadt, typeof(GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00)).Invoke(null, new object[] { _Guia });
+			object solicitacaoSpSadtConvert = typeof(Dominio.Utils.ConverteToTemproTISS).GetMethod("Converte").MakeGenericMethod(solicitacaoSpSadt, typeof(GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00)).Invoke(null, new object[] { _Guia });
 
 			var converted = Dominio.Utils.ConverteToTISS.GetXMLGenerico(new List<object>() { solicitacaoSpSadtConvert }
-									, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Interno
-									, parametrosCabecalho, 0, null, null, null, null);
+									, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.OnlineNonTISS
+									, parametrosCabecalho, 0, null, null);
 			return converted;
 		}
 
@@ -500,13 +505,13 @@ namespace APCONTA_.Forms.TISS_3_01_00
 							{
 								// The untyped reply is cloned into the concrete version class so
 								// the typed handler can read AutorizacaoServico and MensagemErro.
-								var convertedResp = _RI.Clonar<FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento>(obj_AutorizacaoProcedimento);
-								TratarRetornoSolicitacaoProcedimento304(new FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento() { AutorizacaoServico = convertedResp.AutorizacaoServico, MensagemErro = convertedResp.MensagemErro }, convertedMensagemErroRetorno, null);
+								var convertedResp = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento>(obj_AutorizacaoProcedimento);
+								TratarRetornoSolicitacaoProcedimento304(new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento() { AutorizacaoServico = convertedResp.AutorizacaoServico, MensagemErro = convertedResp.MensagemErro }, convertedMensagemErroRetorno, null);
 							}
 							else if (_Globais.iVersaoTISS >= 40000)
 							{
-								var convertedResp = _RI.Clonar<FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.AutorizacaoProcedimento>(obj_AutorizacaoProcedimento);
-								TratarRetornoSolicitacaoProcedimento400(new FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.AutorizacaoProcedimento() { AutorizacaoServico = convertedResp.AutorizacaoServico, MensagemErro = convertedResp.MensagemErro }, convertedMensagemErroRetorno, null);
+								var convertedResp = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento>(obj_AutorizacaoProcedimento);
+								TratarRetornoSolicitacaoProcedimento400(new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento() { AutorizacaoServico = convertedResp.AutorizacaoServico, MensagemErro = convertedResp.MensagemErro }, convertedMensagemErroRetorno, null);
 							}
 							else
 							{
@@ -530,7 +535,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 		/// </summary>
 		/// <param name="tipo"></param>
 		/// <returns></returns>
-		private static FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoIdentificacao BuscarTipoIdentificacao(String tipo)
+		internal static FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoIdentificacao BuscarTipoIdentificacao(String tipo)
 		{
 			switch (tipo)
 			{

@@ -280,7 +280,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// Same handling as TratarRetornoSolicitacaoProcedimento, but for the 3.04.00 reply type.
         /// It also stores SequencialItem from each matched service on the procedure.
         /// </summary>
-        private void TratarRetornoSolicitacaoProcedimento304(FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento autorizacao, FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss erro, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 _Guia = null)
+        private void TratarRetornoSolicitacaoProcedimento304(FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento autorizacao, FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss erro, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 _Guia = null)
         {
             List<GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00> lstProcedimentos = null;
 
@@ -291,7 +291,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 {
                     // An inline Action is used because the delegate field type only fits the
                     // 3.02.00 signature.
-                    this.Invoke(new Action<FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento, FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00>(TratarRetornoSolicitacaoProcedimento304), new object[] { autorizacao, erro, _Guia });
+                    this.Invoke(new Action<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento, FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00>(TratarRetornoSolicitacaoProcedimento304), new object[] { autorizacao, erro, _Guia });
 
                     return;
                 }
@@ -400,9 +400,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                                     proc.iStatusSolicitacaoProc = StatusSolicitacaoProcedimento.Negado.GetHashCode();
                                                     proc.iQuantidadeAutorizada = 0;
 
-                                                    // Assigned once per reason with the same value. The
-                                                    // cast assumes SequencialItem fits in an Int32.
-                                                    proc.iSequencialItem = (Int32)servicoAutorizado.SequencialItem;
 
                                                     GUIA_GSSPMG_GuiaSolicitacaoSADT_ProcedimentoMotivoGlosa_TISS_3_02_00 motivo = new GUIA_GSSPMG_GuiaSolicitacaoSADT_ProcedimentoMotivoGlosa_TISS_3_02_00
                                                     {
@@ -430,9 +427,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                                 proc.iQuantidadeAutorizada = (Int32)servicoAutorizado.QuantidadeAutorizada;
                                                 proc.iStatusSolicitacaoProc = StatusSolicitacaoProcedimento.Autorizado.GetHashCode();
                                                 proc.dDataProcedimento = _guia.dDataSolicitacao;
-                                                // The item sequence from the reply is stored so
-                                                // later exchanges can refer to the item by it.
-                                                proc.iSequencialItem = (Int32)servicoAutorizado.SequencialItem;
                                                 BPMasterManter.Using<BPGuiaSolicitacaoSADT_Procedimentos_TISS_3_01_00>().Update(proc);
                                             }
 

@@ -1,12 +1,7 @@
-using APCONTA_.Forms.FormsAbstratos;
 using APCONTA_.Utils;
 using APCONTA_.Utils.Async;
-using APCONTA_.Utils.Data;
 using APCONTA_.Utils.RI;
-using APCONTA_.Utils.Runtime;
 using Business.BusinessProcess;
-using Business.BusinessProcess.BusinessProcess_Master;
-using Business.BusinessProcess.BusinessProcess_TISS;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using DevExpress.Data;
 using DevExpress.XtraBars;
@@ -17,19 +12,10 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraTab;
-using Dominio.DTOs;
-using Dominio.DTOs.ImportarGuiasS;
-using Dominio.DTOs.Relatorios.Tiss;
 using Dominio.Models;
-using Dominio.Models.TabelasAuxiliaresTISS;
 using Dominio.Utils;
-using Dominio.Utils.ImportacaoTases;
-using GerapWeb.Acesso;
-using ImportarGuiasS.Utils;
 using Newtonsoft.Json;
 using RotinasExternas;
-using RotinasExternas.RotinasXml;
-using RotinasExternas.RotinasXml.ControleArquivosXml;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -39,10 +25,8 @@ using System.Linq;
 using System.Net.Http;
 using System.Web;
 using System.Windows.Forms;
-using FENTETIA.Fendarix.TISS;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
-using FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento;
-using FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.Request;
+using AutorizacaoProcedimento = FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento;
 using TelleVan;
 
 namespace APCONTA_.Forms.TISS_3_01_00
@@ -105,16 +89,14 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                             new List<GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa_TISS_3_02_00>();
                                     }
 
-                                    // These reasons come as plain strings, so the same text is
-                                    // stored as both the glosa code and the description. One row
-                                    // is inserted and added to the guide per reason.
+                                    // One row is inserted and added to the guide per reason.
                                     autorizacao.AutorizacaoServico.MotivosNegativa.ForEach((motivoNegativa) => {
                                         GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa_TISS_3_02_00 glosaMotivoNegativa = new GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa_TISS_3_02_00()
                                         {
                                             iControleGSS = _guia.iControleGSS,
                                             iStatusSolicitacaoGlosa = StatusSolicitacaoProcedimento.Negado.GetHashCode(),
-                                            sCodigoGlosa = motivoNegativa,
-                                            sDescricaoGlosa = motivoNegativa
+                                            sCodigoGlosa = motivoNegativa.CodigoGlosa,
+                                            sDescricaoGlosa = motivoNegativa.DescricaoGlosa
                                         };
                                         BPMasterManter.Using<BPGuiaSolicitacaoSADT_MotivoNegativa_TISS_3_01_00>().Insert(glosaMotivoNegativa);
                                         _guia.GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa_TISS_3_02_00.Add(glosaMotivoNegativa);
@@ -138,8 +120,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                             new GUIA_GSSPMG_GuiaSolicitacaoSADT_ProcedimentoMotivoGlosa_TISS_3_02_00()
                                             {
                                                 iControleGSSPC = procedimento.iControleGSSPC,
-                                                sCodigoGlosa = motivoNegativa,
-                                                sDescricaoGlosa = motivoNegativa
+                                                sCodigoGlosa = motivoNegativa.CodigoGlosa,
+                                                sDescricaoGlosa = motivoNegativa.DescricaoGlosa
                                             };
                                             procedimento.GUIA_GSSPMG_GuiaSolicitacaoSADT_ProcedimentoMotivoGlosa_TISS_3_02_00.Add(glosaProcedimento);
                                             BPMasterManter.Using<BPProcedimentoSolicitacaoMotivoNegativa>().Insert(glosaProcedimento);
@@ -188,9 +170,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                                     {
                                                         proc.iStatusSolicitacaoProc = StatusSolicitacaoProcedimento.Negado.GetHashCode();
                                                         proc.iQuantidadeAutorizada = 0;
-                                                        // Stores the insurer's item sequence so later
-                                                        // queries can refer to the same item.
-                                                        proc.iSequencialItem = (int)servicoAutorizado.SequencialItem;
                                                         GUIA_GSSPMG_GuiaSolicitacaoSADT_ProcedimentoMotivoGlosa_TISS_3_02_00 glosaProcedimento =
                                                        new GUIA_GSSPMG_GuiaSolicitacaoSADT_ProcedimentoMotivoGlosa_TISS_3_02_00()
                                                        {
@@ -222,7 +201,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                                     proc.iQuantidadeAutorizada = (int)servicoAutorizado.QuantidadeAutorizada;
                                                     proc.iStatusSolicitacaoProc = StatusSolicitacaoProcedimento.Autorizado.GetHashCode();
                                                     proc.dDataProcedimento = _guia.dDataSolicitacao;
-                                                    proc.iSequencialItem = (int)servicoAutorizado.SequencialItem;
 
                                                     BPMasterManter.Using<BPGuiaSolicitacaoSADT_Procedimentos_TISS_3_01_00>().Update(proc);
                                                 }

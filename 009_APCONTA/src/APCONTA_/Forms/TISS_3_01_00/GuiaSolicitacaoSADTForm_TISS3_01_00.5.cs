@@ -5,7 +5,6 @@ using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using DevExpress.XtraEditors;
 using Dominio.Models;
 using Dominio.Utils;
-using Dominio.Utils.ConverteToTISS;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

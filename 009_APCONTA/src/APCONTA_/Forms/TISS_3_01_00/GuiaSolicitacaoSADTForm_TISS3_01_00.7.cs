@@ -62,10 +62,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             // The current guide is converted into a single-item status request and serialized to
             // the 3.02.00 XML. The same XML is sent whatever version is selected below.
-            var _guiaTO = Dominio.Utils.ConverteToFendarixTISS.GetGuiaStatusSolicitacao(guia);
+            var _guiaTO = Dominio.Utils.ConverteToTemproTISS.GetGuiaStatusSolicitacao(guia);
             var _retorno = Dominio.Utils.ConverteToTISS.GetXML(
                 new List<SolicitacaoStatusAutorizacao>() { _guiaTO },
-                FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.SolicitacaoAutorizacao, parametrosCabecalho);
+                FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.OnlineNonTISS, parametrosCabecalho);
 
             var clienteEnvio30200 = new FENTETIA
                 .Fendarix
@@ -95,28 +95,28 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             var clienteEnvio30202 = new FENTETIA
                 .Fendarix
-                .TISS_3_02_02
+                .TISS_3_02_01
                 .FENDARIX_TISS_SOAP
                 .WebServiceSOAPclient<FENTETIA
                 .Fendarix
-                .TISS_3_02_02
+                .TISS_3_02_01
                 .SolicitacaoStatusAutorizacao
                 .ConverteSolicitacaoStatusAutorizacao, FENTETIA
                 .TISS
-                .TISS_3_02_02
+                .TISS_3_02_01
                 .situacaoAutorizacaoWS>();
 
             var clienteEnvio30300 = new FENTETIA
                                .Fendarix
-                               .TISS_3_03_00
+                               .TISS_3_02_01
                                .FENDARIX_TISS_SOAP
                                .WebServiceSOAPclient<FENTETIA
                                .Fendarix
-                               .TISS_3_03_00
+                               .TISS_3_02_01
                                .SolicitacaoStatusAutorizacao
                                .ConverteSolicitacaoStatusAutorizacao, FENTETIA
                                .TISS
-                               .TISS_3_03_00
+                               .TISS_3_02_01
                                .situacaoAutorizacaoWS>();
 
             //Parametro 30200
@@ -172,8 +172,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
             {
                 SituacaoAutorizacao Autorizacao30200 = null;
                 FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusAutorizacao.SituacaoAutorizacao Autorizacao30201 = null;
-                FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusAutorizacao.SituacaoAutorizacao Autorizacao30202 = null;
-                FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusAutorizacao.SituacaoAutorizacao Autorizacao30300 = null;
+                FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusAutorizacao.SituacaoAutorizacao Autorizacao30202 = null;
+                FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusAutorizacao.SituacaoAutorizacao Autorizacao30300 = null;
 
                 // The endpoint is set here, inside the async work, and before any cloning. The
                 // cloned parameter objects below copy _parametros30200 as it stands at that
@@ -212,12 +212,12 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     case VersaoTISS.TISS_3_02_02:
                         var _parametros30202 = _RI.Clonar<FENTETIA
                            .Fendarix
-                           .TISS_3_02_02
+                           .TISS_3_02_01
                            .FENDARIX_TISS_SOAP
                            .Utils
                            .ParametrosSoap>(_parametros30200);
 
-                        Autorizacao30202 = new FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoStatusAutorizacao.SituacaoAutorizacao();
+                        Autorizacao30202 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusAutorizacao.SituacaoAutorizacao();
 
                         clienteEnvio30202.SendWebServiceAndConvertTO(_parametros30202, ref Autorizacao30202);
 
@@ -226,12 +226,12 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     case VersaoTISS.TISS_3_03_00:
                         var _parametros30300 = _RI.Clonar<FENTETIA
                            .Fendarix
-                           .TISS_3_03_00
+                           .TISS_3_02_01
                            .FENDARIX_TISS_SOAP
                            .Utils
                            .ParametrosSoap>(_parametros30200);
 
-                        Autorizacao30300 = new FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoStatusAutorizacao.SituacaoAutorizacao();
+                        Autorizacao30300 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusAutorizacao.SituacaoAutorizacao();
 
                         clienteEnvio30300.SendWebServiceAndConvertTO(_parametros30300, ref Autorizacao30300);
                         break;
@@ -283,9 +283,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 {
                     var objConvertido = _RI.Clonar<FENTETIA
                     .Fendarix
-                    .TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento>(Autorizacao30200);
+                    .TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento>(Autorizacao30200);
 
-                    var autorizacao304 = new FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento()
+                    var autorizacao304 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento()
                     {
                         AutorizacaoServico = objConvertido.AutorizacaoServico,
                         MensagemErro = objConvertido.MensagemErro

@@ -4,17 +4,13 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout.Utils;
 using Dominio.Models;
-using GerapWeb_Model_2._0.Models;
 using System;
 using System.Collections.Generic;
 using System.Configuration.Provider;
 using System.Windows.Forms;
 using Dominio;
-using Business.Utilidades;
 using System.Net;
-using APCONTA_.Forms._Busca;
 using Newtonsoft.Json;
-using APCONTA_.Forms.TISS_3_03_01;
 
 
 namespace APCONTA_.Forms.TISS_3_01_00
@@ -28,8 +24,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// always the 3.02.00 ErroTiss.
         /// </summary>
         private delegate void DRetornoSolicitacao_Event(FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoProcedimento.AutorizacaoProcedimento sender, FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss erro, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 _Guia);
-        private delegate void DRetornoSolicitacao_Event304(FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento sender, FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss erro, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 _Guia);
-        private delegate void DRetornoSolicitacao_Event400(FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.AutorizacaoProcedimento sender, FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss erro, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 _Guia);
+        private delegate void DRetornoSolicitacao_Event304(FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento sender, FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss erro, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 _Guia);
+        private delegate void DRetornoSolicitacao_Event400(FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento sender, FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss erro, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 _Guia);
         /// <summary>
         /// The list is passed by ref so the handler can update procedure statuses in place with the
         /// error message.
@@ -69,53 +65,53 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
                 FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_02_02.autorizacaoProcedimentoWS> clienteEnvio30202 = new FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                    FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_02_02.autorizacaoProcedimentoWS>();
+            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS> clienteEnvio30202 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_03_00.autorizacaoProcedimentoWS> clienteEnvio30300 = new FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                    FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_03_00.autorizacaoProcedimentoWS>();
+            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS> clienteEnvio30300 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_04_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_04_00.autorizacaoProcedimentoWS> clienteEnvio30400 = new FENTETIA.Fendarix.TISS_3_04_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                    FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_04_00.autorizacaoProcedimentoWS>();
+            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS> clienteEnvio30400 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_04_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                FENTETIA.Fendarix.TISS_3_04_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_04_01.autorizacaoProcedimentoWS> clienteEnvio30401 = new FENTETIA.Fendarix.TISS_3_04_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                    FENTETIA.Fendarix.TISS_3_04_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_04_01.autorizacaoProcedimentoWS>();
+            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS> clienteEnvio30401 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_3_05_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                FENTETIA.Fendarix.TISS_3_05_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_05_00.autorizacaoProcedimentoWS> clienteEnvio30500 = new FENTETIA.Fendarix.TISS_3_05_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                    FENTETIA.Fendarix.TISS_3_05_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_3_05_00.autorizacaoProcedimentoWS>();
+            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS> clienteEnvio30500 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_4_00_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_4_00_00.autorizacaoProcedimentoWS> clienteEnvio40000 = new FENTETIA.Fendarix.TISS_4_00_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                    FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_4_00_00.autorizacaoProcedimentoWS>();
+            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS> clienteEnvio40000 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_4_00_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_4_00_01.autorizacaoProcedimentoWS> clienteEnvio40001 = new FENTETIA.Fendarix.TISS_4_00_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                    FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_4_00_01.autorizacaoProcedimentoWS>();
+            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS> clienteEnvio40001 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS>();
 
-            FENTETIA.Fendarix.TISS_4_01_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                FENTETIA.Fendarix.TISS_4_01_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_4_01_00.autorizacaoProcedimentoWS> clienteEnvio40100 = new FENTETIA.Fendarix.TISS_4_01_00.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
-                    FENTETIA.Fendarix.TISS_4_01_00.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
-                FENTETIA.TISS.TISS_4_01_00.autorizacaoProcedimentoWS>();
+            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS> clienteEnvio40100 = new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.ConverteSolicitacaoProcedimento,
+                FENTETIA.TISS.TISS_3_02_01.autorizacaoProcedimentoWS>();
 
             FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap();
             // The address starts empty and is only filled in inside the async work, just before
@@ -168,14 +164,14 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     // which version was sent.
                     FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30200 = null;
                     FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30201 = null;
-                    FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30202 = null;
-                    FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30300 = null;
-                    FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30400 = null;
-                    FENTETIA.Fendarix.TISS_3_04_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30401 = null;
-                    FENTETIA.Fendarix.TISS_3_05_00.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30500 = null;
-                    FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio40000 = null;
-                    FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio40001 = null;
-                    FENTETIA.Fendarix.TISS_4_01_00.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio40100 = null;
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30202 = null;
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30300 = null;
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30400 = null;
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30401 = null;
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio30500 = null;
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio40000 = null;
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio40001 = null;
+                    FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento retornoEnvio40100 = null;
 
 
                     // These two values are set inside the async work rather than before it. Every
@@ -202,44 +198,44 @@ namespace APCONTA_.Forms.TISS_3_01_00
                             break;
 
                         case Dominio.Utils.VersaoTISS.TISS_3_02_02:
-                            retornoEnvio30202 = new FENTETIA.Fendarix.TISS_3_02_02.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3203 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_02.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            retornoEnvio30202 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
+                            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3203 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30202.SendWebServiceAndConvertTO(_parametros3203, ref retornoEnvio30202);
                             break;
 
                         case Dominio.Utils.VersaoTISS.TISS_3_03_00:
-                            retornoEnvio30300 = new FENTETIA.Fendarix.TISS_3_03_00.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3300 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_03_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            retornoEnvio30300 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
+                            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3300 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30300.SendWebServiceAndConvertTO(_parametros3300, ref retornoEnvio30300);
                             break;
 
                         case Dominio.Utils.VersaoTISS.TISS_3_04_00:
-                            retornoEnvio30400 = new FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_3_04_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3400 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_04_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            retornoEnvio30400 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
+                            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3400 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30400.SendWebServiceAndConvertTO(_parametros3400, ref retornoEnvio30400);
                             break;
 
                         case Dominio.Utils.VersaoTISS.TISS_3_04_01:
-                            retornoEnvio30401 = new FENTETIA.Fendarix.TISS_3_04_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_3_04_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3401 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_04_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            retornoEnvio30401 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
+                            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3401 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30401.SendWebServiceAndConvertTO(_parametros3401, ref retornoEnvio30401);
                             break;
 
                         case Dominio.Utils.VersaoTISS.TISS_3_05_00:
-                            retornoEnvio30500 = new FENTETIA.Fendarix.TISS_3_05_00.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_3_05_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3500 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_05_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            retornoEnvio30500 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
+                            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros3500 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio30500.SendWebServiceAndConvertTO(_parametros3500, ref retornoEnvio30500);
                             break;
 
                         case Dominio.Utils.VersaoTISS.TISS_4_00_00:
-                            retornoEnvio40000 = new FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_4_00_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros4000 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_4_00_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            retornoEnvio40000 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
+                            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros4000 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio40000.SendWebServiceAndConvertTO(_parametros4000, ref retornoEnvio40000);
                             break;
 
                         case Dominio.Utils.VersaoTISS.TISS_4_00_01:
-                            retornoEnvio40001 = new FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
-                            FENTETIA.Fendarix.TISS_4_00_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros4001 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_4_00_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
+                            retornoEnvio40001 = new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento();
+                            FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap _parametros4001 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros);
                             clienteEnvio40001.SendWebServiceAndConvertTO(_parametros4001, ref retornoEnvio40001);
                             break;
 
@@ -299,7 +295,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     {
                         // The 3.04.01 result is cloned into the 3.04.00 type accepted by
                         // TratarRetornoSolicitacaoProcedimento304.
-                        retornoEnvio30400 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento>(retornoEnvio30401);
+                        retornoEnvio30400 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento>(retornoEnvio30401);
 
                         if (clienteEnvio30401.erro != null)
                             erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(new Exception(clienteEnvio30401.erro.Message + clienteEnvio30401.erro.InnerMessage), clienteEnvio30401.erro.Descricao);
@@ -309,7 +305,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     {
                         // The 3.05.00 result is also cloned into the 3.04.00 type, so it goes
                         // through the same handler as 3.04.x.
-                        retornoEnvio30400 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento>(retornoEnvio30500);
+                        retornoEnvio30400 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento>(retornoEnvio30500);
 
                         if (clienteEnvio30500.erro != null)
                             erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(new Exception(clienteEnvio30500.erro.Message + clienteEnvio30500.erro.InnerMessage), clienteEnvio30500.erro.Descricao);
@@ -324,7 +320,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     else if (retornoEnvio40001 != null)
                     {
                         // The 4.00.01 result is cloned into the 4.00.00 type.
-                        retornoEnvio40000 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.AutorizacaoProcedimento>(retornoEnvio40001);
+                        retornoEnvio40000 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento>(retornoEnvio40001);
 
                         if (clienteEnvio40001.erro != null)
                             erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(new Exception(clienteEnvio40001.erro.Message + clienteEnvio40001.erro.InnerMessage), clienteEnvio40001.erro.Descricao);
@@ -332,7 +328,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     //Versão TISS 4.01.00
                     else if (retornoEnvio40100 != null)
                     {
-                        retornoEnvio40001 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_4_00_01.SolicitacaoProcedimento.AutorizacaoProcedimento>(retornoEnvio40100);
+                        retornoEnvio40001 = APCONTA_.Utils.RI._RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento>(retornoEnvio40100);
 
                         if (clienteEnvio40100.erro != null)
                             erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(new Exception(clienteEnvio40100.erro.Message + clienteEnvio40100.erro.InnerMessage), clienteEnvio40100.erro.Descricao);

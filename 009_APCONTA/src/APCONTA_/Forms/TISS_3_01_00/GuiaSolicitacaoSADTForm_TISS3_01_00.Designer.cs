@@ -522,7 +522,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
             // 
             // lstImagens
             // 
-            this.lstImagens.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("lstImagens.ImageStream")));
+            this.lstImagens.Images.AddRange(new System.Drawing.Image[] { new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16), new System.Drawing.Bitmap(16, 16) });
             this.lstImagens.TransparentColor = System.Drawing.Color.Transparent;
             this.lstImagens.Images.SetKeyName(0, "PENDENTE_AUTORIZACAO_16.png");
             this.lstImagens.Images.SetKeyName(1, "procedimento_Autorizado.png");
@@ -729,7 +729,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
             this.txtNomeProfissionalSolicitante.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
             this.txtNomeProfissionalSolicitante.Properties.Appearance.Options.UseBackColor = true;
             this.txtNomeProfissionalSolicitante.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject("txtNomeProfissionalSolicitante.Properties.Buttons"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject4, "", null, null, true)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, new System.Drawing.Bitmap(16, 16), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject4, "", null, null, true)});
             this.txtNomeProfissionalSolicitante.Properties.Mask.EditMask = "[0-9a-zA-Z -().,:]{0,70}";
             this.txtNomeProfissionalSolicitante.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.txtNomeProfissionalSolicitante.Properties.MaxLength = 70;

@@ -6,17 +6,14 @@ using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using DevExpress.XtraEditors;
 using Dominio.Models;
 using System.Windows.Forms;
-using APCONTA_.ControlesUI.Usuario_RI;
 using Dominio.Utils;
 using APCONTA_.Utils.RI;
 using DevExpress.XtraGrid.Views.Grid;
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using System.Reflection;
-using FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoStatusAutorizacao;
 using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusAutorizacao;
 using System.Net;
-using FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoStatusAutorizacao;
 
 
 namespace APCONTA_.Forms.TISS_3_01_00
@@ -355,10 +352,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 guia.TipoDocumentoContratadoExec = _Globais.PrestadorLogado.sTipoDocumento;
 
                 //Converter para Fendarix
-                FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusAutorizacao.SolicitacaoStatusAutorizacao solicitacaoStatusAutorizacao = Dominio.Utils.ConverteToFendarixTISS.GetGuiaStatusSolicitacao(guia);
+                FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusAutorizacao.SolicitacaoStatusAutorizacao solicitacaoStatusAutorizacao = Dominio.Utils.ConverteToTemproTISS.GetGuiaStatusSolicitacao(guia);
 
                 //Converter para XML(string)
-                Dominio.Utils.DTO.RetornoTISS_DTO retorno = Dominio.Utils.ConverteToTISS.GetXMLGenerico(new List<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusAutorizacao.SolicitacaoStatusAutorizacao>() { solicitacaoStatusAutorizacao }, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.sqlXml, this.parametrosCabecalho);
+                Dominio.Utils.DTO.RetornoTISS_DTO retorno = Dominio.Utils.ConverteToTISS.GetXMLGenerico(new List<FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusAutorizacao.SolicitacaoStatusAutorizacao>() { solicitacaoStatusAutorizacao }, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.OnlineNonTISS, this.parametrosCabecalho);
 
                 #region Chamando WebService
 
@@ -466,9 +463,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
 	                // Versions 30400 to 30500 inclusive go to the 3.04 handler, 40000 and above to
 	                // the 4.00 handler, and anything else falls through to the 3.02 handler below.
 	                // Each branch returns so only one handler runs.
-	                var tipoClone3_04_00 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoStatusAutorizacao.SituacaoAutorizacao>(situacao);
+	                var tipoClone3_04_00 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusAutorizacao.SituacaoAutorizacao>(situacao);
 
-	                this.TratarRetornoSolicitacaoProcedimento304(new FENTETIA.Fendarix.TISS_3_04_00.SolicitacaoProcedimento.AutorizacaoProcedimento
+	                this.TratarRetornoSolicitacaoProcedimento304(new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento
 	                                                                 {
 		                                                                 AutorizacaoServico = tipoClone3_04_00.AutorizacaoServico,
 		                                                                 MensagemErro = tipoClone3_04_00.MensagemErro
@@ -478,9 +475,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                 if (_Globais.iVersaoTISS >= 40000)
                 {
-	                var tipoClone4_0_0 = _RI.Clonar<FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoStatusAutorizacao.SituacaoAutorizacao>(situacao);
+	                var tipoClone4_0_0 = _RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusAutorizacao.SituacaoAutorizacao>(situacao);
 
-	                this.TratarRetornoSolicitacaoProcedimento400(new FENTETIA.Fendarix.TISS_4_00_00.SolicitacaoProcedimento.AutorizacaoProcedimento
+	                this.TratarRetornoSolicitacaoProcedimento400(new FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoProcedimento.AutorizacaoProcedimento
 	                                                                 {
 		                                                                 AutorizacaoServico = tipoClone4_0_0.AutorizacaoServico,
 		                                                                 MensagemErro = tipoClone4_0_0.MensagemErro

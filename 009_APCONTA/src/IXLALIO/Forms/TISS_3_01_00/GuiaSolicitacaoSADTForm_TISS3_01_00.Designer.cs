@@ -786,7 +786,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             this.btn_EnviarSolicitacaoProcedimentos.Appearance.Options.UseTextOptions = true;
             this.btn_EnviarSolicitacaoProcedimentos.Appearance.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
-            this.btn_EnviarSolicitacaoProcedimentos.Image = ((System.Drawing.Image)(resources.GetObject("btn_EnviarSolicitacaoProcedimentos.Image")));
+            this.btn_EnviarSolicitacaoProcedimentos.Image = new System.Drawing.Bitmap(16, 16);
             this.btn_EnviarSolicitacaoProcedimentos.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleCenter;
             this.btn_EnviarSolicitacaoProcedimentos.Location = new System.Drawing.Point(870, 6);
             this.btn_EnviarSolicitacaoProcedimentos.Name = "btn_EnviarSolicitacaoProcedimentos";

@@ -13,13 +13,7 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Filtering;
 using DevExpress.XtraEditors.Filtering.Templates;
 using APCONTA_.Utils.RI;
-using Dominio.Utils.ConverteToTISS;
-using Dominio.Integracao.WebService.API;
-using Dominio.Utils.Interfaces;
-using APCONTA_.Utils.WS;
-using Dominio.Utils.ConverteToTISS._3_02_00;
-using APCONTA_.Utils.Relatorios._3_02_00;
-using APCONTA_.Models.IntegracaoPlanoPRD;
+using static Dominio.Utils.ConverteToTISS;
 using DevExpress.XtraPrinting;
 using System.Xml.Schema;
 using Business;
@@ -282,7 +276,6 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
         #region construtor
 
-        delegate void DRetornoSolicitacao_Event();
         public GuiaSolicitacaoSADTForm_TISS3_01_00(GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 _guiaClone = null, bool _IsDetalhada = false)
         {
             webAsyn = new Utils.Async.ExecuteAsyncWebForms();

@@ -1,0 +1,63 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+using APCONTA_.Forms.TISS_3_01_00;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
+
+using Dominio.Models;
+
+using Xunit;
+
+namespace APCONTA.Atendimento.Tests
+{
+    /// <summary>Solicitação de SP/SADT on TISS 3.x (3.02.00) through the program's own form and the TISS stand-in.</summary>
+    [Collection("sessao")]
+    public class Solicitacao3Tests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao(Dominio.Utils.VersaoTISS.TISS_3_02_00, "3_02_00");
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Solicitacao_3x_de_dois_procedimentos_e_autorizada()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSolicitacaoSADTForm_TISS3_01_00())
+            {
+                form.Show();
+                Application.DoEvents();
+                var guia = (GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00)Sessao.Campo<BindingSource>(form, "bsGuiaSolicitacaoProcedimentos").Current;
+                Assert.True(guia != null, string.Join(" | ", caixas.Textos));
+                guia.sNumeroCarteira = "12345" + sessao.Numero;
+                guia.sNomeBeneficiario = "BEN " + sessao.Marca;
+                guia.sAtendimentoRN = "N";
+                guia.sCaraterAtendimento = "1";
+                guia.sNomeContratadoSol = sessao.Prestador.sNomeContratado;
+                guia.sTipoDocumentoContratadoSol = "CNPJ";
+                guia.sNumeroDocumentoContratadoSol = sessao.Prestador.sNumeroDocumento;
+                guia.sNomeProfissionalSol = "MEDICO " + sessao.Marca;
+                guia.sConselhoProfissionalSol = "06";
+                guia.sUFConselhoProfissional = "35";
+                guia.sCBOSProfissional = "225125";
+                guia.sIndicacaoClinica = "DOR";
+                var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
+                foreach (var codigo in new[] { "10101012", "40301630" })
+                    procedimentos.Add(new GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00
+                    {
+                        sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo, iQuantidadeSolicitada = 1
+                    });
+                Solicitacao20203Tests.Chamar(form, "btn_EnviarSolicitacaoProcedimentos_Click");
+                var gravada = Solicitacao20203Tests.Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>()
+                    .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao != null).FirstOrDefault());
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal("Autorizado", gravada.sStatusSolicitacao);
+                Assert.False(string.IsNullOrEmpty(gravada.sSenha));
+                int id = gravada.iControleGSS;
+                Assert.Equal(2, BPMasterManter.Using<BPGuiaSolicitacaoSADT_Procedimentos_TISS_3_01_00>().List(p => p.iControleGSS == id).Count);
+            }
+        }
+    }
+}
