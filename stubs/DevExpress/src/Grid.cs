@@ -1038,12 +1038,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             var cc = dc as DataGridViewComboBoxColumn;
             if (cc != null && look != null)
             {
-                var items = new List<KeyValuePair<object, string>>();
-                foreach (object r in look.GetRows()) items.Add(new KeyValuePair<object, string>(ListHelper.GetValue(r, look.ValueMember), Convert.ToString(ListHelper.GetValue(r, look.DisplayMember))));
-                cc.ValueType = typeof(object);
-                cc.DataSource = items;
-                cc.ValueMember = "Key";
-                cc.DisplayMember = "Value";
+                Action preencher = () =>
+                {
+                    var items = new List<KeyValuePair<object, string>>();
+                    foreach (object r in look.GetRows()) items.Add(new KeyValuePair<object, string>(ListHelper.GetValue(r, look.ValueMember), Convert.ToString(ListHelper.GetValue(r, look.DisplayMember))));
+                    cc.ValueType = typeof(object);
+                    cc.DataSource = items;
+                    cc.ValueMember = "Key";
+                    cc.DisplayMember = "Value";
+                };
+                preencher();
+                // a lookup whose list is filled after the grid was built (a BindingSource loaded in the screen's Load)
+                var lista = look.DataSource as IBindingList;
+                if (lista != null) lista.ListChanged += (s, e) => { if (cc.DataGridView != null && !cc.DataGridView.IsDisposed) preencher(); };
             }
             else if (cc != null && combo != null)
             {
@@ -1060,6 +1067,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         int IndexOf(int rowHandle)
         {
             return rowHandle == GridControl.NewItemRowHandle ? Rows.Count : rowHandle;
+        }
+
+        /// <summary>A row chosen in a lookup cell closes its popup: the repository item's Closed event, sender an editor on that row.</summary>
+        static void LookupFechado(RepositoryItemLookUpEditBase look, object valor)
+        {
+            var editor = new GridLookUpEdit();
+            editor.Properties.DataSource = look.DataSource;
+            editor.Properties.ValueMember = look.ValueMember;
+            editor.Properties.DisplayMember = look.DisplayMember;
+            editor.EditValue = valor;
+            look.RaiseClosed(editor, new ClosedEventArgs(PopupCloseMode.Normal));
         }
 
         void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
@@ -1089,6 +1107,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (HandleOf(e.RowIndex) == GridControl.NewItemRowHandle && _newRow == null) OnNewRowNeeded(sender, null);
             try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
             catch (Exception) { }
+            if (col.ColumnEdit is RepositoryItemLookUpEditBase && value != null) LookupFechado((RepositoryItemLookUpEditBase)col.ColumnEdit, value);
             _dirtyRow = e.RowIndex;
         }
 
