@@ -22,3 +22,16 @@ from tsw_prt_prestadores p join tsw_opr_operadoras o on o.icontroleopr = p.icont
 cross join (values ('10101012', 'CONSULTA EM CONSULTORIO'), ('40301630', 'HEMOGRAMA COMPLETO')) as v(codigo, descricao)
 where o.scodfontepagadora = '999999'
   and not exists (select 1 from tsw_prc_procedimentos t where t.icontroleprt = p.icontroleprt and t.scodigoprocedimento = v.codigo);
+
+-- the 3.x addresses of the request screen (solicitação, its status, elegibilidade, cancelamento), the same stand-in
+insert into tsw_ptp_prestadoresparametros (icontroleprt, snomeparametro, svalorparametro, sdescricaoparametro, svisivel)
+select p.icontroleprt, v.nome, v.valor, v.descricao, 'SIM'
+from tsw_prt_prestadores p join tsw_opr_operadoras o on o.icontroleopr = p.icontroleopr
+cross join (values
+  ('WebServiceSolicitacaoProcedimento', 'http://127.0.0.1:8090/tissSolicitacaoProcedimento', 'Endereço do serviço de solicitação de procedimentos (3.x)'),
+  ('URLWEBSERVICE_STATUS', 'http://127.0.0.1:8090/tissSolicitacaoStatusAutorizacao', 'Endereço do serviço de status de autorização (3.x)'),
+  ('WebServiceElegibilidadePedido', 'http://127.0.0.1:8090/tissVerificaElegibilidade', 'Endereço do serviço de elegibilidade (3.x)'),
+  ('WS_CancelamentoGuia_TISS', 'http://127.0.0.1:8090/tissCancelaGuia', 'Endereço do serviço de cancelamento de guias (3.x)')
+) as v(nome, valor, descricao)
+where o.scodfontepagadora = '999999'
+  and not exists (select 1 from tsw_ptp_prestadoresparametros t where t.icontroleprt = p.icontroleprt and t.snomeparametro = v.nome);

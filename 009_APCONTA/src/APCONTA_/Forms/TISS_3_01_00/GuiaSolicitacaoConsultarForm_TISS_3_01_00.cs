@@ -89,7 +89,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
         private static LabelControl Rotulo(string texto, int x)
         {
-            return new LabelControl { Text = texto, Location = new System.Drawing.Point(x, 8), AutoSize = true };
+            return new LabelControl { Text = texto, Location = new System.Drawing.Point(x, 8), Size = new System.Drawing.Size(120, 14) };
         }
 
         private GridColumn Coluna(string campo, string titulo, int indice)

@@ -154,8 +154,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             this.ClientSize = new System.Drawing.Size(984, 372);
             this.Controls.AddRange(new Control[] {
-                new LabelControl { Text = "Tipo de Atendimento", Location = new System.Drawing.Point(12, 10), AutoSize = true },
-                new LabelControl { Text = "Tipo de Saída", Location = new System.Drawing.Point(322, 10), AutoSize = true },
+                new LabelControl { Text = "Tipo de Atendimento", Location = new System.Drawing.Point(12, 10), Size = new System.Drawing.Size(200, 14) },
+                new LabelControl { Text = "Tipo de Saída", Location = new System.Drawing.Point(322, 10), Size = new System.Drawing.Size(200, 14) },
                 this.lueTipoAtendimento, this.lueTipoSaida, this.btnGravar, this.gcProcedimentos });
             this.Name = "GuiaSolicitacaoSADTComplementoForm_TISS_3_01_00cs";
             this.Text = "Complemento";
