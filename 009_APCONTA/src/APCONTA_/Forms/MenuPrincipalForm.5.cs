@@ -24,7 +24,6 @@ namespace APCONTA_.Forms
     {
         private void btnSolicitarGuiaProcedimento_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 // The default label sits on the TISS 3.01.00 case, so any version other than
@@ -40,7 +39,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -238,7 +236,6 @@ namespace APCONTA_.Forms
 
         private void btnConsultarGuiaSolicitacao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -256,7 +253,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         private void btnConsultarGuiaOdontologia_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -293,7 +289,6 @@ namespace APCONTA_.Forms
 
         private void btnFaturarGuiaSolicitacao_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 switch (_Globais.VersaoTiss)
@@ -313,7 +308,6 @@ namespace APCONTA_.Forms
                         break;
                 }
             });
-#endif
         }
 
         private void btnEstatisticasLotes_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
