@@ -1,7 +1,7 @@
--- Test data for the Atendimento tries (run after prestador_teste.sql by carregar.sh): the prestador's parameters
--- that open the "Atendimento" ribbon page (AUTORIZADOR_HABILITA = SIM, read by MenuPrincipalForm.HabilitaComponentes)
--- and the 2.02.03 addresses of the solicitação, its status and the elegibilidade (the TISS stand-in of run.sh,
--- port 8090). No sVersaoTISS: they hold for every version. Leaves existing rows alone.
+-- Test data run after prestador_teste.sql by carregar.sh: the prestador's parameters that open the "Atendimento" ribbon
+-- page (AUTORIZADOR_HABILITA = SIM, read by MenuPrincipalForm.HabilitaComponentes) and the addresses of the
+-- solicitação, its status, the elegibilidade, the demonstrativos, the recurso de glosa and the cancelamento (the TISS
+-- stand-in of run.sh, port 8090). No sVersaoTISS: they hold for every version. Leaves existing rows alone.
 \set ON_ERROR_STOP 1
 insert into tsw_ptp_prestadoresparametros (icontroleprt, snomeparametro, svalorparametro, sdescricaoparametro, svisivel)
 select p.icontroleprt, v.nome, v.valor, v.descricao, 'SIM'
@@ -31,7 +31,10 @@ cross join (values
   ('WebServiceSolicitacaoProcedimento', 'http://127.0.0.1:8090/tissSolicitacaoProcedimento', 'Endereço do serviço de solicitação de procedimentos (3.x)'),
   ('URLWEBSERVICE_STATUS', 'http://127.0.0.1:8090/tissSolicitacaoStatusAutorizacao', 'Endereço do serviço de status de autorização (3.x)'),
   ('WebServiceElegibilidadePedido', 'http://127.0.0.1:8090/tissVerificaElegibilidade', 'Endereço do serviço de elegibilidade (3.x)'),
-  ('WS_CancelamentoGuia_TISS', 'http://127.0.0.1:8090/tissCancelaGuia', 'Endereço do serviço de cancelamento de guias (3.x)')
+  ('WS_CancelamentoGuia_TISS', 'http://127.0.0.1:8090/tissCancelaGuia', 'Endereço do serviço de cancelamento de guias (3.x)'),
+  ('URL_DEMONSTRATIVO_2_02_03', 'http://127.0.0.1:8090/tissSolicitacaoDemonstrativoRetorno', 'Endereço do serviço de demonstrativos'),
+  ('URL_WebServiceOPME_02_03', 'http://127.0.0.1:8090/tissRecursoGlosa', 'Endereço do serviço de recurso de glosa'),
+  ('TISS_ENDERECO_WEBSERVICE_CO', 'http://127.0.0.1:8090/tissRecursoGlosa', 'Endereço do serviço de situação do recurso de glosa')
 ) as v(nome, valor, descricao)
 where o.scodfontepagadora = '999999'
   and not exists (select 1 from tsw_ptp_prestadoresparametros t where t.icontroleprt = p.icontroleprt and t.snomeparametro = v.nome);
