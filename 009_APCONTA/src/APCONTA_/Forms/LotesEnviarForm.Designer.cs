@@ -172,6 +172,19 @@ namespace APCONTA_.Forms
             this.grvMasterPesquisa.MainView = this.gridViewGuiasTISS;
             this.grvMasterPesquisa.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridViewGuiasTISS });
             this.gridViewGuiasTISS.GridControl = this.grvMasterPesquisa;
+            // the lote columns: the tick (SelecionadoLote, read by the send, file and cancel buttons) and the lote's data
+            this.iNumeroLote = new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "iNumeroLote", Caption = "Nº Lote", Visible = true };
+            this.gridViewGuiasTISS.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "SelecionadoLote", Caption = "Selecionar", Visible = true, Width = 70 },
+                this.iNumeroLote,
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "sTipoLote", Caption = "Tipo", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "iQuantidadeGuias", Caption = "Qtd. Guias", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "sDescricao", Caption = "Descrição", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "dDataGeracao", Caption = "Data da Geração", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "sSituacaoLote", Caption = "Situação", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "sNumeroprotocolo", Caption = "N° Protocolo", Visible = true } });
+            foreach (DevExpress.XtraGrid.Columns.GridColumn c in this.gridViewGuiasTISS.Columns)
+                c.OptionsColumn.AllowEdit = c.FieldName == "SelecionadoLote";
             this.grvMasterPesquisa.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridViewGuiasTISS.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridViewGuiasTISS_CellValueChanged);
             this.gridViewLotesSelecionados.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.gridViewLotesSelecionados_RowClick);
@@ -179,6 +192,12 @@ namespace APCONTA_.Forms
             this.grvLotesSelecionados.MainView = this.gridViewLotesSelecionados;
             this.grvLotesSelecionados.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridViewLotesSelecionados });
             this.gridViewLotesSelecionados.GridControl = this.grvLotesSelecionados;
+            this.gridViewLotesSelecionados.OptionsBehavior.Editable = false;
+            this.gridViewLotesSelecionados.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "NumeroLote", Caption = "Nº Lote", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "TipoLote", Caption = "Tipo", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Situacao", Caption = "Situação", Visible = true },
+                new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "Protocolo", Caption = "Protocolo", Visible = true } });
             this.grvLotesSelecionados.DataSource = this.bsLoteSelecionado;
             this.grvLotesSelecionados.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.grvLotesSelecionados.Height = 160;

@@ -11,3 +11,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("APCONTA.Telas3.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Telas4.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Envio.Tests")]
+[assembly: InternalsVisibleTo("APCONTA.Lotes.Tests")]

@@ -1515,12 +1515,13 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
         Cpf,
         Cnpj,
         RegistroANS,
-        CNPJ,
-        ENUM_TIPO_IDENTIFICACAO_CPF,
-        ENUM_TIPO_IDENTIFICACAO_CPJ,
-        Codigo,
-        RegistroAns,
-        CPF,
+        // other spellings the callers use for the same four kinds (the cabeçalho's switches know only the four above)
+        CNPJ = Cnpj,
+        ENUM_TIPO_IDENTIFICACAO_CPF = Cpf,
+        ENUM_TIPO_IDENTIFICACAO_CPJ = Cnpj,
+        Codigo = CodigoPrestador,
+        RegistroAns = RegistroANS,
+        CPF = Cpf,
     }
 
     public enum TipoLoteAnexo

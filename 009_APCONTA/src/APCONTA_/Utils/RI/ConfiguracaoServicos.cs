@@ -8,10 +8,9 @@ namespace APCONTA_.Utils.RI
     {
         private static readonly Dictionary<string, string> TipoWebService = new Dictionary<string, string>()
         {
-            { "<PRODUCT_ID_1>", "StarTiss" },
-            { "<PRODUCT_ID_2>", "GARVIMEX"    },
-            { "<PRODUCT_ID_3>", "StarTiss" },
-            { "<PRODUCT_ID_4>", "GARVIMEX"    },
+            { "7226868204717E78060748AE24364C82", "StarTiss" },
+            { "9E93C73DFA622B79BC8FF2FDA1BB6E9D", "GARVIMEX"    },
+            { "7964BEF73DB3DFF1D63276E18C59DB36", "StarTiss" },
         };
 
         public static TissWebService BuscarTipoWebservice()

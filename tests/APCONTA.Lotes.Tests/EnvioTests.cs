@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+using APCONTA_.DTO;
+using APCONTA_.Forms;
+using APCONTA_.Utils.RI;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
+
+using Dominio.Models;
+using Dominio.Utils;
+
+using TissServer.Tests;
+
+using Xunit;
+
+namespace APCONTA.Lotes.Tests
+{
+    /// <summary>
+    /// Envio de Lotes on the shared database of db/create.sh against the TISS stand-in: lotes ticked in the screen's grid
+    /// go out through its Enviar button and come back with the operadora's protocolo.
+    /// </summary>
+    public class EnvioTests
+    {
+        [Fact]
+        public void Lotes_marcados_vao_para_a_operadora_e_guardam_o_protocolo()
+        {
+            using (var servidor = new ServidorTiss())
+            using (var dados = new Dados(servidor.Url))
+            using (var caixas = new Caixas())
+            {
+                var lote1 = dados.Lote(1);
+                var lote2 = dados.Lote(1);
+                using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+                {
+                    form.Show();
+                    var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewGuiasTISS");
+                    Assert.Equal(2, grade.DataRowCount);
+                    for (int i = 0; i < 2; i++)
+                        grade.SetRowCellValue(i, "SelecionadoLote", true);
+                    Assert.Equal(2, ((List<APCONTA_.ObjetosBind.LotesSelecionados>)Campo<BindingSource>(form, "bsLoteSelecionado").List).Count);
+
+                    Configuracao.Recarregar();
+                    Invocar(form, "btnEnviaWebServiceLote_Click");
+                    var enviados = Esperar(() => BPMasterManter.Using<BPLotes>().List(l => l.iControlePRT == dados.Prestador.iControlePRT && l.sNumeroprotocolo != null));
+
+                    Assert.True(2 == enviados.Count, string.Join(" | ", caixas.Textos) + string.Join(" | ", ((List<APCONTA_.ObjetosBind.LotesSelecionados>)Campo<BindingSource>(form, "bsLoteSelecionado").List).Select(l => l.Historico)));
+                    Assert.All(enviados, l => Assert.Equal("ENVIADO", l.sSituacaoLote));
+                    Assert.NotEqual(enviados[0].sNumeroprotocolo, enviados[1].sNumeroprotocolo);
+                }
+            }
+        }
+
+        /// <summary>Waits (pumping the screen's messages) until the query returns two rows, at most 60 s.</summary>
+        internal static List<T> Esperar<T>(Func<List<T>> consulta)
+        {
+            var relogio = Stopwatch.StartNew();
+            List<T> r;
+            while ((r = consulta()).Count < 2 && relogio.Elapsed.TotalSeconds < 60)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(200);
+            }
+            return r;
+        }
+
+        internal static void Invocar(object form, string metodo)
+        {
+            form.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        internal static T Campo<T>(object form, string nome)
+        {
+            return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+    }
+
+    /// <summary>An operadora and a prestador of their own, logged in (TISS 3.02.00), with the send's address; all removed at the end.</summary>
+    internal sealed class Dados : IDisposable
+    {
+        public readonly string Marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+        public readonly TSW_OPR_Operadoras Operadora;
+        public readonly TSW_PRT_Prestadores Prestador;
+
+        public Dados(string url)
+        {
+            Operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = Marca.Substring(0, 6), sNomeOperadora = "OPR " + Marca, sNumeroDocumento = Marca };
+            BPMasterManter.Using<BPOperadora>().Insert(Operadora);
+            Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = Marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca };
+            BPMasterManter.Using<BPPrestador>().Insert(Prestador);
+            _Globais.PrestadorLogado = Prestador;
+            _Globais.OperadoraAtual = Operadora;
+            _Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
+            if (url != null)
+                BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros { iControlePRT = Prestador.iControlePRT, sNomeParametro = "UrlWebService", sValorParametro = url, sVisivel = "SIM", sVersaoTISS = "3_02_00" });
+        }
+
+        /// <summary>A guia de consulta 3.x of this prestador, in the lote given (or in none).</summary>
+        public GUIA_GCS_GuiaConsulta_TISS_3_02_00 Guia(int? lote)
+        {
+            var guia = new GUIA_GCS_GuiaConsulta_TISS_3_02_00
+            {
+                iControlePRT = Prestador.iControlePRT, iNumeroLote = lote, sVersaoTISS = "3_02_00",
+                dDataAtendimento = DateTime.Today, dDataCadastroGuia = DateTime.Today, cValorProcedimento = 80m,
+                sNumeroGuiaPrestador = Guid.NewGuid().ToString("N").Substring(0, 8), sRegistroANS = Operadora.sCodFontePagadora, sNumeroCarteira = "1234" + Marca.GetHashCode().ToString("X"),
+                sNomeBeneficiario = "BEN " + Marca, sAtendimentoRN = "N", sTipoDocumentoContratadoExec = "CNPJ",
+                sNumeroDocumentoContratadoExec = Marca, sNomeContratadoExe = "PRT " + Marca, sCodigoCNESContratadoExec = "9999999",
+                sNomeProfissionalExec = "PROF", sCodigoConselhoProfissional = "06", sNumeroConselhoExec = "123", sUFConselhoSiglaExec = "35",
+                sCodigoCBOSExec = "225125", sCodigoIndicacaoAcidente = "9", sCodigoTipoConsulta = "1",
+                sCodigoTabelaProcedimento = "22", sCodigoProcedimento = "10101012"
+            };
+            BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().Insert(guia);
+            return guia;
+        }
+
+        /// <summary>A generated lote of guias de consulta holding <paramref name="guias"/> new guias.</summary>
+        public GUIA_LTG_LotesGuias Lote(int guias)
+        {
+            var lote = new GUIA_LTG_LotesGuias { iControlePRT = Prestador.iControlePRT, sTipoLote = "Guia de Consulta", sVersaoTISS = "3_02_00", iQuantidadeGuias = guias, sDescricao = "Periodo", dDataGeracao = DateTime.Now };
+            BPMasterManter.Using<BPLotes>().Insert(lote);
+            for (int i = 0; i < guias; i++) Guia(lote.iNumeroLote);
+            return lote;
+        }
+
+        public void Dispose()
+        {
+            int prt = Prestador.iControlePRT;
+            foreach (var g in BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().List(g => g.iControlePRT == prt))
+                BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().Delete(g);
+            foreach (var l in BPMasterManter.Using<BPLotes>().List(l => l.iControlePRT == prt))
+                BPMasterManter.Using<BPLotes>().Delete(l);
+            foreach (var p in BPMasterManter.Using<BPPrestadoresParametros>().List(p => p.iControlePRT == prt))
+                BPMasterManter.Using<BPPrestadoresParametros>().Delete(p);
+            BPMasterManter.Using<BPPrestador>().Delete(Prestador);
+            BPMasterManter.Using<BPOperadora>().Delete(Operadora);
+        }
+    }
+
+    /// <summary>
+    /// Under Mono's test host the cached appSettings of the .config come back empty once Entity Framework has read its
+    /// sections; the program reads IdentificacaoProduto there (ConfiguracaoServicos, OPR): put the file's values back.
+    /// </summary>
+    internal static class Configuracao
+    {
+        public static void Recarregar()
+        {
+            var lidas = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings;
+            var app = System.Configuration.ConfigurationManager.AppSettings;
+            typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(app, false);
+            foreach (string chave in lidas.AllKeys)
+                app.Set(chave, lidas[chave].Value);
+        }
+    }
+
+    /// <summary>Answers the program's message boxes (OK), so the handlers run on.</summary>
+    internal sealed class Caixas : IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+        public readonly List<string> Textos = new List<string>();
+
+        public Caixas()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    Textos.Add(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string ?? f.Text);
+                    f.DialogResult = DialogResult.OK;
+                    f.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+}
