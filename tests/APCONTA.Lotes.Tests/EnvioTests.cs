@@ -19,6 +19,9 @@ using TissServer.Tests;
 
 using Xunit;
 
+// the screens read the logged prestador from _Globais (static): one test at a time
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace APCONTA.Lotes.Tests
 {
     /// <summary>
@@ -45,7 +48,6 @@ namespace APCONTA.Lotes.Tests
                         grade.SetRowCellValue(i, "SelecionadoLote", true);
                     Assert.Equal(2, ((List<APCONTA_.ObjetosBind.LotesSelecionados>)Campo<BindingSource>(form, "bsLoteSelecionado").List).Count);
 
-                    Configuracao.Recarregar();
                     Invocar(form, "btnEnviaWebServiceLote_Click");
                     var enviados = Esperar(() => BPMasterManter.Using<BPLotes>().List(l => l.iControlePRT == dados.Prestador.iControlePRT && l.sNumeroprotocolo != null));
 
@@ -98,6 +100,7 @@ namespace APCONTA.Lotes.Tests
             _Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
             if (url != null)
                 BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros { iControlePRT = Prestador.iControlePRT, sNomeParametro = "UrlWebService", sValorParametro = url, sVisivel = "SIM", sVersaoTISS = "3_02_00" });
+            Configuracao.Recarregar();
         }
 
         /// <summary>A guia de consulta 3.x of this prestador, in the lote given (or in none).</summary>
@@ -157,7 +160,7 @@ namespace APCONTA.Lotes.Tests
         }
     }
 
-    /// <summary>Answers the program's message boxes (OK), so the handlers run on.</summary>
+    /// <summary>Answers the program's message boxes (OK) and closes its report previews, keeping their text, so the handlers run on.</summary>
     internal sealed class Caixas : IDisposable
     {
         private readonly Timer timer = new Timer { Interval = 100 };
@@ -169,8 +172,10 @@ namespace APCONTA.Lotes.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!f.GetType().Name.Contains("MessageBox")) continue;
-                    Textos.Add(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string ?? f.Text);
+                    if (f is APCONTA_.Forms._Preview && f.Visible)
+                        Textos.Add(f.Controls[0].Text);
+                    else if (!f.GetType().Name.Contains("MessageBox")) continue;
+                    else Textos.Add(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string ?? f.Text);
                     f.DialogResult = DialogResult.OK;
                     f.Close();
                 }

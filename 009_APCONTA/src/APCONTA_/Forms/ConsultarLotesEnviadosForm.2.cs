@@ -13,6 +13,7 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using RI = APCONTA_.Utils.RI;
 
 namespace APCONTA_.Forms
 {

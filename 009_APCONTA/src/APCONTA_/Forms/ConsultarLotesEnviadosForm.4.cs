@@ -21,6 +21,7 @@ using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
 using APCONTA_.Properties;
 using Dominio.Utils.DTO;
+using RI = APCONTA_.Utils.RI;
 
 namespace APCONTA_.Forms
 {

@@ -9,6 +9,7 @@ using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Dominio.Models;
 
 using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
+using RI = APCONTA_.Utils.RI;
 
 namespace APCONTA_.Forms
 {

@@ -24,6 +24,9 @@ using FENTETIA.Fendarix.TISS_3_02_00.Comuns;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
+using RI = APCONTA_.Utils.RI;
+using ConverteToFendarixTISS = Dominio.Utils.ConverteToTemproTISS;
+using APCONTA_.Forms.Relatorios_Filtros;
 
 
 namespace APCONTA_.Forms

@@ -22,6 +22,7 @@ using Dominio.Utils.Security;
 using System.ComponentModel;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
+using RI = APCONTA_.Utils.RI;
 
 namespace APCONTA_.Forms
 {

@@ -422,12 +422,10 @@ namespace APCONTA_.Forms
         /// </summary>
         private void btnConsultaLotesEnviados_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 RI._RI.AddTabPage(new ConsultarLotesEnviadosForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GUIA_LTG_LotesGuiasDTO))), false);
             });
-#endif
         }
 
         /// <summary>

@@ -1,7 +1,5 @@
 using APCONTA_.DTO;
-#if TELAS_COMPLETAS
 using APCONTA_.Forms.Relatorios_Filtros;
-#endif
 using APCONTA_.Utils;
 using APCONTA_.Utils.Enuns;
 using Business;
@@ -253,13 +251,11 @@ namespace APCONTA_.Forms
 
         private void btnEntregaFaturamento_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() => 
             {
                 FiltroREntregaFaturamentoForm form = new FiltroREntregaFaturamentoForm(null);
                 form.ShowDialog();
             });
-#endif
         }
 
         private void btnExecBackup_ItemClick(object sender, ItemClickEventArgs e) {

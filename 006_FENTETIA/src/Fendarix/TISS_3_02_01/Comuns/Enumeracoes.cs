@@ -61,6 +61,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Comuns
     {
         Cliente = 0,
         OnlineNonTISS = 0,
-        Arquivo = 1
+        Arquivo = 1,
+        // the names ConsultarLotesEnviadosForm gives the same two forms: the message sent to the web service, the XML file
+        WebService = 0,
+        SOAP = 0,
+        Manual = 1,
+        XML = 1,
+        UTF8 = 1
     }
 }
