@@ -24,7 +24,7 @@ namespace APCONTA.Lotes.Tests
         public void Consulta_lista_so_os_lotes_enviados_e_o_protocolo_se_altera_a_mao()
         {
             using (var dados = new Dados(null))
-            using (var caixas = new Caixas())
+            using (new Caixas())
             {
                 var enviado = dados.Lote(1);
                 enviado.sSituacaoLote = "ENVIADO";
@@ -36,7 +36,6 @@ namespace APCONTA.Lotes.Tests
                     form.Show();
                     Invocar(form, "btnPesquisarGuia_Click");
                     var lista = Campo<DevExpress.XtraGrid.GridControl>(form, "grvMasterPesquisa").DataSource as List<GUIA_LTG_LotesGuias>;
-                    Assert.True(lista != null, string.Join(" || ", caixas.Textos));
                     Assert.Equal(new[] { enviado.iNumeroLote }, lista.Select(l => l.iNumeroLote));
 
                     var escolhidos = lista.ToList();

@@ -340,12 +340,10 @@ namespace APCONTA_.Forms
         /// </summary>
         private void btnGeracaoLotes_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() =>
             {
                 RI._RI.AddTabPage(new LotesGerarForm(), false);
             });
-#endif
         }
 
         /// <summary>

@@ -199,7 +199,6 @@ namespace APCONTA_.Forms
         /// </summary>
         private void GerarNovosLotes()
         {
-#if TELAS_COMPLETAS
             try
             {
                 lstLotesGerados = new Dictionary<string, List<string>>();
@@ -221,7 +220,6 @@ namespace APCONTA_.Forms
                 // and stack trace are dropped.
                 throw new Exception(e.Message);
             }
-#endif
         }
 
         private void EnviaServico(string LotesCompleta)
@@ -329,7 +327,6 @@ namespace APCONTA_.Forms
                             {
                                 // The log is sent as JSON together with the provider's control
                                 // number, document number and the operator's ANS code.
-#if TELAS_COMPLETAS
                                 _RI.SendWebServiceLotesGeracao(JsonConvert.SerializeObject(new LotesGeradosDTO
                                 {
                                     iControlePRT = _Globais.PrestadorLogado.iControlePRT,
@@ -337,7 +334,6 @@ namespace APCONTA_.Forms
                                     sLog = parametros.sDescricaoParametro,
                                     sRegistroANS = _Globais.OperadoraAtual.sCodFontePagadora
                                 }));
-#endif
                             }
                             success = true;
                         }
@@ -401,7 +397,6 @@ namespace APCONTA_.Forms
                     parametros.sDescricaoParametro = "FINALIZADO";
                     BPMasterManter.Using<BPParamentrosGerais>().Insert(parametros);
 
-#if TELAS_COMPLETAS
                     _RI.SendWebServiceLotesGeracao(JsonConvert.SerializeObject(new LotesGeradosDTO
                     {
                         iControlePRT = _Globais.PrestadorLogado.iControlePRT,
@@ -409,7 +404,6 @@ namespace APCONTA_.Forms
                         sLog = msg,
                         sRegistroANS = _Globais.OperadoraAtual.sCodFontePagadora
                     }));
-#endif
                 }
                 catch (Exception)
                 {

@@ -1,0 +1,47 @@
+using System.Linq;
+using System.Reflection;
+
+using APCONTA_.Forms;
+
+using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
+
+using Xunit;
+
+using static APCONTA.Lotes.Tests.EnvioTests;
+
+namespace APCONTA.Lotes.Tests
+{
+    /// <summary>Geração de Lotes on the shared database of db/create.sh, as the menu opens it.</summary>
+    public class GeracaoTests
+    {
+        [Fact]
+        public void Guias_de_consulta_marcadas_viram_um_lote()
+        {
+            using (var dados = new Dados(null))
+            using (new Caixas())
+            {
+                dados.Guia(null);
+                dados.Guia(null);
+                using (var form = new LotesGerarForm())
+                {
+                    form.Show();
+                    Campo<DevExpress.XtraEditors.LookUpEdit>(form, "lueTipoGuiaTiss").EditValue = "GUIA_GCS_GuiaConsulta_TISS_3_02_00";
+                    form.GetType().GetMethod("lueTipoGuiaTiss_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                    Invocar(form, "btnPesquisarGuia_Click");
+                    var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewGuiasTISS");
+                    Assert.Equal(2, grade.DataRowCount);
+                    for (int i = 0; i < 2; i++)
+                        grade.SetRowCellValue(i, "SelecionadoLote", true);
+
+                    form.btnGerarLote_Click(null, System.EventArgs.Empty);
+                }
+                int prt = dados.Prestador.iControlePRT;
+                var lote = BPMasterManter.Using<BPLotes>().List(l => l.iControlePRT == prt).Single();
+                Assert.Equal("Guia de Consulta", lote.sTipoLote);
+                Assert.Equal(2, lote.iQuantidadeGuias);
+                Assert.All(BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().List(g => g.iControlePRT == prt), g => Assert.Equal(lote.iNumeroLote, g.iNumeroLote));
+            }
+        }
+    }
+}
