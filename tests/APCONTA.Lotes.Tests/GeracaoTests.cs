@@ -1,10 +1,16 @@
+using System;
 using System.Linq;
 using System.Reflection;
 
 using APCONTA_.Forms;
 
 using Business.BusinessProcess;
+using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
+
+using Dominio.Models;
+using Dominio.Utils;
+using APCONTA_.Utils.RI;
 
 using Xunit;
 
@@ -41,6 +47,45 @@ namespace APCONTA.Lotes.Tests
                 Assert.Equal("Guia de Consulta", lote.sTipoLote);
                 Assert.Equal(2, lote.iQuantidadeGuias);
                 Assert.All(BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().List(g => g.iControlePRT == prt), g => Assert.Equal(lote.iNumeroLote, g.iNumeroLote));
+            }
+        }
+
+        [Fact]
+        public void Em_TISS_2_02_03_a_guia_de_consulta_vira_um_lote_da_versao()
+        {
+            using (var dados = new Dados(null))
+            using (new Caixas())
+            {
+                _Globais.VersaoTiss = VersaoTISS.TISS_2_02_03;
+                var guia = new GUIA_GCS_GuiaConsulta
+                {
+                    iControlePRT = dados.Prestador.iControlePRT, dDataAtendimento = DateTime.Today, dDataEmissaoGuia = DateTime.Today,
+                    dValidadeCarteira = DateTime.Today.AddYears(1), sNumeroGuiaPrestador = "G" + dados.Marca.Substring(0, 8),
+                    sNumeroCarteira = "C" + dados.Marca, sNomeBeneficiario = "BEN " + dados.Marca, sRegistroANS = dados.Operadora.sCodFontePagadora,
+                    sDescricaoProcedimento = "CONSULTA"
+                };
+                BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Insert(guia);
+                try
+                {
+                    using (var form = new LotesGerarForm())
+                    {
+                        form.Show();
+                        Campo<DevExpress.XtraEditors.LookUpEdit>(form, "lueTipoGuiaTiss").EditValue = TipoGuiaTISS.Consulta.ToString();
+                        form.GetType().GetMethod("lueTipoGuiaTiss_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                        Invocar(form, "btnPesquisarGuia_Click");
+                        Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewGuiasTISS").SetRowCellValue(0, "SelecionadoLote", true);
+                        form.btnGerarLote_Click(null, EventArgs.Empty);
+                    }
+                    int prt = dados.Prestador.iControlePRT;
+                    var lote = BPMasterManter.Using<BPLotes>().List(l => l.iControlePRT == prt).Single();
+                    Assert.Equal("GUIA CONSULTA", lote.sTipoLote);
+                    Assert.Equal("2_02_03", lote.sVersaoTISS);
+                    Assert.Equal(lote.iNumeroLote, BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().FindBy(g => g.iControlePRT == prt).iNumeroLote);
+                }
+                finally
+                {
+                    BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Delete(guia);
+                }
             }
         }
     }
