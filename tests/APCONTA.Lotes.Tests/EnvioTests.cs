@@ -58,12 +58,42 @@ namespace APCONTA.Lotes.Tests
             }
         }
 
-        /// <summary>Waits (pumping the screen's messages) until the query returns two rows, at most 60 s.</summary>
-        internal static List<T> Esperar<T>(Func<List<T>> consulta)
+        [Fact]
+        public void Gerar_arquivo_grava_o_XML_TISS_do_lote()
+        {
+            using (var dados = new Dados(null))
+            using (new Caixas())
+            {
+                var lote = dados.Lote(1);
+                string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lotes-" + dados.Marca);
+                System.IO.Directory.CreateDirectory(pasta);
+                try
+                {
+                    using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+                    {
+                        form.Show();
+                        form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, pasta);
+                        form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
+                        // the program writes "<pasta>\<nome>.xml" (Windows paths: under Mono without MONO_IOMAP, a file beside the folder)
+                        var arquivos = Esperar(() => System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "*" + dados.Marca + "_" + lote.iNumeroLote + ".xml", System.IO.SearchOption.AllDirectories).ToList(), 1);
+                        Assert.Single(arquivos);
+                        Assert.Contains("<ans:numeroLote>" + lote.iNumeroLote + "</ans:numeroLote>", System.IO.File.ReadAllText(arquivos[0]));
+                        System.IO.File.Delete(arquivos[0]);
+                    }
+                }
+                finally
+                {
+                    System.IO.Directory.Delete(pasta, true);
+                }
+            }
+        }
+
+        /// <summary>Waits (pumping the screen's messages) until the query returns <paramref name="linhas"/> rows, at most 60 s.</summary>
+        internal static List<T> Esperar<T>(Func<List<T>> consulta, int linhas = 2)
         {
             var relogio = Stopwatch.StartNew();
             List<T> r;
-            while ((r = consulta()).Count < 2 && relogio.Elapsed.TotalSeconds < 60)
+            while ((r = consulta()).Count < linhas && relogio.Elapsed.TotalSeconds < 60)
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(200);
