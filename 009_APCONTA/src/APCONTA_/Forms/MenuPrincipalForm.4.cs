@@ -249,13 +249,11 @@ namespace APCONTA_.Forms
 
         private void btnEntregaFaturamento_ItemClick(object sender, ItemClickEventArgs e)
         {
-#if TELAS_COMPLETAS
             Tratamento.ExecuteWithTryCath(() => 
             {
                 FiltroREntregaFaturamentoForm form = new FiltroREntregaFaturamentoForm(null);
                 form.ShowDialog();
             });
-#endif
         }
 
         private void btnExecBackup_ItemClick(object sender, ItemClickEventArgs e) {

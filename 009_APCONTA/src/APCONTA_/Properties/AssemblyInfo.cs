@@ -15,3 +15,4 @@ using System.Runtime.CompilerServices;
 [assembly: InternalsVisibleTo("APCONTA.Cadastros.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Relatorios.Tests")]
 [assembly: InternalsVisibleTo("APCONTA.Basis.Tests")]
+[assembly: InternalsVisibleTo("APCONTA.Lotes.Tests")]
