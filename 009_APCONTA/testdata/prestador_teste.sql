@@ -26,12 +26,16 @@ select 'REGISTRO ANS', :'ans', 'OPERADORA DE TESTE', '00000000000191'
 where not exists (select 1 from tsw_opr_operadoras where scodfontepagadora = :'ans');
 
 insert into tsw_prt_prestadores (icontroleopr, snumerodocumento, stipodocumento, snomecontratado, scpf_cnpj,
-                                 slogradouro, snumero, smunicipio, suf, scep, sbairro)
+                                 slogradouro, snumero, smunicipio, suf, scep, sbairro, semail, stelefone)
 select o.icontroleopr, '11222333000181', 'CNPJ', 'CLINICA DE TESTE', '11222333000181',
-       'RUA DE TESTE', '100', 'SAO PAULO', 'SP', '01000000', 'CENTRO'
+       'RUA DE TESTE', '100', 'SAO PAULO', 'SP', '01000000', 'CENTRO', 'clinica@teste.example', '1130000000'
 from tsw_opr_operadoras o
 where o.scodfontepagadora = :'ans'
   and not exists (select 1 from tsw_prt_prestadores p where p.icontroleopr = o.icontroleopr);
+-- the complement the StarTiss product asks at login (MenuPrincipalForm.VerificaComplementarPrestador), on older rows too
+update tsw_prt_prestadores p set semail = 'clinica@teste.example', stelefone = '1130000000'
+from tsw_opr_operadoras o
+where o.icontroleopr = p.icontroleopr and o.scodfontepagadora = :'ans' and (p.semail is null or p.stelefone is null);
 
 -- the prestador's parameters: the addresses of the stand-in TISS server (stubs/TissServer, any path)
 delete from tsw_ptp_prestadoresparametros t

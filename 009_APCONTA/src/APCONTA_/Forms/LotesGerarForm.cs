@@ -129,17 +129,13 @@ namespace APCONTA_.Forms
                 new Dictionary<string, Type>
                 {
                     {"GUIA_GCS_GuiaConsulta_TISS_3_02_00", typeof(GuiaConsultaDTO_TISS_3_01_00)},
-#if TELAS_COMPLETAS
                     {"GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00", typeof(GuiaHonorarioIndividualDTO_TISS_3_01_00)},
                     {"GUIA_GO_GuiaOdontologia_TISS_3_02_00", typeof(GuiaOdontologia_DTO_TISS_3_01_00)},
                     {"GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00", typeof(GuiaResumoInternacaoDTO_TISS_3_01_00)},
                     {"GUIA_GSD_GuiaSADT_TISS_3_02_00", typeof(GuiaSPSADTDTO_TISS_3_01_00)},
-#endif
                     {"GUIA_GCS_GuiaConsulta", typeof(GuiaConsultaDTO_TISS_2_02_03)},
-#if TELAS_COMPLETAS
                     {"GUIA_GHI_GuiaHonorarioIndividual", typeof(GuiaHonorarioIndividualDTO_TISS_2_02_03)},
                     {"GUIA_GO_GuiaOdontologia", typeof(GuiaOdontologia_DTO_TISS_2_02_03)},
-#endif
                     {"GUIA_GRI_GuiaResumoInternacao", typeof(GuiaResumoInternacaoDTO_TISS_2_02_03)},
                     {"GUIA_GSD_GuiaSADT", typeof(GuiaSPSADT_DTO_TISS_2_02_03)}
 
