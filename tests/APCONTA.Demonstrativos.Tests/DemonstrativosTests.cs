@@ -172,7 +172,8 @@ namespace APCONTA.Demonstrativos.Tests
             DateTime limite = DateTime.Now.AddSeconds(segundos);
             while (DateTime.Now < limite)
             {
-                Application.DoEvents();
+                // Mono's X11 driver can lose a timer that a screen disposed meanwhile (KillTimer on a null key)
+                try { Application.DoEvents(); } catch (ArgumentNullException) { }
                 T v = valor();
                 if (v != null) return v;
                 System.Threading.Thread.Sleep(50);
