@@ -195,6 +195,8 @@ namespace APCONTA.Lotes.Tests
     {
         private readonly Timer timer = new Timer { Interval = 100 };
         public readonly List<string> Textos = new List<string>();
+        /// <summary>The answer given to every box (a Yes/No confirmation reads Yes only).</summary>
+        public DialogResult Resposta = DialogResult.OK;
 
         public Caixas()
         {
@@ -206,7 +208,7 @@ namespace APCONTA.Lotes.Tests
                         Textos.Add(f.Controls[0].Text);
                     else if (!f.GetType().Name.Contains("MessageBox")) continue;
                     else Textos.Add(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string ?? f.Text);
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = Resposta;
                     f.Close();
                 }
             };

@@ -6,10 +6,12 @@ namespace APCONTA_.Forms
     /// Consultar Lotes Enviados: its InitializeComponent existed nowhere; written from the fields ConsultarLotesEnviadosForm.cs
     /// declares and the handlers its pieces hold. Filter row (tipo de guia, propriedade, expressão, valor, datas, Pesquisar),
     /// the grid of sent lotes with their tick (SelecionadoLote) and the lote's buttons (Alterar protocolo, Gerar arquivo,
-    /// Imprimir resumo, Deixar em aberto).
+    /// Imprimir resumo, Deixar em aberto, Cancelar lote).
     /// </summary>
     partial class ConsultarLotesEnviadosForm
     {
+        private DevExpress.XtraEditors.SimpleButton btnCancelarLotes;
+
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -38,6 +40,7 @@ namespace APCONTA_.Forms
             this.btnGerarArquivoLote = new DevExpress.XtraEditors.SimpleButton();
             this.btnImprimirResumoLote = new DevExpress.XtraEditors.SimpleButton();
             this.btnDeixarLoteEmAberto = new DevExpress.XtraEditors.SimpleButton();
+            this.btnCancelarLotes = new DevExpress.XtraEditors.SimpleButton();
             this.btnGerarLote = new DevExpress.XtraEditors.SimpleButton();
             this.grvMasterPesquisa = new DevExpress.XtraGrid.GridControl();
             this.gridViewGuiasTISS = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -94,8 +97,10 @@ namespace APCONTA_.Forms
             this.btnImprimirResumoLote.Click += new System.EventHandler(this.btnImprimirResumoLote_Click);
             this.btnDeixarLoteEmAberto.Text = "Deixar em aberto";
             this.btnDeixarLoteEmAberto.Click += new System.EventHandler(this.btnDeixarLoteEmAberto_Click);
+            this.btnCancelarLotes.Text = "Cancelar lote";
+            this.btnCancelarLotes.Click += new System.EventHandler(this.btnCancelarLotes_Click);
             this.btnGerarLote.Click += new System.EventHandler(this.btnGerarLote_Click);
-            foreach (var b in new[] { this.btnPesquisarGuia, this.btnAlterarProtocolo, this.btnGerarArquivoLote, this.btnImprimirResumoLote, this.btnDeixarLoteEmAberto })
+            foreach (var b in new[] { this.btnPesquisarGuia, this.btnAlterarProtocolo, this.btnGerarArquivoLote, this.btnImprimirResumoLote, this.btnDeixarLoteEmAberto, this.btnCancelarLotes })
                 b.Width = 120;
             this.btnNovaGuiaPesquisarMaster.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnNovaGuiaPesquisarMaster_ItemClick);
 
@@ -145,7 +150,7 @@ namespace APCONTA_.Forms
             filtro.Controls.AddRange(new System.Windows.Forms.Control[] { this.lueTipoGuiaTiss, this.cbePropriedadeFiltro, this.cbeExpressao,
                 this.txtValorPesquisa, this.dteInicial, this.dteDataFinal, this.btnPesquisarGuia });
             var botoes = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Bottom, Height = 34 };
-            botoes.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnAlterarProtocolo, this.btnGerarArquivoLote, this.btnImprimirResumoLote, this.btnDeixarLoteEmAberto });
+            botoes.Controls.AddRange(new System.Windows.Forms.Control[] { this.btnAlterarProtocolo, this.btnGerarArquivoLote, this.btnImprimirResumoLote, this.btnDeixarLoteEmAberto, this.btnCancelarLotes });
 
             this.Controls.Add(this.grvMasterPesquisa);
             this.Controls.Add(botoes);
