@@ -56,6 +56,23 @@ namespace Dominio.Models
         // Not columns: kept in memory by the screens and business code only.
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public bool SelecionadoLote { get; set; }
+        // the contratado's address that the lote send reads from each guia (LotesEnviarForm.CT_endereco, via CT_contratado)
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sCodigoTipoLogradouro { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sLogradouro { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sNumero { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sComplemento { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sCodigoIBGE { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sMunicipio { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sUF { get; set; }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sCEP { get; set; }
 
         public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }

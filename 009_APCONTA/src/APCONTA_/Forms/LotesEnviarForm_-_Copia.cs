@@ -141,8 +141,8 @@ namespace APCONTA_.Forms
         }
 
         /// <summary>
-        /// Builds the 2.02.03 consultation batch for numLote. Objeto returns the serialized message
-        /// with hash, Xml returns a ws_loteGuias object. On a handled error it returns null or an
+        /// Builds the 2.02.03 consultation batch for numLote. Arquivo returns the serialized message
+        /// with hash, Cliente the ws_loteGuias object sent to the web service. On a handled error it returns null or an
         /// empty string with _erro set.
         /// </summary>
         private object GetObjectEnvioGuiaConsulta_TISS_2_02_03(int numLote, FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao tipoConversao, ref FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss _erro)
@@ -163,7 +163,7 @@ namespace APCONTA_.Forms
 
             switch (tipoConversao)
             {
-                case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Cliente:
+                case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo:
 
                     mensagemTISS = null;
 
@@ -244,15 +244,15 @@ namespace APCONTA_.Forms
                     if (mensagemTISS == null)
                         return null;
 
-                    // On the Objeto path the result is the serialized message string with hash.
-                    // The Xml path below returns the ws_loteGuias object instead, with no epilogue
+                    // On the Arquivo path the result is the serialized message string with hash.
+                    // The Cliente path below returns the ws_loteGuias object instead, with no epilogue
                     // or hash.
                     return RotinasExternas.Util._SERIALIZAR_webservice(
                         mensagemTISS,
                         APCONTA_.Utils.RI._Globais.vg_elemComentarioXml,
                         "http://www.ans.gov.br/tiss/ws/tipos/tissLoteGuias/v20203");
 
-                case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Arquivo:
+                case FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoConversao.Cliente:
 
                     envioLoteGuia = new WS_TISSV2_02_03.tissLoteGuias.ws_loteGuias();
 
