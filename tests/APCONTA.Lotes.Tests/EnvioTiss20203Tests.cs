@@ -9,7 +9,6 @@ using APCONTA_.Utils.RI;
 
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
-using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 
 using Dominio.Models;
 using Dominio.Utils;
@@ -48,24 +47,24 @@ namespace APCONTA.Lotes.Tests
                     });
                 try
                 {
-                using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
-                {
-                    form.Show();
-                    EnvioTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewGuiasTISS").SetRowCellValue(0, "SelecionadoLote", true);
+                    using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+                    {
+                        form.Show();
+                        EnvioTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewGuiasTISS").SetRowCellValue(0, "SelecionadoLote", true);
 
-                    EnvioTests.Invocar(form, "btnEnviaWebServiceLote_Click");
-                    var enviados = EnvioTests.Esperar(() => BPMasterManter.Using<BPLotes>().List(l => l.iNumeroLote == lote.iNumeroLote && l.sNumeroprotocolo != null), 1);
+                        EnvioTests.Invocar(form, "btnEnviaWebServiceLote_Click");
+                        var enviados = EnvioTests.Esperar(() => BPMasterManter.Using<BPLotes>().List(l => l.iNumeroLote == lote.iNumeroLote && l.sNumeroprotocolo != null), 1);
 
-                    Assert.True(1 == enviados.Count, string.Join(" | ", caixas.Textos) + string.Join(" | ", ((List<APCONTA_.ObjetosBind.LotesSelecionados>)EnvioTests.Campo<BindingSource>(form, "bsLoteSelecionado").List).Select(l => l.Historico)));
-                    Assert.Equal("ENVIADO", enviados[0].sSituacaoLote);
-                }
+                        Assert.True(1 == enviados.Count, string.Join(" | ", caixas.Textos) + string.Join(" | ", ((List<APCONTA_.ObjetosBind.LotesSelecionados>)EnvioTests.Campo<BindingSource>(form, "bsLoteSelecionado").List).Select(l => l.Historico)));
+                        Assert.Equal("ENVIADO", enviados[0].sSituacaoLote);
+                    }
                 }
                 finally
                 {
-                System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null;
-                System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
-                foreach (var g in BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(g => g.iControlePRT == dados.Prestador.iControlePRT))
-                    BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Delete(g);
+                    System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null;
+                    System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+                    foreach (var g in BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(g => g.iControlePRT == dados.Prestador.iControlePRT))
+                        BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Delete(g);
                 }
             }
         }
