@@ -38,3 +38,11 @@ cross join (values
 ) as v(nome, valor, descricao)
 where o.scodfontepagadora = '999999'
   and not exists (select 1 from tsw_ptp_prestadoresparametros t where t.icontroleprt = p.icontroleprt and t.snomeparametro = v.nome);
+
+-- the 2.02.03 lotes' reset (MenuPrincipalForm.ResetaGuiasGeracao) already finished for this prestador, as on an
+-- installation that went through it: Envio de Lotes of a 2.02.03 StarTiss prestador opens with its buttons enabled
+insert into tsw_prg_parametrosgerais (snomeparametro, svalorparametro, svisivel, sdescricaoparametro)
+select 'RESETA_GUIAS', p.icontroleprt::text, 'NAO', 'FINALIZADO'
+from tsw_prt_prestadores p join tsw_opr_operadoras o on o.icontroleopr = p.icontroleopr
+where o.scodfontepagadora = '999999'
+  and not exists (select 1 from tsw_prg_parametrosgerais g where g.snomeparametro = 'RESETA_GUIAS' and g.svalorparametro = p.icontroleprt::text);
