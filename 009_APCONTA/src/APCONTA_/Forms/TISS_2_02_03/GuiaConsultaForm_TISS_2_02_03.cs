@@ -233,6 +233,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
             ExecuteWithTryCatch(() =>
             {
                 base.btnIncluirMaster_ItemClick(sender, e);
+                // the new record gets the defaults of a new guia (registro ANS of the operadora, as the constructor does)
+                PopularValoresNovaGuia();
 
                 // A new claim defaults both the issue date and the service date to today, in the
                 // application's date format. The currency manager refresh afterwards makes the
