@@ -2,6 +2,7 @@
 // images are not in the repository, so every image is a blank placeholder bitmap of the usual icon size.
 // GetObject stands in for the ComponentResourceManager of forms whose .resx is missing
 // (MenuPrincipalForm's designer): images come back blank, other objects (the form icon) as null.
+// ResourceManager.GetObject (the solicitação 3.x status icons, looked up by name) gives a blank image too.
 namespace APCONTA_.Properties
 {
     using System.Drawing;
@@ -9,7 +10,12 @@ namespace APCONTA_.Properties
     internal class Resources
     {
         private static readonly global::System.Resources.ResourceManager resourceMan =
-            new global::System.Resources.ResourceManager("APCONTA_.Properties.Resources", typeof(Resources).Assembly);
+            new Imagens();
+
+        private sealed class Imagens : global::System.Resources.ResourceManager
+        {
+            public override object GetObject(string name) { return Blank(32); }
+        }
 
         internal static global::System.Resources.ResourceManager ResourceManager { get { return resourceMan; } }
 

@@ -293,6 +293,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// </summary>
         private void AtualizaStatusGuia(StatusSolicitacaoProcedimento _status)
         {
+            // The designer starts the action buttons disabled; a status shown makes them usable (SetButtonsDefaults disables them again).
+            btnComplementarGuia.Enabled = btnConsultarStatus.Enabled = btnNovaSolicitacao.Enabled = btnImprimirSolicitacao.Enabled = true;
             switch (_status)
             {
 
