@@ -55,8 +55,11 @@ namespace APCONTA.Atendimento.Tests
                 Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
                 Assert.Equal("Autorizado", gravada.sStatusSolicitacao);
                 Assert.False(string.IsNullOrEmpty(gravada.sSenha));
+                // the reply shown: its status, and the result page's actions usable (Complementar leads to Faturar)
+                Assert.Equal("Autorizado", Sessao.Campo<Control>(form, "lblStatusSolicitacao").Text);
+                Assert.True(Sessao.Campo<Control>(form, "btnComplementarGuia").Enabled);
                 int id = gravada.iControleGSS;
-                Assert.Equal(2, BPMasterManter.Using<BPGuiaSolicitacaoSADT_Procedimentos_TISS_3_01_00>().List(p => p.iControleGSS == id).Count);
+                Assert.Equal(new int?[] { 1, 1 }, BPMasterManter.Using<BPGuiaSolicitacaoSADT_Procedimentos_TISS_3_01_00>().List(p => p.iControleGSS == id).Select(p => p.iQuantidadeAutorizada));
             }
         }
     }
