@@ -1,14 +1,9 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_2_02_03;
-using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid;
 using Dominio.Models;
 using Dominio.Utils;
 
@@ -22,143 +17,30 @@ namespace APCONTA_.Forms.TISS_3_01_00
     /// the chosen one in the request screen with its answer (GuiaSolicitacaoSADTForm_TISS_2_02_03, detalhada), where its
     /// status can be asked again, it can be printed, complemented or replicated.
     /// </summary>
-    public class GuiaSolicitacaoConsultarForm_TISS_2_02_03 : XtraForm
+    public class GuiaSolicitacaoConsultarForm_TISS_2_02_03 : GuiaSolicitacaoConsultarFormBase
     {
         public GuiaSolicitacaoConsultarForm_TISS_2_02_03()
+            : base(typeof(StatusSolicitacaoProcedimento_TISS_2_02_03), "dDataHoraSolicitacao", "Data/Hora da Solicitação", "sSenhaAutorizacao")
         {
-            InitializeComponent();
-            cbeSituacao.Properties.Items.Add(string.Empty);
-            cbeSituacao.Properties.Items.AddRange(Enum.GetNames(typeof(StatusSolicitacaoProcedimento_TISS_2_02_03)));
-            cbeFaturada.Properties.Items.AddRange(new object[] { string.Empty, "SIM", "NÃO" });
-            dteInicial.DateTime = DateTime.Today.AddMonths(-1);
-            dteFinal.DateTime = DateTime.Today;
-        }
-
-        private void GuiaSolicitacaoConsultarForm_Load(object sender, EventArgs e)
-        {
-            btnPesquisar_Click(sender, e);
-        }
-
-        private void btnPesquisar_Click(object sender, EventArgs e)
-        {
-            Tratamento.ExecuteWithTryCath(() =>
-            {
-                // the final day counts whole (the query's bounds are exclusive)
-                gcSolicitacoes.DataSource = BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
-                    .List(dteInicial.DateTime.Date, dteFinal.DateTime.Date.AddDays(1), cbeSituacao.Text, null, cbeFaturada.Text, _Globais.PrestadorLogado.iControlePRT)
-                    .OrderByDescending(t => t.dDataHoraSolicitacao).ToList();
-            });
-        }
-
-        private void btnAbrir_Click(object sender, EventArgs e)
-        {
-            Tratamento.ExecuteWithTryCath(() =>
-            {
-                var selecionada = gvSolicitacoes.GetFocusedRow() as GUIA_GSS_GuiaSolicitacaoSADT;
-                if (selecionada == null)
-                {
-                    XtraMessageBox.Show("Selecione uma solicitação.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    return;
-                }
-                int id = selecionada.iControleGSS;
-                var guia = BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>().FindWithRelationship(t => t.iControleGSS == id,
-                    t => t.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos, t => t.GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa);
-                var form = new TISS_2_02_03.GuiaSolicitacaoSADTForm_TISS_2_02_03(guia, true);
-                form.Text = form.Text + " - Nº " + guia.sNumeroGuiaPrestador;
-                _RI.AddTabPage(form, false);
-            });
-        }
-
-        private System.ComponentModel.IContainer components;
-        private DateEdit dteInicial;
-        private DateEdit dteFinal;
-        private ComboBoxEdit cbeSituacao;
-        private ComboBoxEdit cbeFaturada;
-        private SimpleButton btnPesquisar;
-        private SimpleButton btnAbrir;
-        private GridControl gcSolicitacoes;
-        private GridView gvSolicitacoes;
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-                components.Dispose();
-            base.Dispose(disposing);
-        }
-
-        private static LabelControl Rotulo(string texto, int x)
-        {
-            return new LabelControl { Text = texto, Location = new System.Drawing.Point(x, 8), Size = new System.Drawing.Size(120, 14) };
-        }
-
-        private GridColumn Coluna(string campo, string titulo, int indice)
-        {
-            return new GridColumn { FieldName = campo, Caption = titulo, Visible = true, VisibleIndex = indice, Width = 130 };
-        }
-
-        private void InitializeComponent()
-        {
-            this.components = new System.ComponentModel.Container();
-            this.dteInicial = new DateEdit();
-            this.dteFinal = new DateEdit();
-            this.cbeSituacao = new ComboBoxEdit();
-            this.cbeFaturada = new ComboBoxEdit();
-            this.btnPesquisar = new SimpleButton();
-            this.btnAbrir = new SimpleButton();
-            this.gcSolicitacoes = new GridControl();
-            this.gvSolicitacoes = new GridView();
-            this.SuspendLayout();
-
-            this.dteInicial.Name = "dteInicial";
-            this.dteInicial.Location = new System.Drawing.Point(12, 26);
-            this.dteInicial.Size = new System.Drawing.Size(120, 20);
-            this.dteFinal.Name = "dteFinal";
-            this.dteFinal.Location = new System.Drawing.Point(142, 26);
-            this.dteFinal.Size = new System.Drawing.Size(120, 20);
-            this.cbeSituacao.Name = "cbeSituacao";
-            this.cbeSituacao.Location = new System.Drawing.Point(272, 26);
-            this.cbeSituacao.Size = new System.Drawing.Size(170, 20);
-            this.cbeFaturada.Name = "cbeFaturada";
-            this.cbeFaturada.Location = new System.Drawing.Point(452, 26);
-            this.cbeFaturada.Size = new System.Drawing.Size(80, 20);
-            this.btnPesquisar.Name = "btnPesquisar";
-            this.btnPesquisar.Text = "Pesquisar";
-            this.btnPesquisar.Location = new System.Drawing.Point(542, 24);
-            this.btnPesquisar.Size = new System.Drawing.Size(100, 24);
-            this.btnPesquisar.Click += new EventHandler(this.btnPesquisar_Click);
-            this.btnAbrir.Name = "btnAbrir";
-            this.btnAbrir.Text = "Abrir";
-            this.btnAbrir.Location = new System.Drawing.Point(652, 24);
-            this.btnAbrir.Size = new System.Drawing.Size(100, 24);
-            this.btnAbrir.Click += new EventHandler(this.btnAbrir_Click);
-
-            this.gcSolicitacoes.Name = "gcSolicitacoes";
-            this.gcSolicitacoes.Location = new System.Drawing.Point(12, 58);
-            this.gcSolicitacoes.Size = new System.Drawing.Size(960, 400);
-            this.gcSolicitacoes.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            this.gcSolicitacoes.MainView = this.gvSolicitacoes;
-            this.gvSolicitacoes.GridControl = this.gcSolicitacoes;
-            this.gvSolicitacoes.Name = "gvSolicitacoes";
-            this.gvSolicitacoes.OptionsBehavior.Editable = false;
-            this.gvSolicitacoes.Columns.AddRange(new GridColumn[] {
-                Coluna("sNumeroGuiaPrestador", "Nº Guia Prestador", 0),
-                Coluna("sNumeroGuiaOperadora", "Nº Guia Operadora", 1),
-                Coluna("dDataHoraSolicitacao", "Data/Hora da Solicitação", 2),
-                Coluna("sNumeroCarteira", "Nº da Carteira", 3),
-                Coluna("sNomeBeneficiario", "Beneficiário", 4),
-                Coluna("sStatusSolicitacao", "Situação", 5),
-                Coluna("sSenhaAutorizacao", "Senha", 6),
-                Coluna("sExportarFat", "Faturada", 7) });
-            this.gvSolicitacoes.DoubleClick += new EventHandler(this.btnAbrir_Click);
-
-            this.ClientSize = new System.Drawing.Size(984, 470);
-            this.Controls.AddRange(new Control[] {
-                Rotulo("Data inicial", 12), Rotulo("Data final", 142), Rotulo("Situação", 272), Rotulo("Faturada", 452),
-                this.dteInicial, this.dteFinal, this.cbeSituacao, this.cbeFaturada, this.btnPesquisar, this.btnAbrir, this.gcSolicitacoes });
             this.Name = "GuiaSolicitacaoConsultarForm_TISS_2_02_03";
-            this.Text = "Consultar Guia de Solicitação";
-            this.Load += new EventHandler(this.GuiaSolicitacaoConsultarForm_Load);
-            this.ResumeLayout(false);
+        }
+
+        protected override object Pesquisar(DateTime inicial, DateTime final, string situacao, string faturada)
+        {
+            // the final day counts whole (the query's bounds are exclusive)
+            return BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
+                .List(inicial, final.AddDays(1), situacao, null, faturada, _Globais.PrestadorLogado.iControlePRT)
+                .OrderByDescending(t => t.dDataHoraSolicitacao).ToList();
+        }
+
+        protected override Form Abrir(object linha)
+        {
+            int id = ((GUIA_GSS_GuiaSolicitacaoSADT)linha).iControleGSS;
+            var guia = BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>().FindWithRelationship(t => t.iControleGSS == id,
+                t => t.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos, t => t.GUIA_GSSMN_GuiaSolicitacaoSADT_MotivoNegativa);
+            var form = new TISS_2_02_03.GuiaSolicitacaoSADTForm_TISS_2_02_03(guia, true);
+            form.Text = form.Text + " - Nº " + guia.sNumeroGuiaPrestador;
+            return form;
         }
     }
 }
