@@ -257,13 +257,6 @@ namespace APCONTA.Atendimento.Tests
             _Globais.VersaoTiss = versao;
             _Globais.vg_proxy_ativo = "NAO";
             _RI.StartAbas(ref Abas);
-            // the program's .config value (OPR reads it); the test host may not hand the test's .config to the code
-            var ajustes = System.Configuration.ConfigurationManager.AppSettings;
-            if (ajustes["IdentificacaoProduto"] == null)
-            {
-                typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(ajustes, false, null);
-                ajustes["IdentificacaoProduto"] = "APCONTA";
-            }
             // loaded at the program's start (Program.cs)
             if (_Globais.Procedimentos_Tabelas_TUSS == null)
                 _Globais.Procedimentos_Tabelas_TUSS = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPProcedimentos_TUSS_TISS_3_01_00>().List();

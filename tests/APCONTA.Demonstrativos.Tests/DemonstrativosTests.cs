@@ -159,7 +159,7 @@ namespace APCONTA.Demonstrativos.Tests
             form.Show();
             preencher(form);
             // Buscar's own send (btnBuscarDemonstrativo_Click after its Bloqueio check, which asks the update server
-            // only for the StarTiss product): under the test host EF leaves ConfigurationManager.AppSettings empty.
+            // only for the StarTiss product).
             form.GetType().GetMethod(envio, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
             Aguardar(() => terminou || resposta != null || caixas.Textos.Count > 0 ? (object)true : null, falhar: false);
             Aguardar(() => terminou ? (object)true : null, falhar: false, segundos: 3);

@@ -130,7 +130,6 @@ namespace APCONTA.Lotes.Tests
             _Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
             if (url != null)
                 BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros { iControlePRT = Prestador.iControlePRT, sNomeParametro = "UrlWebService", sValorParametro = url, sVisivel = "SIM", sVersaoTISS = "3_02_00" });
-            Configuracao.Recarregar();
         }
 
         /// <summary>A guia de consulta 3.x of this prestador, in the lote given (or in none).</summary>
@@ -171,22 +170,6 @@ namespace APCONTA.Lotes.Tests
                 BPMasterManter.Using<BPPrestadoresParametros>().Delete(p);
             BPMasterManter.Using<BPPrestador>().Delete(Prestador);
             BPMasterManter.Using<BPOperadora>().Delete(Operadora);
-        }
-    }
-
-    /// <summary>
-    /// Under Mono's test host the cached appSettings of the .config come back empty once Entity Framework has read its
-    /// sections; the program reads IdentificacaoProduto there (ConfiguracaoServicos, OPR): put the file's values back.
-    /// </summary>
-    internal static class Configuracao
-    {
-        public static void Recarregar()
-        {
-            var lidas = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Configuration.ConfigurationUserLevel.None).AppSettings.Settings;
-            var app = System.Configuration.ConfigurationManager.AppSettings;
-            typeof(System.Collections.Specialized.NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(app, false);
-            foreach (string chave in lidas.AllKeys)
-                app.Set(chave, lidas[chave].Value);
         }
     }
 

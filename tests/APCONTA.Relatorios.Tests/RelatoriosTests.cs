@@ -267,12 +267,6 @@ namespace APCONTA.Relatorios.Tests
             _Globais.OperadoraAtual = Operadora;
             _Globais.PrestadorLogado = Prestador;
             _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_2_02_03;
-
-            // Under Mono in the test host, the first query loads System.Web, whose configuration system takes the place of
-            // the client one (no appSettings of this .config); the report filters read AppSettings (OPR.IsOdonto).
-            var sistema = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
-            if (sistema != null && sistema.GetValue(null).GetType().Name == "HttpConfigurationSystem")
-                sistema.SetValue(null, Activator.CreateInstance(typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem"), true));
         }
 
         /// <summary>A lote of the prestador generated now, in the situation given (its protocol: "P" + its number).</summary>
