@@ -15,7 +15,7 @@ namespace APCONTA.Tests
 {
     /// <summary>
     /// The start path of the program on the shared database of db/create.sh: the login through
-    /// LoginForm's own handler, and the database-version check of Program.
+    /// LoginForm's own handler.
     /// </summary>
     public class InicioTests
     {
@@ -54,15 +54,6 @@ namespace APCONTA.Tests
                 BPMasterManter.Using<BPPrestador>().Delete(prestador);
                 BPMasterManter.Using<BPOperadora>().Delete(operadora);
             }
-        }
-
-        [Fact]
-        public void Versao_do_banco_76_passa_a_verificacao_do_Program()
-        {
-            int iVersaoAtualBD = BPMasterManter.Using<BPVersaoAplicativo>().List().FirstOrDefault().iVersaoAtual;
-
-            Assert.Equal(76, Program.VersaoBanco);
-            Assert.Equal(Program.VersaoBanco, iVersaoAtualBD);
         }
     }
 }

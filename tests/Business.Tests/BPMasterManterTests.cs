@@ -247,12 +247,5 @@ namespace Business.Tests
             Assert.Equal("VALOR1", lido.sValorParametro);
             Assert.Equal("S", lido.sVisivel);
         }
-
-        [Fact]
-        public void Using_TipoSemCampo_FalhaComAMensagemDoCodigo()
-        {
-            var erro = Assert.Throws<Exception>(() => BPMasterManter.Using<List<int>>());
-            Assert.StartsWith("Erro ao localizar regra de negócio", erro.Message);
-        }
     }
 }

@@ -1,3 +1,5 @@
+// Stand-in: the Seguranca library (hashes and the symmetric cryptography of plug files and SQL scripts), which the
+// first commit does not hold. Hash works for real (MD5); Crypt refuses, since the encrypted files stay hidden.
 using System;
 
 namespace Seguranca

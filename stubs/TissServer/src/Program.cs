@@ -7,7 +7,7 @@
 // by the request's root element, whatever SOAPAction the client sends (none, "" or
 // "tiss<Servico>_Operation").
 //
-// Start: mono TissServer.exe <porta>     (e.g. mono stubs/TissServer/bin/Debug/TissServer.exe 8095)
+// Start: mono TissServer.exe <porta>     (e.g. mono stubs/TissServer/bin/Debug/TissServer.exe 8090)
 //
 // The rules it applies (stated here, since a real operadora has its own):
 // - the MD5 hash of a request (epílogo) must match its content, else the reply carries glosa 5014;
@@ -37,7 +37,7 @@ namespace TissServer
     {
         public static int Main(string[] args)
         {
-            int porta = 8095;
+            int porta = 8090;
             foreach (string arg in args)
             {
                 int valor;
