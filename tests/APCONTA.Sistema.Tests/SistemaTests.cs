@@ -12,6 +12,7 @@ using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 
 using Dominio.Models;
+using Dominio.Utils;
 
 using Xunit;
 
@@ -55,6 +56,9 @@ namespace APCONTA.Sistema.Tests
         {
             foreach (var p in BPMasterManter.Using<BPParamentrosGerais>().List(t => t.sDescricaoParametro.Contains(marca)))
                 BPMasterManter.Using<BPParamentrosGerais>().Delete(p);
+            int prt = prestador.iControlePRT;
+            foreach (var p in BPMasterManter.Using<BPPrestadoresParametros>().List(t => t.iControlePRT == prt))
+                BPMasterManter.Using<BPPrestadoresParametros>().Delete(p);
             BPMasterManter.Using<BPPrestador>().Delete(prestador);
             BPMasterManter.Using<BPOperadora>().Delete(operadora);
         }
@@ -106,6 +110,33 @@ namespace APCONTA.Sistema.Tests
                 Assert.Equal("Nova versão disponível: 99.0.0.0", status.Text);
             }
         }
+
+        [Fact]
+        public void O_proxy_salvo_nos_parametros_e_o_que_os_envios_leem_e_volta_na_tela()
+        {
+            _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
+            string[] valores = { "10.0.0." + marca.Length, "3128", "DOM" + marca, "USU" + marca, "SEN" + marca };
+            string[] campos = { "txtIPServidor", "txtPortaAcesso", "txtDominioServidor", "txtUsuarioProxy", "txtSenhaProxy" };
+            using (var form = new ParametrosSIstemaForm { ShowMessage = false })
+            {
+                form.Show();
+                ((DevExpress.XtraEditors.ComboBoxEdit)Campo(form, "cbAtivarProxy")).SelectedItem = "SIM";
+                for (int i = 0; i < campos.Length; i++)
+                    ((DevExpress.XtraEditors.TextEdit)Campo(form, campos[i])).EditValue = valores[i];
+                form.AtualizaParametrosSistem();
+            }
+            var lidos = new[] { TipoInformacaoParametro.EnderecoProxy, TipoInformacaoParametro.PortaProxy, TipoInformacaoParametro.ProxyDominio,
+                TipoInformacaoParametro.ProxyUsuario, TipoInformacaoParametro.ProxySenha };
+            Assert.Equal(valores, lidos.Select(t => _RI.GetParametro(t) as string));
+            Assert.Equal("SIM", _RI.GetParametro(TipoInformacaoParametro.PROXY_HABILITA));
+            using (var form = new ParametrosSIstemaForm())
+            {
+                var proxy = (APCONTA_.ObjetosBind.ProxyPrestador)((BindingSource)Campo(form, "BS_Proxy")).Current;
+                Assert.Equal(valores, new[] { proxy.PROXY_IP, proxy.PROXY_PORT, proxy.PROXY_DOMAIN, proxy.PROXY_USER, proxy.PROXY_PASSWORD });
+            }
+        }
+
+        static object Campo(object form, string nome) => form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         [Fact]
         public void Sobre_mostra_o_prestador_e_a_versao_do_banco_e_Ajuda_abre_o_manual()

@@ -28,11 +28,11 @@ namespace APCONTA_.ObjetosBind
         /// </summary>
         private static readonly List<ParametrosSistema> lstParametrosProxy = new List<ParametrosSistema>()
         {
-            new ParametrosSistema() { DescricaoCampo = "IP do servidor Proxy" , Nome = TipoInformacaoParametro.EnderecoProxy.ToString() },
-            new ParametrosSistema() { DescricaoCampo = "Porta de acesso do servidor Proxy" , Nome = TipoInformacaoParametro.PortaProxy.ToString() },
-            new ParametrosSistema() { DescricaoCampo = "Domínio do servidor Proxy" , Nome = TipoInformacaoParametro.ProxyDominio.ToString() },
-            new ParametrosSistema() { DescricaoCampo = "Usuário habilitado no servidor Proxy" , Nome = TipoInformacaoParametro.ProxyUsuario.ToString() },
-            new ParametrosSistema() { DescricaoCampo = "Senha do usuário habilitado no servidor Proxy" , Nome = TipoInformacaoParametro.ProxySenha.ToString() }
+            new ParametrosSistema() { DescricaoCampo = "IP do servidor Proxy" , Nome = TipoInformacaoParametro.PROXY_IP.ToString() },
+            new ParametrosSistema() { DescricaoCampo = "Porta de acesso do servidor Proxy" , Nome = TipoInformacaoParametro.PROXY_PORT.ToString() },
+            new ParametrosSistema() { DescricaoCampo = "Domínio do servidor Proxy" , Nome = TipoInformacaoParametro.PROXY_DOMAIN.ToString() },
+            new ParametrosSistema() { DescricaoCampo = "Usuário habilitado no servidor Proxy" , Nome = TipoInformacaoParametro.PROXY_USER.ToString() },
+            new ParametrosSistema() { DescricaoCampo = "Senha do usuário habilitado no servidor Proxy" , Nome = TipoInformacaoParametro.PROXY_PASSWORD.ToString() }
         };
 
         public string Nome { get; set; }

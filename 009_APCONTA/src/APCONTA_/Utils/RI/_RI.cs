@@ -70,8 +70,23 @@ namespace APCONTA_.Utils.RI
         }
 
         /// <summary>
+        /// The proxy settings: the sends read them as EnderecoProxy, PortaProxy, ProxyDominio, ProxyUsuario and
+        /// ProxySenha; the parameters screen (ParametrosSIstemaForm) stores and loads them under ProxyPrestador's
+        /// names (PROXY_IP ..., those of ParametrosSistema.GetListaProxy), the names read here.
+        /// </summary>
+        private static readonly Dictionary<TipoInformacaoParametro, TipoInformacaoParametro> ParametrosProxy = new Dictionary<TipoInformacaoParametro, TipoInformacaoParametro>
+        {
+            { TipoInformacaoParametro.EnderecoProxy, TipoInformacaoParametro.PROXY_IP },
+            { TipoInformacaoParametro.PortaProxy, TipoInformacaoParametro.PROXY_PORT },
+            { TipoInformacaoParametro.ProxyDominio, TipoInformacaoParametro.PROXY_DOMAIN },
+            { TipoInformacaoParametro.ProxyUsuario, TipoInformacaoParametro.PROXY_USER },
+            { TipoInformacaoParametro.ProxySenha, TipoInformacaoParametro.PROXY_PASSWORD }
+        };
+
+        /// <summary>
         /// The value of the logged provider's parameter (TSW_PTP_PrestadoresParametros) named after
-        /// <paramref name="tipo"/>. With <paramref name="versao"/> the row of that TISS version (its
+        /// <paramref name="tipo"/> (a proxy setting under the name it is stored with, see ParametrosProxy).
+        /// With <paramref name="versao"/> the row of that TISS version (its
         /// sVersaoTISS holds the version's description); without it the row of the current TISS
         /// version first, else a row without version, else any row of that name. Null when none.
         /// </summary>
@@ -81,7 +96,8 @@ namespace APCONTA_.Utils.RI
             if (versao.HasValue) return GetParametroURL(tipo, versao.Value);
 
             int iControlePRT = _Globais.PrestadorLogado.iControlePRT;
-            string nome = tipo.ToString();
+            TipoInformacaoParametro armazenado;
+            string nome = (ParametrosProxy.TryGetValue(tipo, out armazenado) ? armazenado : tipo).ToString();
             string versaoAtual = _Globais._sVersaoTISS;
 
             List<TSW_PTP_PrestadoresParametros> parametros = BPMasterManter.Using<BPPrestadoresParametros>()
