@@ -80,6 +80,36 @@ namespace APCONTA.Demonstrativos.Tests
         }
 
         [Fact]
+        public void Demonstrativo_de_lote_ja_recebido_guarda_a_glosa_1308_da_guia_e_o_recurso_leva_seu_valor()
+        {
+            sessao.EnviarLote();
+            string protocolo = sessao.EnviarLote();
+            using (var caixas = new Caixas())
+            {
+                DemonstrativoArgs resposta = Solicitar(new TelaSolicitarDemonstrativosForm(0), caixas, form =>
+                {
+                    Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumProtocolo").Text = protocolo;
+                    Chamar(form, "btnAdicionarProtocolo_Click");
+                });
+                Assert.True(resposta != null && resposta.Sucesso, string.Join(" | ", caixas.Textos));
+            }
+            var historico = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().List(h => h.sNumeroProtocolo == protocolo).Single();
+            var detalhe = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistoricoProtocolo(
+                historico.iControleDemonstrativo, sessao.Prestador.iControlePRT, 0, APCONTA_.Utils.RI._Globais._sVersaoTISS);
+            DEMA_Guias guia = detalhe.DEMA_Protocolos.DEMA_Guias.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero);
+            Assert.Equal("1308", guia.DEMA_GuiasGlosas.Single().sCodigoGlosa);
+            using (var detalhar = new DetalharDemonstrativoForm(detalhe))
+            {
+                var argumentos = new object[] { null };
+                detalhar.GetType().GetMethod("MontarRecurso", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(detalhar, argumentos);
+                var recurso = (APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA.RecursoGlosa_DTO)argumentos[0];
+                Assert.Equal(80m, recurso.cValorTotalRecursado);
+                Assert.Equal("1308", recurso.RGS_RecursoGlosa_Guia_TISS_3_02_00.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero)
+                    .RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00.Single().sCodigoGlosaGuia);
+            }
+        }
+
+        [Fact]
         public void Demonstrativo_de_protocolo_que_a_operadora_nao_conhece_da_demonstrativo_nao_localizado()
         {
             using (var caixas = new Caixas())

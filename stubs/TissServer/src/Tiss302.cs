@@ -779,6 +779,12 @@ namespace TissServer
                     Modelo.Definir(guia, "ValorProcessadoGuia", g.ValorInformado);
                     Modelo.Definir(guia, "ValorLiberadoGuia", g.ValorLiberado);
                     if (g.ValorGlosa > 0) Modelo.Definir(guia, "ValorGlosaGuia", g.ValorGlosa);
+                    // the glosa of the guia itself (1308, or the cancelamento's 1801), as the situação of a protocolo gives it
+                    var motivosGuia = new List<KeyValuePair<string, string>>();
+                    if (g.GlosaCodigo != null) motivosGuia.Add(new KeyValuePair<string, string>(g.GlosaCodigo, g.GlosaDescricao));
+                    if (g.Cancelada) motivosGuia.Add(new KeyValuePair<string, string>("1801", "GUIA CANCELADA A PEDIDO DO PRESTADOR"));
+                    if (motivosGuia.Count > 0)
+                        Modelo.Definir(guia, "MotivosGlosaGuia", Modelo.Glosas(guia.GetType().GetProperty("MotivosGlosaGuia").PropertyType, motivosGuia));
                     IList detalhes = Modelo.NovaLista(guia, "DetalhesGuia");
                     foreach (Procedimento p in g.Procedimentos)
                     {
