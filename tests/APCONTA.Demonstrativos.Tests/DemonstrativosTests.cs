@@ -152,9 +152,15 @@ namespace APCONTA.Demonstrativos.Tests
         }
 
         [Fact]
-        public void Cancelamento_cancela_a_guia_enviada_e_grava_a_resposta_guia_a_guia()
+        public void Cancelamento_cancela_a_guia_enviada_grava_a_resposta_guia_a_guia_e_a_solicitacao_fica_cancelada()
         {
             string protocolo = sessao.EnviarLote();
+            // the prestador's authorized request of the number cancelled (Insert numbers it "19" + its id)
+            var solicitacao = new GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 { iControlePRT = sessao.Prestador.iControlePRT,
+                dDataSolicitacao = DateTime.Today, dDataEmissaoGuia = DateTime.Today, sStatusSolicitacao = "Autorizado", sVersaoTISS = APCONTA_.Utils.RI._Globais._sVersaoTISS };
+            BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().Insert(solicitacao);
+            solicitacao.sNumeroGuiaPrestador = "A" + sessao.Numero;
+            BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().UpdateProperty(solicitacao, "sNumeroGuiaPrestador");
             using (var caixas = new Caixas())
             using (var form = new SolicitarCancelamentoDeGuiaForm())
             {
@@ -162,21 +168,40 @@ namespace APCONTA.Demonstrativos.Tests
                 form.RespostaEvent += (s, e) => resposta = e;
                 form.Show();
                 Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumeroProtocolo").Text = protocolo;
-                foreach (var numero in new[] { "A" + sessao.Numero, "X" + sessao.Numero })
+                Campo<ComboBox>(form, "cbTipoGuia").SelectedIndex = 0;
+                Action<string> adicionar = numero =>
                 {
                     Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumeroGuiaPrestador").Text = numero;
                     Chamar(form, "btnAdicionar_Click");
-                }
+                };
+                adicionar("A" + sessao.Numero);
+                adicionar("X" + sessao.Numero);
                 Chamar(form, "btnSolicitarCancelamento_Click");
 
                 Assert.True(resposta != null && resposta.Sucesso, string.Join(" | ", caixas.Textos));
                 var guias = (List<APCONTA_.DTO.NOVA_ESTRUTURA._CANCELAMENTO_GUIA.GuiaSolicitacaoCancelaGuia_GuiasCanceladas_DTO>)Campo<BindingSource>(form, "bsGuias").DataSource;
                 Assert.Equal("Cancelado com sucesso", guias.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero).sStatusDescricao);
                 Assert.Equal("Não cancelado", guias.Single(g => g.sNumeroGuiaPrestador == "X" + sessao.Numero).sStatusDescricao);
+
+                // a second send takes only the guia added since
+                adicionar("B" + sessao.Numero);
+                Chamar(form, "btnSolicitarCancelamento_Click");
             }
-            var gravado = BPMasterManter.Using<BPCancelaGuia_TISS_3_01_00>().ListWithRelationship(c => c.iControlePRT == sessao.Prestador.iControlePRT, c => c.Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00).Single();
-            Assert.Equal(protocolo, gravado.sNumeroProtocolo);
-            Assert.Equal(new[] { "1", "2" }, gravado.Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00.OrderBy(g => g.sNumeroGuiaPrestador).Select(g => g.sStatusCancelamento));
+            var gravados = BPMasterManter.Using<BPCancelaGuia_TISS_3_01_00>().ListWithRelationship(c => c.iControlePRT == sessao.Prestador.iControlePRT, c => c.Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00)
+                .OrderBy(c => c.iControleGSCG).ToList();
+            Assert.Equal(protocolo, gravados[0].sNumeroProtocolo);
+            Assert.Equal(new[] { "1", "2" }, gravados[0].Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00.OrderBy(g => g.sNumeroGuiaPrestador).Select(g => g.sStatusCancelamento));
+            Assert.Equal(new[] { "B" + sessao.Numero }, gravados[1].Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00.Select(g => g.sNumeroGuiaPrestador));
+
+            // Consultar Guia de Solicitação finds it under Situação Cancelado
+            using (var consulta = new GuiaSolicitacaoConsultarForm_TISS_3_01_00())
+            {
+                consulta.Show();
+                Campo<DevExpress.XtraEditors.ComboBoxEdit>(consulta, "cbeSituacao").Text = "Cancelado";
+                Chamar(consulta, "btnPesquisar_Click");
+                var lista = (List<GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00>)Campo<DevExpress.XtraGrid.GridControl>(consulta, "gcSolicitacoes").DataSource;
+                Assert.Equal(solicitacao.iControleGSS, lista.Single().iControleGSS);
+            }
         }
 
         /// <summary>Opens the request screen, fills it, sends and waits for its answer or message (null when no answer came).</summary>
@@ -308,6 +333,7 @@ delete from DEM_Demonstrativos where iControleConvenio in (select iControleConve
 delete from DEM_Convenios where sNumeroDocumento = @doc;
 delete from Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 where iControleGSCG in (select iControleGSCG from Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00 where iControlePRT = @prt);
 delete from Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00 where iControlePRT = @prt;
+delete from GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 where iControlePRT = @prt;
 delete from TSW_PTP_PrestadoresParametros where iControlePRT = @prt;";
             using (var conexao = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=apconta;Username=apconta;Password=apconta"))
             using (var comando = new Npgsql.NpgsqlCommand(sql, conexao))

@@ -31,7 +31,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             bsProcedimentos.DataSource = procedimentos;
 
             // Exact, case-sensitive match on the status stored for the request.
-            if (GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00_P.sStatusSolicitacao == "CANCELADA")
+            if (GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00_P.sStatusSolicitacao == StatusSolicitacaoProcedimento.Cancelado.ToString())
             {
                 AtualizaStatusGuia(StatusSolicitacaoProcedimento.Cancelado);
 

@@ -18,7 +18,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
     /// GuiaSolicitacaoSADTForm_TISS3_01_00.btnCancelar_Click, which hands it the cancel request it builds,
     /// GuiaSolicitacaoCancelaGuia_DTO with its guias): Enviar stores the request (Guia_GSCG…), sends it
     /// (ConverteToTemproTISS.GetGuia, ConverteToTISS.GetXMLGenerico) to the prestador's WS_CancelamentoGuia_TISS address
-    /// and stores the operadora's status of each guia; a request the operadora cancelled is marked CANCELADA, and
+    /// and stores the operadora's status of each guia; a request the operadora cancelled is marked Cancelado (MarcarCancelada), and
     /// RespostaEvent tells the request screen to show it.
     /// </summary>
     public class SolicitarCancelamentoDeGuia : Form
@@ -94,20 +94,31 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         BPMasterManter.Using<BPCancelaGuia_Guias_TISS_3_01_00>().UpdateProperty(g, "sStatusCancelamento");
                     }
                     if ("1".Equals(cancelada.StatusCancelamento))
-                    {
-                        int prt = _Globais.PrestadorLogado.iControlePRT;
-                        string numero = cancelada.NumeroGuiaPrestador;
-                        foreach (var solicitacao in BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().List(t => t.iControlePRT == prt && t.sNumeroGuiaPrestador == numero))
-                        {
-                            solicitacao.sStatusSolicitacao = "CANCELADA";
-                            BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().UpdateProperty(solicitacao, "sStatusSolicitacao");
-                        }
-                    }
+                        MarcarCancelada(cancelada.NumeroGuiaPrestador, cancelada.NumeroGuiaOperadora);
                 }
                 txtResposta.Text = texto.ToString();
                 btnEnviar.Enabled = false;
                 RespostaEvent?.Invoke();
             });
+        }
+
+        /// <summary>
+        /// Marks the logged prestador's requests of that number (the prestador's, or the operadora's when the prestador's
+        /// is not given) cancelled, with the status the other statuses are kept as (StatusSolicitacaoProcedimento's name),
+        /// the one the request screen and Consultar Guia de Solicitação's Situação "Cancelado" read. Used by this dialog
+        /// and by Cancelamento de Guias (SolicitarCancelamentoDeGuiaForm).
+        /// </summary>
+        internal static void MarcarCancelada(string numeroGuiaPrestador, string numeroGuiaOperadora)
+        {
+            int prt = _Globais.PrestadorLogado.iControlePRT;
+            var solicitacoes = string.IsNullOrEmpty(numeroGuiaPrestador)
+                ? BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().List(t => t.iControlePRT == prt && t.sNumeroGuiaOperadora == numeroGuiaOperadora)
+                : BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().List(t => t.iControlePRT == prt && t.sNumeroGuiaPrestador == numeroGuiaPrestador);
+            foreach (var solicitacao in solicitacoes)
+            {
+                solicitacao.sStatusSolicitacao = StatusSolicitacaoProcedimento.Cancelado.ToString();
+                BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().UpdateProperty(solicitacao, "sStatusSolicitacao");
+            }
         }
 
         private void InitializeComponent()

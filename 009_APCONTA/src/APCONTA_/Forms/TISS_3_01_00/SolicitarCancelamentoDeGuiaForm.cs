@@ -62,7 +62,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
             var args = new CancelamentoArgs();
             Tratamento.ExecuteWithTryCath(() =>
             {
-                if (Guias.Count == 0)
+                // the guias the operadora already answered stay listed with their answer and are not sent again
+                var pendentes = Guias.Where(g => g.sStatusCancelamento == 0).ToList();
+                if (pendentes.Count == 0)
                 {
                     XtraMessageBox.Show("Não foi(ram) selecionada(s) guia(s) para o cancelamento.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return;
@@ -74,7 +76,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     sNumeroProtocolo = string.IsNullOrEmpty(txtNumeroProtocolo.Text) ? null : txtNumeroProtocolo.Text,
                     sVersaoTISS = _Globais._sVersaoTISS,
                     dDataCadastro = DateTime.Now,
-                    Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 = Guias
+                    Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 = pendentes
                 };
                 try
                 {
@@ -85,7 +87,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         XtraMessageBox.Show("Cancelamento não pode ser realizado.\nDetalhes:" + mensagem, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     else
                         XtraMessageBox.Show(string.Format("Solicitação de cancelamento realizada: {0} guia(s) cancelada(s), {1} não cancelada(s).",
-                            Guias.Count(g => g.sStatusCancelamento == 1), Guias.Count(g => g.sStatusCancelamento != 1)), "Sucesso!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            pendentes.Count(g => g.sStatusCancelamento == 1), pendentes.Count(g => g.sStatusCancelamento != 1)), "Sucesso!", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
                 catch (Exception ex)
                 {
@@ -99,10 +101,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
         /// <summary>
         /// Sends the request and stores the operadora's answer; returns the operadora's refusal (glosa) or null when
-        /// it answered guia by guia (their status set in the list).
+        /// it answered guia by guia (their status set in the list; a request (tipo 1) it cancelled is marked cancelled).
         /// </summary>
         private string Enviar(GuiaSolicitacaoCancelaGuia_DTO solicitacao)
         {
+            var enviadas = solicitacao.Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00;
             var guia = _RI.Clonar<Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00>(solicitacao);
             guia.TSW_PRT_Prestadores = _Globais.PrestadorLogado;
             var parametros = new ConverteToTISS.CabecalhoParametros
@@ -137,18 +140,20 @@ namespace APCONTA_.Forms.TISS_3_01_00
             if (recibo.MensagemErro != null)
                 return "\nCód.Glosa: " + recibo.MensagemErro.CodigoGlosa + "\nDescrição: " + recibo.MensagemErro.DescricaoGlosa;
 
-            foreach (var item in Guias)
+            foreach (var item in enviadas)
             {
                 var resposta = recibo.GuiasCanceladas.FirstOrDefault(r => (r.NumeroGuiaPrestador ?? "") == (item.sNumeroGuiaPrestador ?? "") && (r.NumeroGuiaOperadora ?? "") == (item.sNumeroGuiaOperadora ?? ""));
                 int status;
                 item.sStatusCancelamento = resposta != null && int.TryParse(resposta.StatusCancelamento, out status) ? status : 0;
+                if (item.sStatusCancelamento == 1 && solicitacao.sTipoGuia == "1")
+                    SolicitarCancelamentoDeGuia.MarcarCancelada(item.sNumeroGuiaPrestador, item.sNumeroGuiaOperadora);
             }
 
             guia.TSW_PRT_Prestadores = null;
             guia.sNumeroProtocolo = recibo.NumeroProtocolo ?? guia.sNumeroProtocolo;
             guia.Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 = null;
             BPMasterManter.Using<BPCancelaGuia_TISS_3_01_00>().Insert(guia);
-            foreach (var item in Guias)
+            foreach (var item in enviadas)
                 BPMasterManter.Using<BPCancelaGuia_Guias_TISS_3_01_00>().Insert(new Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00
                 {
                     iControleGSCG = guia.iControleGSCG,
