@@ -128,6 +128,9 @@ namespace APCONTA.Sistema.Tests
             var lidos = new[] { TipoInformacaoParametro.EnderecoProxy, TipoInformacaoParametro.PortaProxy, TipoInformacaoParametro.ProxyDominio,
                 TipoInformacaoParametro.ProxyUsuario, TipoInformacaoParametro.ProxySenha };
             Assert.Equal(valores, lidos.Select(t => _RI.GetParametro(t) as string));
+            // Envio de Lotes reads the credentials under the network's names, the 2.02.03 request under the _TISS ones
+            Assert.Equal(valores.Skip(2), new[] { TipoInformacaoParametro.DominioRede, TipoInformacaoParametro.UsuarioRede, TipoInformacaoParametro.SenhaRede }.Select(t => _RI.GetParametro(t) as string));
+            Assert.Equal(valores.Take(2), new[] { TipoInformacaoParametro.URLProxy_TISS, TipoInformacaoParametro.PortaProxy_TISS }.Select(t => _RI.GetParametro(t) as string));
             Assert.Equal("SIM", _RI.GetParametro(TipoInformacaoParametro.PROXY_HABILITA));
             using (var form = new ParametrosSIstemaForm())
             {

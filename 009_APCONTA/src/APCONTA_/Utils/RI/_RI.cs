@@ -70,18 +70,18 @@ namespace APCONTA_.Utils.RI
         }
 
         /// <summary>
-        /// The proxy settings: the sends read them as EnderecoProxy, PortaProxy, ProxyDominio, ProxyUsuario and
-        /// ProxySenha; the parameters screen (ParametrosSIstemaForm) stores and loads them under ProxyPrestador's
-        /// names (PROXY_IP ..., those of ParametrosSistema.GetListaProxy), the names read here.
+        /// The proxy settings: the sends read them under several names (EnderecoProxy, URLProxy_TISS, PortaProxy,
+        /// ProxyUsuario, UsuarioRede, WebServiceProxySenha ...); the parameters screen (ParametrosSIstemaForm) stores and
+        /// loads them under ProxyPrestador's names (PROXY_IP ..., those of ParametrosSistema.GetListaProxy), the names read here.
         /// </summary>
-        private static readonly Dictionary<TipoInformacaoParametro, TipoInformacaoParametro> ParametrosProxy = new Dictionary<TipoInformacaoParametro, TipoInformacaoParametro>
+        private static readonly Dictionary<TipoInformacaoParametro, TipoInformacaoParametro> ParametrosProxy = new[]
         {
-            { TipoInformacaoParametro.EnderecoProxy, TipoInformacaoParametro.PROXY_IP },
-            { TipoInformacaoParametro.PortaProxy, TipoInformacaoParametro.PROXY_PORT },
-            { TipoInformacaoParametro.ProxyDominio, TipoInformacaoParametro.PROXY_DOMAIN },
-            { TipoInformacaoParametro.ProxyUsuario, TipoInformacaoParametro.PROXY_USER },
-            { TipoInformacaoParametro.ProxySenha, TipoInformacaoParametro.PROXY_PASSWORD }
-        };
+            new { Armazenado = TipoInformacaoParametro.PROXY_IP, Lidos = new[] { TipoInformacaoParametro.EnderecoProxy, TipoInformacaoParametro.EnderecoHostProxy, TipoInformacaoParametro.URLProxy_TISS, TipoInformacaoParametro.WebServiceProxyEndereco } },
+            new { Armazenado = TipoInformacaoParametro.PROXY_PORT, Lidos = new[] { TipoInformacaoParametro.PortaProxy, TipoInformacaoParametro.PortaProxy_TISS, TipoInformacaoParametro.WebServiceProxyPorta } },
+            new { Armazenado = TipoInformacaoParametro.PROXY_DOMAIN, Lidos = new[] { TipoInformacaoParametro.ProxyDominio, TipoInformacaoParametro.DominioRede, TipoInformacaoParametro.DominioRedeProxy, TipoInformacaoParametro.DominioProxy_TISS, TipoInformacaoParametro.WebServiceProxyDominio } },
+            new { Armazenado = TipoInformacaoParametro.PROXY_USER, Lidos = new[] { TipoInformacaoParametro.ProxyUsuario, TipoInformacaoParametro.UsuarioRede, TipoInformacaoParametro.UsuarioRedeProxy, TipoInformacaoParametro.UsuarioProxy_TISS, TipoInformacaoParametro.WebServiceProxyUsuario } },
+            new { Armazenado = TipoInformacaoParametro.PROXY_PASSWORD, Lidos = new[] { TipoInformacaoParametro.ProxySenha, TipoInformacaoParametro.SenhaRede, TipoInformacaoParametro.SenhaRedeProxy, TipoInformacaoParametro.SenhaProxy_TISS, TipoInformacaoParametro.WebServiceProxySenha } }
+        }.SelectMany(p => p.Lidos.Select(l => new { l, p.Armazenado })).ToDictionary(p => p.l, p => p.Armazenado);
 
         /// <summary>
         /// The value of the logged provider's parameter (TSW_PTP_PrestadoresParametros) named after
