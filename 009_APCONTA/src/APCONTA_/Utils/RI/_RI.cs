@@ -145,16 +145,22 @@ namespace APCONTA_.Utils.RI
         /// <summary>
         /// The professionals with their council and council UF converted to the TISS 3.02.00 domain
         /// codes (CRM -> 06, SP -> 35, as FENTETIA's ConselhoProfissional/UF tables hold them); rows
-        /// still holding a sigla are converted and saved.
+        /// still holding a sigla are converted and saved. Each carries in sCodigoCBOS, which the guias
+        /// read, the CBO that Cadastro do Profissional stored for the TISS version in use (TSW_PCB).
         /// </summary>
         public static List<TSW_PRF_Profissionais> GetListaProfissionaisConvertidosTISS()
         {
             List<FENTETIA.Fendarix.TISS_3_02_00.Comuns.Dominio> conselhos = FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional.GetLista();
             List<FENTETIA.Fendarix.TISS_3_02_00.Comuns.Dominio> ufs = FENTETIA.Fendarix.TISS_3_02_00.Dominios.UF.GetLista();
+            string sVersaoTISS = _Globais._sVersaoTISS;
+            List<TSW_PCB_ProfissionaisCBOS> cbos = BPMasterManter.Using<BPProfissionaisCBOS>().List(t => t.sVersaoTISS == sVersaoTISS);
 
             List<TSW_PRF_Profissionais> profissionais = BPMasterManter.Using<BPProfissionais>().List();
             foreach (TSW_PRF_Profissionais profissional in profissionais)
             {
+                TSW_PCB_ProfissionaisCBOS cbo = cbos.FirstOrDefault(c => c.iControlePRF == profissional.iControlePRF);
+                if (cbo != null) profissional.sCodigoCBOS = cbo.sCodCBOS;
+
                 var conselho = conselhos.FirstOrDefault(c => c.Termo.Equals(profissional.sConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
                 var uf = ufs.FirstOrDefault(c => c.Termo.Equals(profissional.sUFConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
                 if (conselho == null && uf == null) continue;
