@@ -5,8 +5,8 @@ using Dominio.Models;
 namespace APCONTA_.Forms.TISS_3_01_00
 {
     /// <summary>
-    /// The fields its code uses besides the controls, and the constructor, of the Guia de Resumo de Internação 3.01.00
-    /// (they existed nowhere); the constructor follows the Guia de Consulta 3.01.00.
+    /// The fields its code uses besides the controls, the constructor and the procedures' line total, of the Guia de
+    /// Resumo de Internação 3.01.00 (they existed nowhere); the constructor follows the Guia de Consulta 3.01.00.
     /// </summary>
     public partial class GuiaResumoInternacaoForm_TISS_3_01_00 : MasterFormManterEntity
     {
@@ -33,7 +33,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 InitializeComponent();
                 Form form = this;
 
-                DM_MotivoSaida.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.MotivoSaidaObito>();
+                DM_MotivoSaida.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.MotivoSaida>();
 
                 if (_GuiaRI != null)
                 {
@@ -53,6 +53,18 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 if (IsAlterar)
                     btnAlterarMaster_ItemClick(null, null);
             });
+        }
+
+        /// <summary>
+        /// A procedure's Valor Total from its quantity, unit value and reduction/increase factor, as the other guias'
+        /// procedure grids compute it (the code of this guia had no such handler); the guia's totals follow on RowUpdated.
+        /// </summary>
+        private void gridViewProcedimentos_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (e.Column.FieldName != "cQuantidade" && e.Column.FieldName != "cValorUnitario" && e.Column.FieldName != "cPercentualRedAcresc") return;
+            var procedimento = gridViewProcedimentos.GetRow(e.RowHandle) as GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00;
+            if (procedimento != null)
+                gridViewProcedimentos.SetRowCellValue(e.RowHandle, "cValorTotal", System.Math.Round(procedimento.cQuantidade * procedimento.cValorUnitario * procedimento.cPercentualRedAcresc, 2));
         }
     }
 }

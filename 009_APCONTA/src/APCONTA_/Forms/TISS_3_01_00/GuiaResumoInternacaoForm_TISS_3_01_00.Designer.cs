@@ -243,6 +243,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.gridViewProcedimentos.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewProcedimentos_ValidateRow);
             this.gridViewProcedimentos.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewProcedimentos_InvalidRowException);
             this.gridViewProcedimentos.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewProcedimentos_RowUpdated);
+            this.gridViewProcedimentos.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridViewProcedimentos_CellValueChanged);
             this.tabbedControlGroup_Proc_e_Equipe.Name = "tabbedControlGroup_Proc_e_Equipe";
             this.tabbedControlGroup_Proc_e_Equipe.Location = new Point(0, 44);
             this.tabbedControlGroup_Proc_e_Equipe.SelectedPageChanged += new LayoutTabPageChangedEventHandler(this.tabbedControlGroup_Proc_e_Equipe_SelectedPageChanged);
