@@ -227,6 +227,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 .FindWithRelationship(t => t.iControleGHI == _GuiaHonorario.iControleGHI
                 , tmp => tmp.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00
                 );
+            // Mono's CurrencyManager reads its old position when the list is replaced: the guia saved after Incluir is
+            // the list's second row, and the reloaded list has one (the first row first).
+            this.bsGuiaHonorarioIndividual.Position = 0;
             this.bsGuiaHonorarioIndividual.DataSource = GuiaHonorarioIndividual;
 
             // When the claim has no procedures, bsProcedimentos keeps whatever data source it

@@ -28,6 +28,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         ob => ob.GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00
                     });
 
+                // Mono's CurrencyManager reads its old position when the list is replaced: the guia saved after Incluir is
+                // the list's second row, and the reloaded list has one (the first row first).
+                bsGuiaResumoInternacao.Position = 0;
                 bsGuiaResumoInternacao.DataSource = guiaResumoInternacao;
 
                 if (guiaResumoInternacao.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00 != null
@@ -63,9 +66,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     && guiaResumoInternacao.GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00.Count > 0)
                 {
                     // Declarations are split on sNumeroDN. A row with a birth number counts as a
-                    // birth, and a row without one counts as a death.
+                    // birth, and a row without one counts as a death. Both as lists: Mono's
+                    // BindingSource resets an enumerator, which a LINQ query's doesn't support.
                     var declaracoesNascimento = guiaResumoInternacao.GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00.ToList()
-                        .Where(t => !string.IsNullOrEmpty(t.sNumeroDN));
+                        .Where(t => !string.IsNullOrEmpty(t.sNumeroDN)).ToList();
 
                     if (declaracoesNascimento != null && declaracoesNascimento.Count() > 0)
                     {
@@ -75,7 +79,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     // This takes the complement of the birth filter, so each declaration row lands
                     // in exactly one of the two grids.
                     var declaracoesObito = guiaResumoInternacao.GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00.ToList()
-                        .Where(t => string.IsNullOrEmpty(t.sNumeroDN));
+                        .Where(t => string.IsNullOrEmpty(t.sNumeroDN)).ToList();
 
                     if (declaracoesObito != null && declaracoesObito.Count() > 0)
                     {

@@ -287,6 +287,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             // The header is bound first. Child lists are bound only when non-empty, so an empty
             // collection leaves the previous DataSource of that BindingSource in place.
+            // Mono's CurrencyManager reads its old position when the list is replaced: the guia saved after Incluir is
+            // the list's second row, and the reloaded list has one (the first row first).
+            bsGuiaSPSADT.Position = 0;
             bsGuiaSPSADT.DataSource = model;
 
             // Verifica se a lista de procedimentos são  diferente de null e maior que 0
