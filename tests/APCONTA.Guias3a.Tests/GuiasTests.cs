@@ -31,7 +31,14 @@ namespace APCONTA.Guias3a.Tests
             var form = new GuiaSPSADTForm_TISS_3_01_00(null);
             form.Show();
             Assert.True(Sessao.Campo<BindingSource>(form, "bsGuiaSPSADT").Current != null, string.Join(" | ", caixas.Textos));
-            Sessao.Preencher(form, "txtNumGuiaPrestador", sessao.Marca);
+            Preencher(form, sessao.Marca);
+            return form;
+        }
+
+        /// <summary>The guia on the form's screen, numbered <paramref name="numero"/>, with two procedures of 10,00.</summary>
+        private void Preencher(GuiaSPSADTForm_TISS_3_01_00 form, string numero)
+        {
+            Sessao.Preencher(form, "txtNumGuiaPrestador", numero);
             Sessao.Preencher(form, "txtNumCarteira", "C" + sessao.Marca);
             Sessao.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
             Sessao.Preencher(form, "lueAtendimentoRN", "N");
@@ -59,7 +66,6 @@ namespace APCONTA.Guias3a.Tests
             var grade = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
             for (int linha = 0; linha < 2; linha++)
                 grade.SetRowCellValue(linha, "cValorUnitario", 10m);
-            return form;
         }
 
         [Fact]
@@ -79,6 +85,42 @@ namespace APCONTA.Guias3a.Tests
                 Assert.Equal(new[] { "10101012", "10101020" }, itens.Select(p => p.sCodigoProcedimento).OrderBy(c => c).ToArray());
                 Assert.Equal(20m, gravada[0].cValorTotal_Geral);
                 Assert.Equal(new[] { "Registro gravado com sucesso." }, caixas.Textos);
+            }
+        }
+
+        [Fact]
+        public void Duas_guias_de_SPSADT_3_incluidas_no_mesmo_formulario_gravam_e_a_segunda_e_excluida()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                form.btnGravar_ItemClick(null, null);
+                int primeira = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGSD;
+                form.btnIncluirMaster_ItemClick(null, null);
+                Preencher(form, "2" + sessao.Marca);
+                form.btnGravar_ItemClick(null, null);
+                Assert.Equal(new[] { _RI.Mensagem("MSG10"), _RI.Mensagem("MSG10") }, caixas.Textos);
+                Assert.Equal(2, Sessao.Campo<BindingSource>(form, "bsProcedimentosSPSADT").Count);
+
+                caixas.Resposta = DialogResult.Yes;
+                form.btnExcluirMaster_ItemClick(null, null);
+
+                Assert.Equal(new[] { _RI.Mensagem("MSG08"), _RI.Mensagem("MSG11") }, caixas.Textos.Skip(2));
+                Assert.Equal(primeira, Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGSD);
+            }
+        }
+
+        [Fact]
+        public void Cancelar_uma_guia_de_SPSADT_3_nova_volta_sem_erro()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_3_01_00(null))
+            {
+                form.Show();
+                form.btnCancelarMaster_ItemClick(null, null);
+
+                Assert.Empty(caixas.Textos);
+                Assert.Null(Sessao.Campo<BindingSource>(form, "bsGuiaSPSADT").Current);
             }
         }
 
@@ -145,6 +187,55 @@ namespace APCONTA.Guias3a.Tests
                 Assert.Equal(new[] { "10101012", "10101020" }, achada.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00.Select(p => p.sCodigoProcedimento).OrderBy(c => c).ToArray());
                 Assert.Equal(20m, gravada[0].cValorTotal_Geral);
                 Assert.Equal(new[] { "Registro gravado com sucesso." }, caixas.Textos);
+            }
+        }
+
+        [Fact]
+        public void Guia_de_resumo_de_internacao_3_de_alta_calcula_o_valor_de_cada_procedimento_e_os_totais()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                // "alta melhorado" is one of the motivos the field lists (not only the óbitos)
+                Assert.NotNull(Sessao.Campo<DevExpress.XtraEditors.LookUpEdit>(form, "lueCodMotivoSaida").Properties.GetRowByKeyValue("12"));
+                Sessao.Preencher(form, "lueCodMotivoSaida", "12");
+                // quantity and unit value typed in the grid: 1 x 250,00 and 2 x 80,00
+                var grade = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+                grade.SetRowCellValue(0, "cValorUnitario", 250m);
+                grade.SetRowCellValue(1, "cQuantidade", 2m);
+                grade.SetRowCellValue(1, "cValorUnitario", 80m);
+
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                int id = gravada.iControleGRI;
+                var procedimentos = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().FindWithRelationship(g => g.iControleGRI == id, g => g.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00).GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00;
+                Assert.Equal(new[] { 160m, 250m }, procedimentos.Select(p => p.cValorTotal).OrderBy(v => v).ToArray());
+                Assert.Equal(410m, gravada.cValorTotal_Servicos);
+                Assert.Equal(410m, gravada.cValorTotal_Geral);
+            }
+        }
+
+        [Fact]
+        public void Guia_de_resumo_de_internacao_3_com_declaracao_de_obito_grava_reabre_e_e_excluida_com_seus_itens()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                Sessao.Preencher(form, "lueCodMotivoSaida", "65");
+                Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Obitos").Add(new GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00 { sDeclaracaoObito = "12345678901", sDiagnosticoObito = "A00", sIndicadorDORN = "N" });
+
+                form.btnGravar_ItemClick(null, null);
+                // saved, then shown again with its declaration (the reload after the message)
+                Assert.Equal(new[] { _RI.Mensagem("MSG10") }, caixas.Textos);
+                Assert.Equal(1, Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Obitos").Count);
+
+                caixas.Resposta = DialogResult.Yes;
+                form.btnExcluirMaster_ItemClick(null, null);
+
+                // the guia goes with its procedures and declaration (their keys would hold it otherwise)
+                Assert.Equal(new[] { _RI.Mensagem("MSG08"), _RI.Mensagem("MSG11") }, caixas.Textos.Skip(1));
+                Assert.Empty(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
             }
         }
 
@@ -233,6 +324,9 @@ namespace APCONTA.Guias3a.Tests
 
         public readonly System.Collections.Generic.List<string> Textos = new System.Collections.Generic.List<string>();
 
+        /// <summary>The answer given to the boxes (Yes for Excluir's question).</summary>
+        public DialogResult Resposta = DialogResult.OK;
+
         public Caixas()
         {
             timer.Tick += (s, e) =>
@@ -242,7 +336,7 @@ namespace APCONTA.Guias3a.Tests
                     if (!f.GetType().Name.Contains("MessageBox")) continue;
                     var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = Resposta;
                     f.Close();
                 }
             };

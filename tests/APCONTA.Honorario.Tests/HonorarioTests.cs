@@ -223,6 +223,69 @@ namespace APCONTA.Honorario.Tests
         }
 
         [Fact]
+        public void Guia_de_honorario_3_com_o_grau_escolhido_na_grade_e_impressa_com_seus_valores()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida("HOSPITAL"))
+            {
+                // the first professional's grau de participação picked in its grid as the user picks it (the list shows the descriptions)
+                Sessao.Campo<DevExpress.XtraTab.XtraTabControl>(form, "Tab_Procedimentos").SelectedTabPage = Sessao.Campo<DevExpress.XtraTab.XtraTabPage>(form, "TabProfissionais");
+                Application.DoEvents();
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentosProfissionais");
+                grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Grau Part.").Index, 0];
+                grade.BeginEdit(true);
+                ((ComboBox)grade.EditingControl).SelectedIndex = 1;
+                grade.EndEdit();
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().FindBy(g => g.iControlePRT == sessao.Prestador.iControlePRT);
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                int id = gravada.iControleGHI;
+                Assert.Contains("01", BPMasterManter.Using<BPGuiaHonorarioIndividualProcedimentos_Profissionais_TISS_3_01_00>().List(p => p.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.iControleGHI == id).Select(p => p.sGrauPart));
+                using (var preview = new Form())
+                {
+                    string texto = string.Join("\n", new APCONTA_.Forms.TISS_3_01_00.Relatorios.RGuiaHonorarioIndividual_TISS_3_01_00(gravada, preview, "Guia de Honorário Individual").GetDocumentLines());
+                    Assert.Contains("BEN " + sessao.Numero, texto);
+                    Assert.Contains("10101012", texto);
+                }
+            }
+        }
+
+        [Fact]
+        public void Guia_de_honorario_3_excluida_sai_com_seus_procedimentos_e_profissionais()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida("HOSPITAL"))
+            {
+                form.btnGravar_ItemClick(null, null);
+                caixas.Resposta = DialogResult.Yes;
+                form.btnExcluirMaster_ItemClick(null, null);
+
+                // the guia's rows are gone (its procedures' and professionals' keys would hold it otherwise)
+                Assert.Equal(new[] { _RI.Mensagem("MSG10"), _RI.Mensagem("MSG08"), _RI.Mensagem("MSG11") }, caixas.Textos);
+                Assert.Empty(BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+            }
+        }
+
+        [Fact]
+        public void O_CBO_escolhido_no_cadastro_do_profissional_chega_a_lista_de_profissionais_das_guias()
+        {
+            var profissional = new TSW_PRF_Profissionais { sNomeProfissionais = "PRF " + sessao.Marca, sCPF = sessao.Numero, sConselhoSigla = "06", sNumeroConselho = "1", sUFConselhoSigla = "35" };
+            BPMasterManter.Using<BPProfissionais>().Insert(profissional);
+            var cbo = new TSW_PCB_ProfissionaisCBOS { iControlePRF = profissional.iControlePRF, sCodCBOS = "225125", sDescricaoCBOS = "Médico clínico", sVersaoTISS = _Globais._sVersaoTISS };
+            BPMasterManter.Using<BPProfissionaisCBOS>().Insert(cbo);
+            try
+            {
+                Assert.Equal("225125", _RI.GetListaProfissionaisConvertidosTISS().Single(p => p.iControlePRF == profissional.iControlePRF).sCodigoCBOS);
+            }
+            finally
+            {
+                BPMasterManter.Using<BPProfissionaisCBOS>().Delete(cbo);
+                BPMasterManter.Using<BPProfissionais>().Delete(profissional);
+            }
+        }
+
+        [Fact]
         public void Guia_de_honorario_3_sem_local_contratado_nao_grava_e_avisa()
         {
             using (var caixas = new Caixas())
@@ -295,6 +358,9 @@ namespace APCONTA.Honorario.Tests
 
         public readonly List<string> Textos = new List<string>();
 
+        /// <summary>The answer given to the boxes (Yes for Excluir's question).</summary>
+        public DialogResult Resposta = DialogResult.OK;
+
         public Caixas()
         {
             timer.Tick += (s, e) =>
@@ -304,7 +370,7 @@ namespace APCONTA.Honorario.Tests
                     if (!f.GetType().Name.Contains("MessageBox")) continue;
                     var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = Resposta;
                     f.Close();
                 }
             };
