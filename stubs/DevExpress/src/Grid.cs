@@ -1180,7 +1180,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridColumn col = o as GridColumn;
             if (col == null) return;
             int handle = HandleOf(e.RowIndex);
-            if (!(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn))
+            // a look-up cell shows its DisplayMember (Mono's combo cell shows the value it holds)
+            if (!(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && (!(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) || col.ColumnEdit is RepositoryItemLookUpEditBase))
             {
                 string text = GetRowCellDisplayText(handle, col);
                 e.Value = text;
