@@ -1089,7 +1089,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (col == null || Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn) return;
             object value = e.Value;
             if (value is string && ((string)value).Length == 0) value = null;
-            // Mono's combo cell pushes the text it shows (the look-up's DisplayMember): the row gets the ValueMember's
+            // Mono's combo cell pushes the text it shows (the look-up's DisplayMember): the row gets that row's ValueMember
             var pares = (Grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn)?.DataSource as List<KeyValuePair<object, string>>;
             if (pares != null && value is string && !pares.Any(kv => ListHelper.ValuesEqual(kv.Key, value)))
                 e.Value = value = pares.Where(kv => kv.Value == (string)value).Select(kv => kv.Key).DefaultIfEmpty(value).First();
