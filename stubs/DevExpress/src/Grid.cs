@@ -93,6 +93,24 @@ namespace DevExpress.XtraGrid
 
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); PlaceNavigator(); }
 
+        /// <summary>The row a mouse press is on, while the DataGridView handles the press (else -2).</summary>
+        internal int MouseDownRow { get; private set; } = -2;
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            MouseDownRow = HitTest(e.X, e.Y).RowIndex;
+            try { base.OnMouseDown(e); }
+            finally { MouseDownRow = -2; }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            GridView gv = _mainView as GridView;
+            if (gv != null) gv.BeginPaintDetails();
+            base.OnPaint(e);
+            if (gv != null) gv.EndPaintDetails();
+        }
+
         public BaseView DefaultView { get { return _mainView; } }
         public BaseView FocusedView { get { return _mainView; } set { } }
         public ViewRepositoryCollection ViewCollection { get; private set; }
@@ -182,6 +200,8 @@ namespace DevExpress.XtraGrid
             int count = Rows_.Count;
             try
             {
+                GridView gv = _mainView as GridView;
+                if (gv != null && RowCount != count + (AllowUserToAddRows ? 1 : 0)) gv.CollapseAllDetails();
                 if (ColumnCount == 0) { RowCount = 0; return; }
                 if (AllowUserToAddRows) { if (RowCount != count + 1) RowCount = count + 1; }
                 else if (RowCount != count) RowCount = count;
@@ -267,7 +287,7 @@ namespace DevExpress.XtraGrid
         public void Remove(BaseView view) { List.Remove(view); }
     }
 
-    /// <summary>Master-detail level: kept, the stand-in shows only the main view.</summary>
+    /// <summary>Master-detail level: the view that shows the rows of the relation (a list property) of its parent's rows (GridDetail.cs).</summary>
     public class GridLevelNode
     {
         public GridLevelNode() { Nodes = new GridLevelNodeCollection(); }
@@ -502,7 +522,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridControl GridControl { get; set; }
         public object Images { get; set; }
         public object Tag { get; set; }
-        public bool IsDetailView { get { return false; } }
+        internal bool _isDetail;
+        public bool IsDetailView { get { return _isDetail; } }
         public BaseView ParentView { get { return null; } }
         public virtual void BeginInit() { _init++; }
         public virtual void EndInit() { if (--_init <= 0) { _init = 0; if (GridControl != null && GridControl.MainView == this) GridControl.Rebind(); } }
@@ -824,7 +845,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowClickEventHandler RowClick;
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
-        public event CustomRowCellEditEventHandler CustomRowCellEdit;
+        CustomRowCellEditEventHandler _customRowCellEdit;
+        /// <summary>Gives a cell of a row an editor other than its column's (subscribing rebuilds the columns: read-only goes by the row's editor).</summary>
+        public event CustomRowCellEditEventHandler CustomRowCellEdit
+        {
+            add { _customRowCellEdit += value; if (Grid != null && !Initializing) BuildColumns(); }
+            remove { _customRowCellEdit -= value; }
+        }
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event CustomMasterRowEventHandler MasterRowExpanded;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
@@ -865,6 +892,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellBeginEdit += (s, e) =>
             {
                 if (Grid == null) return;
+                RepositoryItem edit = e.ColumnIndex < 0 ? null : EditorOf(HandleOf(e.RowIndex), ColumnOf(grid.Columns[e.ColumnIndex]));
+                if (edit != null && edit.ReadOnly) { e.Cancel = true; return; }
                 var ce = new CancelEventArgs();
                 ShowingEditor?.Invoke(this, ce);
                 e.Cancel = ce.Cancel;
@@ -887,7 +916,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CurrentCellChanged += (s, e) =>
             {
                 if (Grid == null) return;
-                if (_dirtyRow >= 0 && grid.CurrentCell != null && grid.CurrentCell.RowIndex != _dirtyRow && !_committing)
+                // a press on the edited row itself leaves it unfinished: Mono's DataGridView, ending the edit of its new
+                // row there, moves the current cell to the next new row on its own
+                if (_dirtyRow >= 0 && grid.CurrentCell != null && grid.CurrentCell.RowIndex != _dirtyRow && !_committing && grid.MouseDownRow != _dirtyRow)
                 {
                     _committing = true;
                     try
@@ -909,6 +940,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.SelectionChanged += (s, e) => { if (Grid != null) SelectionChanged?.Invoke(this, EventArgs.Empty); };
             grid.CellFormatting += OnCellFormatting;
             grid.CellContentClick += OnCellContentClick;
+            grid.CellClick += (s, e) => RaiseEditorClick(e);
             grid.CellMouseClick += (s, e) =>
             {
                 if (Grid == null || e.RowIndex < 0) return;
@@ -930,6 +962,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Cancel = true;
                 DeleteRow(e.Row.Index);
             };
+            HookDetails(grid);
         }
 
         public override void OnColumnsChanged() { if (!Initializing && Grid != null) { BuildColumns(); GridControl.SyncRows(); } }
@@ -948,7 +981,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 try { g.AllowUserToAddRows = add; } catch (InvalidOperationException) { }
             }
             g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True && editable;
-            g.RowHeadersVisible = OptionsView.ShowIndicator;
+            g.RowHeadersVisible = OptionsView.ShowIndicator || HasDetailLevels;
+            if (HasDetailLevels && g.RowHeadersWidth < 40) g.RowHeadersWidth = 40;
             g.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             g.MultiSelect = OptionsSelection.MultiSelect;
             if (_rowHeight > 0) g.RowTemplate.Height = _rowHeight;
@@ -1025,7 +1059,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             dc.HeaderText = col.OptionsColumn.ShowCaption ? col.GetCaption() : "";
             dc.Width = col.Width > 0 ? col.Width : 75;
             if (col.MinWidth > 2) dc.MinimumWidth = col.MinWidth;
-            dc.ReadOnly = !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly || (item != null && item.ReadOnly);
+            // with CustomRowCellEdit the editor a row gets decides when the edit begins
+            dc.ReadOnly = !col.OptionsColumn.AllowEdit || col.OptionsColumn.ReadOnly || (item != null && item.ReadOnly && _customRowCellEdit == null);
             dc.SortMode = DataGridViewColumnSortMode.NotSortable;
             dc.ToolTipText = col.ToolTip;
             if (col.OptionsColumn.FixedWidth) dc.AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
@@ -1067,7 +1102,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
-            if (Grid == null) return;
+            // past the new-item row: the new row Mono's DataGridView adds below it while it is edited
+            if (Grid == null || e.RowIndex > Rows.Count) return;
             object o;
             if (!_map.TryGetValue(Grid.Columns[e.ColumnIndex], out o)) return;
             GridColumn col = o as GridColumn;
@@ -1087,8 +1123,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Grid == null) return;
             GridColumn col = ColumnOf(Grid.Columns[e.ColumnIndex]);
             if (col == null || Grid.Columns[e.ColumnIndex] is DataGridViewButtonColumn) return;
+            // Mono's combo cell hands back the text it shows: the look-up's value is the key shown with that text
+            var pares = (Grid.Columns[e.ColumnIndex] as DataGridViewComboBoxColumn)?.DataSource as List<KeyValuePair<object, string>>;
+            if (pares != null && e.Value != null && !pares.Any(kv => ListHelper.ValuesEqual(kv.Key, e.Value)))
+            {
+                int i = pares.FindIndex(kv => kv.Value == Convert.ToString(e.Value));
+                if (i >= 0) e.Value = pares[i].Key;
+            }
             object value = e.Value;
             if (value is string && ((string)value).Length == 0) value = null;
+            if (value != null && !(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) && !ValueOfLookUpText(HandleOf(e.RowIndex), col, ref value)) return;
             if (HandleOf(e.RowIndex) == GridControl.NewItemRowHandle && _newRow == null) OnNewRowNeeded(sender, null);
             try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
             catch (Exception) { }
@@ -1170,13 +1214,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (Grid == null || e.RowIndex < 0) return;
+            if (Grid == null || e.RowIndex < 0 || e.RowIndex > Rows.Count) return;
             object o;
             if (!_map.TryGetValue(Grid.Columns[e.ColumnIndex], out o)) return;
             GridColumn col = o as GridColumn;
             if (col == null) return;
             int handle = HandleOf(e.RowIndex);
-            if (!(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && !(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn))
+            // a look-up's combo shows its row's text (Mono's combo cell would show the key)
+            if (!(Grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) && (!(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn)
+                || ((DataGridViewComboBoxColumn)Grid.Columns[e.ColumnIndex]).DataSource is List<KeyValuePair<object, string>>))
             {
                 string text = GetRowCellDisplayText(handle, col);
                 e.Value = text;
@@ -1234,7 +1280,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             public readonly DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo Info;
             public ButtonEditViewInfoHolder(RepositoryItemButtonEdit item)
             {
+                // the item's own buttons only: the new editor's default button before them would renumber their Index
                 var edit = new ButtonEdit();
+                edit.Properties.Buttons.Clear();
                 foreach (EditorButton b in item.Buttons) edit.Properties.Buttons.Add(b);
                 Info = new DevExpress.XtraEditors.ViewInfo.ButtonEditViewInfo(edit);
             }
@@ -1256,6 +1304,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             int handle = HandleOf(e.RowIndex);
             if (_disabledButtons.Contains(handle + "|" + bc.Item.Buttons.IndexOf(bc.Button))) return;
             FocusedRowHandle = handle;
+            var look = EditorOf(handle, bc.Column) as RepositoryItemLookUpEditBase;
+            if (look != null) { ShowLookUpList(e.RowIndex, bc.Column, look); return; }
             var editor = new ButtonEdit();
             editor.EditValue = GetRowCellValue(handle, bc.Column);
             bc.Item.RaiseButtonClick(editor, new ButtonPressedEventArgs(bc.Button));
@@ -1340,7 +1390,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (column == null) return "";
             object v = GetRowCellValue(rowHandle, column);
-            if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(v);
+            RepositoryItem edit = EditorOf(rowHandle, column);
+            if (edit != null) return edit.GetDisplayText(v);
             return column.DisplayFormat.Format(v);
         }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) { return GetRowCellDisplayText(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }); }
@@ -1488,9 +1539,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void BestFitColumns() { if (Grid != null) Grid.AutoResizeColumns(); }
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
-        public void ExpandMasterRow(int rowHandle) { MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, 0)); }
-        public void CollapseMasterRow(int rowHandle) { }
-        public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
         public void ShowCustomization() { }
         public void InvalidateRow(int rowHandle) { if (Grid != null) Grid.Invalidate(); }
         public void ShowFilterEditor(GridColumn column) { }
