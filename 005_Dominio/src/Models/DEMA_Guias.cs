@@ -40,5 +40,14 @@ namespace Dominio.Models
         {
             get { return DEMA_GuiasProcedimentos; }
         }
+
+        /// <summary>
+        /// Not a column: the guia's glosas (the DEMA_GuiasGlosas navigation), the "Glosas" level of the detail grid.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public ICollection<DEMA_GuiasGlosas> Glosas
+        {
+            get { return DEMA_GuiasGlosas; }
+        }
     }
 }

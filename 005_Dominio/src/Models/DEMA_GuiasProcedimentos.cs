@@ -23,5 +23,15 @@ namespace Dominio.Models
         public string sGrauParticipacao { get; set; }
 
         public virtual ICollection<DEMA_ProcedimentosGlosas> DEMA_ProcedimentosGlosas { get; set; }
+
+        /// <summary>
+        /// Not a column: the procedure's glosas (the DEMA_ProcedimentosGlosas navigation), the "Glosas" level under a
+        /// procedure in the detail grid.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public ICollection<DEMA_ProcedimentosGlosas> Glosas
+        {
+            get { return DEMA_ProcedimentosGlosas; }
+        }
     }
 }
