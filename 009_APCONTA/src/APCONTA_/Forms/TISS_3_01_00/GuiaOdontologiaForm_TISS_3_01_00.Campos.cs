@@ -232,6 +232,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                 // the lookups get their lists before the guia is bound
                 LoadDMsAsync();
+                gridViewProcedimentos.CustomRowCellEdit += gridViewProcedimentos_CustomRowCellEdit;
 
                 bool IsPesquisa = _bsGuiaOdontologia != null;
                 if (IsPesquisa)
@@ -363,7 +364,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             });
         }
 
-        /// <summary>A chosen procedure fills the row's table and description; quantity 1 and today by default.</summary>
+        /// <summary>A chosen procedure fills the row's table, description and value (the catalog's, as the other 3.01.00 guias do); quantity 1 and today by default.</summary>
         private void CodProcedimentosGridLookUpEdit3_Closed(object sender, DevExpress.XtraEditors.Controls.ClosedEventArgs e)
         {
             ExecuteWithTryCatch(() =>
@@ -373,6 +374,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 {
                     gridViewProcedimentos.SetRowCellValue(gridViewProcedimentos.FocusedRowHandle, "sCodTabela", procedimento.sCodigoTabela);
                     gridViewProcedimentos.SetRowCellValue(gridViewProcedimentos.FocusedRowHandle, "sDescricaoProcedimento", procedimento.sDescricaoProcedimento);
+                    if (procedimento.nValor != null)
+                        gridViewProcedimentos.SetRowCellValue(gridViewProcedimentos.FocusedRowHandle, "cValorProcedimento", procedimento.nValor.Replace(".", ","));
                 }
                 var linha = gridViewProcedimentos.GetFocusedRow() as GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00;
                 if (linha != null)
@@ -389,19 +392,24 @@ namespace APCONTA_.Forms.TISS_3_01_00
             gridViewProcedimentos.SetFocusedRowCellValue(gridViewProcedimentos.Columns["sDenteRegiao"], null);
         }
 
-        /// <summary>The Dente/Região cell edits with the teeth's or the regions' list, after the row's type.</summary>
+        /// <summary>The Dente/Região cell of a row without Tipo Dente keeps the "…" editor: clicked, it asks for the type first.</summary>
         private void btnDenteRegiao_Click(object sender, EventArgs e)
         {
             ExecuteWithTryCatch(() =>
             {
                 var tipo = gridViewProcedimentos.GetFocusedRowCellValue("sTipoDenteRegiao") as string;
                 if (string.IsNullOrEmpty(tipo))
-                {
                     XtraMessageBox.Show("Você precisa selecionar uma Tipo Dente/Região antes de selecionar o Dente/Região.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-                colsBtnDenteRegiao.ColumnEdit = tipo == "CodRegiao" ? lueRegiao : lueDente;
             });
+        }
+
+        /// <summary>The Dente/Região cell edits with the teeth's or the regions' list, after its row's Tipo Dente.</summary>
+        private void gridViewProcedimentos_CustomRowCellEdit(object sender, DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventArgs e)
+        {
+            if (e.Column.FieldName != "sDenteRegiao") return;
+            var tipo = gridViewProcedimentos.GetRowCellValue(e.RowHandle, "sTipoDenteRegiao") as string;
+            if (tipo == "CodDente") e.RepositoryItem = lueDente;
+            else if (tipo == "CodRegiao") e.RepositoryItem = lueRegiao;
         }
 
         /// <summary>Delete clears the lookup it is pressed on.</summary>
