@@ -74,7 +74,12 @@ namespace APCONTA.Demonstrativos.Tests
                 var guias = ((IEnumerable<DEMA_Guias>)Campo<BindingSource>(detalhar, "bsGuias").DataSource).ToList();
                 DEMA_Guias semValor = guias.Single(g => g.sNumeroGuiaPrestador == "B" + sessao.Numero);
                 Assert.Equal(0m, semValor.nValorLiberadoGuia);
-                Assert.Equal("1706", semValor.DEMA_GuiasProcedimentos.Single().DEMA_ProcedimentosGlosas.Single().sTipoGlosa);
+                // the grid's levels: the glosa under its procedure, under its guia
+                var guiasView = (DevExpress.XtraGrid.Views.Grid.GridView)Campo<DevExpress.XtraGrid.GridControl>(detalhar, "grvGuias").MainView;
+                guiasView.ExpandMasterRow(guias.IndexOf(semValor));
+                var procedimentos = (DevExpress.XtraGrid.Views.Grid.GridView)guiasView.GetDetailView(guias.IndexOf(semValor), 0);
+                procedimentos.ExpandMasterRow(0);
+                Assert.Equal("1706", ((DevExpress.XtraGrid.Views.Grid.GridView)procedimentos.GetDetailView(0, 0)).GetRowCellValue(0, "sTipoGlosa"));
                 Assert.Equal(80m, guias.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero).nValorLiberadoGuia);
             }
         }

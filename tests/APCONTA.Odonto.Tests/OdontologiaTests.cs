@@ -175,6 +175,36 @@ namespace APCONTA.Odonto.Tests
                 Assert.Empty(BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaOdontologia_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
             }
         }
+
+        [Fact]
+        public void Dente_Regiao_edita_pela_lista_do_tipo_e_procedimento_traz_o_valor_do_catalogo()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                var view = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+                Func<string, object> editorDoTipo = tipo =>
+                {
+                    view.SetRowCellValue(0, "sTipoDenteRegiao", tipo);
+                    var e = new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventArgs(0, view.Columns["sDenteRegiao"], Sessao.Campo<object>(form, "btnDenteRegiao") as DevExpress.XtraEditors.Repository.RepositoryItem);
+                    form.GetType().GetMethod("gridViewProcedimentos_CustomRowCellEdit", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { view, e });
+                    return e.RepositoryItem;
+                };
+                Assert.Same(Sessao.Campo<object>(form, "lueDente"), editorDoTipo("CodDente"));
+                Assert.Same(Sessao.Campo<object>(form, "lueRegiao"), editorDoTipo("CodRegiao"));
+
+                // the procedure chosen in the row's lookup: the catalog's value (text with a dot, read in pt-BR as the program runs)
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+                var procedimento = new TSW_PRC_Procedimentos_TUSS_TISS_3_02_00 { sCodigoProcedimento = "40301630", sCodigoTabela = "22", sDescricaoProcedimento = "CREATININA", nValor = "15.50" };
+                var lookup = new DevExpress.XtraEditors.GridLookUpEdit();
+                lookup.Properties.DataSource = new[] { procedimento };
+                lookup.Properties.ValueMember = "sCodigoProcedimento";
+                lookup.EditValue = "40301630";
+                view.FocusedRowHandle = 0;
+                form.GetType().GetMethod("CodProcedimentosGridLookUpEdit3_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { lookup, null });
+                Assert.Equal(15.50m, ((GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00)view.GetRow(0)).cValorProcedimento);
+            }
+        }
     }
 
     /// <summary>
