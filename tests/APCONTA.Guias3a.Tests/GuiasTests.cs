@@ -165,6 +165,45 @@ namespace APCONTA.Guias3a.Tests
     }
 
     /// <summary>
+    /// At 1280×900 these screens of a 3.x operadora are larger than the main window's area: every control of their
+    /// layouts lies where the layout's scroll bars reach (the guias' grids and right-hand fields, the search screen's
+    /// import button, the demonstrativo's Pesquisar and Solicitar Demonstrativo).
+    /// </summary>
+    [Collection("sessao")]
+    public class LayoutTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Telas_maiores_que_a_janela_rolam_ate_cada_controle()
+        {
+            var filtro = new object[] { sessao.Prestador.iControlePRT.ToString(), "iControlePRT", "Equals", _Globais._sVersaoTISS, "sVersaoTISS", "Equals" };
+            var telas = new Func<Form>[] {
+                () => new GuiaSPSADTForm_TISS_3_01_00(null), () => new GuiaOdontologiaForm_TISS_3_01_00(), () => new SolicitacaoDemonstrativoAnaliseForm(),
+                () => new APCONTA_.Forms.MasterPesquisaForm(typeof(APCONTA_.DTO.TISS_3_01_00.GuiaSPSADTDTO_TISS_3_01_00), typeof(GUIA_GSD_GuiaSADT_TISS_3_02_00),
+                    Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(APCONTA_.DTO.TISS_3_01_00.GuiaSPSADTDTO_TISS_3_01_00)), false, true, filtro) };
+            using (var caixas = new Caixas())
+                foreach (var tela in telas)
+                    using (var form = tela())
+                    {
+                        form.ClientSize = new System.Drawing.Size(1276, 620);
+                        form.Show();
+                        Application.DoEvents();
+                        var fora = Todos(form).OfType<DevExpress.XtraLayout.LayoutControl>().Where(l => l.Visible)
+                            .SelectMany(l => l.Controls.Cast<Control>().Where(c => c.Visible && !l.DisplayRectangle.Contains(c.Bounds)).Select(c => l.Name + "." + c.Name + " " + c.Bounds)).ToList();
+                        Assert.True(fora.Count == 0, form.Name + ": " + string.Join("; ", fora));
+                    }
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Todos(Control pai)
+        {
+            foreach (Control c in pai.Controls) { yield return c; foreach (var n in Todos(c)) yield return n; }
+        }
+    }
+
+    /// <summary>
     /// A prestador and operadora of the test's own (unique values), logged in through _Globais on TISS 3.02.00 as the
     /// login does; the guias the test saved and the two rows are deleted at the end.
     /// </summary>

@@ -140,6 +140,49 @@ namespace APCONTA.Telas2.Tests
         }
     }
 
+    /// <summary>
+    /// The SP/SADT and Resumo de Internação screens were saved by the Designer with their layout scrolled (root group and
+    /// controls at negative positions): on the screen's area at 1280×900 every control of their layouts lies where the
+    /// layout's scroll bars reach, the guia's first field at the top.
+    /// </summary>
+    [Collection("sessao")]
+    public class LayoutTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Guias_SPSADT_e_resumo_de_internacao_mostram_o_layout_do_topo_e_rolam_ate_cada_campo()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var form = new GuiaSPSADTForm_TISS_2_02_03(null)) Alcance(form, "txtRegistroANS_CNPJ");
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null)) Alcance(form, "txtRegistroANS");
+            }
+        }
+
+        /// <summary>Shown at the size of a maximized screen of the main window: no control out of its layout's scroll area.</summary>
+        internal static void Alcance(Form form, string primeiro)
+        {
+            form.ClientSize = new System.Drawing.Size(1276, 620);
+            form.Show();
+            Application.DoEvents();
+            var fora = new System.Collections.Generic.List<string>();
+            foreach (var layout in Todos(form).OfType<DevExpress.XtraLayout.LayoutControl>().Where(l => l.Visible))
+                foreach (Control c in layout.Controls)
+                    if (c.Visible && !layout.DisplayRectangle.Contains(c.Bounds)) fora.Add(layout.Name + "." + c.Name + " " + c.Bounds + " " + layout.DisplayRectangle);
+            Assert.True(fora.Count == 0, string.Join("; ", fora));
+            Control campo = GuiaConsultaTests.Campo<Control>(form, primeiro);
+            Assert.True(campo.Parent.ClientRectangle.Contains(campo.Bounds), primeiro + " " + campo.Bounds);
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Todos(Control pai)
+        {
+            foreach (Control c in pai.Controls) { yield return c; foreach (var n in Todos(c)) yield return n; }
+        }
+    }
+
     [Collection("sessao")]
     public class CadastroProcedimentoTests : IDisposable
     {

@@ -2,7 +2,8 @@
 // item controls at the positions the Designer gave them; its layout items (LayoutControlItem, groups,
 // tabbed groups) add a caption label beside each control, show or hide the controls with the items'
 // Visibility, draw group captions/borders, and turn tabbed groups into a row of tab buttons that show
-// one page's controls at a time.
+// one page's controls at a time. A layout saved while scrolled in the Designer (its root group and controls
+// at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -269,6 +270,7 @@ namespace DevExpress.XtraLayout
     {
         LayoutControlGroup _root;
         int _init;
+        SizeF _escala = new SizeF(1f, 1f);
         readonly List<Label> _simpleLabels = new List<Label>();
 
         public LayoutControl()
@@ -279,6 +281,7 @@ namespace DevExpress.XtraLayout
             OptionsView = new LayoutOptionsView();
             OptionsItemText = new OptionsItemText();
             FocusHelper = new LayoutFocusHelper(this);
+            AutoScroll = true;
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
         }
 
@@ -315,6 +318,28 @@ namespace DevExpress.XtraLayout
 
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Arrange(); }
 
+        /// <summary>
+        /// The control the keyboard enters is scrolled into view (Mono's forms scroll only themselves to it); one larger
+        /// than the view that already shows part of itself stays where it is.
+        /// </summary>
+        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); e.Control.Enter += MostraFocado; }
+        protected override void OnControlRemoved(ControlEventArgs e) { e.Control.Enter -= MostraFocado; base.OnControlRemoved(e); }
+        void MostraFocado(object sender, EventArgs e)
+        {
+            Control c = (Control)sender;
+            var vista = new Rectangle(0, 0, ClientSize.Width - (VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0),
+                ClientSize.Height - (HorizontalScroll.Visible ? SystemInformation.HorizontalScrollBarHeight : 0));
+            bool cabe = c.Width <= vista.Width && c.Height <= vista.Height;
+            if (!vista.IntersectsWith(c.Bounds) || (cabe && !vista.Contains(c.Bounds))) ScrollControlIntoView(c);
+        }
+
+        /// <summary>The form's AutoScale moves the item controls by its factor: kept to move the root's offset by as much.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            _escala = new SizeF(_escala.Width * factor.Width, _escala.Height * factor.Height);
+            base.ScaleControl(factor, specified);
+        }
+
         static IEnumerable<BaseLayoutItem> All(BaseLayoutItem item)
         {
             if (item == null) yield break;
@@ -345,11 +370,25 @@ namespace DevExpress.XtraLayout
             {
                 foreach (var l in _simpleLabels) { Controls.Remove(l); l.Dispose(); }
                 _simpleLabels.Clear();
+                if (IsHandleCreated) ShowFromTop();
                 Place(_root, true);
                 foreach (BaseLayoutItem h in HiddenItems) Place(h, false);
             }
             finally { ResumeLayout(false); }
             Invalidate();
+        }
+
+        /// <summary>
+        /// A root group left at a negative position (the layout was scrolled when the Designer saved it, and its
+        /// controls with it) goes back to the top left, its controls moved by as much (scaled as they were).
+        /// </summary>
+        void ShowFromTop()
+        {
+            Point raiz = _root.Location;
+            if (raiz.X >= 0 && raiz.Y >= 0) return;
+            int dx = (int)Math.Round(-Math.Min(0, raiz.X) * _escala.Width), dy = (int)Math.Round(-Math.Min(0, raiz.Y) * _escala.Height);
+            foreach (Control c in Controls) c.Location = new Point(c.Left + dx, c.Top + dy);
+            _root.Location = new Point(Math.Max(0, raiz.X), Math.Max(0, raiz.Y));
         }
 
         void Place(BaseLayoutItem item, bool visible, bool enabled = true)
@@ -392,10 +431,10 @@ namespace DevExpress.XtraLayout
             }
         }
 
-        /// <summary>Where an item sits in the layout control: its location plus those of its groups.</summary>
+        /// <summary>Where an item sits in the layout control (as scrolled now): its location plus those of its groups.</summary>
         Point AbsoluteLocation(BaseLayoutItem item)
         {
-            int x = item.Location.X, y = item.Location.Y;
+            int x = item.Location.X + AutoScrollPosition.X, y = item.Location.Y + AutoScrollPosition.Y;
             for (LayoutGroup p = item.Parent; p != null; p = p.Parent)
             {
                 x += p.Location.X; y += p.Location.Y;
@@ -474,7 +513,7 @@ namespace DevExpress.XtraLayout
             }
             var rects = t.TabPages.Cast<BaseLayoutItem>().SelectMany(ControlsOf).Select(c => c.Bounds).ToList();
             Rectangle area = rects.Count > 0 ? rects.Aggregate(Rectangle.Union) : new Rectangle(AbsoluteLocation(t), t.Size);
-            strip.Bounds = new Rectangle(area.Left, Math.Max(0, area.Top - 26), Math.Max(area.Width, 100), 22);
+            strip.Bounds = new Rectangle(area.Left, Math.Max(AutoScrollPosition.Y, area.Top - 26), Math.Max(area.Width, 100), 22);
             strip.BringToFront();
         }
 
