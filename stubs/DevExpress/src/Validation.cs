@@ -79,6 +79,7 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         readonly Dictionary<Control, ValidationRuleBase> _rules = new Dictionary<Control, ValidationRuleBase>();
         readonly List<Control> _invalid = new List<Control>();
         readonly ErrorProvider _errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
+        readonly HashSet<Control> _seguidos = new HashSet<Control>();
 
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) : this() { container?.Add(this); }
@@ -130,8 +131,25 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             {
                 if (!_invalid.Contains(control)) _invalid.Add(control);
                 _errors.SetError(control, rule.ErrorText ?? "");
+                if (_seguidos.Add(control)) control.LocationChanged += Recolocar;
             }
             return valid;
+        }
+
+        /// <summary>
+        /// Mono's scroll of a layout moves an error icon twice (with its control, then as a child of the scrolled
+        /// layout): once the scroll is done, the icon is placed beside its control again.
+        /// </summary>
+        void Recolocar(object sender, EventArgs e)
+        {
+            var control = (Control)sender;
+            if (!_invalid.Contains(control) || !control.IsHandleCreated) return;
+            control.BeginInvoke((Action)(() =>
+            {
+                int espaco = _errors.GetIconPadding(control);
+                _errors.SetIconPadding(control, espaco + 1);
+                _errors.SetIconPadding(control, espaco);
+            }));
         }
 
         public IList<Control> GetInvalidControls() { return new List<Control>(_invalid); }
