@@ -163,7 +163,7 @@ namespace APCONTA.Telas2.Tests
         }
 
         /// <summary>Shown at the size of a maximized screen of the main window: no control out of its layout's scroll area.</summary>
-        internal static void Alcance(Form form, string primeiro)
+        static void Alcance(Form form, string primeiro)
         {
             form.ClientSize = new System.Drawing.Size(1276, 620);
             form.Show();
