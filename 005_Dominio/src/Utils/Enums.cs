@@ -17,8 +17,6 @@ namespace Dominio.Utils
         TISS_2_02_03,
         [Description("2_02_06")]
         TISS_2_02_06,
-        [Description("2_03_02")]
-        TISS_2_03_02,
         [Description("3_00_05")]
         TISS_3_00_05,
         [Description("3_01_00")]

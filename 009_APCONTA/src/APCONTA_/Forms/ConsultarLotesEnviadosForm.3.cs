@@ -38,7 +38,7 @@ namespace APCONTA_.Forms
 
             switch(_Globais.VersaoTiss)
             {
-                case VersaoTISS.TISS_2_03_02:
+                case VersaoTISS.TISS_2_02_03:
                     try
                     {
                         i=0;
