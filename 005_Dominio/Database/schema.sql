@@ -503,6 +503,17 @@ CREATE TABLE GUIA_GHI_GuiaHonorarioIndividual (
     sCodigoTipoAcomodacao text,
     mObservacao text,
     sCodigoTipoLogradouro text,
+    sTipoDocumento text,
+    sNumeroDocumento text,
+    sNomeContratado text,
+    sLogradouro text,
+    sNumero text,
+    sComplemento text,
+    sMunicipio text,
+    sUF text,
+    sCodigoIBGE text,
+    sCEP text,
+    sCodigoCNES text,
     CONSTRAINT pk_56_guia_ghi_guiahonorarioindividual PRIMARY KEY (iControleGHI)
 );
 CREATE TABLE GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00 (

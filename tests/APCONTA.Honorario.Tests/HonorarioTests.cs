@@ -77,7 +77,7 @@ namespace APCONTA.Honorario.Tests
                     g => g.iControlePRT == sessao.Prestador.iControlePRT, g => g.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos);
                 Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
                 Assert.Equal(sessao.Operadora.sCodFontePagadora, gravada.sRegistroANS);
-                Assert.Equal("C" + sessao.Numero, gravada.sNumeroDocumentoExec);
+                Assert.Equal("C" + sessao.Numero, gravada.sNumeroDocumento);
                 Assert.Equal(2, gravada.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos.Count);
                 Assert.Equal(35m, gravada.cValorTotal_Geral);
 

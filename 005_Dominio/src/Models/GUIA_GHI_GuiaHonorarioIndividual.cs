@@ -48,6 +48,17 @@ namespace Dominio.Models
         public string sCodigoTipoAcomodacao { get; set; }
         public string mObservacao { get; set; }
         public string sCodigoTipoLogradouro { get; set; }
+        public string sTipoDocumento { get; set; }
+        public string sNumeroDocumento { get; set; }
+        public string sNomeContratado { get; set; }
+        public string sLogradouro { get; set; }
+        public string sNumero { get; set; }
+        public string sComplemento { get; set; }
+        public string sMunicipio { get; set; }
+        public string sUF { get; set; }
+        public string sCodigoIBGE { get; set; }
+        public string sCEP { get; set; }
+        public string sCodigoCNES { get; set; }
 
         // Not columns: kept in memory by the screens and business code only.
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]

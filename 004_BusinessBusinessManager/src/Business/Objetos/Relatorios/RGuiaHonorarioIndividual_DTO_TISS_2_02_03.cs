@@ -48,6 +48,17 @@ namespace Business.Objetos.Relatorios
         public string sCodigoTipoAcomodacao { get; set; }
         public string mObservacao { get; set; }
         public string sCodigoTipoLogradouro { get; set; }
+        public string sTipoDocumento { get; set; }
+        public string sNumeroDocumento { get; set; }
+        public string sNomeContratado { get; set; }
+        public string sLogradouro { get; set; }
+        public string sNumero { get; set; }
+        public string sComplemento { get; set; }
+        public string sMunicipio { get; set; }
+        public string sUF { get; set; }
+        public string sCodigoIBGE { get; set; }
+        public string sCEP { get; set; }
+        public string sCodigoCNES { get; set; }
         public bool SelecionadoLote { get; set; }
         public ICollection<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos> GUIA_GHIP_GuiaHonorarioIndividualProcedimentos { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }

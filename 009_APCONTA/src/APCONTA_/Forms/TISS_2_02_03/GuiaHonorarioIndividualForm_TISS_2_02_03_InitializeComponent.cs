@@ -223,7 +223,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // txtIBGELocalContratado
             // 
-            this.txtIBGELocalContratado.DataBindings.Add(new Binding("EditValue", bsGuiaHonorarioIndividual, "sCodigoIBGEExec", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.txtIBGELocalContratado.DataBindings.Add(new Binding("EditValue", bsGuiaHonorarioIndividual, "sCodigoIBGE", true, DataSourceUpdateMode.OnPropertyChanged));
 
             this.txtIBGELocalContratado.Location = new System.Drawing.Point(794, 275);
             this.txtIBGELocalContratado.Name = "txtIBGELocalContratado";
@@ -239,7 +239,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // cbUFLocalContratado
             // 
-            this.cbUFLocalContratado.DataBindings.Add(new Binding("EditValue", bsGuiaHonorarioIndividual, "sUFExec", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.cbUFLocalContratado.DataBindings.Add(new Binding("EditValue", bsGuiaHonorarioIndividual, "sUF", true, DataSourceUpdateMode.OnPropertyChanged));
 
             this.cbUFLocalContratado.Location = new System.Drawing.Point(505, 275);
             this.cbUFLocalContratado.Name = "cbUFLocalContratado";
@@ -287,7 +287,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // txtNumeroDocumentoLocalContratado
             // 
-            this.txtNumeroDocumentoLocalContratado.DataBindings.Add(new Binding("EditValue", bsGuiaHonorarioIndividual, "sNumeroDocumentoExec", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.txtNumeroDocumentoLocalContratado.DataBindings.Add(new Binding("EditValue", bsGuiaHonorarioIndividual, "sNumeroDocumento", true, DataSourceUpdateMode.OnPropertyChanged));
 
             this.txtNumeroDocumentoLocalContratado.Location = new System.Drawing.Point(185, 201);
             this.txtNumeroDocumentoLocalContratado.Name = "txtNumeroDocumentoLocalContratado";
@@ -307,7 +307,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // cbTipoDocumentoLocalContratado
             // 
-            this.cbTipoDocumentoLocalContratado.DataBindings.Add(new Binding("EditValue", bsGuiaHonorarioIndividual, "sTipoDocumentoExec", true, DataSourceUpdateMode.OnPropertyChanged));
+            this.cbTipoDocumentoLocalContratado.DataBindings.Add(new Binding("EditValue", bsGuiaHonorarioIndividual, "sTipoDocumento", true, DataSourceUpdateMode.OnPropertyChanged));
 
             this.cbTipoDocumentoLocalContratado.Location = new System.Drawing.Point(12, 201);
             this.cbTipoDocumentoLocalContratado.Name = "cbTipoDocumentoLocalContratado";

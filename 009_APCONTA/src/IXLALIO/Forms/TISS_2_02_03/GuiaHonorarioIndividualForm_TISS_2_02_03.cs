@@ -124,7 +124,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // txtCEPLocalContratado
             // 
-            this.txtCEPLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sCEPExec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtCEPLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sCEP", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtCEPLocalContratado.Location = new System.Drawing.Point(617, 275);
             this.txtCEPLocalContratado.Name = "txtCEPLocalContratado";
             this.txtCEPLocalContratado.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -141,7 +141,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // txtCodigoCNESLocalContratado
             // 
-            this.txtCodigoCNESLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sCodigoCNESExec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtCodigoCNESLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sCodigoCNES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtCodigoCNESLocalContratado.Location = new System.Drawing.Point(794, 201);
             this.txtCodigoCNESLocalContratado.Name = "txtCodigoCNESLocalContratado";
             this.txtCodigoCNESLocalContratado.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -156,7 +156,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // txtMunicipioLocalContratado
             // 
-            this.txtMunicipioLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sMunicipioExec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtMunicipioLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sMunicipio", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtMunicipioLocalContratado.Location = new System.Drawing.Point(12, 275);
             this.txtMunicipioLocalContratado.Name = "txtMunicipioLocalContratado";
             this.txtMunicipioLocalContratado.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -169,7 +169,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // txtComplementoLocalContratado
             // 
-            this.txtComplementoLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sComplementoExec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtComplementoLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sComplemento", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtComplementoLocalContratado.Location = new System.Drawing.Point(617, 238);
             this.txtComplementoLocalContratado.Name = "txtComplementoLocalContratado";
             this.txtComplementoLocalContratado.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -182,7 +182,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // txtNumeroLocalContratado
             // 
-            this.txtNumeroLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sNumeroExec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtNumeroLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sNumero", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtNumeroLocalContratado.Location = new System.Drawing.Point(794, 238);
             this.txtNumeroLocalContratado.Name = "txtNumeroLocalContratado";
             this.txtNumeroLocalContratado.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -200,7 +200,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // txtLogradouroLocalContratado
             // 
-            this.txtLogradouroLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sLogradouroExec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtLogradouroLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sLogradouro", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtLogradouroLocalContratado.Location = new System.Drawing.Point(185, 238);
             this.txtLogradouroLocalContratado.Name = "txtLogradouroLocalContratado";
             this.txtLogradouroLocalContratado.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -213,7 +213,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // txtNomeLocalContratado
             // 
-            this.txtNomeLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sNomeContratadoExec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.txtNomeLocalContratado.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "sNomeContratado", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtNomeLocalContratado.Location = new System.Drawing.Point(358, 201);
             this.txtNomeLocalContratado.Name = "txtNomeLocalContratado";
             this.txtNomeLocalContratado.Properties.Appearance.BackColor = System.Drawing.Color.White;
