@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 using APCONTA_.DTO;
@@ -20,7 +21,10 @@ using Xunit;
 
 namespace APCONTA.Lotes.Tests
 {
-    /// <summary>Envio de Lotes of a TISS 2.02.03 prestador: its lote de guias de consulta goes out and comes back with the protocolo.</summary>
+    /// <summary>
+    /// Lotes of a TISS 2.02.03 prestador: its lote de guias de consulta and de honorário individual go out through Envio de
+    /// Lotes and come back with the protocolo; Consultar Lotes Enviados writes a lote's XML file.
+    /// </summary>
     public class EnvioTiss20203Tests
     {
         [Fact]
@@ -30,12 +34,8 @@ namespace APCONTA.Lotes.Tests
             using (var dados = new Dados(servidor.Url))
             using (var caixas = new Caixas())
             {
-                _Globais.VersaoTiss = VersaoTISS.TISS_2_02_03;
-                // the program runs in pt-BR (run.sh): the 2.02.03 header parses the day as dd/MM/yyyy, on the send's own thread
-                var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
-                System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-                var lote = new GUIA_LTG_LotesGuias { iControlePRT = dados.Prestador.iControlePRT, sTipoLote = TipoGuiaTISS.Consulta.ToDescription(), sVersaoTISS = "2_02_03", iQuantidadeGuias = 2, sDescricao = "Periodo", dDataGeracao = DateTime.Now };
-                BPMasterManter.Using<BPLotes>().Insert(lote);
+                var cultura = Entrar();
+                var lote = Lote(dados, TipoGuiaTISS.Consulta, 2);
                 for (int i = 0; i < 2; i++)
                     BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Insert(new GUIA_GCS_GuiaConsulta
                     {
@@ -47,25 +47,100 @@ namespace APCONTA.Lotes.Tests
                     });
                 try
                 {
-                    using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+                    Enviar(lote, caixas);
+                    // Consultar Lotes Enviados' Gerar arquivo builds the 2.02.03 file of the sent lote, both guias in it; the folder
+                    // does not exist, so the program does not open it in explorer.exe
+                    string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lotes-" + dados.Marca);
+                    using (var form = new ConsultarLotesEnviadosForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GUIA_LTG_LotesGuiasDTO))))
                     {
                         form.Show();
-                        EnvioTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewGuiasTISS").SetRowCellValue(0, "SelecionadoLote", true);
-
-                        EnvioTests.Invocar(form, "btnEnviaWebServiceLote_Click");
-                        var enviados = EnvioTests.Esperar(() => BPMasterManter.Using<BPLotes>().List(l => l.iNumeroLote == lote.iNumeroLote && l.sNumeroprotocolo != null), 1);
-
-                        Assert.True(1 == enviados.Count, string.Join(" | ", caixas.Textos) + string.Join(" | ", ((List<APCONTA_.ObjetosBind.LotesSelecionados>)EnvioTests.Campo<BindingSource>(form, "bsLoteSelecionado").List).Select(l => l.Historico)));
-                        Assert.Equal("ENVIADO", enviados[0].sSituacaoLote);
+                        form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, pasta);
+                        form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
                     }
+                    // the program writes "<pasta>\<nome>.xml" (Windows paths: under Mono without MONO_IOMAP, a file beside the folder)
+                    var arquivo = Assert.Single(System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "*" + dados.Marca + "_" + lote.iNumeroLote + ".xml"));
+                    string xml = System.IO.File.ReadAllText(arquivo);
+                    System.IO.File.Delete(arquivo);
+                    Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:guiaConsulta>").Count, string.Join(" | ", caixas.Textos));
                 }
                 finally
                 {
-                    System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null;
-                    System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+                    Sair(cultura);
                     foreach (var g in BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().List(g => g.iControlePRT == dados.Prestador.iControlePRT))
                         BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Delete(g);
                 }
+            }
+        }
+
+        [Fact]
+        public void Lote_2_02_03_de_honorario_vai_para_a_operadora_e_guarda_o_protocolo()
+        {
+            using (var servidor = new ServidorTiss())
+            using (var dados = new Dados(servidor.Url))
+            using (var caixas = new Caixas())
+            {
+                var cultura = Entrar();
+                var lote = Lote(dados, TipoGuiaTISS.HonorarioIndividual, 1);
+                // as the screen saves it: the place where it was done in the contratado's columns, the professional in the Exec ones
+                var guia = new GUIA_GHI_GuiaHonorarioIndividual
+                {
+                    iControlePRT = dados.Prestador.iControlePRT, iNumeroLote = lote.iNumeroLote, dDataEmissaoGuia = DateTime.Today, sRegistroANS = dados.Operadora.sCodFontePagadora,
+                    sNumeroGuiaPrestador = "20203", sNumeroGuiaPrincipal = "555001", sNumeroCarteira = "123456789012", sNomeBeneficiario = "BEN " + dados.Marca, sNomePlano = "PLANO",
+                    sTipoDocumento = "Codigo", sNumeroDocumento = "C0001", sNomeContratado = "HOSPITAL", sCodigoGrauParticipacao = "00", sSiglaConselhoExec = "CRM",
+                    sNumeroConselhoExec = "54321", sUFConselhoSiglaExec = "BA"
+                };
+                foreach (var codigo in new[] { "10101012", "40301630" })
+                    guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos.Add(new GUIA_GHIP_GuiaHonorarioIndividualProcedimentos { dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC", iQuantidade = 1 });
+                BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().Insert(guia);
+                try
+                {
+                    Enviar(lote, caixas);
+                }
+                finally
+                {
+                    Sair(cultura);
+                    guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos.Clear();
+                    BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().Update(guia);
+                    BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().Delete(guia);
+                }
+            }
+        }
+
+        /// <summary>Logs in as 2.02.03 in pt-BR, as run.sh does (the 2.02.03 header parses the day as dd/MM/yyyy, on the send's own thread).</summary>
+        private static System.Globalization.CultureInfo Entrar()
+        {
+            _Globais.VersaoTiss = VersaoTISS.TISS_2_02_03;
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            return cultura;
+        }
+
+        private static void Sair(System.Globalization.CultureInfo cultura)
+        {
+            System.Globalization.CultureInfo.DefaultThreadCurrentCulture = null;
+            System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
+        }
+
+        private static GUIA_LTG_LotesGuias Lote(Dados dados, TipoGuiaTISS tipo, int guias)
+        {
+            var lote = new GUIA_LTG_LotesGuias { iControlePRT = dados.Prestador.iControlePRT, sTipoLote = tipo.ToDescription(), sVersaoTISS = "2_02_03", iQuantidadeGuias = guias, sDescricao = "Periodo", dDataGeracao = DateTime.Now };
+            BPMasterManter.Using<BPLotes>().Insert(lote);
+            return lote;
+        }
+
+        /// <summary>Ticks the lote in Envio de Lotes, sends it and waits for its protocolo.</summary>
+        private static void Enviar(GUIA_LTG_LotesGuias lote, Caixas caixas)
+        {
+            using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+            {
+                form.Show();
+                EnvioTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewGuiasTISS").SetRowCellValue(0, "SelecionadoLote", true);
+
+                EnvioTests.Invocar(form, "btnEnviaWebServiceLote_Click");
+                var enviados = EnvioTests.Esperar(() => BPMasterManter.Using<BPLotes>().List(l => l.iNumeroLote == lote.iNumeroLote && l.sNumeroprotocolo != null), 1);
+
+                Assert.True(1 == enviados.Count, string.Join(" | ", caixas.Textos) + string.Join(" | ", ((List<APCONTA_.ObjetosBind.LotesSelecionados>)EnvioTests.Campo<BindingSource>(form, "bsLoteSelecionado").List).Select(l => l.Historico)));
+                Assert.Equal("ENVIADO", enviados[0].sSituacaoLote);
             }
         }
     }
