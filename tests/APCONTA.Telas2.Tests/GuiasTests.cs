@@ -138,6 +138,21 @@ namespace APCONTA.Telas2.Tests
                 Assert.Equal(sessao.Procedimento.sCodigoProcedimento, Assert.Single(procedimentos).sCodigoProcedimento);
             }
         }
+
+        [Fact]
+        public void Guia_de_SPSADT_vazia_nao_grava_e_avisa_dos_campos_obrigatorios()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                form.btnIncluirMaster_ItemClick(null, null);
+                form.btnGravar_ItemClick(null, null);
+
+                Assert.Empty(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Equal(new[] { APCONTA_.Utils.RI._RI.Mensagem("MSG02") }, caixas.Textos);
+            }
+        }
     }
 
     [Collection("sessao")]

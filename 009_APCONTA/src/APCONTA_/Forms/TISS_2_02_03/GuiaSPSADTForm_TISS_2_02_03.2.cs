@@ -141,9 +141,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
                 // When the executing contractor is identified by council, the requesting
                 // contractor's document and name are copied from the requesting professional. This
-                // must happen before validation, so the copied fields count as filled. EditValue
-                // must not be null here, or ToString throws.
-                if (cbTipoDocumentoContratadoExec.EditValue.ToString().ToUpper().Equals("CONSELHO"))
+                // must happen before validation, so the copied fields count as filled.
+                if (cbTipoDocumentoContratadoExec.Text.ToUpper().Equals("CONSELHO"))
                 {
                     txtNumDocumentoContratadoSolicitante.Text = txtNumConselhoProfissionalSolicitante.Text;
                     txtNomeContratadoSolicitante.Text = txtNomeProfissionalSolicitante.Text;
