@@ -152,6 +152,32 @@ namespace APCONTA.Atendimento.Tests
             }
         }
 
+        [Fact]
+        public void Carteira_nao_e_verificada_de_novo_quando_a_janela_principal_volta_a_ser_ativada()
+        {
+            // the request screen as the menu opens it, a document of the main window (an MDI child), the focus in the card
+            using (var principal = new DevExpress.XtraBars.Ribbon.RibbonForm { IsMdiContainer = true })
+            using (var form = new GuiaSolicitacaoSADTForm_TISS_2_02_03 { MdiParent = principal })
+            {
+                principal.Show();
+                form.Show();
+                var carteira = Sessao.Campo<Control>(form, "btnNumeroCarteira");
+                carteira.Select();
+                Application.DoEvents();
+                int verificacoes = 0;
+                carteira.Leave += (s, e) => verificacoes++;
+
+                // the main window activated again (the elegibilidade answer closed): the focus stays in the card, no Leave
+                var ativar = Message.Create(principal.Handle, 0x0006 /* WM_ACTIVATE */, (IntPtr)1, IntPtr.Zero);
+                var args = new object[] { ativar };
+                typeof(Form).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(principal, args);
+                Application.DoEvents();
+
+                Assert.Equal(0, verificacoes);
+                Assert.True(carteira.ContainsFocus);
+            }
+        }
+
         /// <summary>A request of two procedures sent from its screen and authorized by the stand-in.</summary>
         private GUIA_GSS_GuiaSolicitacaoSADT EnviarAutorizada(Caixas caixas)
         {

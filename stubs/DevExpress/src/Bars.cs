@@ -656,6 +656,24 @@ namespace DevExpress.XtraBars.Ribbon
         public bool RibbonVisibility { get; set; } = true;
         // maximized, it fills the screen also where no window manager maximizes it (Xvfb)
         protected override void OnLoad(EventArgs e) { if (WindowState == FormWindowState.Maximized) Bounds = Screen.FromControl(this).WorkingArea; base.OnLoad(e); }
+
+        // Activated again (a dialog or another window closed), Mono's Form moves the focus to the active document's
+        // form itself and raises Leave on the control that held the focus in it (MdiClient.SendFocusToActiveChild);
+        // Windows, where the suite runs, gives the focus back to that control without Leave. A document whose Leave
+        // opens a window (the 2.02.03 request's card check) then ran again each time that window closed, for ever.
+        // Here the activation runs without Form's focus step (its is_loaded read false) and the control gets the focus back.
+        protected override void WndProc(ref Message m)
+        {
+            Form documento = m.Msg == 0x0006 /* WM_ACTIVATE */ && m.WParam != IntPtr.Zero && IsMdiContainer ? ActiveMdiChild : null;
+            Control focado = documento;
+            while (focado is ContainerControl && ((ContainerControl)focado).ActiveControl != null) focado = ((ContainerControl)focado).ActiveControl;
+            var carregado = typeof(Form).GetField("is_loaded", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (focado == documento || carregado == null || !(bool)carregado.GetValue(this)) { base.WndProc(ref m); return; }
+            carregado.SetValue(this, false);
+            try { base.WndProc(ref m); }
+            finally { carregado.SetValue(this, true); }
+            focado.Focus();
+        }
     }
 
 }
