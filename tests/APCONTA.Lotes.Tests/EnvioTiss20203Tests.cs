@@ -23,7 +23,7 @@ namespace APCONTA.Lotes.Tests
 {
     /// <summary>
     /// Lotes of a TISS 2.02.03 prestador: its lote de guias de consulta and de honorário individual go out through Envio de
-    /// Lotes and come back with the protocolo; Consultar Lotes Enviados writes a lote's XML file.
+    /// Lotes and come back with the protocolo; Envio de Lotes and Consultar Lotes Enviados write a lote's XML file.
     /// </summary>
     public class EnvioTiss20203Tests
     {
@@ -94,6 +94,18 @@ namespace APCONTA.Lotes.Tests
                 BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().Insert(guia);
                 try
                 {
+                    // Envio de Lotes' Gerar arquivo writes the lote's 2.02.03 file, its two procedures in it
+                    string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lotes-" + dados.Marca);
+                    using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+                    {
+                        form.Show();
+                        form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, pasta);
+                        form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
+                        var arquivo = Assert.Single(EnvioTests.Esperar(() => System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "*" + dados.Marca + "_" + lote.iNumeroLote + ".xml").ToList(), 1));
+                        string xml = System.IO.File.ReadAllText(arquivo);
+                        System.IO.File.Delete(arquivo);
+                        Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:codigo>(10101012|40301630)</ans:codigo>").Count, xml);
+                    }
                     Enviar(lote, caixas);
                 }
                 finally

@@ -46,12 +46,12 @@ namespace APCONTA_.Forms
                 new Task(
                     () =>
                     {
-                        // The XML builder family is chosen by the configured TISS version. 3.02.03
+                        // The XML builder family is chosen by the configured TISS version. 2.02.03
                         // uses its own builders, versions 3.03.03 through 4.00.00 use the 3.01.00
                         // builders, and every other version uses the generic builders.
                         switch (_Globais.VersaoTiss)
                         {
-                            case VersaoTISS.TISS_3_02_03:
+                            case VersaoTISS.TISS_2_02_03:
                                 {
                                     try
                                     {
@@ -178,7 +178,7 @@ namespace APCONTA_.Forms
                                                             // written and the grid shows success. A failed write
                                                             // never changes the stored status.
                                                             BPMasterManter.Using<BPLotes>().Update(lote);
-                                                            // Only this TISS 3.02.03 branch calls
+                                                            // Only this TISS 2.02.03 branch calls
                                                             // SetLotMigracao, and only when ReenvioLotes is set.
                                                             if (ReenvioLotes)
                                                                 SetLotMigracao(lote);
@@ -345,7 +345,7 @@ namespace APCONTA_.Forms
 
                                                     // HonorarioIndividual and Odonto are the member
                                                     // names in this enum, unlike Honorario and
-                                                    // Odontologia in the 3.02.03 branch.
+                                                    // Odontologia in the 2.02.03 branch.
                                                     TipoGuiaTISS_3_01_00 tipoGuiaTISS = (TipoGuiaTISS_3_01_00)Enum.Parse(typeof(TipoGuiaTISS_3_01_00), dynamicType.Name);
                                                  
                                                     
@@ -377,7 +377,7 @@ namespace APCONTA_.Forms
                                                     if (_erro == null)
                                                     {
                                                         // The slot is tied to the lote's index through aux,
-                                                        // in the same way as the 3.02.03 branch.
+                                                        // in the same way as the 2.02.03 branch.
                                                         arquivosSalvos[aux] =
                                                             GravarNoArquivo
                                                             (
