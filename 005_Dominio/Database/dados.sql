@@ -307,7 +307,7 @@ INSERT INTO DM_FDE_FacesDoDente (sCodigoFacesDoDente, sDescricaoFacesDoDente) VA
     ('I', 'Incisal'),
     ('P', 'Palatina');
 
-INSERT INTO DM_RGD_RegioesDentes (sCodigoRegiao, sDescricaoRegiao) VALUES
+INSERT INTO DM_RGD_RegioesDentes (sCodigoRegioesDentes, sDescricaoRegioesDentes) VALUES
     ('AS', 'Arcada superior'),
     ('AI', 'Arcada inferior'),
     ('ASAI', 'Arcada superior e inferior'),

@@ -224,9 +224,9 @@ CREATE TABLE DM_OEM_ObtoEmMulher (
     CONSTRAINT pk_28_dm_oem_obtoemmulher PRIMARY KEY (sCodigoObtoEmMulher)
 );
 CREATE TABLE DM_RGD_RegioesDentes (
-    sCodigoRegiao text NOT NULL,
-    sDescricaoRegiao text,
-    CONSTRAINT pk_29_dm_rgd_regioesdentes PRIMARY KEY (sCodigoRegiao)
+    sCodigoRegioesDentes text NOT NULL,
+    sDescricaoRegioesDentes text,
+    CONSTRAINT pk_29_dm_rgd_regioesdentes PRIMARY KEY (sCodigoRegioesDentes)
 );
 CREATE TABLE DM_RIN_RegimeInternacao (
     sCodigoRegimeInternacao text NOT NULL,

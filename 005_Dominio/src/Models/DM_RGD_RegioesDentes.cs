@@ -5,7 +5,7 @@ namespace Dominio.Models
 {
     public class DM_RGD_RegioesDentes
     {
-        public string sCodigoRegiao { get; set; }
-        public string sDescricaoRegiao { get; set; }
+        public string sCodigoRegioesDentes { get; set; }
+        public string sDescricaoRegioesDentes { get; set; }
     }
 }

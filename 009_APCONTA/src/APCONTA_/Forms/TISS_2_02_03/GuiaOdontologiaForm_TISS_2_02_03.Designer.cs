@@ -379,9 +379,9 @@ namespace APCONTA_.Forms.TISS_2_02_03
             Lookup(this.Dentes_gridLookUpEdit.Properties, this.gridView_dentes, this.DM_Dentes, "sCodigoDentes", "sDescricaoDentes", this.colsCodigoDentes, this.colsDescricaoDentes);
             Column(this.colsCodigoDentes, "Código", "sCodigoDentes", 0);
             Column(this.colsDescricaoDentes, "Dente", "sDescricaoDentes", 1, 250);
-            Lookup(this.Regioes_gridLookUpEdit.Properties, this.gridView_regioes, this.DM_RegioesDente, "sCodigoRegiao", "sDescricaoRegiao", this.colsCodigoRegioesDentes, this.colsDescricaoRegioesDentes);
-            Column(this.colsCodigoRegioesDentes, "Código", "sCodigoRegiao", 0);
-            Column(this.colsDescricaoRegioesDentes, "Região", "sDescricaoRegiao", 1, 250);
+            Lookup(this.Regioes_gridLookUpEdit.Properties, this.gridView_regioes, this.DM_RegioesDente, "sCodigoRegioesDentes", "sDescricaoRegioesDentes", this.colsCodigoRegioesDentes, this.colsDescricaoRegioesDentes);
+            Column(this.colsCodigoRegioesDentes, "Código", "sCodigoRegioesDentes", 0);
+            Column(this.colsDescricaoRegioesDentes, "Região", "sDescricaoRegioesDentes", 1, 250);
             this.Dentes_gridLookUpEdit.Name = "Dentes_gridLookUpEdit";
             this.Dentes_gridLookUpEdit.Bounds = new Rectangle(400, 130, 1, 20);
             this.Dentes_gridLookUpEdit.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.Dentes_gridLookUpEdit_Closed);

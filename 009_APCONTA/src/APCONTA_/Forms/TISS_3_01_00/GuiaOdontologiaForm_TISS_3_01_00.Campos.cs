@@ -279,7 +279,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 // the tooth/region type: the codes the guia's report reads back (BMGuiaOdontologia_TISS_3_01_00.RRelatorio)
                 DM_DOMINIO.DataSource = new List<DominioTISS> { new DominioTISS("CodDente", "Dente", "Dente"), new DominioTISS("CodRegiao", "Região", "Região") };
                 // regions and faces: the domain tables of the database
-                DM_Regiao.DataSource = BPMasterManter.Using<BPRegioesDentes>().List().Select(r => new DominioTISS(r.sCodigoRegiao, r.sCodigoRegiao, r.sDescricaoRegiao)).ToList();
+                DM_Regiao.DataSource = BPMasterManter.Using<BPRegioesDentes>().List().Select(r => new DominioTISS(r.sCodigoRegioesDentes, r.sCodigoRegioesDentes, r.sDescricaoRegioesDentes)).ToList();
                 DM_FACE.DataSource = BPMasterManter.Using<BPFacesDoDente>().List().Select(f => new DominioTISS(f.sCodigoFacesDoDente, f.sCodigoFacesDoDente, f.sDescricaoFacesDoDente)).ToList();
             });
         }
