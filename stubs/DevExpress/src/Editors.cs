@@ -704,6 +704,7 @@ namespace DevExpress.XtraEditors
             {
                 int i = IndexOfValue(value);
                 Combo.SelectedIndex = i < Combo.Items.Count ? i : -1;
+                OnRowChosen(i);
             }
             finally { _filling = f; }
         }
@@ -712,8 +713,11 @@ namespace DevExpress.XtraEditors
         {
             if (_filling) return;
             int i = Combo.SelectedIndex;
-            if (i >= 0 && i < _rows.Count) SetEditValue(ListHelper.GetValue(_rows[i], Properties.ValueMember), false);
+            if (i >= 0 && i < _rows.Count) { SetEditValue(ListHelper.GetValue(_rows[i], Properties.ValueMember), false); OnRowChosen(i); }
         }
+
+        /// <summary>The row of the list the editor now holds (-1: none).</summary>
+        protected virtual void OnRowChosen(int index) { }
 
         public override string Text
         {
@@ -763,6 +767,8 @@ namespace DevExpress.XtraEditors
     {
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEditBase(); }
         public new RepositoryItemGridLookUpEditBase Properties { get { return (RepositoryItemGridLookUpEditBase)base.Properties; } }
+        /// <summary>The popup's view focuses the row chosen (what its Closed handlers read through the view).</summary>
+        protected override void OnRowChosen(int index) { Properties.View.FocusedRowHandle = index; }
     }
 
     public class GridLookUpEdit : GridLookUpEditBase

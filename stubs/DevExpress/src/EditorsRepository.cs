@@ -510,10 +510,11 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
         DevExpress.XtraGrid.Views.Grid.GridView _view;
+        /// <summary>The view of the popup's grid: its rows are this look-up's DataSource, its focused row the row chosen.</summary>
         public DevExpress.XtraGrid.Views.Grid.GridView View
         {
-            get { if (_view == null) _view = new DevExpress.XtraGrid.Views.Grid.GridView(); return _view; }
-            set { _view = value; }
+            get { if (_view == null) View = new DevExpress.XtraGrid.Views.Grid.GridView(); return _view; }
+            set { _view = value; if (value != null) value.LookUp = this; }
         }
     }
 

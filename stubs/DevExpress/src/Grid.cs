@@ -865,8 +865,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event KeyEventHandler KeyUp;
         public event KeyPressEventHandler KeyPress;
 
+        /// <summary>The grid look-up whose popup shows this view (its View): the view's rows are the look-up's.</summary>
+        internal RepositoryItemLookUpEditBase LookUp;
         GridControl Grid { get { return GridControl != null && GridControl.MainView == this ? GridControl : null; } }
-        IList Rows { get { return GridControl == null ? new ArrayList() : GridControl.Rows_; } }
+        IList Rows { get { return LookUp != null ? LookUp.GetRows() : GridControl == null ? new ArrayList() : GridControl.Rows_; } }
 
         GridColumn ColumnOf(DataGridViewColumn c)
         {

@@ -48,7 +48,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>
         /// The list of a look-up opened over a row's cell (its button pressed): the pick is the cell's value, and the
-        /// look-up's Closed handlers get an editor on it.
+        /// look-up's Closed handlers get an editor on it (a grid look-up's view focuses the row picked).
         /// </summary>
         void ShowLookUpList(int rowIndex, GridColumn column, RepositoryItemLookUpEditBase look)
         {
@@ -78,6 +78,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (handle == GridControl.NewItemRowHandle && _newRow == null) OnNewRowNeeded(g, null);
                 SetRowCellValue(handle, column, value);
                 _dirtyRow = rowIndex;
+                var grade = look as RepositoryItemGridLookUpEditBase;
+                if (grade != null) grade.View.FocusedRowHandle = i;
                 using (var editor = look is RepositoryItemGridLookUpEditBase ? (LookUpEditBase)new GridLookUpEdit() : new LookUpEdit())
                 {
                     editor.Properties.DataSource = look.DataSource;
