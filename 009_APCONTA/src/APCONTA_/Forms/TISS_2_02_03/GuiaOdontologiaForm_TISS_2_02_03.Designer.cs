@@ -375,7 +375,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
             this.gridViewProcedimentos.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewProcedimentos_InvalidRowException);
             this.gridViewProcedimentos.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewProcedimentos_RowUpdated);
 
-            // the tooth and region lists the Dente/Região button opens over the grid
+            // the tooth and region lists the Dente/Região button opens over the grid: their editors sit behind the grid, on its
+            // page, from its top (the button's handler moves them one row height down per row: the list opens below the row)
             Lookup(this.Dentes_gridLookUpEdit.Properties, this.gridView_dentes, this.DM_Dentes, "sCodigoDentes", "sDescricaoDentes", this.colsCodigoDentes, this.colsDescricaoDentes);
             Column(this.colsCodigoDentes, "Código", "sCodigoDentes", 0);
             Column(this.colsDescricaoDentes, "Dente", "sDescricaoDentes", 1, 250);
@@ -383,10 +384,12 @@ namespace APCONTA_.Forms.TISS_2_02_03
             Column(this.colsCodigoRegioesDentes, "Código", "sCodigoRegioesDentes", 0);
             Column(this.colsDescricaoRegioesDentes, "Região", "sDescricaoRegioesDentes", 1, 250);
             this.Dentes_gridLookUpEdit.Name = "Dentes_gridLookUpEdit";
-            this.Dentes_gridLookUpEdit.Bounds = new Rectangle(400, 130, 1, 20);
+            this.Dentes_gridLookUpEdit.Bounds = new Rectangle(400, this.gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl.Top, 1, 20);
+            this.layoutControlGroup2.AddItem("", this.Dentes_gridLookUpEdit).TextVisible = false;
             this.Dentes_gridLookUpEdit.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.Dentes_gridLookUpEdit_Closed);
             this.Regioes_gridLookUpEdit.Name = "Regioes_gridLookUpEdit";
-            this.Regioes_gridLookUpEdit.Bounds = new Rectangle(400, 130, 1, 20);
+            this.Regioes_gridLookUpEdit.Bounds = new Rectangle(400, this.gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl.Top, 1, 20);
+            this.layoutControlGroup2.AddItem("", this.Regioes_gridLookUpEdit).TextVisible = false;
             this.Regioes_gridLookUpEdit.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.Regioes_gridLookUpEdit_Closed);
 
             // tab 1: Beneficiário
@@ -590,7 +593,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             this.lcPrincipalGuiaOdontologia.GroupBordersVisible = false;
             this.lcPrincipalGuiaOdontologia.Items.AddRange(new BaseLayoutItem[] { this.layoutControlGroup7, this.tabPrincipal, this.layoutControlGroup8, this.layoutControlGroup9, this.layoutControlItem23 });
             this._layoutControl.Controls.AddRange(new Control[] {
-                this.sNomeProfissionalExecGridLookUpEdit, this.sNomeContratadoExecGridLookUpEdit, this.Dentes_gridLookUpEdit, this.Regioes_gridLookUpEdit });
+                this.sNomeProfissionalExecGridLookUpEdit, this.sNomeContratadoExecGridLookUpEdit });
 
             this.ClientSize = new Size(1130, 600);
             this.Controls.Add(this._layoutControl);
