@@ -79,6 +79,32 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Dente_e_regiao_escolhidos_nas_listas_vao_para_a_linha_focada()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                Sessao.Campo<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabPrincipal").SelectedTabPageIndex = 0;
+                var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
+                procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sCodigoProcedimento = "81000030", sTipoDenteRegiao = "Dente" });
+                procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sCodigoProcedimento = "85100196", sTipoDenteRegiao = "Região" });
+                Application.DoEvents();
+                var view = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+                // the user's pick in each list (its editor's value), then the list's Closed handler of the form
+                foreach (var (linha, lista, valor) in new[] { (0, "Dentes_gridLookUpEdit", "11"), (1, "Regioes_gridLookUpEdit", "AI") })
+                {
+                    view.FocusedRowHandle = linha;
+                    var editor = Sessao.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, lista);
+                    editor.EditValue = valor;
+                    form.GetType().GetMethod(lista + "_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { editor, null });
+                }
+
+                Assert.True(Equals("11", view.GetRowCellValue(0, "sDenteRegiao")), string.Join(" | ", caixas.Textos));
+                Assert.Equal("AI", view.GetRowCellValue(1, "sDenteRegiao"));
+            }
+        }
+
+        [Fact]
         public void Beneficiario_vazio_nao_grava_e_avisa()
         {
             using (var caixas = new Caixas())
