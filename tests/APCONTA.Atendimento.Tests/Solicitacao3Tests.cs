@@ -58,6 +58,8 @@ namespace APCONTA.Atendimento.Tests
                 // the reply shown: its status, and the result page's actions usable (Complementar leads to Faturar)
                 Assert.Equal("Autorizado", Sessao.Campo<Control>(form, "lblStatusSolicitacao").Text);
                 Assert.True(Sessao.Campo<Control>(form, "btnComplementarGuia").Enabled);
+                // the number the insert gave, on the field the request screen's Cancelar sends
+                Assert.Equal(gravada.sNumeroGuiaPrestador, Sessao.Campo<Control>(form, "txtNumeroGuiaPrestador").Text);
                 int id = gravada.iControleGSS;
                 Assert.Equal(new int?[] { 1, 1 }, BPMasterManter.Using<BPGuiaSolicitacaoSADT_Procedimentos_TISS_3_01_00>().List(p => p.iControleGSS == id).Select(p => p.iQuantidadeAutorizada));
             }

@@ -309,6 +309,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
 				// The guide on screen, with the procedures to send, is stored (a new one is inserted) and becomes
 				// guiaClone, which is what gets converted and sent. A null result shows MSG17 and nothing is sent.
+				// The Nº Guia Prestador the insert gives ("19" + id) goes back to the fields bound to it, which the
+				// answer's tab and the Cancelar (txtNumeroGuiaPrestador) read.
 				var guiaTela = bsGuiaSolicitacaoProcedimentos.Current as GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00;
 				guiaTela.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00 = lstProcedimentos;
 				guiaTela.iControlePRT = _Globais.PrestadorLogado.iControlePRT;
@@ -316,7 +318,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
 				guiaTela.sComplementado = "NÃO";
 				guiaTela.sExportarFat = "NÃO";
 				if (guiaTela.iControleGSS == 0)
+				{
 					BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().Insert(guiaTela);
+					bsGuiaSolicitacaoProcedimentos.CurrencyManager.Refresh();
+				}
 				guiaClone = guiaTela;
 				RetornoTISS_DTO xmlRetorno = MontaObjetoTISSGenerico(guiaClone);
 
