@@ -65,13 +65,28 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void HookDetails(GridControl grid)
         {
             grid.RowPostPaint += (s, e) => { if (Grid != null) PaintDetail(e); };
-            grid.CellMouseClick += (s, e) =>
+            // a click on the row header's "+" (Mono raises no cell event for the row header: the grid's own click is read)
+            grid.MouseClick += (s, e) =>
             {
-                if (Grid == null || e.ColumnIndex != -1 || e.RowIndex < 0 || e.X > 18 || !HasDetailLevels) return;
-                int h = HandleOf(e.RowIndex);
+                if (Grid == null || e.X > 18 || !HasDetailLevels) return;
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type != DataGridViewHitTestType.RowHeader || hit.RowIndex < 0) return;
+                int h = HandleOf(hit.RowIndex);
                 if (GetMasterRowExpanded(h)) CollapseMasterRow(h); else ExpandMasterRow(h);
             };
             grid.Scroll += (s, e) => { if (Grid != null) grid.Invalidate(); };
+            // Mono centres a combo cell's text on the whole row, the expanded detail included: drawn on the row's own line
+            grid.CellPainting += (s, e) =>
+            {
+                if (Grid == null || e.RowIndex < 0 || e.ColumnIndex < 0 || grid.Rows[e.RowIndex].DividerHeight == 0 || !(grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn)) return;
+                bool selected = (e.State & DataGridViewElementStates.Selected) != 0;
+                var line = new Rectangle(e.CellBounds.X, e.CellBounds.Y, e.CellBounds.Width, grid.RowTemplate.Height);
+                using (var fundo = new SolidBrush(selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor)) e.Graphics.FillRectangle(fundo, line);
+                using (var grade = new Pen(grid.GridColor)) e.Graphics.DrawRectangle(grade, line.X - 1, line.Y - 1, line.Width, line.Height);
+                TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font, Rectangle.Inflate(line, -2, 0),
+                    selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+                e.Handled = true;
+            };
         }
 
         public bool GetMasterRowExpanded(int rowHandle) { return _details.ContainsKey(rowHandle); }
