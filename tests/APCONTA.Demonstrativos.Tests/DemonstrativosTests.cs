@@ -74,9 +74,15 @@ namespace APCONTA.Demonstrativos.Tests
                 var guias = ((IEnumerable<DEMA_Guias>)Campo<BindingSource>(detalhar, "bsGuias").DataSource).ToList();
                 DEMA_Guias semValor = guias.Single(g => g.sNumeroGuiaPrestador == "B" + sessao.Numero);
                 Assert.Equal(0m, semValor.nValorLiberadoGuia);
-                // the grid's levels: the glosa under its procedure, under its guia
-                var guiasView = (DevExpress.XtraGrid.Views.Grid.GridView)Campo<DevExpress.XtraGrid.GridControl>(detalhar, "grvGuias").MainView;
-                guiasView.ExpandMasterRow(guias.IndexOf(semValor));
+                // the grid's levels: the glosa under its procedure, under its guia, the guia's row opened by the '+' of its
+                // header (clicked) and its Situação shown by its description
+                var grade = Campo<DevExpress.XtraGrid.GridControl>(detalhar, "grvGuias");
+                var guiasView = (DevExpress.XtraGrid.Views.Grid.GridView)grade.MainView;
+                System.Drawing.Rectangle linha = grade.GetRowDisplayRectangle(guias.IndexOf(semValor), false);
+                typeof(Control).GetMethod("OnMouseClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(grade, new object[] { new MouseEventArgs(MouseButtons.Left, 1, linha.X + 8, linha.Y + 8, 0) });
+                Assert.True(guiasView.GetMasterRowExpanded(guias.IndexOf(semValor)));
+                Assert.Equal("Recebido", grade.Rows[guias.IndexOf(semValor)].Cells["colsSituacaoGuia"].FormattedValue);
                 var procedimentos = (DevExpress.XtraGrid.Views.Grid.GridView)guiasView.GetDetailView(guias.IndexOf(semValor), 0);
                 procedimentos.ExpandMasterRow(0);
                 Assert.Equal("1706", ((DevExpress.XtraGrid.Views.Grid.GridView)procedimentos.GetDetailView(0, 0)).GetRowCellValue(0, "sTipoGlosa"));

@@ -1085,6 +1085,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var lista = look.GetRows() as IBindingList;
                 if (lista != null) lista.ListChanged += (s, e) => { if (g.Columns.Contains(cc)) cc.DataSource = items(); };
             }
+            else if (cc != null && combo != null && combo.Items.Cast<object>().Any(o => o is ImageComboBoxItem))
+            {
+                // an image combo shows the Description of the item whose Value the row holds (as a look-up its display text)
+                cc.ValueType = typeof(object);
+                cc.DataSource = combo.Items.Cast<object>().Select(o => o is ImageComboBoxItem ic
+                    ? new KeyValuePair<object, string>(ic.Value, ic.Description) : new KeyValuePair<object, string>(o, Convert.ToString(o))).ToList();
+                cc.ValueMember = "Key";
+                cc.DisplayMember = "Value";
+            }
             else if (cc != null && combo != null)
             {
                 foreach (object o in combo.Items) { var ic = o as ImageComboBoxItem; cc.Items.Add(ic != null ? ic.Value : o); }
