@@ -634,6 +634,7 @@ namespace DevExpress.XtraEditors
             var cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Standard };
             cb.SelectedIndexChanged += (s, e) => OnInnerSelectedIndexChanged();
             cb.DropDownClosed += (s, e) => RaiseClosed(PopupCloseMode.Normal);
+            cb.SelectionChangeCommitted += (s, e) => { if (cb.SelectedIndex >= 0 && cb.SelectedIndex < _rows.Count) OnRowPicked(cb.SelectedIndex); };
             return cb;
         }
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
@@ -718,6 +719,8 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The row of the list the editor now holds (-1: none).</summary>
         protected virtual void OnRowChosen(int index) { }
+        /// <summary>A row of the list picked by the user (a click on it, or a key).</summary>
+        protected virtual void OnRowPicked(int index) { }
 
         public override string Text
         {
@@ -769,6 +772,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemGridLookUpEditBase Properties { get { return (RepositoryItemGridLookUpEditBase)base.Properties; } }
         /// <summary>The popup's view focuses the row chosen (what its Closed handlers read through the view).</summary>
         protected override void OnRowChosen(int index) { Properties.View.FocusedRowHandle = index; }
+        /// <summary>A row picked in the popup is a click on that row of its view (RowClick).</summary>
+        protected override void OnRowPicked(int index) { OnRowChosen(index); Properties.View.RaiseRowClick(index); }
     }
 
     public class GridLookUpEdit : GridLookUpEditBase

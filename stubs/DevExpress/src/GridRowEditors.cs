@@ -16,6 +16,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public partial class GridView
     {
+        /// <summary>RowClick for a row picked in a look-up's popup (this view being the popup's).</summary>
+        internal void RaiseRowClick(int rowHandle)
+        {
+            RowClick?.Invoke(this, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), rowHandle) { HitInfo = new HitInfo() });
+        }
+
         /// <summary>The editor of a row's cell: the column's, or the one CustomRowCellEdit gives.</summary>
         internal RepositoryItem EditorOf(int rowHandle, GridColumn column)
         {
