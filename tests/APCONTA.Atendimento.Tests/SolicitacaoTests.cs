@@ -178,6 +178,34 @@ namespace APCONTA.Atendimento.Tests
             }
         }
 
+        [Fact]
+        public void Profissional_escolhido_na_lista_preenche_o_solicitante_com_as_siglas_do_conselho_e_da_UF()
+        {
+            var profissional = new TSW_PRF_Profissionais { sNomeProfissionais = "PROF " + sessao.Marca, sConselhoSigla = "CRM", sNumeroConselho = "54321", sUFConselhoSigla = "BA", sVersaoTISS = "2_02_03" };
+            BPMasterManter.Using<BPProfissionais>().Insert(profissional);
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = new GuiaSolicitacaoSADTForm_TISS_2_02_03())
+                {
+                    form.Show();
+                    Application.DoEvents();
+                    // a click on the professional's row in the list the name's button opens
+                    var lista = Sessao.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "sNomeProfissionalSolGridLookUpEdit");
+                    var linhas = ((System.Collections.IList)((BindingSource)lista.Properties.DataSource).List).Cast<TSW_PRF_Profissionais>().ToList();
+                    var combo = lista.Controls.OfType<ComboBox>().Single();
+                    combo.SelectedIndex = linhas.FindIndex(p => p.iControlePRF == profissional.iControlePRF);
+                    typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+
+                    Assert.Equal("PROF " + sessao.Marca, Sessao.Campo<Control>(form, "txtNomeProfissionalSolicitante").Text);
+                    Assert.Equal("54321", Sessao.Campo<Control>(form, "txtNumeroConselhoProfissional").Text);
+                    Assert.Equal("CRM", Sessao.Campo<Control>(form, "txtConselhoProfissional").Text);
+                    Assert.Equal("BA", Sessao.Campo<Control>(form, "txtUFConselhoProfissional").Text);
+                }
+            }
+            finally { BPMasterManter.Using<BPProfissionais>().Delete(profissional); }
+        }
+
         /// <summary>A request of two procedures sent from its screen and authorized by the stand-in.</summary>
         private GUIA_GSS_GuiaSolicitacaoSADT EnviarAutorizada(Caixas caixas)
         {

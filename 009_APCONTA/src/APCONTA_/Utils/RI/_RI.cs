@@ -161,8 +161,10 @@ namespace APCONTA_.Utils.RI
         /// <summary>
         /// The professionals with their council and council UF converted to the TISS 3.02.00 domain
         /// codes (CRM -> 06, SP -> 35, as FENTETIA's ConselhoProfissional/UF tables hold them); rows
-        /// still holding a sigla are converted and saved. Each carries in sCodigoCBOS, which the guias
-        /// read, the CBO that Cadastro do Profissional stored for the TISS version in use (TSW_PCB).
+        /// still holding a sigla are converted and saved. On TISS 2.02.03 they keep the siglas, which
+        /// that version's screens list and send (DM_TCP_ConselhoProfissional, st_UF). Each carries in
+        /// sCodigoCBOS, which the guias read, the CBO that Cadastro do Profissional stored for the TISS
+        /// version in use (TSW_PCB).
         /// </summary>
         public static List<TSW_PRF_Profissionais> GetListaProfissionaisConvertidosTISS()
         {
@@ -176,6 +178,7 @@ namespace APCONTA_.Utils.RI
             {
                 TSW_PCB_ProfissionaisCBOS cbo = cbos.FirstOrDefault(c => c.iControlePRF == profissional.iControlePRF);
                 if (cbo != null) profissional.sCodigoCBOS = cbo.sCodCBOS;
+                if (_Globais.VersaoTiss == VersaoTISS.TISS_2_02_03) continue;
 
                 var conselho = conselhos.FirstOrDefault(c => c.Termo.Equals(profissional.sConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
                 var uf = ufs.FirstOrDefault(c => c.Termo.Equals(profissional.sUFConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
