@@ -206,6 +206,23 @@ namespace APCONTA.Atendimento.Tests
             finally { BPMasterManter.Using<BPProfissionais>().Delete(profissional); }
         }
 
+        [Fact]
+        public void Carteira_trocada_na_nova_solicitacao_aparece_na_pagina_do_resultado()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSolicitacaoSADTForm_TISS_2_02_03())
+            {
+                form.Show();
+                Application.DoEvents();
+                // Nova Solicitação replicating the request sent: its copy is the screen's record; the card is changed
+                Sessao.Campo<BindingSource>(form, "bsGuiaSolicitacaoSADT").DataSource = new GUIA_GSS_GuiaSolicitacaoSADT { sNumeroCarteira = "12345" + sessao.Numero };
+                Application.DoEvents();
+                Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "btnNumeroCarteira").EditValue = "99" + sessao.Numero;
+
+                Assert.Equal("99" + sessao.Numero, Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNumeroCarteiraTextEdit").EditValue);
+            }
+        }
+
         /// <summary>A request of two procedures sent from its screen and authorized by the stand-in.</summary>
         private GUIA_GSS_GuiaSolicitacaoSADT EnviarAutorizada(Caixas caixas)
         {

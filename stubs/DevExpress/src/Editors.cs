@@ -189,7 +189,10 @@ namespace DevExpress.XtraEditors
 
         /// <summary>
         /// A changed value goes to the bound field of the data source (as the editor's value is posted
-        /// when it is left), unless the field already holds it.
+        /// when it is left), unless the field already holds it; the other controls bound to that field
+        /// then show the field's value (on Windows the BindingSource tells them of the change of its
+        /// current item, Mono's does not: a request's result page kept the card it had before the card
+        /// was changed on its data page).
         /// </summary>
         void WriteBindings()
         {
@@ -200,8 +203,14 @@ namespace DevExpress.XtraEditors
                 {
                     if (b.BindingManagerBase.Count == 0 || b.BindingManagerBase.Position < 0) continue;
                     object current = ListHelper.GetValue(b.BindingManagerBase.Current, b.BindingMemberInfo.BindingField);
-                    if (ListHelper.ValuesEqual(current, _editValue)) continue;
-                    b.WriteValue();
+                    if (!ListHelper.ValuesEqual(current, _editValue)) b.WriteValue();
+                    current = ListHelper.GetValue(b.BindingManagerBase.Current, b.BindingMemberInfo.BindingField);
+                    foreach (Binding other in b.BindingManagerBase.Bindings)
+                    {
+                        if (other == b || other.BindingMemberInfo.BindingMember != b.BindingMemberInfo.BindingMember) continue;
+                        PropertyDescriptor shown = TypeDescriptor.GetProperties(other.Control)[other.PropertyName];
+                        if (shown == null || !ListHelper.ValuesEqual(shown.GetValue(other.Control), current)) other.ReadValue();
+                    }
                 }
                 catch (Exception) { }
             }
