@@ -120,13 +120,21 @@ namespace APCONTA.Telas2.Tests
                 GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
                 GuiaConsultaTests.Preencher(form, "cbTipoDocumentoContratadoExecSuplementar", "CODIGO");
                 GuiaConsultaTests.Preencher(form, "txtNumDocumentoContratadoExeSuplementar", "E" + sessao.Marca);
-                GuiaConsultaTests.Campo<BindingSource>(form, "bsProcedimentosSPSADT").Add(new GUIA_GSPC_GuiaSADT_Procedimentos
+                // the procedure's code chosen in the grid's new row, and Gravar pressed on the toolbar with the row still being
+                // edited (its date written as the program does, in pt-BR)
+                var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+                try
                 {
-                    dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento,
-                    sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento, cQuantidade = 1, cValorUnitario = 10, cValorTotal = 10
-                });
-
-                form.btnGravar_ItemClick(null, null);
+                    var grade = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").GridControl;
+                    grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Código").Index, grade.RowCount - 1];
+                    grade.BeginEdit(true);
+                    var codigos = (ComboBox)grade.EditingControl;
+                    codigos.SelectedIndex = codigos.FindStringExact(sessao.Procedimento.sCodigoProcedimento);
+                    grade.NotifyCurrentCellDirty(true);
+                    Gravar(form).PerformClick();
+                }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
 
                 var gravada = BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
                 Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", GuiaConsultaTests.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaSPSADT").GetInvalidControls().Select(c => c.Name)));
@@ -137,6 +145,18 @@ namespace APCONTA.Telas2.Tests
                 var procedimentos = BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD);
                 Assert.Equal(sessao.Procedimento.sCodigoProcedimento, Assert.Single(procedimentos).sCodigoProcedimento);
             }
+        }
+
+        /// <summary>The Gravar button of the screen's toolbar.</summary>
+        static ToolStripItem Gravar(Control form)
+        {
+            foreach (Control c in form.Controls)
+            {
+                var barra = c as ToolStrip;
+                var item = barra != null ? barra.Items.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == "Gravar") : Gravar(c);
+                if (item != null) return item;
+            }
+            return null;
         }
 
         [Fact]

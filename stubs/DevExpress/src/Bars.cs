@@ -99,12 +99,27 @@ namespace DevExpress.XtraBars
             ToolStripItem ti = ItemLinks.Count > 0 ? new ToolStripDropDownButton() : (ToolStripItem)new ToolStripButton();
             ti.Tag = link;
             if (large) { ti.TextImageRelation = TextImageRelation.ImageAboveText; ti.ImageScaling = ToolStripItemImageScaling.None; }
-            ti.Click += (s, e) => { if (ItemLinks.Count == 0 || !(ti is ToolStripDropDownButton)) PerformClick(link); };
+            ti.Click += (s, e) => { if (ItemLinks.Count == 0 || !(ti is ToolStripDropDownButton)) { JoinEditedNewRows(ti.Owner); PerformClick(link); } };
             var dd = ti as ToolStripDropDownItem;
             if (dd != null) FillDropDown(dd);
             _shown.Add(ti);
             Apply(ti);
             return ti;
+        }
+
+        /// <summary>The new row being edited in a grid of the button's form is in its list when the button acts (see GridView.JoinEditedNewRow).</summary>
+        static void JoinEditedNewRows(Control owner)
+        {
+            Form form = owner == null ? null : owner.FindForm();
+            var pending = new Stack<Control>();
+            if (form != null) pending.Push(form);
+            while (pending.Count > 0)
+            {
+                Control c = pending.Pop();
+                var grid = c as DevExpress.XtraGrid.GridControl;
+                if (grid != null && grid.MainView is DevExpress.XtraGrid.Views.Grid.GridView) ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).JoinEditedNewRow();
+                foreach (Control child in c.Controls) pending.Push(child);
+            }
         }
 
         internal ToolStripMenuItem CreateMenuItem(BarItemLink link)

@@ -1520,6 +1520,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
         public void CancelUpdateCurrentRow() { if (Grid != null) Grid.CancelEdit(); _newRow = null; _dirtyRow = -1; }
 
+        /// <summary>
+        /// A toolbar button pressed while the new row is edited: DevExpress adds that row to its list when its edit
+        /// begins, so the button's handler finds it there (a guia's Gravar counts its procedures before it validates
+        /// the row with UpdateCurrentRow). The row joins the list unvalidated and stays the edited one.
+        /// </summary>
+        internal void JoinEditedNewRow()
+        {
+            if (Grid == null) return;
+            if (Grid.IsCurrentCellInEditMode && HandleOf(Grid.CurrentCell.RowIndex) == GridControl.NewItemRowHandle) Grid.EndEdit();
+            if (_newRow == null) return;
+            IList rows = Rows;
+            rows.Add(_newRow);
+            _dirtyRow = rows.IndexOf(_newRow);
+            _newRow = null;
+            GridControl.SyncRows();
+        }
+
         public override void RefreshData()
         {
             if (GridControl == null) return;
