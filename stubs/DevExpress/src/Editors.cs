@@ -189,7 +189,10 @@ namespace DevExpress.XtraEditors
 
         /// <summary>
         /// A changed value goes to the bound field of the data source (as the editor's value is posted
-        /// when it is left), unless the field already holds it.
+        /// when it is left), unless the field already holds it; the other controls bound to that field
+        /// then show the field's value (on Windows the BindingSource tells them of the change of its
+        /// current item, Mono's does not: a request's result page kept the card it had before the card
+        /// was changed on its data page).
         /// </summary>
         void WriteBindings()
         {
@@ -200,8 +203,14 @@ namespace DevExpress.XtraEditors
                 {
                     if (b.BindingManagerBase.Count == 0 || b.BindingManagerBase.Position < 0) continue;
                     object current = ListHelper.GetValue(b.BindingManagerBase.Current, b.BindingMemberInfo.BindingField);
-                    if (ListHelper.ValuesEqual(current, _editValue)) continue;
-                    b.WriteValue();
+                    if (!ListHelper.ValuesEqual(current, _editValue)) b.WriteValue();
+                    current = ListHelper.GetValue(b.BindingManagerBase.Current, b.BindingMemberInfo.BindingField);
+                    foreach (Binding other in b.BindingManagerBase.Bindings)
+                    {
+                        if (other == b || other.BindingMemberInfo.BindingMember != b.BindingMemberInfo.BindingMember) continue;
+                        PropertyDescriptor shown = TypeDescriptor.GetProperties(other.Control)[other.PropertyName];
+                        if (shown == null || !ListHelper.ValuesEqual(shown.GetValue(other.Control), current)) other.ReadValue();
+                    }
                 }
                 catch (Exception) { }
             }
@@ -634,6 +643,7 @@ namespace DevExpress.XtraEditors
             var cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Standard };
             cb.SelectedIndexChanged += (s, e) => OnInnerSelectedIndexChanged();
             cb.DropDownClosed += (s, e) => RaiseClosed(PopupCloseMode.Normal);
+            cb.SelectionChangeCommitted += (s, e) => { if (cb.SelectedIndex >= 0 && cb.SelectedIndex < _rows.Count) OnRowPicked(cb.SelectedIndex); };
             return cb;
         }
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
@@ -718,6 +728,8 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The row of the list the editor now holds (-1: none).</summary>
         protected virtual void OnRowChosen(int index) { }
+        /// <summary>A row of the list picked by the user (a click on it, or a key).</summary>
+        protected virtual void OnRowPicked(int index) { }
 
         public override string Text
         {
@@ -769,6 +781,8 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemGridLookUpEditBase Properties { get { return (RepositoryItemGridLookUpEditBase)base.Properties; } }
         /// <summary>The popup's view focuses the row chosen (what its Closed handlers read through the view).</summary>
         protected override void OnRowChosen(int index) { Properties.View.FocusedRowHandle = index; }
+        /// <summary>A row picked in the popup is a click on that row of its view (RowClick).</summary>
+        protected override void OnRowPicked(int index) { OnRowChosen(index); Properties.View.RaiseRowClick(index); }
     }
 
     public class GridLookUpEdit : GridLookUpEditBase
