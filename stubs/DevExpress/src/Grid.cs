@@ -93,14 +93,28 @@ namespace DevExpress.XtraGrid
 
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); PlaceNavigator(); }
 
-        /// <summary>The row a mouse press is on, while the DataGridView handles the press (else -2).</summary>
-        internal int MouseDownRow { get; private set; } = -2;
+        /// <summary>The row a mouse press or a key is on, while the DataGridView handles it (else -2).</summary>
+        internal int InputRow { get; private set; } = -2;
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            MouseDownRow = HitTest(e.X, e.Y).RowIndex;
+            InputRow = HitTest(e.X, e.Y).RowIndex;
             try { base.OnMouseDown(e); }
-            finally { MouseDownRow = -2; }
+            finally { InputRow = -2; }
+        }
+
+        /// <summary>A key (Tab, Enter, arrows...) leaves the edited row only where it ends: Mono's DataGridView, ending the
+        /// edit of its new row, first moves the current cell to the next new row by itself.</summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            InputRow = CurrentCell != null ? CurrentCell.RowIndex : -2;
+            try { return base.ProcessDataGridViewKey(e); }
+            finally
+            {
+                InputRow = -2;
+                GridView gv = _mainView as GridView;
+                if (gv != null) gv.CommitLeftRow();
+            }
         }
 
         protected override void OnPaint(PaintEventArgs e)
@@ -773,6 +787,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         int _lastFocused = GridControl.InvalidRowHandle;
         object _newRow;
         int _dirtyRow = -1;
+        int? _validando;
         int _update;
         bool _hooked, _committing;
 
@@ -918,19 +933,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CurrentCellChanged += (s, e) =>
             {
                 if (Grid == null) return;
-                // a press on the edited row itself leaves it unfinished: Mono's DataGridView, ending the edit of its new
-                // row there, moves the current cell to the next new row on its own
-                if (_dirtyRow >= 0 && grid.CurrentCell != null && grid.CurrentCell.RowIndex != _dirtyRow && !_committing && grid.MouseDownRow != _dirtyRow)
-                {
-                    _committing = true;
-                    try
-                    {
-                        int back = _dirtyRow;
-                        if (!CommitDirtyRow() && back < grid.RowCount)
-                            grid.BeginInvoke((Action)(() => { try { grid.CurrentCell = grid.Rows[back].Cells[grid.CurrentCell.ColumnIndex]; } catch (Exception) { } }));
-                    }
-                    finally { _committing = false; }
-                }
+                CommitLeftRow();
                 int h = FocusedRowHandle;
                 if (h != _lastFocused)
                 {
@@ -1177,6 +1180,25 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnRowValidated(object sender, DataGridViewCellEventArgs e) { }
 
         /// <summary>
+        /// The current cell left the edited row: it is committed (back to it when it is not valid). A press or a key on
+        /// the edited row itself leaves it unfinished: Mono's DataGridView, ending the edit of its new row there, moves
+        /// the current cell to the next new row on its own (a key is looked at again where it ends).
+        /// </summary>
+        internal void CommitLeftRow()
+        {
+            GridControl grid = Grid;
+            if (grid == null || _dirtyRow < 0 || grid.CurrentCell == null || grid.CurrentCell.RowIndex == _dirtyRow || _committing || grid.InputRow == _dirtyRow) return;
+            _committing = true;
+            try
+            {
+                int back = _dirtyRow;
+                if (!CommitDirtyRow() && back < grid.RowCount)
+                    grid.BeginInvoke((Action)(() => { try { grid.CurrentCell = grid.Rows[back].Cells[grid.CurrentCell.ColumnIndex]; } catch (Exception) { } }));
+            }
+            finally { _committing = false; }
+        }
+
+        /// <summary>
         /// Leaving an edited row: ValidateRow (InvalidRowException when it fails), then the new-item row
         /// joins the list, and RowUpdated.
         /// </summary>
@@ -1204,10 +1226,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool RunValidateRow(int handle)
         {
             var ve = new ValidateRowEventArgs(handle, GetRow(handle));
-            ValidateRow?.Invoke(this, ve);
-            if (ve.Valid) return true;
-            var ie = new InvalidRowExceptionEventArgs(handle, ve.Row, ve.ErrorText);
-            InvalidRowException?.Invoke(this, ie);
+            InvalidRowExceptionEventArgs ie;
+            // while it is validated the row keeps the focus (SetColumnError marks its cells), though the current cell left it
+            _validando = handle;
+            try
+            {
+                ValidateRow?.Invoke(this, ve);
+                if (ve.Valid) return true;
+                ie = new InvalidRowExceptionEventArgs(handle, ve.Row, ve.ErrorText);
+                InvalidRowException?.Invoke(this, ie);
+            }
+            finally { _validando = null; }
             if (ie.ExceptionMode == ExceptionMode.DisplayError || ie.ExceptionMode == ExceptionMode.Default)
                 MessageBox.Show(ie.ErrorText, ie.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             else if (ie.ExceptionMode == ExceptionMode.ThrowException) throw new Exception(ie.ErrorText);
@@ -1330,6 +1359,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             get
             {
+                if (_validando.HasValue) return _validando.Value;
                 GridControl g = Grid;
                 if (g != null && g.CurrentCell != null && g.CurrentCell.RowIndex >= 0) return HandleOf(g.CurrentCell.RowIndex);
                 int n = Rows.Count;
