@@ -633,9 +633,14 @@ namespace DevExpress.XtraEditors
         {
             var cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Standard };
             cb.SelectedIndexChanged += (s, e) => OnInnerSelectedIndexChanged();
-            cb.DropDownClosed += (s, e) => RaiseClosed(PopupCloseMode.Normal);
+            cb.DropDownClosed += (s, e) =>
+            {
+                RaiseClosed(PopupCloseMode.Normal);
+                if (_mostradoOculto) { _mostradoOculto = false; Visible = false; }
+            };
             return cb;
         }
+        bool _mostradoOculto;
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
         protected ComboBox Combo { get { return (ComboBox)Inner; } }
 
@@ -752,7 +757,14 @@ namespace DevExpress.XtraEditors
         /// <summary>The chosen row's display text; setting it chooses the row shown with that text.</summary>
         public string SelectedText { get { return Text; } set { Text = value; } }
         public override bool IsPopupOpen { get { return Combo.DroppedDown; } }
-        public override void ShowPopup() { base.ShowPopup(); if (IsHandleCreated) Combo.DroppedDown = true; }
+        public override void ShowPopup()
+        {
+            base.ShowPopup();
+            // the look-up of a hidden layout item, laid by the screen over another field (the SP/SADT's professional
+            // solicitante), shows there while its list is open
+            if (!Visible && Parent != null && Parent.Visible) { _mostradoOculto = true; Visible = true; BringToFront(); }
+            if (IsHandleCreated) Combo.DroppedDown = true;
+        }
         public override void ClosePopup() { if (IsHandleCreated) Combo.DroppedDown = false; }
         public void RefreshEditValue() { RefreshRows(); }
     }
