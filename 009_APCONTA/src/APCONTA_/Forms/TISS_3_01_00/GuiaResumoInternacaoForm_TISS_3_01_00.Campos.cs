@@ -34,6 +34,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Form form = this;
 
                 DM_MotivoSaida.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.MotivoSaida>();
+                // the procedures' code list (gluCodProcedimento), as the Honorário Individual 3.01.00 loads its own
+                DM_Procedimentos.DataSource = Utils.RI._Globais.GetProcedimentosCompleta();
 
                 if (_GuiaRI != null)
                 {

@@ -11,7 +11,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 {
     /// <summary>
     /// The designer of the Guia de Resumo de Internação 3.01.00 existed nowhere: written from the controls its code uses,
-    /// looks up (lueCodMotivoSaida) or binds, in the plainest layout (the guia's fields above, the tabs of declarações,
+    /// looks up (lueCodMotivoSaida, the procedure code's gluCodProcedimento) or binds, in the plainest layout (the guia's fields above, the tabs of declarações,
     /// procedimentos/equipe and outras despesas below, the totals at the foot), wired to the handlers that exist.
     /// </summary>
     public partial class GuiaResumoInternacaoForm_TISS_3_01_00
@@ -28,6 +28,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
         private BindingSource bsGuiaResumoInternacao_OPM;
         private BindingSource itemRelacionadoDTOBindingSource;
         private BindingSource DM_MotivoSaida;
+        private BindingSource DM_Procedimentos;
+        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit gluCodProcedimento;
+        private GridView gluCodProcedimentoView;
         private DXValidationProvider vpGuiaResumoInternacao;
         private TextEdit txtRegistroANS;
         private TextEdit txtNumGuiaPrestador;
@@ -129,6 +132,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.bsGuiaResumoInternacao_OPM = new BindingSource(this.components);
             this.itemRelacionadoDTOBindingSource = new BindingSource(this.components);
             this.DM_MotivoSaida = new BindingSource(this.components);
+            this.DM_Procedimentos = new BindingSource(this.components);
+            this.gluCodProcedimento = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.gluCodProcedimentoView = new GridView();
             this.vpGuiaResumoInternacao = new DXValidationProvider(this.components);
             this.txtRegistroANS = new TextEdit();
             this.txtNumGuiaPrestador = new TextEdit();
@@ -234,12 +240,30 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.colSequencialItem.Caption = "Seq.";
             this.colSequencialItem.FieldName = "iSequencialItem";
             this.colSequencialItem.Name = "colSequencialItem";
+            // the procedure's code picked in the prestador's procedures: its handler brings the table, description and value,
+            // and the row's date, quantity 1 and factor 1
+            this.DM_Procedimentos.DataSource = typeof(Dominio.Models.TSW_PRC_Procedimentos_TUSS_TISS_3_02_00);
+            this.gluCodProcedimentoView.Name = "gluCodProcedimentoView";
+            this.gluCodProcedimentoView.OptionsView.ShowGroupPanel = false;
+            this.gluCodProcedimentoView.Columns.AddRange(new[] { Coluna("Código", "sCodigoProcedimento"), Coluna("Tabela", "sCodigoTabela"),
+                Coluna("Descrição", "sDescricaoProcedimento"), Coluna("Valor", "nValor") });
+            foreach (GridColumn coluna in this.gluCodProcedimentoView.Columns) { coluna.Visible = true; coluna.VisibleIndex = this.gluCodProcedimentoView.Columns.IndexOf(coluna); }
+            this.gluCodProcedimento.Name = "gluCodProcedimento";
+            this.gluCodProcedimento.DataSource = this.DM_Procedimentos;
+            this.gluCodProcedimento.DisplayMember = "sCodigoProcedimento";
+            this.gluCodProcedimento.ValueMember = "sCodigoProcedimento";
+            this.gluCodProcedimento.NullText = "";
+            this.gluCodProcedimento.View = this.gluCodProcedimentoView;
+            this.gluCodProcedimento.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCodProcedimento_Closed);
+            var colCodigoProcedimento = Coluna("Código do Procedimento", "sCodigoProcedimento");
+            colCodigoProcedimento.ColumnEdit = this.gluCodProcedimento;
             this.gridViewProcedimentos = Grade(this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl", this.bsGuiaResumoInternacao_Procedimentos,
                 this.colSequencialItem, Coluna("Data", "dDataProcedimento"), Coluna("Hora Inicial", "sHoraInicioProcedimento"), Coluna("Hora Final", "sHoraFinalProcedimento"),
-                Coluna("Tabela", "sCodigoTabela"), Coluna("Código do Procedimento", "sCodigoProcedimento"), Coluna("Descrição", "sDescricaoProcedimento"), Coluna("Qtde.", "cQuantidade"),
+                Coluna("Tabela", "sCodigoTabela"), colCodigoProcedimento, Coluna("Descrição", "sDescricaoProcedimento"), Coluna("Qtde.", "cQuantidade"),
                 Coluna("Via", "sCodigoViaAcesso"), Coluna("Técnica", "sCodigoTecnicaUtilizada"), Coluna("Fator Red./Acresc.", "cPercentualRedAcresc"),
                 Coluna("Valor Unitário", "cValorUnitario"), Coluna("Valor Total", "cValorTotal"));
             this.gridViewProcedimentos.Name = "gridViewProcedimentos";
+            this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl.RepositoryItems.Add(this.gluCodProcedimento);
             this.gridViewProcedimentos.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewProcedimentos_ValidateRow);
             this.gridViewProcedimentos.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewProcedimentos_InvalidRowException);
             this.gridViewProcedimentos.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewProcedimentos_RowUpdated);
