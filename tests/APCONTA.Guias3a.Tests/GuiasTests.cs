@@ -125,6 +125,33 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Profissional_solicitante_escolhido_na_lista_do_botao_preenche_a_guia_de_SPSADT_3()
+        {
+            var profissional = new TSW_PRF_Profissionais { sNomeProfissionais = "MED " + sessao.Marca, sConselhoSigla = "06", sNumeroConselho = "12345", sUFConselhoSigla = "35", sVersaoTISS = _Globais._sVersaoTISS };
+            BPMasterManter.Using<BPProfissionais>().Insert(profissional);
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = new GuiaSPSADTForm_TISS_3_01_00(null))
+                {
+                    form.Show();
+                    // the name's '...': the list of professionals (a hidden look-up laid over the name) opens in its place
+                    typeof(GuiaSPSADTForm_TISS_3_01_00).GetMethod("txtNomeProfissionalSolicitante_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                    var lista = Sessao.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "gluNomeProfissionalSolicitante");
+                    Assert.True(lista.IsPopupOpen);
+                    lista.EditValue = profissional.sNomeProfissionais;
+                    lista.ClosePopup();
+                    Application.DoEvents();
+
+                    Assert.Equal(profissional.sNomeProfissionais, Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "txtNomeProfissionalSolicitante").Text);
+                    Assert.Equal("12345", Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "txtNumConselhoProfissionalSolicitante").Text);
+                    Assert.False(lista.Visible);
+                }
+            }
+            finally { BPMasterManter.Using<BPProfissionais>().Delete(profissional); }
+        }
+
+        [Fact]
         public void Guia_de_SPSADT_3_sem_numero_da_carteira_nao_grava()
         {
             using (var caixas = new Caixas())
@@ -214,6 +241,56 @@ namespace APCONTA.Guias3a.Tests
                 Assert.Equal(410m, gravada.cValorTotal_Servicos);
                 Assert.Equal(410m, gravada.cValorTotal_Geral);
             }
+        }
+
+        [Fact]
+        public void Guia_de_resumo_de_internacao_3_procedimento_escolhido_na_lista_do_codigo_e_digitado_com_Tab()
+        {
+            // the prestador's procedure, the list the code cell offers
+            var catalogo = new TSW_PRC_Procedimentos_TISS_3_02_00 { iControlePRT = sessao.Prestador.iControlePRT, bSelecionado = true, sCodigoTabela = "22", sCodigoProcedimento = "10101012", sDescricaoProcedimento = "CONSULTA", nValor = 100m };
+            BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Insert(catalogo);
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = new GuiaResumoInternacaoForm_TISS_3_01_00(null))
+                {
+                    form.Show();
+                    var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl");
+                    var view = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+                    Func<string, int> coluna = titulo => grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == titulo).Index;
+                    var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Action tab = () => { tecla.Invoke(grade, new object[] { new KeyEventArgs(Keys.Tab) }); Application.DoEvents(); };
+                    grade.Focus();
+                    Action<string, string> digitar = (titulo, texto) =>
+                    {
+                        grade.CurrentCell = grade.Rows[0].Cells[coluna(titulo)];
+                        grade.BeginEdit(true);
+                        grade.EditingControl.Text = texto;
+                        tab();
+                    };
+                    // the date typed first in the new row's first cell, where the grid opens, left with Tab: the row stays
+                    // unfinished, not validated
+                    grade.BeginEdit(true);
+                    grade.EditingControl.Text = DateTime.Today.ToString("dd/MM/yyyy");
+                    tab();
+                    digitar("Qtde.", "2");
+                    // the code picked in the cell's list of the prestador's procedures, then the unit value typed
+                    grade.CurrentCell = grade.Rows[0].Cells[coluna("Código do Procedimento")];
+                    grade.BeginEdit(true);
+                    var lista = (ComboBox)grade.EditingControl;
+                    lista.SelectedIndex = lista.FindStringExact("10101012");
+                    tab();
+                    digitar("Valor Unitário", "250");
+                    Assert.Empty(caixas.Textos);
+                    Assert.Equal(0, grade.CurrentCell.RowIndex);
+                    var linha = (GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00)view.GetRow(view.FocusedRowHandle);
+                    Assert.Equal("CONSULTA", linha.sDescricaoProcedimento);
+                    Assert.Equal(DateTime.Today, linha.dDataProcedimento.Date);
+                    Assert.Equal(1m, linha.cPercentualRedAcresc);
+                    Assert.Equal(500m, linha.cValorTotal);
+                }
+            }
+            finally { BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Delete(catalogo); }
         }
 
         [Fact]
