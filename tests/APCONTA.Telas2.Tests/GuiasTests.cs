@@ -140,6 +140,35 @@ namespace APCONTA.Telas2.Tests
         }
 
         [Fact]
+        public void Procedimento_de_SPSADT_e_de_resumo_de_internacao_de_2_x_50_vale_100()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    form.btnIncluirMaster_ItemClick(null, null);
+                    ValorTotal(form, "bsProcedimentosSPSADT", new GUIA_GSPC_GuiaSADT_Procedimentos());
+                }
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    ValorTotal(form, "bsGuiaResumoInternacao_Procedimentos", new GUIA_GRIP_GuiaResumoInternacao_Procedimentos());
+                }
+            }
+        }
+
+        /// <summary>Quantity and unit value typed in the procedures' grid: its CellValueChanged handler sets the row's total.</summary>
+        static void ValorTotal(Form form, string fonte, object procedimento)
+        {
+            GuiaConsultaTests.Campo<BindingSource>(form, fonte).Add(procedimento);
+            var grade = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+            grade.SetRowCellValue(0, "cQuantidade", 2);
+            grade.SetRowCellValue(0, "cValorUnitario", 50m);
+            Assert.Equal(100m, grade.GetRowCellValue(0, "cValorTotal"));
+        }
+
+        [Fact]
         public void Guia_de_SPSADT_vazia_nao_grava_e_avisa_dos_campos_obrigatorios()
         {
             using (var caixas = new Caixas())

@@ -11,7 +11,7 @@ namespace Dominio.Models
         }
 
         public int iControleGRIP { get; set; }
-        public decimal cQuantidade { get; set; }
+        public int cQuantidade { get; set; }
         public decimal? cValorTotal { get; set; }
         public DateTime dDataProcedimento { get; set; }
         public int iControleGRI { get; set; }

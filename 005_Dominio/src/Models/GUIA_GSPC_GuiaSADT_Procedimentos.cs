@@ -12,7 +12,7 @@ namespace Dominio.Models
 
         public int iControleGSPC { get; set; }
         public decimal cPercentualRedAcresc { get; set; }
-        public decimal cQuantidade { get; set; }
+        public int cQuantidade { get; set; }
         public decimal? cValorTotal { get; set; }
         public decimal cValorUnitario { get; set; }
         public DateTime dDataProcedimento { get; set; }
