@@ -495,8 +495,9 @@ namespace DevExpress.XtraEditors
             base.ShowPopup();
             if (!IsHandleCreated) return;
             var cal = new MonthCalendar { MaxSelectionCount = 1 };
-            if (EditValue is DateTime) cal.SetDate((DateTime)EditValue);
-            if (Properties.MinValue > DateTime.MinValue) cal.MinDate = Properties.MinValue;
+            if (Properties.MinValue > cal.MinDate) cal.MinDate = Properties.MinValue;
+            // an unset date (DateTime.MinValue, as an entity's date column holds it) opens on today
+            if (EditValue is DateTime && (DateTime)EditValue >= cal.MinDate && (DateTime)EditValue <= cal.MaxDate) cal.SetDate((DateTime)EditValue);
             cal.DateSelected += (s, e) => { EditValue = e.Start.Date; ClosePopup(); };
             _drop = new ToolStripDropDown();
             _drop.Items.Add(new ToolStripControlHost(cal));
