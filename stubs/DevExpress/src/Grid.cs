@@ -103,6 +103,17 @@ namespace DevExpress.XtraGrid
             finally { MouseDownRow = -2; }
         }
 
+        /// <summary>
+        /// Enter or Tab ending a cell's edit: the grid takes the focus first, so that Mono, removing the editor that had
+        /// it, does not pass the focus through the form's first control (the screen's layout scrolled to it).
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            Keys k = keyData & Keys.KeyCode;
+            if ((k == Keys.Enter || k == Keys.Tab) && EditingControl != null && EditingControl.ContainsFocus) Focus();
+            return base.ProcessDialogKey(keyData);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             GridView gv = _mainView as GridView;
