@@ -784,6 +784,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         int _lastFocused = GridControl.InvalidRowHandle;
         object _newRow;
         int _dirtyRow = -1;
+        int? _validando;
         int _update;
         bool _hooked, _committing;
 
@@ -1215,10 +1216,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         bool RunValidateRow(int handle)
         {
             var ve = new ValidateRowEventArgs(handle, GetRow(handle));
-            ValidateRow?.Invoke(this, ve);
-            if (ve.Valid) return true;
-            var ie = new InvalidRowExceptionEventArgs(handle, ve.Row, ve.ErrorText);
-            InvalidRowException?.Invoke(this, ie);
+            InvalidRowExceptionEventArgs ie;
+            _validando = handle;
+            try
+            {
+                ValidateRow?.Invoke(this, ve);
+                if (ve.Valid) return true;
+                ie = new InvalidRowExceptionEventArgs(handle, ve.Row, ve.ErrorText);
+                InvalidRowException?.Invoke(this, ie);
+            }
+            finally { _validando = null; }
             if (ie.ExceptionMode == ExceptionMode.DisplayError || ie.ExceptionMode == ExceptionMode.Default)
                 MessageBox.Show(ie.ErrorText, ie.WindowCaption, MessageBoxButtons.OK, MessageBoxIcon.Error);
             else if (ie.ExceptionMode == ExceptionMode.ThrowException) throw new Exception(ie.ErrorText);
@@ -1341,6 +1348,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             get
             {
+                // while a row is validated it stays the focused row (Mono moves the current cell first)
+                if (_validando.HasValue) return _validando.Value;
                 GridControl g = Grid;
                 if (g != null && g.CurrentCell != null && g.CurrentCell.RowIndex >= 0) return HandleOf(g.CurrentCell.RowIndex);
                 int n = Rows.Count;
