@@ -65,10 +65,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void HookDetails(GridControl grid)
         {
             grid.RowPostPaint += (s, e) => { if (Grid != null) PaintDetail(e); };
-            grid.CellMouseClick += (s, e) =>
+            // a press on the row header's "+" (Mono's DataGridView raises no CellMouseClick for a row header)
+            grid.MouseClick += (s, e) =>
             {
-                if (Grid == null || e.ColumnIndex != -1 || e.RowIndex < 0 || e.X > 18 || !HasDetailLevels) return;
-                int h = HandleOf(e.RowIndex);
+                if (Grid == null || e.Button != MouseButtons.Left || e.X > 18 || !HasDetailLevels) return;
+                DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
+                if (hit.Type != DataGridViewHitTestType.RowHeader || hit.RowIndex < 0) return;
+                int h = HandleOf(hit.RowIndex);
                 if (GetMasterRowExpanded(h)) CollapseMasterRow(h); else ExpandMasterRow(h);
             };
             grid.Scroll += (s, e) => { if (Grid != null) grid.Invalidate(); };
