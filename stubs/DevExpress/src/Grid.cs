@@ -1099,7 +1099,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             else if (cc != null && combo != null)
             {
-                foreach (object o in combo.Items) { var ic = o as ImageComboBoxItem; cc.Items.Add(ic != null ? ic.Value : o); }
+                // an image combo's cell shows its value's description, as a look-up's shows its row's text
+                var descricoes = combo.Items.Cast<object>().OfType<ImageComboBoxItem>().Select(ic => new KeyValuePair<object, string>(ic.Value, ic.Description)).ToList();
+                if (descricoes.Count > 0)
+                {
+                    cc.ValueType = typeof(object);
+                    cc.DataSource = descricoes;
+                    cc.ValueMember = "Key";
+                    cc.DisplayMember = "Value";
+                }
+                else foreach (object o in combo.Items) cc.Items.Add(o);
             }
             _map[dc] = col;
         }
