@@ -105,6 +105,26 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Dentista_do_cadastro_aparece_na_lista_de_profissionais()
+        {
+            // as Cadastro do Profissional stores one: the council in sConselhoSigla
+            var dentista = new TSW_PRF_Profissionais { sNomeProfissionais = "DENT " + sessao.Marca, sConselhoSigla = "CRO", sNumeroConselho = "123", sUFConselhoSigla = "SP" };
+            var bp = BPMasterManter.Using<BPProfissionais>();
+            bp.Insert(dentista);
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = new APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03())
+                {
+                    form.Show();
+                    var lista = Sessao.Campo<BindingSource>(form, "bsProfissionais").Cast<TSW_PRF_Profissionais>();
+                    Assert.True(lista.Any(p => p.iControlePRF == dentista.iControlePRF), string.Join(" | ", caixas.Textos));
+                }
+            }
+            finally { bp.Delete(bp.FindBy(p => p.iControlePRF == dentista.iControlePRF)); }
+        }
+
+        [Fact]
         public void Beneficiario_vazio_nao_grava_e_avisa()
         {
             using (var caixas = new Caixas())

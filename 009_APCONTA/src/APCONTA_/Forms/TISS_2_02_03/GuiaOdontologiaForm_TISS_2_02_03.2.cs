@@ -209,7 +209,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 DM_TipoAtendimento.DataSource = Business.BusinessProcess.BPMasterManter.Using<BPTipoAtendimentoOdonto>().List();
                 DM_CBOS.DataSource = Business.BusinessProcess.BPMasterManter.Using<BPCBOS>().List();
                 //profissionais executantes
-                bsProfissionais.DataSource = _RI.GetListaProfissionaisConvertidosTISS().Where(x => x.sSiglaCodConselho.Equals("CRO"));
+                bsProfissionais.DataSource = _RI.GetListaProfissionaisConvertidosTISS().Where(x => x.sSiglaCodConselho.Equals("CRO")).ToList();
                 DM_TSW_TipoDespesa.DataSource = Business.BusinessProcess.BPMasterManter.Using<BPTipoDespesa>().List();
             });
         }

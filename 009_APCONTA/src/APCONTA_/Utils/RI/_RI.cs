@@ -162,7 +162,8 @@ namespace APCONTA_.Utils.RI
         /// The professionals with their council and council UF converted to the TISS 3.02.00 domain
         /// codes (CRM -> 06, SP -> 35, as FENTETIA's ConselhoProfissional/UF tables hold them); rows
         /// still holding a sigla are converted and saved. Each carries in sCodigoCBOS, which the guias
-        /// read, the CBO that Cadastro do Profissional stored for the TISS version in use (TSW_PCB).
+        /// read, the CBO that Cadastro do Profissional stored for the TISS version in use (TSW_PCB), and in
+        /// sSiglaCodConselho its council's sigla.
         /// </summary>
         public static List<TSW_PRF_Profissionais> GetListaProfissionaisConvertidosTISS()
         {
@@ -176,6 +177,10 @@ namespace APCONTA_.Utils.RI
             {
                 TSW_PCB_ProfissionaisCBOS cbo = cbos.FirstOrDefault(c => c.iControlePRF == profissional.iControlePRF);
                 if (cbo != null) profissional.sCodigoCBOS = cbo.sCodCBOS;
+                // the council's sigla (CRM, CRO...) in sSiglaCodConselho, the field the guias' lists of professionals
+                // show and the Guia de Odontologia 2.02.03 keeps its dentists by ("CRO"); nothing else fills it
+                var sigla = conselhos.FirstOrDefault(c => c.Codigo == profissional.sConselhoSigla || c.Termo.Equals(profissional.sConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
+                if (sigla != null) profissional.sSiglaCodConselho = sigla.Termo;
 
                 var conselho = conselhos.FirstOrDefault(c => c.Termo.Equals(profissional.sConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
                 var uf = ufs.FirstOrDefault(c => c.Termo.Equals(profissional.sUFConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
