@@ -117,6 +117,17 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>
+        /// Enter or Tab ending a cell's edit: the grid takes the focus first, so that Mono, removing the editor that had
+        /// it, does not pass the focus through the form's first control (the screen's layout scrolled to it).
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            Keys k = keyData & Keys.KeyCode;
+            if ((k == Keys.Enter || k == Keys.Tab) && EditingControl != null && EditingControl.ContainsFocus) Focus();
+            return base.ProcessDialogKey(keyData);
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             GridView gv = _mainView as GridView;
@@ -1368,6 +1379,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             get
             {
+                // while a row is validated it stays the focused row (Mono moves the current cell first)
                 if (_validando.HasValue) return _validando.Value;
                 GridControl g = Grid;
                 if (g != null && g.CurrentCell != null && g.CurrentCell.RowIndex >= 0) return HandleOf(g.CurrentCell.RowIndex);

@@ -65,10 +65,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void HookDetails(GridControl grid)
         {
             grid.RowPostPaint += (s, e) => { if (Grid != null) PaintDetail(e); };
-            // a click on the row header's "+" (Mono raises no cell event for the row header: the grid's own click is read)
+            // a press on the row header's "+" (Mono's DataGridView raises no CellMouseClick for a row header)
             grid.MouseClick += (s, e) =>
             {
-                if (Grid == null || e.X > 18 || !HasDetailLevels) return;
+                if (Grid == null || e.Button != MouseButtons.Left || e.X > 18 || !HasDetailLevels) return;
                 DataGridView.HitTestInfo hit = grid.HitTest(e.X, e.Y);
                 if (hit.Type != DataGridViewHitTestType.RowHeader || hit.RowIndex < 0) return;
                 int h = HandleOf(hit.RowIndex);

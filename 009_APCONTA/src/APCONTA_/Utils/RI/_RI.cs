@@ -164,7 +164,7 @@ namespace APCONTA_.Utils.RI
         /// still holding a sigla are converted and saved. On TISS 2.02.03 they keep the siglas, which
         /// that version's screens list and send (DM_TCP_ConselhoProfissional, st_UF). Each carries in
         /// sCodigoCBOS, which the guias read, the CBO that Cadastro do Profissional stored for the TISS
-        /// version in use (TSW_PCB).
+        /// version in use (TSW_PCB), and in sSiglaCodConselho its council's sigla.
         /// </summary>
         public static List<TSW_PRF_Profissionais> GetListaProfissionaisConvertidosTISS()
         {
@@ -178,6 +178,10 @@ namespace APCONTA_.Utils.RI
             {
                 TSW_PCB_ProfissionaisCBOS cbo = cbos.FirstOrDefault(c => c.iControlePRF == profissional.iControlePRF);
                 if (cbo != null) profissional.sCodigoCBOS = cbo.sCodCBOS;
+                // the council's sigla (CRM, CRO...) in sSiglaCodConselho, the field the guias' lists of professionals
+                // show and the Guia de Odontologia 2.02.03 keeps its dentists by ("CRO"); nothing else fills it
+                var sigla = conselhos.FirstOrDefault(c => c.Codigo == profissional.sConselhoSigla || c.Termo.Equals(profissional.sConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
+                if (sigla != null) profissional.sSiglaCodConselho = sigla.Termo;
                 if (_Globais.VersaoTiss == VersaoTISS.TISS_2_02_03) continue;
 
                 var conselho = conselhos.FirstOrDefault(c => c.Termo.Equals(profissional.sConselhoSigla, StringComparison.InvariantCultureIgnoreCase));
