@@ -47,9 +47,7 @@ namespace APCONTA.Telas2.Tests
                 Editor(form, "lueTipoConsulta").EditValue = "1";
                 Editor(form, "lueTipoSaida").EditValue = "1";
                 Editor(form, "lueCodProcedimento").EditValue = sessao.Procedimento.sCodigoProcedimento;
-                // tempo de doença: value and unit go together (ValidaTempoDoenca)
-                Editor(form, "txtValorTempo").EditValue = 3;
-                Editor(form, "lueTempoDoenca").EditValue = "D";
+                // tempo de doença left empty: value and unit go together, both or none (ValidaTempoDoenca)
 
                 form.btnGravar_ItemClick(null, null);
 
@@ -58,6 +56,7 @@ namespace APCONTA.Telas2.Tests
                 Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
                 Assert.Equal(sessao.Procedimento.sCodigoProcedimento, gravada[0].sCodigoProcedimento);
                 Assert.Equal(sessao.Procedimento.sDescricaoProcedimento, gravada[0].sDescricaoProcedimento);
+                Assert.Null(gravada[0].iValorTempoDoenca);
 
                 // the report the guia's DTO names (BindRelatorioGuia), as the print button opens it
                 using (var preview = new Form())

@@ -41,7 +41,7 @@ namespace Dominio.Models
         public string mIdentificadorBeneficiario { get; set; }
         public string sCodigoTipoDoenca { get; set; }
         public string sCodigoTempoDoenca { get; set; }
-        public int iValorTempoDoenca { get; set; }
+        public int? iValorTempoDoenca { get; set; }
         public string sCodigoIndicacaoAcidente { get; set; }
         public string sCodigoDiagnostico_OP1 { get; set; }
         public string sTabelasDiagnostico_OP1 { get; set; }

@@ -79,7 +79,7 @@ namespace Dominio.Models
         public string sUFSol { get; set; }
         public string mIdentificadorBeneficiario { get; set; }
         public string sCodigoCBOSExec { get; set; }
-        public int iValorTempoDoenca { get; set; }
+        public int? iValorTempoDoenca { get; set; }
         public decimal cValorTotal_Diarias { get; set; }
         public decimal cValorTotal_Taxas { get; set; }
         public decimal cValorTotal_Materiais { get; set; }

@@ -46,7 +46,7 @@ namespace Business.Objetos.Relatorios
         public string mIdentificadorBeneficiario { get; set; }
         public string sCodigoTipoDoenca { get; set; }
         public string sCodigoTempoDoenca { get; set; }
-        public int iValorTempoDoenca { get; set; }
+        public int? iValorTempoDoenca { get; set; }
         public string sCodigoIndicacaoAcidente { get; set; }
         public string sCodigoDiagnostico_OP1 { get; set; }
         public string sTabelasDiagnostico_OP1 { get; set; }
