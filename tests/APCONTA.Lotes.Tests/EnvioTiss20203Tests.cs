@@ -48,19 +48,17 @@ namespace APCONTA.Lotes.Tests
                 try
                 {
                     Enviar(lote, caixas);
-                    // Consultar Lotes Enviados' Gerar arquivo builds the 2.02.03 file of the sent lote, both guias in it; the folder
-                    // does not exist, so the program does not open it in explorer.exe
-                    string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lotes-" + dados.Marca);
+                    // Consultar Lotes Enviados' Gerar arquivo builds the 2.02.03 file of the sent lote, both guias in it
+                    string pasta = Pasta(dados);
                     using (var form = new ConsultarLotesEnviadosForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GUIA_LTG_LotesGuiasDTO))))
                     {
                         form.Show();
                         form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, pasta);
-                        form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
+                        // once written, the files are shown in explorer.exe, which this machine lacks (README)
+                        try { form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } }); }
+                        catch (TargetInvocationException) { }
                     }
-                    // the program writes "<pasta>\<nome>.xml" (Windows paths: under Mono without MONO_IOMAP, a file beside the folder)
-                    var arquivo = Assert.Single(System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "*" + dados.Marca + "_" + lote.iNumeroLote + ".xml"));
-                    string xml = System.IO.File.ReadAllText(arquivo);
-                    System.IO.File.Delete(arquivo);
+                    string xml = Arquivo(dados, lote);
                     Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:guiaConsulta>").Count, string.Join(" | ", caixas.Textos));
                 }
                 finally
@@ -95,15 +93,12 @@ namespace APCONTA.Lotes.Tests
                 try
                 {
                     // Envio de Lotes' Gerar arquivo writes the lote's 2.02.03 file, its two procedures in it
-                    string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lotes-" + dados.Marca);
                     using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
                     {
                         form.Show();
-                        form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, pasta);
+                        form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Pasta(dados));
                         form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
-                        var arquivo = Assert.Single(EnvioTests.Esperar(() => System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "*" + dados.Marca + "_" + lote.iNumeroLote + ".xml").ToList(), 1));
-                        string xml = System.IO.File.ReadAllText(arquivo);
-                        System.IO.File.Delete(arquivo);
+                        string xml = Arquivo(dados, lote);
                         Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:codigo>(10101012|40301630)</ans:codigo>").Count, xml);
                     }
                     Enviar(lote, caixas);
@@ -116,6 +111,25 @@ namespace APCONTA.Lotes.Tests
                     BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().Delete(guia);
                 }
             }
+        }
+
+        /// <summary>The folder chosen for the files (made, as the folder dialog gives one that exists).</summary>
+        private static string Pasta(Dados dados)
+        {
+            return System.IO.Directory.CreateDirectory(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lotes-" + dados.Marca)).FullName;
+        }
+
+        /// <summary>
+        /// The text of the lote's file, which is then removed with its folder: the program writes "&lt;pasta&gt;\&lt;nome&gt;.xml"
+        /// (in the folder with MONO_IOMAP=all, beside it without).
+        /// </summary>
+        private static string Arquivo(Dados dados, GUIA_LTG_LotesGuias lote)
+        {
+            var arquivo = Assert.Single(EnvioTests.Esperar(() => System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "*" + dados.Marca + "_" + lote.iNumeroLote + ".xml", System.IO.SearchOption.AllDirectories).ToList(), 1));
+            string xml = System.IO.File.ReadAllText(arquivo);
+            System.IO.File.Delete(arquivo);
+            System.IO.Directory.Delete(Pasta(dados), true);
+            return xml;
         }
 
         /// <summary>Logs in as 2.02.03 in pt-BR, as run.sh does (the 2.02.03 header parses the day as dd/MM/yyyy, on the send's own thread).</summary>
