@@ -8,6 +8,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -693,10 +694,23 @@ namespace DevExpress.XtraEditors
             {
                 object value = EditValue;
                 Combo.Items.Clear();
-                foreach (object row in _rows) Combo.Items.Add(Convert.ToString(ListHelper.GetValue(row, Properties.DisplayMember)) ?? "");
+                foreach (object row in _rows) Combo.Items.Add(TextoDaLinha(row));
                 ShowValue(value);
             }
             finally { _filling = false; }
+        }
+
+        /// <summary>
+        /// A row's text in the list: its DisplayMember; without one, a grid look-up's popup shows its view's columns,
+        /// so their values, in column order.
+        /// </summary>
+        string TextoDaLinha(object row)
+        {
+            var grade = Properties as RepositoryItemGridLookUpEditBase;
+            if (string.IsNullOrEmpty(Properties.DisplayMember) && grade != null && grade.View.Columns.Count > 0)
+                return string.Join(" - ", grade.View.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible && !string.IsNullOrEmpty(c.FieldName))
+                    .OrderBy(c => c.VisibleIndex).Select(c => Convert.ToString(ListHelper.GetValue(row, c.FieldName))));
+            return Convert.ToString(ListHelper.GetValue(row, Properties.DisplayMember)) ?? "";
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e)
