@@ -145,6 +145,7 @@ namespace APCONTA.Guias3a.Tests
 
                     Assert.Equal(profissional.sNomeProfissionais, Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "txtNomeProfissionalSolicitante").Text);
                     Assert.Equal("12345", Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "txtNumConselhoProfissionalSolicitante").Text);
+                    Assert.Equal("06", Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "gluConselhoProfissional").EditValue);
                     Assert.False(lista.Visible);
                 }
             }

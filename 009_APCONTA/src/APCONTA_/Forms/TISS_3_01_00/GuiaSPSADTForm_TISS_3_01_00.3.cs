@@ -283,7 +283,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         txtNomeProfissionalSolicitante.Text = profissionalSelecionado.sNomeProfissionais;
                         txtNumConselhoProfissionalSolicitante.Text = profissionalSelecionado.sNumeroConselho;
                         cbUFProfissionalSolicitante.EditValue = profissionalSelecionado.sUFConselhoSigla;
-                        gluConselhoProfissional.Text = profissionalSelecionado.sConselhoSigla;
+                        gluConselhoProfissional.EditValue = profissionalSelecionado.sConselhoSigla;
                         gluCBOSProfSolicitante.Text = profissionalSelecionado.sCodigoCBOS;
 
                         // If the profissional's state or council does not match an editor item,
