@@ -24,6 +24,8 @@ namespace APCONTA.Atendimento.Tests
         [Fact]
         public void Solicitacao_3x_de_dois_procedimentos_e_autorizada()
         {
+            var profissional = new TSW_PRF_Profissionais { sNomeProfissionais = "MEDICO " + sessao.Marca, sConselhoSigla = "06", sNumeroConselho = "12345", sUFConselhoSigla = "35", sVersaoTISS = APCONTA_.Utils.RI._Globais._sVersaoTISS };
+            BPMasterManter.Using<BPProfissionais>().Insert(profissional);
             using (var caixas = new Caixas())
             using (var form = new GuiaSolicitacaoSADTForm_TISS3_01_00())
             {
@@ -31,6 +33,12 @@ namespace APCONTA.Atendimento.Tests
                 Application.DoEvents();
                 var guia = (GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00)Sessao.Campo<BindingSource>(form, "bsGuiaSolicitacaoProcedimentos").Current;
                 Assert.True(guia != null, string.Join(" | ", caixas.Textos));
+                // the professional picked from the name's list ('...', a click on its row) fills the council
+                var lista = Sessao.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "sNomeProfissionalSolGridLookUpEdit");
+                lista.EditValue = profissional.sNomeProfissionais;
+                typeof(GuiaSolicitacaoSADTForm_TISS3_01_00).GetMethod("Grid_prof_RowClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { lista.Properties.View, null });
+                BPMasterManter.Using<BPProfissionais>().Delete(profissional);
+                Assert.Equal("06", Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "gluSiglaConselhoProfissional").EditValue);
                 guia.sNumeroCarteira = "12345" + sessao.Numero;
                 guia.sNomeBeneficiario = "BEN " + sessao.Marca;
                 guia.sAtendimentoRN = "N";

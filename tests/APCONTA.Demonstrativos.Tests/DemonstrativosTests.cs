@@ -283,7 +283,7 @@ namespace APCONTA.Demonstrativos.Tests
             BPMasterManter.Using<BPOperadora>().Insert(Operadora);
             Prestador = new TSW_PRT_Prestadores { iControleOPR = Operadora.iControleOPR, sNumeroDocumento = Marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + Marca };
             BPMasterManter.Using<BPPrestador>().Insert(Prestador);
-            foreach (var nome in new[] { TipoInformacaoParametro.URL_DEMONSTRATIVO_2_02_03, TipoInformacaoParametro.UrlWebService })
+            foreach (var nome in new[] { TipoInformacaoParametro.URL_DEMONSTRATIVO_2_02_03, TipoInformacaoParametro.WS_CancelamentoGuia_TISS })
                 BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros { iControlePRT = Prestador.iControlePRT, sNomeParametro = nome.ToString(), sValorParametro = url, sVisivel = "SIM" });
             APCONTA_.Utils.RI._Globais.OperadoraAtual = Operadora;
             APCONTA_.Utils.RI._Globais.PrestadorLogado = Prestador;

@@ -34,6 +34,8 @@ namespace APCONTA.Telas3.Tests
             _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
             _Globais.ProcedimentosTUSS = FENTETIA.Fendarix.TISS_3_02_00.Dominios.Procedimento.GetLista();
             _Globais.Procedimentos_Tabelas_TUSS = BPMasterManter.Using<BPProcedimentos_TUSS_TISS_3_01_00>().List();
+            var profissional = new TSW_PRF_Profissionais { sNomeProfissionais = "MED " + marca, sConselhoSigla = "06", sNumeroConselho = "12345", sUFConselhoSigla = "35", sVersaoTISS = _Globais._sVersaoTISS };
+            BPMasterManter.Using<BPProfissionais>().Insert(profissional);
             try
             {
                 using (var caixas = new Caixas())
@@ -46,10 +48,12 @@ namespace APCONTA.Telas3.Tests
                     Editor(form, "txtNumCarteiraBeneficiario").EditValue = "C" + marca;
                     Editor(form, "txtNomeBeneficiario").EditValue = "BEN " + marca;
                     Editor(form, "lueAtendimentoRN").EditValue = "N";
-                    Editor(form, "gluNomeProfissional").EditValue = "MED " + marca;
-                    Editor(form, "lueConselhoProfissional").EditValue = "06";
-                    Editor(form, "txtNumNoConselho").EditValue = "12345";
-                    Editor(form, "lueUFProfissionalExecutante").EditValue = "35";
+                    // the professional picked from the name's list ('...'): its council, number and UF fill the guia
+                    var lista = Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "gluNomeProfissional");
+                    lista.ShowPopup();
+                    lista.EditValue = "MED " + marca;
+                    lista.ClosePopup();
+                    Assert.Equal("06", Editor(form, "lueConselhoProfissional").EditValue);
                     Editor(form, "lueCBOS").EditValue = "225125";
                     Editor(form, "lueIndicacaoAcidente").EditValue = "9";
                     Editor(form, "lueTipoConsulta").EditValue = "1";
@@ -73,6 +77,7 @@ namespace APCONTA.Telas3.Tests
                     BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().Delete(g);
                 BPMasterManter.Using<BPPrestador>().Delete(prestador);
                 BPMasterManter.Using<BPOperadora>().Delete(operadora);
+                BPMasterManter.Using<BPProfissionais>().Delete(profissional);
             }
         }
 

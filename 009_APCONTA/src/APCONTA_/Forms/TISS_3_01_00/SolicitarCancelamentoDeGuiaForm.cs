@@ -127,7 +127,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             var soap = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap();
             _RI.NecessitarProxy(ref soap);
-            soap.enderecoWebService = _RI.GetParametro(TipoInformacaoParametro.UrlWebService, null) as string;
+            soap.enderecoWebService = _RI.GetParametro(TipoInformacaoParametro.WS_CancelamentoGuia_TISS) as string;
             soap.soapXMLEnvio = xml.conteudoXML;
             if (string.IsNullOrEmpty(soap.enderecoWebService))
                 throw new Exception("Endereço do webservice não informado! Favor verificar na tela de \"Parâmetros do Sistema\".");

@@ -515,7 +515,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     txtNomeProfissionalExecutante.Text = profissional.sNomeProfissionais;
                     txtNumNoConselho.Text = profissional.sNumeroConselho;
                     lueUFProfissionalExecutante.EditValue = profissional.sUFConselhoSigla;
-                    lueConselhoProfissional.Text = profissional.sConselhoSigla;
+                    lueConselhoProfissional.EditValue = profissional.sConselhoSigla;
                     lueCBOS.Text = profissional.sCodigoCBOS;
 
                     // Verificar se deve limpar o campo conselho

@@ -446,7 +446,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 if (ListaProfissional_item != null)
                 {
                     txtNomeProfissionalSolicitante.Text = ListaProfissional_item.sNomeProfissionais;
-                    gluSiglaConselhoProfissional.Text = ListaProfissional_item.sConselhoSigla;
+                    gluSiglaConselhoProfissional.EditValue = ListaProfissional_item.sConselhoSigla;
                     // The state is set through EditValue because this is a lookup keyed by value.
                     // Setting Text would not select the matching item.
                     txtUFProfissionaSolicitante.EditValue = ListaProfissional_item.sUFConselhoSigla;
