@@ -27,32 +27,7 @@ namespace APCONTA.Atendimento.Tests
             using (var caixas = new Caixas())
             using (var form = new GuiaSolicitacaoSADTForm_TISS3_01_00())
             {
-                form.Show();
-                Application.DoEvents();
-                var guia = (GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00)Sessao.Campo<BindingSource>(form, "bsGuiaSolicitacaoProcedimentos").Current;
-                Assert.True(guia != null, string.Join(" | ", caixas.Textos));
-                guia.sNumeroCarteira = "12345" + sessao.Numero;
-                guia.sNomeBeneficiario = "BEN " + sessao.Marca;
-                guia.sAtendimentoRN = "N";
-                guia.sCaraterAtendimento = "1";
-                guia.sNomeContratadoSol = sessao.Prestador.sNomeContratado;
-                guia.sTipoDocumentoContratadoSol = "CNPJ";
-                guia.sNumeroDocumentoContratadoSol = sessao.Prestador.sNumeroDocumento;
-                guia.sNomeProfissionalSol = "MEDICO " + sessao.Marca;
-                guia.sConselhoProfissionalSol = "06";
-                guia.sUFConselhoProfissional = "35";
-                guia.sCBOSProfissional = "225125";
-                guia.sIndicacaoClinica = "DOR";
-                var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
-                foreach (var codigo in new[] { "10101012", "40301630" })
-                    procedimentos.Add(new GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00
-                    {
-                        sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo, iQuantidadeSolicitada = 1
-                    });
-                Solicitacao20203Tests.Chamar(form, "btn_EnviarSolicitacaoProcedimentos_Click");
-                var gravada = Solicitacao20203Tests.Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>()
-                    .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao != null).FirstOrDefault());
-                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                var gravada = EnviarAutorizada(caixas, form);
                 Assert.Equal("Autorizado", gravada.sStatusSolicitacao);
                 Assert.False(string.IsNullOrEmpty(gravada.sSenha));
                 // the reply shown: its status, and the result page's actions usable (Complementar leads to Faturar)
@@ -63,6 +38,66 @@ namespace APCONTA.Atendimento.Tests
                 int id = gravada.iControleGSS;
                 Assert.Equal(new int?[] { 1, 1 }, BPMasterManter.Using<BPGuiaSolicitacaoSADT_Procedimentos_TISS_3_01_00>().List(p => p.iControleGSS == id).Select(p => p.iQuantidadeAutorizada));
             }
+        }
+
+        [Fact]
+        public void Complementar_3x_exige_a_indicacao_de_acidente_e_a_grava_na_solicitacao()
+        {
+            using (var caixas = new Caixas())
+            {
+                int id;
+                using (var form = new GuiaSolicitacaoSADTForm_TISS3_01_00())
+                    id = EnviarAutorizada(caixas, form).iControleGSS;
+                caixas.Textos.Clear();
+                var guia = BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>()
+                    .FindWithRelationship(t => t.iControleGSS == id, t => t.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00);
+                using (var complemento = new GuiaSolicitacaoSADTComplementoForm_TISS_3_01_00cs(guia, "Solicitação"))
+                {
+                    complemento.Show();
+                    Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(complemento, "lueTipoAtendimento").EditValue = "05";
+                    Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(complemento, "lueTipoSaida").EditValue = "1";
+                    Solicitacao20203Tests.Chamar(complemento, "btnGravar_Click");
+                    Assert.Equal("Campos obrigatórios não preenchidos.", Assert.Single(caixas.Textos));
+                    Assert.NotEqual("SIM", BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().FindBy(t => t.iControleGSS == id).sComplementado);
+                    Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(complemento, "lueIndicacaoAcidente").EditValue = "9";
+                    Solicitacao20203Tests.Chamar(complemento, "btnGravar_Click");
+                }
+                var complementada = BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().FindBy(t => t.iControleGSS == id);
+                Assert.Equal("SIM", complementada.sComplementado);
+                Assert.Equal("9", complementada.com_sCodigoIndicadorAcidente);
+            }
+        }
+
+        /// <summary>A request of two procedures filled on the form and sent; the request stored with the operadora's answer.</summary>
+        private GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 EnviarAutorizada(Caixas caixas, GuiaSolicitacaoSADTForm_TISS3_01_00 form)
+        {
+            form.Show();
+            Application.DoEvents();
+            var guia = (GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00)Sessao.Campo<BindingSource>(form, "bsGuiaSolicitacaoProcedimentos").Current;
+            Assert.True(guia != null, string.Join(" | ", caixas.Textos));
+            guia.sNumeroCarteira = "12345" + sessao.Numero;
+            guia.sNomeBeneficiario = "BEN " + sessao.Marca;
+            guia.sAtendimentoRN = "N";
+            guia.sCaraterAtendimento = "1";
+            guia.sNomeContratadoSol = sessao.Prestador.sNomeContratado;
+            guia.sTipoDocumentoContratadoSol = "CNPJ";
+            guia.sNumeroDocumentoContratadoSol = sessao.Prestador.sNumeroDocumento;
+            guia.sNomeProfissionalSol = "MEDICO " + sessao.Marca;
+            guia.sConselhoProfissionalSol = "06";
+            guia.sUFConselhoProfissional = "35";
+            guia.sCBOSProfissional = "225125";
+            guia.sIndicacaoClinica = "DOR";
+            var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
+            foreach (var codigo in new[] { "10101012", "40301630" })
+                procedimentos.Add(new GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00
+                {
+                    sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo, iQuantidadeSolicitada = 1
+                });
+            Solicitacao20203Tests.Chamar(form, "btn_EnviarSolicitacaoProcedimentos_Click");
+            var gravada = Solicitacao20203Tests.Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>()
+                .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao != null).FirstOrDefault());
+            Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+            return gravada;
         }
     }
 }

@@ -14,16 +14,19 @@ namespace APCONTA_.Forms
     /// <summary>
     /// The "Complementar" screen of an authorized solicitação shared by its two versions
     /// (TISS_2_02_03.GuiaSolicitacaoSADTComplementoForm_TISS_2_02_03 and TISS_3_01_00.GuiaSolicitacaoSADTComplementoForm_TISS_3_01_00cs):
-    /// tipo de atendimento and de saída of the request, and a grid of its procedures' execution data; Gravar checks the two
-    /// tipos, saves each procedure and the request marked complemented. Each version gives its entities' columns and saves.
+    /// tipo de atendimento and de saída of the request (and its indicação de acidente, where the version's request holds one),
+    /// and a grid of its procedures' execution data; Gravar checks the request's fields, saves each procedure and the request
+    /// marked complemented. Each version gives its entities' columns and saves.
     /// </summary>
     public abstract class GuiaSolicitacaoSADTComplementoFormBase : XtraForm
     {
         /// <param name="colunas">the procedure's authorized quantity, then its date, hora inicial, hora final, técnica,
         /// via de acesso, valor unitário and valor total, as the version's entity names them</param>
-        protected GuiaSolicitacaoSADTComplementoFormBase(Type tipoGuia, Type tipoProcedimento, string[] colunas, string titulo)
+        /// <param name="campoIndicacaoAcidente">the request's indicação de acidente, asked beside the tipos (its list in
+        /// DM_IndicacaoAcidente, of a TISS domain's Codigo and Descricao); null where the version's request has none</param>
+        protected GuiaSolicitacaoSADTComplementoFormBase(Type tipoGuia, Type tipoProcedimento, string[] colunas, string titulo, string campoIndicacaoAcidente = null)
         {
-            InitializeComponent(tipoGuia, tipoProcedimento, colunas);
+            InitializeComponent(tipoGuia, tipoProcedimento, colunas, campoIndicacaoAcidente);
             this.Text = "Complemento - " + titulo;
             DM_TipoAtendimento.DataSource = BPMasterManter.Using<BPTipoAtendimento>().List();
             DM_TipoSaida.DataSource = BPMasterManter.Using<BPTipoSaidaSADT>().List();
@@ -36,8 +39,14 @@ namespace APCONTA_.Forms
             bsProcedimentos.DataSource = procedimentos;
         }
 
-        /// <summary>Whether the request holds its tipo de atendimento and de saída.</summary>
+        /// <summary>Whether the request holds its tipo de atendimento and de saída (and indicação de acidente, where asked).</summary>
         protected abstract bool TiposInformados();
+
+        /// <summary>What Gravar answers when TiposInformados is false.</summary>
+        protected virtual string MensagemTiposNaoInformados
+        {
+            get { return "Informe o tipo de atendimento e o tipo de saída."; }
+        }
 
         /// <summary>Completes (the total of an executed procedure) and saves one procedure's execution data.</summary>
         protected abstract void GravarProcedimento(object procedimento);
@@ -53,7 +62,7 @@ namespace APCONTA_.Forms
                 bsGuia.EndEdit();
                 if (!TiposInformados())
                 {
-                    XtraMessageBox.Show("Informe o tipo de atendimento e o tipo de saída.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    XtraMessageBox.Show(MensagemTiposNaoInformados, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 foreach (object proc in bsProcedimentos.List)
@@ -69,8 +78,10 @@ namespace APCONTA_.Forms
         protected BindingSource bsProcedimentos;
         protected BindingSource DM_TipoAtendimento;
         protected BindingSource DM_TipoSaida;
+        protected BindingSource DM_IndicacaoAcidente;
         protected LookUpEdit lueTipoAtendimento;
         protected LookUpEdit lueTipoSaida;
+        protected LookUpEdit lueIndicacaoAcidente;
         protected GridControl gcProcedimentos;
         protected GridView gvProcedimentos;
         protected SimpleButton btnGravar;
@@ -89,7 +100,7 @@ namespace APCONTA_.Forms
             return coluna;
         }
 
-        private void InitializeComponent(Type tipoGuia, Type tipoProcedimento, string[] colunas)
+        private void InitializeComponent(Type tipoGuia, Type tipoProcedimento, string[] colunas, string campoIndicacaoAcidente)
         {
             this.components = new System.ComponentModel.Container();
             this.bsGuia = new BindingSource(this.components);
@@ -154,7 +165,28 @@ namespace APCONTA_.Forms
             this.Controls.AddRange(new Control[] {
                 new LabelControl { Text = "Tipo de Atendimento", Location = new System.Drawing.Point(12, 10), Size = new System.Drawing.Size(200, 14) },
                 new LabelControl { Text = "Tipo de Saída", Location = new System.Drawing.Point(322, 10), Size = new System.Drawing.Size(200, 14) },
-                this.lueTipoAtendimento, this.lueTipoSaida, this.btnGravar, this.gcProcedimentos });
+                this.lueTipoAtendimento, this.lueTipoSaida });
+            if (campoIndicacaoAcidente != null)
+            {
+                // a third look-up after the two tipos, Gravar moved past it
+                this.DM_IndicacaoAcidente = new BindingSource(this.components);
+                this.lueIndicacaoAcidente = new LookUpEdit();
+                this.lueIndicacaoAcidente.Name = "lueIndicacaoAcidente";
+                this.lueIndicacaoAcidente.Location = new System.Drawing.Point(632, 28);
+                this.lueIndicacaoAcidente.Size = new System.Drawing.Size(300, 20);
+                this.lueIndicacaoAcidente.DataBindings.Add(new Binding("EditValue", this.bsGuia, campoIndicacaoAcidente, true, DataSourceUpdateMode.OnPropertyChanged));
+                this.lueIndicacaoAcidente.Properties.DataSource = this.DM_IndicacaoAcidente;
+                this.lueIndicacaoAcidente.Properties.DisplayMember = "Descricao";
+                this.lueIndicacaoAcidente.Properties.ValueMember = "Codigo";
+                this.lueIndicacaoAcidente.Properties.NullText = "";
+                this.btnGravar.Location = new System.Drawing.Point(942, 26);
+                this.gcProcedimentos.Size = new System.Drawing.Size(1030, 300);
+                this.ClientSize = new System.Drawing.Size(1054, 372);
+                this.Controls.AddRange(new Control[] {
+                    new LabelControl { Text = "Indicação de Acidente", Location = new System.Drawing.Point(632, 10), Size = new System.Drawing.Size(200, 14) },
+                    this.lueIndicacaoAcidente });
+            }
+            this.Controls.AddRange(new Control[] { this.btnGravar, this.gcProcedimentos });
             this.Text = "Complemento";
             this.ResumeLayout(false);
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using APCONTA_.Utils.RI;
 using Business.BusinessProcess;
 using Business.BusinessProcess.BusinessProcess_TISS_3_01_00;
 using Dominio.Models;
@@ -10,8 +11,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
     /// "Complementar" of an authorized solicitação, TISS 3.x (the class existed nowhere, written from its caller,
     /// GuiaSolicitacaoSADTForm_TISS3_01_00.btnComplementarGuia_Click, and its 2.02.03 sibling): the execution data that
     /// BPGuiaSolicitacaoProcedimento_TISS_3_01_00.ExportarFaturamento copies into the guia SP/SADT (tipo de
-    /// atendimento, de saída, and per procedure the date, times, técnica, via and values); Gravar saves them and marks
-    /// the request complemented (sComplementado SIM), which Faturar Guia de Solicitação requires.
+    /// atendimento, de saída, indicação de acidente, from the TISS domain list the guias 3.x use, and per procedure the
+    /// date, times, técnica, via and values); Gravar requires the three and saves them, and marks the request
+    /// complemented (sComplementado SIM), which Faturar Guia de Solicitação requires.
     /// </summary>
     public class GuiaSolicitacaoSADTComplementoForm_TISS_3_01_00cs : GuiaSolicitacaoSADTComplementoFormBase
     {
@@ -20,8 +22,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
         public GuiaSolicitacaoSADTComplementoForm_TISS_3_01_00cs(GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 guiaOriginal, string titulo)
             : base(typeof(GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00), typeof(GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00), new[] {
                 "iQuantidadeAutorizada", "dDataProcedimento", "sHoraInicioProcedimento", "sHoraFinalProcedimento",
-                "sCodigoTecnicaUtilizada", "sCodigoViaAcesso", "cValorUnitario", "cValorTotal" }, titulo)
+                "sCodigoTecnicaUtilizada", "sCodigoViaAcesso", "cValorUnitario", "cValorTotal" }, titulo, "com_sCodigoIndicadorAcidente")
         {
+            DM_IndicacaoAcidente.DataSource = _RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.IndicadorAcidente>();
             guia = guiaOriginal;
             foreach (var proc in guia.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00)
             {
@@ -33,7 +36,13 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
         protected override bool TiposInformados()
         {
-            return !string.IsNullOrEmpty(guia.com_sCodigoTipoAtendimento) && !string.IsNullOrEmpty(guia.com_sCodigoTipoSaida);
+            return !string.IsNullOrEmpty(guia.com_sCodigoTipoAtendimento) && !string.IsNullOrEmpty(guia.com_sCodigoTipoSaida)
+                && !string.IsNullOrEmpty(guia.com_sCodigoIndicadorAcidente);
+        }
+
+        protected override string MensagemTiposNaoInformados
+        {
+            get { return "Campos obrigatórios não preenchidos."; }
         }
 
         protected override void GravarProcedimento(object procedimento)
@@ -50,7 +59,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
         protected override void GravarGuia()
         {
             guia.sComplementado = "SIM";
-            BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().UpdateProperty(guia, "com_sCodigoTipoAtendimento", "com_sCodigoTipoSaida", "sComplementado");
+            BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().UpdateProperty(guia, "com_sCodigoTipoAtendimento", "com_sCodigoTipoSaida", "com_sCodigoIndicadorAcidente", "sComplementado");
         }
     }
 }
