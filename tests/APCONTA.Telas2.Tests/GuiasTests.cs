@@ -104,36 +104,7 @@ namespace APCONTA.Telas2.Tests
                 form.Show();
                 form.btnIncluirMaster_ItemClick(null, null);
                 Assert.True(GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaSPSADT").Current != null, string.Join(" | ", caixas.Textos));
-                GuiaConsultaTests.Preencher(form, "txtNumCarteira", "C" + sessao.Marca);
-                GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
-                GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
-                GuiaConsultaTests.Preencher(form, "cbTipoDocumentoContratadoExec", "CODIGO");
-                GuiaConsultaTests.Preencher(form, "txtNumDocumentoContratadoSolicitante", sessao.Marca);
-                GuiaConsultaTests.Preencher(form, "txtNomeContratadoSolicitante", "SOL " + sessao.Marca);
-                GuiaConsultaTests.Preencher(form, "gluConselhoProfissional", "CRM");
-                GuiaConsultaTests.Preencher(form, "txtNumConselhoProfissionalSolicitante", "12345");
-                GuiaConsultaTests.Preencher(form, "cbUFProfissionalSolicitante", "SP");
-                GuiaConsultaTests.Preencher(form, "lueCaraterAtendimento", "E");
-                GuiaConsultaTests.Preencher(form, "lueTipoAtendimento", "02");
-                GuiaConsultaTests.Preencher(form, "lueTipoSaida", "1");
-                GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
-                GuiaConsultaTests.Preencher(form, "cbTipoDocumentoContratadoExecSuplementar", "CODIGO");
-                GuiaConsultaTests.Preencher(form, "txtNumDocumentoContratadoExeSuplementar", "E" + sessao.Marca);
-                // the procedure's code chosen in the grid's new row, and Gravar pressed on the toolbar with the row still being
-                // edited (its date written as the program does, in pt-BR)
-                var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
-                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
-                try
-                {
-                    var grade = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").GridControl;
-                    grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Código").Index, grade.RowCount - 1];
-                    grade.BeginEdit(true);
-                    var codigos = (ComboBox)grade.EditingControl;
-                    codigos.SelectedIndex = codigos.FindStringExact(sessao.Procedimento.sCodigoProcedimento);
-                    grade.NotifyCurrentCellDirty(true);
-                    Gravar(form).PerformClick();
-                }
-                finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
+                PreencherEGravar(form);
 
                 var gravada = BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
                 Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", GuiaConsultaTests.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaSPSADT").GetInvalidControls().Select(c => c.Name)));
@@ -144,6 +115,92 @@ namespace APCONTA.Telas2.Tests
                 var procedimentos = BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD);
                 Assert.Equal(sessao.Procedimento.sCodigoProcedimento, Assert.Single(procedimentos).sCodigoProcedimento);
             }
+        }
+
+        [Fact]
+        public void Duas_guias_de_SPSADT_incluidas_no_mesmo_formulario_gravam_e_mostram_seus_procedimentos()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                form.btnIncluirMaster_ItemClick(null, null);
+                PreencherEGravar(form);
+                form.btnIncluirMaster_ItemClick(null, null);
+                PreencherEGravar(form);
+
+                // each save answered once, the second guia shown again with its procedure (the reload after the message)
+                Assert.Equal(new[] { APCONTA_.Utils.RI._RI.Mensagem("MSG10"), APCONTA_.Utils.RI._RI.Mensagem("MSG10") }, caixas.Textos);
+                Assert.Equal(2, BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT).Count);
+                Assert.Equal(sessao.Procedimento.sCodigoProcedimento, ((GUIA_GSPC_GuiaSADT_Procedimentos)Assert.Single(GuiaConsultaTests.Campo<BindingSource>(form, "bsProcedimentosSPSADT").List)).sCodigoProcedimento);
+            }
+        }
+
+        [Fact]
+        public void Guia_de_SPSADT_aberta_da_pesquisa_e_excluida_com_seus_procedimentos_e_equipe()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    form.btnIncluirMaster_ItemClick(null, null);
+                    PreencherEGravar(form);
+                }
+                var guia = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                int iControleGSD = guia.iControleGSD;
+                int iControleGSPC = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD)).iControleGSPC;
+                BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_Equipe_TISS_2_02_03>().Insert(new GUIA_GSPE_GuiaSADT_ProcedimentosEquipe { iControleGSPC = iControleGSPC, sNomeProfissional = "EQUIPE " + sessao.Marca });
+
+                // opened as the search screen's Visualizar opens it, Excluir answered Yes
+                using (var form = new GuiaSPSADTForm_TISS_2_02_03(guia))
+                {
+                    form.Show();
+                    caixas.Resposta = DialogResult.Yes;
+                    form.btnExcluirMaster_ItemClick(null, null);
+                }
+
+                // the guia goes with its procedure and the procedure's team (their keys would hold it otherwise)
+                Assert.Equal(new[] { APCONTA_.Utils.RI._RI.Mensagem("MSG08"), APCONTA_.Utils.RI._RI.Mensagem("MSG11") }, caixas.Textos.Skip(1));
+                Assert.Empty(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Empty(BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD));
+                Assert.Empty(BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_Equipe_TISS_2_02_03>().List(e => e.iControleGSPC == iControleGSPC));
+            }
+        }
+
+        /// <summary>The guia on the screen filled with one procedure of the prestador, and Gravar pressed on the toolbar.</summary>
+        void PreencherEGravar(GuiaSPSADTForm_TISS_2_02_03 form)
+        {
+            GuiaConsultaTests.Preencher(form, "txtNumCarteira", "C" + sessao.Marca);
+            GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
+            GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
+            GuiaConsultaTests.Preencher(form, "cbTipoDocumentoContratadoExec", "CODIGO");
+            GuiaConsultaTests.Preencher(form, "txtNumDocumentoContratadoSolicitante", sessao.Marca);
+            GuiaConsultaTests.Preencher(form, "txtNomeContratadoSolicitante", "SOL " + sessao.Marca);
+            GuiaConsultaTests.Preencher(form, "gluConselhoProfissional", "CRM");
+            GuiaConsultaTests.Preencher(form, "txtNumConselhoProfissionalSolicitante", "12345");
+            GuiaConsultaTests.Preencher(form, "cbUFProfissionalSolicitante", "SP");
+            GuiaConsultaTests.Preencher(form, "lueCaraterAtendimento", "E");
+            GuiaConsultaTests.Preencher(form, "lueTipoAtendimento", "02");
+            GuiaConsultaTests.Preencher(form, "lueTipoSaida", "1");
+            GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
+            GuiaConsultaTests.Preencher(form, "cbTipoDocumentoContratadoExecSuplementar", "CODIGO");
+            GuiaConsultaTests.Preencher(form, "txtNumDocumentoContratadoExeSuplementar", "E" + sessao.Marca);
+            // the procedure's code chosen in the grid's new row, and Gravar pressed on the toolbar with the row still being
+            // edited (its date written as the program does, in pt-BR)
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            try
+            {
+                var grade = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").GridControl;
+                grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Código").Index, grade.RowCount - 1];
+                grade.BeginEdit(true);
+                var codigos = (ComboBox)grade.EditingControl;
+                codigos.SelectedIndex = codigos.FindStringExact(sessao.Procedimento.sCodigoProcedimento);
+                grade.NotifyCurrentCellDirty(true);
+                Gravar(form).PerformClick();
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
         }
 
         /// <summary>The Gravar button of the screen's toolbar.</summary>
@@ -379,13 +436,16 @@ namespace APCONTA.Telas2.Tests
         }
     }
 
-    /// <summary>Closes the message boxes shown while it lives (answering OK).</summary>
+    /// <summary>Closes the message boxes shown while it lives (answering OK, or <see cref="Resposta"/>).</summary>
     internal sealed class Caixas : IDisposable
     {
         private readonly Timer timer = new Timer { Interval = 100 };
 
         /// <summary>The texts of the boxes closed (to tell why a handler stopped).</summary>
         public readonly System.Collections.Generic.List<string> Textos = new System.Collections.Generic.List<string>();
+
+        /// <summary>The answer given to the boxes (Yes for Excluir's question).</summary>
+        public DialogResult Resposta = DialogResult.OK;
 
         public Caixas()
         {
@@ -396,7 +456,7 @@ namespace APCONTA.Telas2.Tests
                     if (!f.GetType().Name.Contains("MessageBox")) continue;
                     var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = Resposta;
                     f.Close();
                 }
             };

@@ -25,6 +25,9 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 op => op.GUIA_GSOP_GuiaSADT_OrtesesProtesesMateriais,
                 od => od.GUIA_GSOD_GuiaSADT_OutrasDespesas);
 
+            // Mono's CurrencyManager reads its old position when the list is replaced: the guia saved after Incluir is
+            // the list's second row, and the reloaded list has one (the first row first).
+            bsGuiaSPSADT.Position = 0;
             bsGuiaSPSADT.DataSource = GuiaSPSADT;
 
             // Procedures are copied to a list before binding so that each item can get its team
