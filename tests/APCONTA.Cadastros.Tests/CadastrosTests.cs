@@ -136,6 +136,32 @@ namespace APCONTA.Cadastros.Tests
                 BPMasterManter.Using<BPProfissionais>().Delete(medico);
             }
         }
+
+        [Fact]
+        public void Outra_despesa_grava_o_valor_digitado()
+        {
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = new CadastroDespesaForm())
+                {
+                    form.Show();
+                    Campo<DevExpress.XtraEditors.BaseEdit>(form, "buttonEditCodigo").EditValue = marca;
+                    Campo<DevExpress.XtraEditors.BaseEdit>(form, "sCodigoTabelaLookUpEdit").EditValue = "00";
+                    Campo<DevExpress.XtraEditors.BaseEdit>(form, "sDescricaoDespesaTextEdit").EditValue = "DES " + marca;
+                    Campo<DevExpress.XtraEditors.BaseEdit>(form, "sCodigoTipoDespesaGridLookUpEdit").EditValue = "02";
+                    // "3,25" typed key by key in Valor, each key at the caret
+                    var valor = (TextBox)Campo<DevExpress.XtraEditors.TextEdit>(form, "txtValor").Controls[0];
+                    foreach (char c in "3,25") valor.SelectedText = c.ToString();
+                    Assert.Equal("3,25", valor.Text);
+                    form.btnGravar_ItemClick(null, null);
+                }
+                Assert.Equal(3.25m, BPMasterManter.Using<BPDespesa>().List(t => t.iControlePRT == prestador.iControlePRT).Single().nValor);
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
+        }
     }
 
     /// <summary>Closes the message boxes shown while it lives (answering OK).</summary>

@@ -121,6 +121,37 @@ namespace APCONTA.Honorario.Tests
                 Assert.Contains(_RI.Mensagem("MSG02"), caixas.Textos);
             }
         }
+
+        [Fact]
+        public void Guia_de_honorario_2_preenche_o_profissional_escolhido_no_executante()
+        {
+            var profissionais = new[] { "A", "B" }.Select(l => new TSW_PRF_Profissionais
+            {
+                sNomeProfissionais = "PRF " + l + sessao.Numero, sNomeProfissional = "PRF " + l + sessao.Numero, sConselhoSigla = "CRM", sNumeroConselho = l + sessao.Numero, sUFConselhoSigla = "SP"
+            }).ToList();
+            foreach (var p in profissionais) BPMasterManter.Using<BPProfissionais>().Insert(p);
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = new GuiaHonorarioIndividualForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    var lista = Sessao.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "gluNomeProfissionalExec");
+                    foreach (var p in profissionais)
+                    {
+                        // the user's pick in the list of "…" (the row itself: the look-up has no ValueMember), then its Closed handler
+                        lista.EditValue = lista.Properties.GetRows().Cast<TSW_PRF_Profissionais>().Single(r => r.iControlePRF == p.iControlePRF);
+                        form.GetType().GetMethod("gluNomeProfissionalExec_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { lista, null });
+                        Assert.Equal(p.sNomeProfissionais, Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "txtNomeProfissionalExec").Text);
+                        Assert.Equal(p.sNumeroConselho, Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "txtNumConselhoExec").Text);
+                    }
+                }
+            }
+            finally
+            {
+                foreach (var p in profissionais) BPMasterManter.Using<BPProfissionais>().Delete(BPMasterManter.Using<BPProfissionais>().FindBy(t => t.iControlePRF == p.iControlePRF));
+            }
+        }
     }
 
     [Collection("sessao")]

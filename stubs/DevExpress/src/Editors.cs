@@ -249,7 +249,7 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : BaseEdit
     {
-        bool _showing;
+        bool _showing, _typing, _keepText;
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
         protected override Control CreateInner()
         {
@@ -282,6 +282,7 @@ namespace DevExpress.XtraEditors
 
         protected override void ShowValue(object value)
         {
+            if (_keepText) return;
             _showing = true;
             try { Inner.Text = Focused || Inner.Focused ? EditText(value) : Properties.GetDisplayText(value); }
             finally { _showing = false; }
@@ -297,8 +298,26 @@ namespace DevExpress.XtraEditors
 
         protected override void OnInnerTextChanged()
         {
-            if (!_showing) SetEditValue(ParseText(Inner.Text), false);
+            if (!_showing)
+            {
+                _typing = true;
+                try { SetEditValue(ParseText(Inner.Text), false); }
+                finally { _typing = false; }
+            }
             base.OnInnerTextChanged();
+        }
+
+        /// <summary>
+        /// A change typed is announced with the text kept as typed: a value given back to the editor meanwhile (the
+        /// bound field refreshed by CadastroDespesaForm.txtValor_EditValueChanged at each key) is stored, but does not
+        /// rewrite the text and move its caret ("3," stays, not "3" with the caret before it).
+        /// </summary>
+        protected override void OnEditValueChanged()
+        {
+            bool keep = _keepText;
+            _keepText = keep || _typing;
+            try { base.OnEditValueChanged(); }
+            finally { _keepText = keep; }
         }
 
         /// <summary>The value typed text stands for: a number for numeric masks, a date for date masks, else the text.</summary>
@@ -723,7 +742,7 @@ namespace DevExpress.XtraEditors
         {
             if (value == null || value == DBNull.Value) return -1;
             for (int i = 0; i < _rows.Count; i++)
-                if (ListHelper.ValuesEqual(ListHelper.GetValue(_rows[i], Properties.ValueMember), value)) return i;
+                if (Properties.HasKey(_rows[i], value)) return i;
             return -1;
         }
 

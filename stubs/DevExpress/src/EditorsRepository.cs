@@ -477,8 +477,18 @@ namespace DevExpress.XtraEditors.Repository
         {
             if (keyValue == null || keyValue == DBNull.Value) return null;
             foreach (object row in GetRows())
-                if (ListHelper.ValuesEqual(ListHelper.GetValue(row, ValueMember), keyValue)) return row;
+                if (HasKey(row, keyValue)) return row;
             return null;
+        }
+
+        /// <summary>
+        /// Whether a row's key is keyValue: its ValueMember; without one the key is the row itself, that very row
+        /// (rows of one class all read alike as text).
+        /// </summary>
+        internal bool HasKey(object row, object keyValue)
+        {
+            if (string.IsNullOrEmpty(ValueMember) && !(row is IConvertible)) return Equals(row, keyValue);
+            return ListHelper.ValuesEqual(ListHelper.GetValue(row, ValueMember), keyValue);
         }
 
         public object GetDisplayValueByKeyValue(object keyValue)
