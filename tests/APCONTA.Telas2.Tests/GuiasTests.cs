@@ -31,6 +31,8 @@ namespace APCONTA.Telas2.Tests
         [Fact]
         public void Guia_de_consulta_grava_pelo_botao_Gravar_e_imprime()
         {
+            var profissional = new TSW_PRF_Profissionais { sNomeProfissionais = "PRF " + sessao.Marca, sNomeProfissional = "PRF " + sessao.Marca, sConselhoSigla = "CRM", sNumeroConselho = "12345", sUFConselhoSigla = "SP" };
+            BPMasterManter.Using<BPProfissionais>().Insert(profissional);
             using (var caixas = new Caixas())
             using (var form = new GuiaConsultaForm_TISS_2_02_03(null))
             {
@@ -41,9 +43,11 @@ namespace APCONTA.Telas2.Tests
                 Editor(form, "txtNumCarteiraBeneficiario").EditValue = "C" + sessao.Marca;
                 Editor(form, "txtNomeBeneficiario").EditValue = "BEN " + sessao.Marca;
                 Editor(form, "txtNomePlano").EditValue = "PLANO";
-                Editor(form, "txtNumNoConselho").EditValue = "12345";
-                Editor(form, "lueConselhoProfissional").EditValue = "CRM";
-                Editor(form, "lueUFProfissionalExecutante").EditValue = "SP";
+                // the professional picked with "…" (its Closed handler) fills the council, number and UF
+                Editor(form, "gluNomeProfissional").EditValue = profissional.sNomeProfissionais;
+                form.GetType().GetMethod("gluNomeProfissional_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { Editor(form, "gluNomeProfissional"), null });
+                BPMasterManter.Using<BPProfissionais>().Delete(profissional);
+                Assert.Equal("CRM", Editor(form, "lueConselhoProfissional").EditValue);
                 Editor(form, "lueTipoConsulta").EditValue = "1";
                 Editor(form, "lueTipoSaida").EditValue = "1";
                 Editor(form, "lueCodProcedimento").EditValue = sessao.Procedimento.sCodigoProcedimento;

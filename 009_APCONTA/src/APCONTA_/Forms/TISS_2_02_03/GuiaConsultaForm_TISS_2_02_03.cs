@@ -496,7 +496,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 if (selected != null)
                 {
                     txtNomeProfissionalExecutante.Text = selected.sNomeProfissionais;
-                    lueConselhoProfissional.Text = selected.sConselhoSigla;
+                    lueConselhoProfissional.EditValue = selected.sConselhoSigla;
                     txtNumNoConselho.Text = selected.sNumeroConselho;
                     lueUFProfissionalExecutante.Text = selected.sUFConselhoSigla;
                     // A null CBO code becomes an empty text.
