@@ -42,6 +42,12 @@ namespace APCONTA.Honorario.Tests
         {
             var form = new GuiaHonorarioIndividualForm_TISS_2_02_03(null);
             form.Show();
+            Preencher(form, nomeBeneficiario);
+            return form;
+        }
+
+        private void Preencher(GuiaHonorarioIndividualForm_TISS_2_02_03 form, string nomeBeneficiario)
+        {
             Sessao.Preencher(form, "txtNumCarteira", "123" + sessao.Numero);
             Sessao.Preencher(form, "txtNomeBeneficiario", nomeBeneficiario);
             Sessao.Preencher(form, "txtNomePlano", "PLANO");
@@ -62,7 +68,24 @@ namespace APCONTA.Honorario.Tests
                     sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento, sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento,
                     iQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = valor, cValorTotal = valor
                 });
-            return form;
+        }
+
+        [Fact]
+        public void Duas_guias_de_honorario_2_no_mesmo_formulario_gravam_e_mostram_seus_procedimentos()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida("BEN " + sessao.Numero))
+            {
+                form.btnGravar_ItemClick(null, null);
+                form.btnIncluirMaster_ItemClick(null, null);
+                Preencher(form, "OUTRO " + sessao.Numero);
+                form.btnGravar_ItemClick(null, null);
+
+                // each save answered once, the second guia shown again with its procedures (the reload after the message)
+                Assert.Equal(new[] { _RI.Mensagem("MSG10"), _RI.Mensagem("MSG10") }, caixas.Textos);
+                Assert.Equal(2, BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT).Count);
+                Assert.Equal(2, Sessao.Campo<BindingSource>(form, "bsProcedimentos").Count);
+            }
         }
 
         [Fact]

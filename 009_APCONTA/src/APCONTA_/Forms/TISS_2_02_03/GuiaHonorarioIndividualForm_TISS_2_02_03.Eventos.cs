@@ -408,6 +408,9 @@ namespace APCONTA_.Forms.TISS_2_02_03
             var guia = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>()
                 .FindWithRelationship(t => t.iControleGHI == _GuiaHonorario.iControleGHI, tmp => tmp.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos);
 
+            // Mono's CurrencyManager reads its old position when the list is replaced: the guia saved after Incluir is
+            // the list's second row, and the reloaded list has one (the first row first).
+            bsGuiaHonorarioIndividual.Position = 0;
             bsGuiaHonorarioIndividual.DataSource = guia;
 
             if (guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos != null && guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos.Count > 0)
