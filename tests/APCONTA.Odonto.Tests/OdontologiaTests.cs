@@ -33,6 +33,12 @@ namespace APCONTA.Odonto.Tests
         {
             var form = new APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03();
             form.Show();
+            Preencher(form);
+            return form;
+        }
+
+        private void Preencher(APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03 form)
+        {
             // the user opens each tab page before typing into it (its editors show, and push to the guia, from then on)
             var abas = Sessao.Campo<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabPrincipal");
             Sessao.Preencher(form, "sNumeroGuiaPrestadorTextEdit", sessao.Marca);
@@ -42,7 +48,24 @@ namespace APCONTA.Odonto.Tests
             Sessao.Preencher(form, "sTipoAtendimento", "1");
             abas.SelectedTabPageIndex = 1;
             Sessao.Preencher(form, "bNumeroCarteira", "C" + sessao.Marca);
-            return form;
+        }
+
+        [Fact]
+        public void Duas_guias_no_mesmo_formulario_gravam()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                for (int guia = 0; guia < 2; guia++)
+                {
+                    if (guia == 1) { form.btnIncluirMaster_ItemClick(null, null); Preencher(form); }
+                    Sessao.Preencher(form, "sNomeBeneficiarioTextEdit", "BEN " + sessao.Marca);
+                    Sessao.Campo<BindingSource>(form, "bsProcedimentos").Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sTipoTabela = "98", sCodigoProcedimento = "81000030", sDescricaoProcedimento = "PROC", dDataRealizacao = DateTime.Today, iQuantidade = 1, cValor = 50, sTipoDenteRegiao = "Dente", sDenteRegiao = "11" });
+                    form.btnGravar_ItemClick(null, null);
+                }
+                // each save answered once (the second guia's reload after the message)
+                Assert.Equal(new[] { "Registro gravado com sucesso.", "Registro gravado com sucesso." }, caixas.Textos);
+            }
         }
 
         [Fact]

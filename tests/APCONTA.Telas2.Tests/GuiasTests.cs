@@ -357,6 +357,10 @@ namespace APCONTA.Telas2.Tests
             using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
             {
                 form.Show();
+                // two guias one after the other in the form: the second after Incluir (its reload after the message)
+                for (int guia = 0; guia < 2; guia++)
+                {
+                if (guia == 1) form.btnIncluirMaster_ItemClick(null, null);
                 GuiaConsultaTests.Preencher(form, "bteNumCarteiraBeneficiario", "C" + sessao.Marca);
                 GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
                 GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
@@ -378,9 +382,11 @@ namespace APCONTA.Telas2.Tests
                 });
 
                 form.btnGravar_ItemClick(null, null);
+                }
 
+                Assert.Equal(new[] { _RI.Mensagem("MSG10"), _RI.Mensagem("MSG10") }, caixas.Textos);
                 var gravada = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
-                Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", GuiaConsultaTests.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaResumoInternacao").GetInvalidControls().Select(c => c.Name)));
+                Assert.True(gravada.Count == 2, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", GuiaConsultaTests.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaResumoInternacao").GetInvalidControls().Select(c => c.Name)));
                 Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
             }
         }

@@ -150,6 +150,9 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
             if (_guiaOdontologia != null)
             {
+                // Mono's CurrencyManager reads its old position when the list is replaced: the guia saved after Incluir is
+                // the list's second row, and the reloaded list has one (the first row first).
+                bsGuiaOdontologia.Position = 0;
                 bsGuiaOdontologia.DataSource = _guiaOdontologia;
 
                 // A guide with no rows leaves the grids' existing DataSource in place.

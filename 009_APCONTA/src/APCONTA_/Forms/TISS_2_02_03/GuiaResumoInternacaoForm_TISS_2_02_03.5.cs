@@ -33,6 +33,9 @@ namespace APCONTA_.Forms.TISS_2_02_03
                                                                                                                       ob => ob.GUIA_GRIOB_GuiaResumoInternacao_Obito,
                                                                                                                       ns => ns.GUIA_GRIN_GuiaResumoInternacao_Nascimento);
 
+                    // Mono's CurrencyManager reads its old position when the list is replaced: the guia saved after Incluir is
+                    // the list's second row, and the reloaded list has one (the first row first).
+                    bsGuiaResumoInternacao.Position = 0;
                     bsGuiaResumoInternacao.DataSource = GuiaResumo;
 
                     // A binding source is given a new DataSource only when its collection has
