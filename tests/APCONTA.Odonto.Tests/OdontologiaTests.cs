@@ -186,7 +186,13 @@ namespace APCONTA.Odonto.Tests
         {
             var form = new APCONTA_.Forms.TISS_3_01_00.GuiaOdontologiaForm_TISS_3_01_00();
             form.Show();
-            Sessao.Preencher(form, "sNumeroGuiaPrestador", "7" + sessao.Marca.GetHashCode().ToString("X"));
+            Preencher(form, "7");
+            return form;
+        }
+
+        private void Preencher(APCONTA_.Forms.TISS_3_01_00.GuiaOdontologiaForm_TISS_3_01_00 form, string prefixo)
+        {
+            Sessao.Preencher(form, "sNumeroGuiaPrestador", prefixo + sessao.Marca.GetHashCode().ToString("X"));
             Sessao.Preencher(form, "sPlanoBeneficiario", "PLANO");
             Sessao.Preencher(form, "sNomeBeneficiario", "BEN " + sessao.Marca);
             Sessao.Preencher(form, "sAtendimentoRN", "N");
@@ -198,7 +204,23 @@ namespace APCONTA.Odonto.Tests
             var procedimentos = Sessao.Campo<BindingSource>(form, "bsGuiaOdontologia_Procedimentos");
             foreach (var codigo in new[] { "81000030", "85100196" })
                 procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00 { sCodTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo, dDataRealizacao = DateTime.Today, iQuantidade = 1, cValorProcedimento = 50, sTipoDenteRegiao = "CodDente", sDenteRegiao = "11" });
-            return form;
+        }
+
+        [Fact]
+        public void Duas_guias_no_mesmo_formulario_gravam()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                Sessao.Preencher(form, "sNumeroCarteira", "C" + sessao.Marca);
+                form.btnGravar_ItemClick(null, null);
+                form.btnIncluirMaster_ItemClick(null, null);
+                Preencher(form, "8");
+                Sessao.Preencher(form, "sNumeroCarteira", "C" + sessao.Marca);
+                form.btnGravar_ItemClick(null, null);
+                // each save answered once (the second guia's reload after the message)
+                Assert.Equal(new[] { "Registro gravado com sucesso.", "Registro gravado com sucesso." }, caixas.Textos);
+            }
         }
 
         [Fact]

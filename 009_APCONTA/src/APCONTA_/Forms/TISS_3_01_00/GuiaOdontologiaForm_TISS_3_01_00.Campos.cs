@@ -291,6 +291,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 x => x.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00,
                 x => x.GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00);
             if (guia == null) return;
+            // Mono's CurrencyManager reads its old position when the list is replaced: the guia saved after Incluir is
+            // the list's second row, and the reloaded list has one (the first row first).
+            bsGuiaOdontologia.Position = 0;
             bsGuiaOdontologia.DataSource = guia;
             bsGuiaOdontologia_Procedimentos.DataSource = guia.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00.ToList();
             bsGuiaOdontologia_Dentes.DataSource = guia.GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00.ToList();
