@@ -251,6 +251,48 @@ namespace APCONTA.Relatorios.Tests
         }
     }
 
+    [Collection("sessao")]
+    public class GuiasDigitadas_2_02_03Tests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose()
+        {
+            foreach (var g in BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT))
+                BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Delete(g);
+            sessao.Dispose();
+        }
+
+        [Fact]
+        public void Guias_digitadas_de_uma_operadora_2_02_03_listam_as_guias_2_02_03_do_periodo()
+        {
+            BPMasterManter.Using<BPGuiaConsulta_TISS_2_02_03>().Insert(new GUIA_GCS_GuiaConsulta
+            {
+                iControlePRT = sessao.Prestador.iControlePRT, sNomeBeneficiario = "ANA " + sessao.Marca, sDescricaoProcedimento = "CONSULTA",
+                dDataEmissaoGuia = DateTime.Today, dDataAtendimento = DateTime.Today, dValidadeCarteira = DateTime.Today,
+            });
+            BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Insert(new GUIA_GSD_GuiaSADT
+            {
+                iControlePRT = sessao.Prestador.iControlePRT, sNomeBeneficiario = "BRUNO " + sessao.Marca,
+                cValorTotal_Geral = 150m, dDataEmissaoGuia = DateTime.Today, dDataAtendimento = DateTime.Today, dDataAutorizacao = DateTime.Today, dValidadeCarteira = DateTime.Today,
+            });
+
+            using (var janelas = new Janelas())
+            {
+                using (var form = new FiltroRGuiasDigitalizadasForm())
+                {
+                    form.Show();
+                    EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                }
+                Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
+                string texto = janelas.Relatorios[0];
+                Assert.Contains("ANA " + sessao.Marca, texto);
+                Assert.Contains("BRUNO " + sessao.Marca, texto);
+                Assert.Contains("Quantidade Total de Guias: 2", texto);
+            }
+        }
+    }
+
     /// <summary>A prestador/operadora of the test's own, logged in, with TISS 2.02.03 (removed with its guias).</summary>
     internal sealed class Sessao : IDisposable
     {

@@ -161,12 +161,13 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 
                     Close();
 
-                    // Version 1.03.02 gets the TISS_2_02_03 layouts, and every other version,
-                    // including unknown ones, falls to the TISS_3_01_00 layouts. Each version
+                    // Versions 1.03.02 and 2.02.03 get the TISS_2_02_03 layouts, and every other
+                    // version, including unknown ones, falls to the TISS_3_01_00 layouts. Each version
                     // picks a general or a per-practitioner report by the practitioner checkbox.
                     switch (_Globais.VersaoTiss)
                     {
                         case VersaoTISS.TISS_1_03_02:
+                        case VersaoTISS.TISS_2_02_03:
                             _Preview RForm = new _Preview() { Text = this.Text };
                             XtraMasterRelatorioEntity RControl;
                             if (!chkPesquisarPorProfissional.Checked.Equals(true))
@@ -186,7 +187,6 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 
                         case VersaoTISS.TISS_2_02_01:
                         case VersaoTISS.TISS_2_02_02:
-                        case VersaoTISS.TISS_2_02_03:
                         case VersaoTISS.TISS_2_02_06:
                         default:
                         _Preview RForm2 = new _Preview() { Text = this.Text };
