@@ -806,6 +806,9 @@ namespace DevExpress.XtraEditors
         public override void ShowPopup()
         {
             base.ShowPopup();
+            // Mono's combo drops an empty list as a line that stays on the screen (no click closes it, and its own
+            // button drops none): an empty list is not dropped
+            if (Combo.Items.Count == 0) return;
             // the look-up of a hidden layout item, laid by the screen over another field (the SP/SADT's professional
             // solicitante), shows there while its list is open
             if (!Visible && Parent != null && Parent.Visible) { _mostradoOculto = true; Visible = true; BringToFront(); }

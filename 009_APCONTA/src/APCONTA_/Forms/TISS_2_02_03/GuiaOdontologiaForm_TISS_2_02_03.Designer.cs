@@ -471,9 +471,11 @@ namespace APCONTA_.Forms.TISS_2_02_03
             Column(this.gridColumn6, "CBO S", "sCodigoCBOS", 4);
             this.sNomeProfissionalExecGridLookUpEdit.Name = "sNomeProfissionalExecGridLookUpEdit";
             this.sNomeProfissionalExecGridLookUpEdit.Bounds = new Rectangle(10, 130, 1, 20);
+            this.sNomeProfissionalExecGridLookUpEdit.Visible = false;
             this.sNomeProfissionalExecGridLookUpEdit.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.sNomeProfissionalExecGridLookUpEdit_Closed);
             this.sNomeContratadoExecGridLookUpEdit.Name = "sNomeContratadoExecGridLookUpEdit";
             this.sNomeContratadoExecGridLookUpEdit.Bounds = new Rectangle(10, 130, 1, 20);
+            this.sNomeContratadoExecGridLookUpEdit.Visible = false;
             this.sNomeContratadoExecGridLookUpEdit.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.sNomeContratadoExecGridLookUpEdit_Closed);
 
             // tab 3: Atendimento
