@@ -89,6 +89,10 @@ namespace DevExpress.XtraGrid
             foreach (Control c in _navigatorBar.Controls) w += c.Width + c.Margin.Horizontal;
             _navigatorBar.SetBounds(1, Math.Max(0, Height - 27), Math.Min(Math.Max(w + 4, 60), Math.Max(60, Width - 2)), 26);
             _navigatorBar.BringToFront();
+            // the horizontal scroll bar runs beside the navigator, as DevExpress's: under it, its left arrow and the left of
+            // its thumb were hidden, and a grid scrolled by a column or two looked scrolled to the far left
+            ScrollBar h = HorizontalScrollBar;
+            if (h.Visible && h.Left < _navigatorBar.Right) h.SetBounds(_navigatorBar.Right, h.Top, Math.Max(0, h.Right - _navigatorBar.Right), h.Height);
         }
 
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); PlaceNavigator(); }
