@@ -360,28 +360,28 @@ namespace APCONTA.Telas2.Tests
                 // two guias one after the other in the form: the second after Incluir (its reload after the message)
                 for (int guia = 0; guia < 2; guia++)
                 {
-                if (guia == 1) form.btnIncluirMaster_ItemClick(null, null);
-                GuiaConsultaTests.Preencher(form, "bteNumCarteiraBeneficiario", "C" + sessao.Marca);
-                GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
-                GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
-                GuiaConsultaTests.Preencher(form, "txtSenhaAutorizacao", "S123");
-                GuiaConsultaTests.Preencher(form, "dteDataAutorizacao", DateTime.Today);
-                GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
-                GuiaConsultaTests.Preencher(form, "dteDataHoraInternacao", DateTime.Today);
-                GuiaConsultaTests.Preencher(form, "lueCodCaraterInternacao", "E");
-                GuiaConsultaTests.Preencher(form, "lueCodMotivoSaida", "11");
-                GuiaConsultaTests.Preencher(form, "lueCodTipoAcomodacao", "11");
-                GuiaConsultaTests.Preencher(form, "lueCodigoRegimeInternacao", "1");
-                GuiaConsultaTests.Preencher(form, "lueCodigoTipoFaturamento", "P");
-                GuiaConsultaTests.Preencher(form, "lueCodigoTipoInternacao", "1");
-                GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos").Add(new GUIA_GRIP_GuiaResumoInternacao_Procedimentos
-                {
-                    dDataProcedimento = DateTime.Today, dHoraInicioProcedimento = DateTime.Today, dHoraFinalProcedimento = DateTime.Today,
-                    sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento,
-                    sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento, cQuantidade = 1, cValorUnitario = 10, cValorTotal = 10
-                });
+                    if (guia == 1) form.btnIncluirMaster_ItemClick(null, null);
+                    GuiaConsultaTests.Preencher(form, "bteNumCarteiraBeneficiario", "C" + sessao.Marca);
+                    GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
+                    GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
+                    GuiaConsultaTests.Preencher(form, "txtSenhaAutorizacao", "S123");
+                    GuiaConsultaTests.Preencher(form, "dteDataAutorizacao", DateTime.Today);
+                    GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
+                    GuiaConsultaTests.Preencher(form, "dteDataHoraInternacao", DateTime.Today);
+                    GuiaConsultaTests.Preencher(form, "lueCodCaraterInternacao", "E");
+                    GuiaConsultaTests.Preencher(form, "lueCodMotivoSaida", "11");
+                    GuiaConsultaTests.Preencher(form, "lueCodTipoAcomodacao", "11");
+                    GuiaConsultaTests.Preencher(form, "lueCodigoRegimeInternacao", "1");
+                    GuiaConsultaTests.Preencher(form, "lueCodigoTipoFaturamento", "P");
+                    GuiaConsultaTests.Preencher(form, "lueCodigoTipoInternacao", "1");
+                    GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos").Add(new GUIA_GRIP_GuiaResumoInternacao_Procedimentos
+                    {
+                        dDataProcedimento = DateTime.Today, dHoraInicioProcedimento = DateTime.Today, dHoraFinalProcedimento = DateTime.Today,
+                        sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento,
+                        sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento, cQuantidade = 1, cValorUnitario = 10, cValorTotal = 10
+                    });
 
-                form.btnGravar_ItemClick(null, null);
+                    form.btnGravar_ItemClick(null, null);
                 }
 
                 Assert.Equal(new[] { _RI.Mensagem("MSG10"), _RI.Mensagem("MSG10") }, caixas.Textos);
