@@ -318,6 +318,42 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_resumo_de_internacao_3_grava_a_equipe_escolhida_pelo_profissional_e_a_nova_guia_nao_mostra_o_procedimento_anterior()
+        {
+            var profissional = new TSW_PRF_Profissionais { sNomeProfissionais = "PRF " + sessao.Marca, sConselhoSigla = "06", sNumeroConselho = "54321", sUFConselhoSigla = "35", sVersaoTISS = _Globais._sVersaoTISS };
+            BPMasterManter.Using<BPProfissionais>().Insert(profissional);
+            var cbo = new TSW_PCB_ProfissionaisCBOS { iControlePRF = profissional.iControlePRF, sCodCBOS = "225125", sDescricaoCBOS = "Médico clínico", sVersaoTISS = _Globais._sVersaoTISS };
+            BPMasterManter.Using<BPProfissionaisCBOS>().Insert(cbo);
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = Preenchida(caixas))
+                {
+                    // the first procedure's team: its professional picked in the name cell's list, as the user picks it
+                    Sessao.Campo<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup_Proc_e_Equipe").SelectedTabPageIndex = 1;
+                    Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos_Equipe").Add(new GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00 { sCodigoGrauParticipacao = "00", sTipoDocumento = "Codigo", sNumeroDocumento = "P1" });
+                    Application.DoEvents();
+                    var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentoEquipe");
+                    grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Nome do Profissional").Index, 0];
+                    grade.BeginEdit(true);
+                    var lista = (ComboBox)grade.EditingControl;
+                    lista.SelectedIndex = lista.FindStringExact(profissional.sNomeProfissionais);
+                    grade.EndEdit();
+                    form.btnGravar_ItemClick(null, null);
+
+                    int id = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGRI;
+                    var equipe = BPMasterManter.Using<BPGuiaResumoInternacao_Procedimento_Equipe_TISS_3_01_00>().List(e => e.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00.iControleGRI == id);
+                    Assert.True(equipe.Count == 1, string.Join(" | ", caixas.Textos));
+                    Assert.Equal(new[] { profissional.sNomeProfissionais, "54321", "35", "225125" }, new[] { equipe[0].sNomeProfissional, equipe[0].sNumeroConselho, equipe[0].sUFConselhoProfissional, equipe[0].sCodigoCBOS });
+
+                    form.btnIncluirMaster_ItemClick(null, null);
+                    Assert.Equal("", Sessao.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtCodProcedimentoAbaEquipe").Text);
+                }
+            }
+            finally { BPMasterManter.Using<BPProfissionaisCBOS>().Delete(cbo); BPMasterManter.Using<BPProfissionais>().Delete(profissional); }
+        }
+
+        [Fact]
         public void Guia_de_resumo_de_internacao_3_sem_motivo_de_encerramento_nao_grava()
         {
             using (var caixas = new Caixas())
@@ -410,7 +446,7 @@ namespace APCONTA.Guias3a.Tests
             {
                 // the guia's procedures have no BP of their own: deleted by key (parameter) before the guia
                 using (var conexao = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=apconta;Username=apconta;Password=apconta"))
-                using (var comando = new Npgsql.NpgsqlCommand("delete from GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00 where iControleGRI = @id", conexao))
+                using (var comando = new Npgsql.NpgsqlCommand("delete from GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00 where iControleGRIP in (select iControleGRIP from GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00 where iControleGRI = @id); delete from GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00 where iControleGRI = @id", conexao))
                 {
                     conexao.Open();
                     comando.Parameters.AddWithValue("id", g.iControleGRI);

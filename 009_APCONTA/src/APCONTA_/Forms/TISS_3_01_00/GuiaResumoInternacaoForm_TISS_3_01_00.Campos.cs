@@ -36,6 +36,16 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 DM_MotivoSaida.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.MotivoSaida>();
                 // the procedures' code list (gluCodProcedimento), as the Honorário Individual 3.01.00 loads its own
                 DM_Procedimentos.DataSource = Utils.RI._Globais.GetProcedimentosCompleta();
+                // the team's, outras despesas' and óbitos' look-ups, loaded as the Honorário and SP/SADT 3.01.00 load their own
+                DM_Profissionais.DataSource = Utils.RI._RI.GetListaProfissionaisConvertidosTISS();
+                DM_GrauPart.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.GrauPart>();
+                DM_ConselhoProfissional.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.ConselhoProfissional>();
+                DM_UF.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.UF>();
+                DM_CBOS.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.Cbos>();
+                DM_Despesas.DataSource = Utils.RI._Globais.GetDespesasQuaseCompleta();
+                DM_TipoDespesa.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.OutrasDespesas>();
+                DM_UnidadeMedida.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.UnidadeMedida>();
+                DM_Diagnostico.DataSource = Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPDiagnostico>().List();
 
                 if (_GuiaRI != null)
                 {

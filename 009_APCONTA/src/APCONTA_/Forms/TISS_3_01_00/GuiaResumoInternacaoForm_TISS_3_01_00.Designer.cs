@@ -73,6 +73,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
         private TextEdit txtTotalMedicamentos;
         private TextEdit txtTotalGasesMedicinais;
         private TextEdit txtTotalGeralGuia;
+        // the look-ups of the team, the outras despesas and the óbitos (their handlers: gluNomeProfissionalAbaEquipe_Closed,
+        // gluCodigoProcedimentoOutrasDespesas_Closed, gluCodDiagnosticoObito_Closed); their lists loaded by the constructor
+        private BindingSource DM_Profissionais, DM_GrauPart, DM_ConselhoProfissional, DM_UF, DM_CBOS, DM_Despesas, DM_TipoDespesa, DM_UnidadeMedida, DM_Diagnostico;
+        private DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit gluNomeProfissionalAbaEquipe, gluCodigoProcedimentoOutrasDespesas, gluCodDiagnosticoObito;
 
         /// <summary>A caption above its control, the control at (x, y) of the form's layout.</summary>
         private LayoutControlItem Item(string texto, Control controle, int x, int y, int largura, int altura = 20)
@@ -116,6 +120,34 @@ namespace APCONTA_.Forms.TISS_3_01_00
         private static ConditionValidationRule Obrigatorio()
         {
             return new ConditionValidationRule { ConditionOperator = ConditionOperator.IsNotBlank, ErrorText = "Campo obrigatório", ErrorType = ErrorType.Critical };
+        }
+
+        /// <summary>A look-up of a TISS domain list (Codigo, Descricao) for a grid column.</summary>
+        private static DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit ListaTISS(BindingSource fonte)
+        {
+            return new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit { DataSource = fonte, DisplayMember = "Descricao", ValueMember = "Codigo", NullText = "" };
+        }
+
+        /// <summary>A grid look-up listing { caption, field } columns of its rows, keyed and shown by <paramref name="chave"/>.</summary>
+        private static DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit Lista(string nome, BindingSource fonte, string chave, DevExpress.XtraEditors.Controls.ClosedEventHandler fechada, params GridColumn[] colunas)
+        {
+            var lista = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit { Name = nome, DataSource = fonte, DisplayMember = chave, ValueMember = chave, NullText = "" };
+            lista.View.OptionsView.ShowGroupPanel = false;
+            for (int i = 0; i < colunas.Length; i++) { colunas[i].Visible = true; colunas[i].VisibleIndex = i; }
+            lista.View.Columns.AddRange(colunas);
+            lista.Closed += fechada;
+            return lista;
+        }
+
+        /// <summary>Gives the columns of <paramref name="view"/>'s grid their editors { field, editor }.</summary>
+        private static void Editores(GridView view, params object[] pares)
+        {
+            for (int i = 0; i < pares.Length; i += 2)
+            {
+                var editor = (DevExpress.XtraEditors.Repository.RepositoryItem)pares[i + 1];
+                view.Columns[(string)pares[i]].ColumnEdit = editor;
+                view.GridControl.RepositoryItems.Add(editor);
+            }
         }
 
         private void InitializeComponent()
@@ -322,6 +354,28 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 this.lcgPrincipal.Items.Add(Item((string)total[0], Campo(editor, (string)total[3], (string)total[2]), x, 510, 135));
                 x += 135;
             }
+
+            // the team's professional picked by its name (the handler fills conselho, número, UF and CBO), its grau, tipo de
+            // documento (CPF or Código, as the Honorário 3.x's), conselho, UF and CBO from their lists; an outras despesas row
+            // picked by its code; the óbito's CID picked in the diagnoses
+            this.DM_Profissionais = new BindingSource(this.components); this.DM_GrauPart = new BindingSource(this.components); this.DM_ConselhoProfissional = new BindingSource(this.components);
+            this.DM_UF = new BindingSource(this.components); this.DM_CBOS = new BindingSource(this.components); this.DM_Despesas = new BindingSource(this.components);
+            this.DM_TipoDespesa = new BindingSource(this.components); this.DM_UnidadeMedida = new BindingSource(this.components); this.DM_Diagnostico = new BindingSource(this.components);
+            this.gluNomeProfissionalAbaEquipe = Lista("gluNomeProfissionalAbaEquipe", this.DM_Profissionais, "sNomeProfissionais", this.gluNomeProfissionalAbaEquipe_Closed,
+                Coluna("Nome", "sNomeProfissionais"), Coluna("Conselho", "sConselhoSigla"), Coluna("Nº no Conselho", "sNumeroConselho"), Coluna("UF", "sUFConselhoSigla"));
+            var tipoDocumento = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox { TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor };
+            tipoDocumento.Items.AddRange(new object[] { "CPF", "Codigo" });
+            Editores(this.gridViewProcedimentosEquipe, "sNomeProfissional", this.gluNomeProfissionalAbaEquipe, "sCodigoGrauParticipacao", ListaTISS(this.DM_GrauPart), "sTipoDocumento", tipoDocumento,
+                "sCodConselho", ListaTISS(this.DM_ConselhoProfissional), "sUFConselhoProfissional", ListaTISS(this.DM_UF), "sCodigoCBOS", ListaTISS(this.DM_CBOS));
+            this.gluCodigoProcedimentoOutrasDespesas = Lista("gluCodigoProcedimentoOutrasDespesas", this.DM_Despesas, "sCodigoProcedimento", this.gluCodigoProcedimentoOutrasDespesas_Closed,
+                Coluna("Código", "sCodigoProcedimento"), Coluna("Tabela", "sCodigoTabela"), Coluna("Descrição", "sDescricaoProcedimento"), Coluna("Valor", "nValor"));
+            Editores(this.gridViewOutrasDespesas, "sCodigoProcedimento", this.gluCodigoProcedimentoOutrasDespesas, "sTipoDespesa", ListaTISS(this.DM_TipoDespesa), "sCodUnidadeMedida", ListaTISS(this.DM_UnidadeMedida));
+            this.gluCodDiagnosticoObito = Lista("gluCodDiagnosticoObito", this.DM_Diagnostico, "sCodigoDiagnostico", this.gluCodDiagnosticoObito_Closed,
+                Coluna("CID", "sCodigoDiagnostico"), Coluna("Descrição", "sDescricaoDiagnostico"));
+            Editores(this.gridViewDeclaracaoObito, "sDiagnosticoObito", this.gluCodDiagnosticoObito);
+            // Mono's BindingSource raises no CurrentChanged when its list is emptied (a new guia's): the Equipe tab's header and
+            // team would keep the previous guia's procedure. The Reset it raises then runs the handler.
+            this.bsGuiaResumoInternacao_Procedimentos.ListChanged += (s, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset && this.bsGuiaResumoInternacao_Procedimentos.Count == 0) this.bsGuiaResumoInternacao_Procedimentos_CurrentChanged(s, e); };
 
             this.ClientSize = new Size(1100, 600);
             this.Controls.Add(this.lcPrincipal);
