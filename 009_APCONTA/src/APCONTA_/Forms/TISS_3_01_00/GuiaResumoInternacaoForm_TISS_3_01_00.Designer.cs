@@ -315,10 +315,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.grvProcedimentoEquipe.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.grvProcedimentoEquipe_EmbeddedNavigator_ButtonClick);
             var equipe = this.tabbedControlGroup_Proc_e_Equipe.AddTabPage("Equipe");
             equipe.Items.AddRange(new BaseLayoutItem[] {
-                Item("Código do Procedimento", this.txtCodProcedimentoAbaEquipe, 0, 230, 200),
-                Item("Tabela", this.txtTabelaProcedimentoAbaEquipe, 200, 230, 100),
-                Item("Descrição", this.txtDescricaoProcedimentoAbaEquipe, 300, 230, 760),
-                Item("", this.grvProcedimentoEquipe, 0, 274, 1060, 186) });
+                Item("Código do Procedimento", this.txtCodProcedimentoAbaEquipe, 0, 246, 200),
+                Item("Tabela", this.txtTabelaProcedimentoAbaEquipe, 200, 246, 100),
+                Item("Descrição", this.txtDescricaoProcedimentoAbaEquipe, 300, 246, 760),
+                Item("", this.grvProcedimentoEquipe, 0, 290, 1060, 170) });
             this.txtCodProcedimentoAbaEquipe.Name = "txtCodProcedimentoAbaEquipe";
             this.txtTabelaProcedimentoAbaEquipe.Name = "txtTabelaProcedimentoAbaEquipe";
             this.txtDescricaoProcedimentoAbaEquipe.Name = "txtDescricaoProcedimentoAbaEquipe";
