@@ -188,6 +188,9 @@ namespace APCONTA.Guias3a.Tests
             Sessao.Preencher(form, "dDataInicioFaturamento", DateTime.Today.AddDays(-2));
             Sessao.Preencher(form, "dDataFimFaturamento", DateTime.Today);
             Sessao.Preencher(form, "lueCodMotivoSaida", "11");
+            foreach (var campo in new[] { "lueAtendimentoRN|N", "lueCaraterAtendimento|1", "lueTipoFaturamento|4", "txtHoraInicioFaturamento|08:00",
+                "txtHoraFimFaturamento|18:30", "lueTipoInternacao|1", "lueRegimeInternacao|1", "lueIndicacaoAcidente|9" })
+                Sessao.Preencher(form, campo.Split('|')[0], campo.Split('|')[1]);
             var procedimentos = Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos");
             foreach (var codigo in new[] { "10101012", "10101020" })
                 procedimentos.Add(new GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00
@@ -318,6 +321,39 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_resumo_de_internacao_3_gravada_pela_tela_vai_no_arquivo_do_seu_lote()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                form.btnGravar_ItemClick(null, null);
+                var guia = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                var lote = new GUIA_LTG_LotesGuias { iControlePRT = sessao.Prestador.iControlePRT, sTipoLote = "Guia de Resumo de Internação", sVersaoTISS = "3_02_00", iQuantidadeGuias = 1, sDescricao = "Periodo", dDataGeracao = DateTime.Now };
+                BPMasterManter.Using<BPLotes>().Insert(lote);
+                guia.iNumeroLote = lote.iNumeroLote;
+                BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().Update(guia);
+                string pasta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lotes-" + sessao.Marca);
+                System.IO.Directory.CreateDirectory(pasta);
+                using (var envio = new APCONTA_.Forms.LotesEnviarForm(typeof(APCONTA_.DTO.GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+                {
+                    envio.Show();
+                    envio.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(envio, pasta);
+                    envio.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(envio, new object[] { new System.Collections.Generic.List<GUIA_LTG_LotesGuias> { lote } });
+                    // the file of the lote (beside the folder under Mono: Windows paths), written by the send's task
+                    string[] arquivos = { };
+                    for (int i = 0; i < 300 && arquivos.Length == 0; i++, System.Threading.Thread.Sleep(200), Application.DoEvents())
+                        arquivos = System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "*" + sessao.Marca + "_" + lote.iNumeroLote + ".xml", System.IO.SearchOption.AllDirectories);
+                    Assert.True(arquivos.Length == 1, string.Join(" | ", caixas.Textos));
+                    string xml = System.IO.File.ReadAllText(arquivos[0]);
+                    System.IO.File.Delete(arquivos[0]);
+                    Assert.Contains("<ans:numeroGuiaPrestador>" + guia.sNumeroGuiaPrestador + "</ans:numeroGuiaPrestador>", xml);
+                    Assert.Contains("<ans:tipoFaturamento>4</ans:tipoFaturamento>", xml);
+                }
+                System.IO.Directory.Delete(pasta, true);
+            }
+        }
+
+        [Fact]
         public void Guia_de_resumo_de_internacao_3_sem_motivo_de_encerramento_nao_grava()
         {
             using (var caixas = new Caixas())
@@ -418,6 +454,8 @@ namespace APCONTA.Guias3a.Tests
                 }
                 BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().Delete(g);
             }
+            foreach (var l in BPMasterManter.Using<BPLotes>().List(l => l.iControlePRT == Prestador.iControlePRT))
+                BPMasterManter.Using<BPLotes>().Delete(l);
             BPMasterManter.Using<BPPrestador>().Delete(Prestador);
             BPMasterManter.Using<BPOperadora>().Delete(Operadora);
         }

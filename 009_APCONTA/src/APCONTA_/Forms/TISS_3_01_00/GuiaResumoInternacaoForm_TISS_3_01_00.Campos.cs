@@ -34,6 +34,13 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Form form = this;
 
                 DM_MotivoSaida.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.MotivoSaida>();
+                // the lists of the fields the lote's converter parses, as the Guia de SP/SADT 3.01.00 loads its own
+                DM_AtendimentoRN.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.SimNao>();
+                DM_CaraterAtendimento.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.CaraterAtendimento>();
+                DM_TipoFaturamento.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.TipoFaturamento>();
+                DM_TipoInternacao.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.TipoInternacao>();
+                DM_RegimeInternacao.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.RegimeInternacao>();
+                DM_IndicacaoAcidente.DataSource = Utils.RI._RI.GetDominioTISSClass<FENTETIA.Fendarix.TISS_3_02_00.Dominios.IndicadorAcidente>();
                 // the procedures' code list (gluCodProcedimento), as the Honorário Individual 3.01.00 loads its own
                 DM_Procedimentos.DataSource = Utils.RI._Globais.GetProcedimentosCompleta();
 

@@ -73,6 +73,27 @@ namespace APCONTA_.Forms.TISS_3_01_00
         private TextEdit txtTotalMedicamentos;
         private TextEdit txtTotalGasesMedicinais;
         private TextEdit txtTotalGeralGuia;
+        // the fields the lote's converter reads (ConverteLoteGuias, the Resumo's Converter): asked below the tabs
+        private BindingSource DM_AtendimentoRN;
+        private BindingSource DM_CaraterAtendimento;
+        private BindingSource DM_TipoFaturamento;
+        private BindingSource DM_TipoInternacao;
+        private BindingSource DM_RegimeInternacao;
+        private BindingSource DM_IndicacaoAcidente;
+        private TextEdit txtNumGuiaSolicitacao;
+        private TextEdit txtSenhaAutorizacao;
+        private DateEdit dDataValidadeSenha;
+        private TextEdit txtNumGuiaOperadora;
+        private LookUpEdit lueAtendimentoRN;
+        private TextEdit txtCNESContratadoExec;
+        private LookUpEdit lueCaraterAtendimento;
+        private LookUpEdit lueTipoFaturamento;
+        private TextEdit txtHoraInicioFaturamento;
+        private TextEdit txtHoraFimFaturamento;
+        private LookUpEdit lueTipoInternacao;
+        private LookUpEdit lueRegimeInternacao;
+        private LookUpEdit lueIndicacaoAcidente;
+        private TextEdit txtObservacao;
 
         /// <summary>A caption above its control, the control at (x, y) of the form's layout.</summary>
         private LayoutControlItem Item(string texto, Control controle, int x, int y, int largura, int altura = 20)
@@ -111,6 +132,16 @@ namespace APCONTA_.Forms.TISS_3_01_00
         private static GridColumn Coluna(string caption, string campo)
         {
             return new GridColumn { Caption = caption, FieldName = campo, Name = "col" + campo };
+        }
+
+        /// <summary>A look-up of a TISS domain list (Codigo, Descricao), as the other guias 3.x list theirs.</summary>
+        private LookUpEdit ListaTISS(LookUpEdit editor, BindingSource lista)
+        {
+            editor.Properties.DataSource = lista;
+            editor.Properties.DisplayMember = "Descricao";
+            editor.Properties.ValueMember = "Codigo";
+            editor.Properties.NullText = "";
+            return editor;
         }
 
         private static ConditionValidationRule Obrigatorio()
@@ -309,6 +340,32 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.tabbedControlGroup_Abas.AddTabPage("Outras Despesas").Items.Add(Item("", this.gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl, 0, 160, 1060, 300));
             this.lcgPrincipal.Items.Add(this.tabbedControlGroup_Abas);
 
+            // the fields of the guia the lote's converter reads: the enums it parses and the hours it reads are required
+            this.DM_AtendimentoRN = new BindingSource(this.components);
+            this.DM_CaraterAtendimento = new BindingSource(this.components);
+            this.DM_TipoFaturamento = new BindingSource(this.components);
+            this.DM_TipoInternacao = new BindingSource(this.components);
+            this.DM_RegimeInternacao = new BindingSource(this.components);
+            this.DM_IndicacaoAcidente = new BindingSource(this.components);
+            this.lcgPrincipal.Items.AddRange(new BaseLayoutItem[] {
+                Item("3 - Nº Guia de Solicitação", Campo(this.txtNumGuiaSolicitacao = new TextEdit(), "txtNumGuiaSolicitacao", "sNumeroGuiaSolicitacao"), 0, 510, 150),
+                Item("5 - Senha", Campo(this.txtSenhaAutorizacao = new TextEdit(), "txtSenhaAutorizacao", "sSenhaAutorizacao"), 150, 510, 120),
+                Item("6 - Validade da Senha", Campo(this.dDataValidadeSenha = new DateEdit(), "dDataValidadeSenha", "dDataValidadeSenha"), 270, 510, 140),
+                Item("7 - Nº Guia na Operadora", Campo(this.txtNumGuiaOperadora = new TextEdit(), "txtNumGuiaOperadora", "sNumeroGuiaOperadora"), 410, 510, 150),
+                Item("12 - Atendimento a RN", Campo(ListaTISS(this.lueAtendimentoRN = new LookUpEdit(), this.DM_AtendimentoRN), "lueAtendimentoRN", "sAtendimentoRN"), 560, 510, 130),
+                Item("15 - Código CNES", Campo(this.txtCNESContratadoExec = new TextEdit(), "txtCNESContratadoExec", "sCNESContratadoExec"), 690, 510, 110),
+                Item("16 - Caráter do Atendimento", Campo(ListaTISS(this.lueCaraterAtendimento = new LookUpEdit(), this.DM_CaraterAtendimento), "lueCaraterAtendimento", "sCodigoCaraterAtendimento"), 800, 510, 170),
+                Item("17 - Tipo de Faturamento", Campo(ListaTISS(this.lueTipoFaturamento = new LookUpEdit(), this.DM_TipoFaturamento), "lueTipoFaturamento", "sCodigoTipoFaturamento"), 970, 510, 130),
+                Item("19 - Hora Início Fat.", Campo(this.txtHoraInicioFaturamento = new TextEdit(), "txtHoraInicioFaturamento", "sHoraInicioFaturamento"), 0, 554, 120),
+                Item("21 - Hora Fim Fat.", Campo(this.txtHoraFimFaturamento = new TextEdit(), "txtHoraFimFaturamento", "sHoraFinalFaturamento"), 120, 554, 120),
+                Item("22 - Tipo de Internação", Campo(ListaTISS(this.lueTipoInternacao = new LookUpEdit(), this.DM_TipoInternacao), "lueTipoInternacao", "sCodigoTipoInternacao"), 240, 554, 150),
+                Item("23 - Regime de Internação", Campo(ListaTISS(this.lueRegimeInternacao = new LookUpEdit(), this.DM_RegimeInternacao), "lueRegimeInternacao", "sCodigoRegimeInternacao"), 390, 554, 160),
+                Item("28 - Indicação de Acidente", Campo(ListaTISS(this.lueIndicacaoAcidente = new LookUpEdit(), this.DM_IndicacaoAcidente), "lueIndicacaoAcidente", "sCodigoIndicacaoAcidente"), 550, 554, 160),
+                Item("Observação", Campo(this.txtObservacao = new TextEdit(), "txtObservacao", "mObservacao"), 710, 554, 390) });
+            foreach (BaseEdit obrigatorio in new BaseEdit[] { this.lueAtendimentoRN, this.lueCaraterAtendimento, this.lueTipoFaturamento, this.txtHoraInicioFaturamento,
+                this.txtHoraFimFaturamento, this.lueTipoInternacao, this.lueRegimeInternacao, this.lueIndicacaoAcidente })
+                this.vpGuiaResumoInternacao.SetValidationRule(obrigatorio, Obrigatorio());
+
             // the totals
             int x = 0;
             foreach (var total in new[] {
@@ -319,11 +376,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
             {
                 var editor = (TextEdit)total[1];
                 editor.Properties.ReadOnly = true;
-                this.lcgPrincipal.Items.Add(Item((string)total[0], Campo(editor, (string)total[3], (string)total[2]), x, 510, 135));
+                this.lcgPrincipal.Items.Add(Item((string)total[0], Campo(editor, (string)total[3], (string)total[2]), x, 598, 135));
                 x += 135;
             }
 
-            this.ClientSize = new Size(1100, 600);
+            this.ClientSize = new Size(1100, 688);
             this.Controls.Add(this.lcPrincipal);
             this.lcPrincipal.BringToFront();
             this.Name = "GuiaResumoInternacaoForm_TISS_3_01_00";
