@@ -348,19 +348,19 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.DM_RegimeInternacao = new BindingSource(this.components);
             this.DM_IndicacaoAcidente = new BindingSource(this.components);
             this.lcgPrincipal.Items.AddRange(new BaseLayoutItem[] {
-                Item("3 - Nº Guia de Solicitação", Campo(this.txtNumGuiaSolicitacao = new TextEdit(), "txtNumGuiaSolicitacao", "sNumeroGuiaSolicitacao"), 0, 510, 150),
-                Item("5 - Senha", Campo(this.txtSenhaAutorizacao = new TextEdit(), "txtSenhaAutorizacao", "sSenhaAutorizacao"), 150, 510, 120),
-                Item("6 - Validade da Senha", Campo(this.dDataValidadeSenha = new DateEdit(), "dDataValidadeSenha", "dDataValidadeSenha"), 270, 510, 140),
-                Item("7 - Nº Guia na Operadora", Campo(this.txtNumGuiaOperadora = new TextEdit(), "txtNumGuiaOperadora", "sNumeroGuiaOperadora"), 410, 510, 150),
-                Item("12 - Atendimento a RN", Campo(ListaTISS(this.lueAtendimentoRN = new LookUpEdit(), this.DM_AtendimentoRN), "lueAtendimentoRN", "sAtendimentoRN"), 560, 510, 130),
-                Item("15 - Código CNES", Campo(this.txtCNESContratadoExec = new TextEdit(), "txtCNESContratadoExec", "sCNESContratadoExec"), 690, 510, 110),
-                Item("16 - Caráter do Atendimento", Campo(ListaTISS(this.lueCaraterAtendimento = new LookUpEdit(), this.DM_CaraterAtendimento), "lueCaraterAtendimento", "sCodigoCaraterAtendimento"), 800, 510, 170),
-                Item("17 - Tipo de Faturamento", Campo(ListaTISS(this.lueTipoFaturamento = new LookUpEdit(), this.DM_TipoFaturamento), "lueTipoFaturamento", "sCodigoTipoFaturamento"), 970, 510, 130),
-                Item("19 - Hora Início Fat.", Campo(this.txtHoraInicioFaturamento = new TextEdit(), "txtHoraInicioFaturamento", "sHoraInicioFaturamento"), 0, 554, 120),
-                Item("21 - Hora Fim Fat.", Campo(this.txtHoraFimFaturamento = new TextEdit(), "txtHoraFimFaturamento", "sHoraFinalFaturamento"), 120, 554, 120),
-                Item("22 - Tipo de Internação", Campo(ListaTISS(this.lueTipoInternacao = new LookUpEdit(), this.DM_TipoInternacao), "lueTipoInternacao", "sCodigoTipoInternacao"), 240, 554, 150),
-                Item("23 - Regime de Internação", Campo(ListaTISS(this.lueRegimeInternacao = new LookUpEdit(), this.DM_RegimeInternacao), "lueRegimeInternacao", "sCodigoRegimeInternacao"), 390, 554, 160),
-                Item("28 - Indicação de Acidente", Campo(ListaTISS(this.lueIndicacaoAcidente = new LookUpEdit(), this.DM_IndicacaoAcidente), "lueIndicacaoAcidente", "sCodigoIndicacaoAcidente"), 550, 554, 160),
+                Item("Nº Guia de Solicitação", Campo(this.txtNumGuiaSolicitacao = new TextEdit(), "txtNumGuiaSolicitacao", "sNumeroGuiaSolicitacao"), 0, 510, 150),
+                Item("Senha", Campo(this.txtSenhaAutorizacao = new TextEdit(), "txtSenhaAutorizacao", "sSenhaAutorizacao"), 150, 510, 120),
+                Item("Validade da Senha", Campo(this.dDataValidadeSenha = new DateEdit(), "dDataValidadeSenha", "dDataValidadeSenha"), 270, 510, 140),
+                Item("Nº Guia na Operadora", Campo(this.txtNumGuiaOperadora = new TextEdit(), "txtNumGuiaOperadora", "sNumeroGuiaOperadora"), 410, 510, 150),
+                Item("Atendimento a RN", Campo(ListaTISS(this.lueAtendimentoRN = new LookUpEdit(), this.DM_AtendimentoRN), "lueAtendimentoRN", "sAtendimentoRN"), 560, 510, 130),
+                Item("Código CNES", Campo(this.txtCNESContratadoExec = new TextEdit(), "txtCNESContratadoExec", "sCNESContratadoExec"), 690, 510, 110),
+                Item("Caráter do Atendimento", Campo(ListaTISS(this.lueCaraterAtendimento = new LookUpEdit(), this.DM_CaraterAtendimento), "lueCaraterAtendimento", "sCodigoCaraterAtendimento"), 800, 510, 170),
+                Item("Tipo de Faturamento", Campo(ListaTISS(this.lueTipoFaturamento = new LookUpEdit(), this.DM_TipoFaturamento), "lueTipoFaturamento", "sCodigoTipoFaturamento"), 970, 510, 130),
+                Item("Hora Início Fat.", Campo(this.txtHoraInicioFaturamento = new TextEdit(), "txtHoraInicioFaturamento", "sHoraInicioFaturamento"), 0, 554, 120),
+                Item("Hora Fim Fat.", Campo(this.txtHoraFimFaturamento = new TextEdit(), "txtHoraFimFaturamento", "sHoraFinalFaturamento"), 120, 554, 120),
+                Item("Tipo de Internação", Campo(ListaTISS(this.lueTipoInternacao = new LookUpEdit(), this.DM_TipoInternacao), "lueTipoInternacao", "sCodigoTipoInternacao"), 240, 554, 150),
+                Item("Regime de Internação", Campo(ListaTISS(this.lueRegimeInternacao = new LookUpEdit(), this.DM_RegimeInternacao), "lueRegimeInternacao", "sCodigoRegimeInternacao"), 390, 554, 160),
+                Item("Indicação de Acidente", Campo(ListaTISS(this.lueIndicacaoAcidente = new LookUpEdit(), this.DM_IndicacaoAcidente), "lueIndicacaoAcidente", "sCodigoIndicacaoAcidente"), 550, 554, 160),
                 Item("Observação", Campo(this.txtObservacao = new TextEdit(), "txtObservacao", "mObservacao"), 710, 554, 390) });
             foreach (BaseEdit obrigatorio in new BaseEdit[] { this.lueAtendimentoRN, this.lueCaraterAtendimento, this.lueTipoFaturamento, this.txtHoraInicioFaturamento,
                 this.txtHoraFimFaturamento, this.lueTipoInternacao, this.lueRegimeInternacao, this.lueIndicacaoAcidente })
