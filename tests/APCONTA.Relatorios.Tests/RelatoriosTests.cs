@@ -148,6 +148,27 @@ namespace APCONTA.Relatorios.Tests
     }
 
     [Collection("sessao")]
+    public class EntregaFaturamentoTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+        private DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView abas = new DevExpress.XtraBars.Docking2010.Views.Tabbed.TabbedView();
+
+        public void Dispose() { abas = null; _RI.StartAbas(ref abas); sessao.Dispose(); }
+
+        [Fact]
+        public void Entrega_de_faturamento_impressa_de_novo_para_um_lote_abre_so_esse_lote()
+        {
+            var lotes = new[] { sessao.Lote("ENVIADO"), sessao.Lote("ENVIADO") };
+            _RI.StartAbas(ref abas);
+            foreach (var numero in new int?[] { null, lotes[1].iNumeroLote })
+                using (var form = new FiltroREntregaFaturamentoForm(numero))
+                    EmissaoDaGuiaTests.Clicar(form, "btnImprimir_Click");
+            var linhas = ((_Preview)abas.Documents.Last().Form).Report.GetDocumentLines().Where(l => l.Contains("GUIA CONSULTA"));
+            Assert.Equal(new[] { lotes[1].iNumeroLote + "  GUIA CONSULTA" }, linhas.Select(l => l.Substring(0, l.LastIndexOf("  "))));
+        }
+    }
+
+    [Collection("sessao")]
     public class DespesasMedicasTests : IDisposable
     {
         private readonly Sessao sessao = new Sessao();

@@ -35,7 +35,10 @@ namespace APCONTA_.Utils.RI
         /// <summary>
         /// Opens a screen as a tab of the main menu (an MDI child of the menu). With
         /// <paramref name="dialogo"/> (or before the menu exists) the screen is shown as a dialog
-        /// instead. A screen of the same type and title already open is brought to the front.
+        /// instead. Each screen opens in a tab of its own: the callers hand it new data or a new record (a report, a
+        /// guia, a request, a recurso) and show it. Only a search screen (MasterPesquisaForm) of the same title
+        /// already open is brought to the front instead, as its own Pesquisar does
+        /// (MasterFormManterEntity.btnPesquisarMaster_ItemClick): a menu button clicked again finds its search.
         /// </summary>
         public static void AddTabPage(Form form, bool dialogo = false)
         {
@@ -50,7 +53,7 @@ namespace APCONTA_.Utils.RI
 
             foreach (var documento in _tabbedView.Documents)
             {
-                if (documento.Form != null && !documento.Form.IsDisposed
+                if (form is Forms.MasterPesquisaForm && documento.Form != null && !documento.Form.IsDisposed
                     && documento.Form.GetType() == form.GetType() && documento.Form.Text == form.Text)
                 {
                     documento.Form.Activate();
