@@ -135,6 +135,19 @@ namespace APCONTA.Recurso.Tests
             }
         }
 
+        [Fact]
+        public void Incluir_no_recurso_aberto_pelo_Recursar_comeca_um_recurso_novo()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new RecursoGlosaFormV2(Recurso("Procedimento realizado")))
+            {
+                form.Show();
+                form.btnIncluirMaster_ItemClick(null, null);
+                var novo = (RecursoGlosa_DTO)Campo<BindingSource>(form, "bsRecursoGlosa").Current;
+                Assert.True(novo.sNumeroLote == null && novo.RGS_RecursoGlosa_Guia_TISS_3_02_00.Count == 0, string.Join(" | ", caixas.Textos));
+            }
+        }
+
         /// <summary>A recurso of guias (objective "2") for one guia with two glosed procedures, as a demonstrativo's glosas give it.</summary>
         private RecursoGlosa_DTO Recurso(string justificativa)
         {

@@ -120,6 +120,22 @@ namespace APCONTA_.Forms.TISS_3_01_00
         }
 
         /// <summary>
+        /// Starts a new recurso. The base's Incluir first asks the business layer whether the row shown still exists,
+        /// and the row here is a RecursoGlosa_DTO, which has no business class: the list is emptied first, and the send
+        /// button and the situation of the recurso shown before are reset.
+        /// </summary>
+        public override void btnIncluirMaster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ExecuteWithTryCatch(() =>
+            {
+                bsRecursoGlosa.DataSource = typeof(RecursoGlosa_DTO);
+                base.btnIncluirMaster_ItemClick(sender, e);
+                btnEnviarWebServiceMaster.Caption = "Enviar webservice";
+                lblSituacao.Text = lblStatus.Text = string.Empty;
+            });
+        }
+
+        /// <summary>
         /// Prints the stored recurso as the search grid's Imprimir does (RecursoGlosa_DTO's action: RecursoGlosaForm's button);
         /// the base's would look for a business class of the DTO.
         /// </summary>
