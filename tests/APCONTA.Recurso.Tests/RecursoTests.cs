@@ -148,6 +148,20 @@ namespace APCONTA.Recurso.Tests
             }
         }
 
+        [Fact]
+        public void Procedimentos_do_recurso_listam_os_procedimentos_do_prestador()
+        {
+            var procedimento = new TSW_PRC_Procedimentos_TISS_3_02_00 { iControlePRT = prestador.iControlePRT, bSelecionado = true, sCodigoTabela = "22", sCodigoProcedimento = "10101012", sDescricaoProcedimento = "CONSULTA " + marca };
+            BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Insert(procedimento);
+            try
+            {
+                using (var lista = new RecursoProcedimentoDetalhe())
+                    Assert.Contains((IEnumerable<TSW_PRC_Procedimentos_TUSS_TISS_3_02_00>)Campo<DevExpress.XtraGrid.GridControl>(lista, "grvProcedimentos").DataSource,
+                        p => p.sDescricaoProcedimento == "CONSULTA " + marca && p.sCodigoTabela == "22");
+            }
+            finally { BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Delete(procedimento); }
+        }
+
         /// <summary>A recurso of guias (objective "2") for one guia with two glosed procedures, as a demonstrativo's glosas give it.</summary>
         private RecursoGlosa_DTO Recurso(string justificativa)
         {

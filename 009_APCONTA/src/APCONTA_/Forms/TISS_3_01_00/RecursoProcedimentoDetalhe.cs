@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Windows.Forms;
 using APCONTA_.Utils.RI;
 using DevExpress.XtraGrid;
@@ -11,8 +10,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
 {
     /// <summary>
     /// The procedure look-up of the procedure recurso (RecursoGuia_ProcedimentoForm's procedure button) existed nowhere:
-    /// written from its caller, the TUSS procedures the program loaded at the login (_Globais.Procedimentos_Tabelas_TUSS)
-    /// in a grid; a double click or Selecionar leaves the chosen one in <see cref="ProcedimentoSelecionado"/>.
+    /// written from its caller, the procedures the guias offer (_Globais.GetProcedimentosCompleta: the prestador's, and
+    /// the TUSS tables unless some are marked in Selecionar Procedimentos) in a grid; a double click or Selecionar leaves the chosen one in <see cref="ProcedimentoSelecionado"/>.
     /// </summary>
     public class RecursoProcedimentoDetalhe : Form
     {
@@ -38,7 +37,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 coluna.VisibleIndex = gridViewProcedimentos.Columns.Count;
                 gridViewProcedimentos.Columns.Add(coluna);
             }
-            grvProcedimentos.DataSource = (_Globais.Procedimentos_Tabelas_TUSS ?? Enumerable.Empty<TSW_PRC_Procedimentos_TUSS_TISS_3_02_00>()).ToList();
+            grvProcedimentos.DataSource = _Globais.GetProcedimentosCompleta();
             grvProcedimentos.DoubleClick += (s, e) => Selecionar();
             var btnSelecionar = new Button { Text = "Selecionar", Dock = DockStyle.Bottom };
             btnSelecionar.Click += (s, e) => Selecionar();
