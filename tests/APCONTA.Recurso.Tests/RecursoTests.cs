@@ -136,12 +136,13 @@ namespace APCONTA.Recurso.Tests
         }
 
         [Fact]
-        public void Incluir_no_recurso_aberto_pelo_Recursar_comeca_um_recurso_novo()
+        public void Alterar_e_Incluir_no_recurso_aberto_pelo_Recursar_comeca_um_recurso_novo()
         {
             using (var caixas = new Caixas())
             using (var form = new RecursoGlosaFormV2(Recurso("Procedimento realizado")))
             {
                 form.Show();
+                form.btnAlterarMaster_ItemClick(null, null);
                 form.btnIncluirMaster_ItemClick(null, null);
                 var novo = (RecursoGlosa_DTO)Campo<BindingSource>(form, "bsRecursoGlosa").Current;
                 Assert.True(novo.sNumeroLote == null && novo.RGS_RecursoGlosa_Guia_TISS_3_02_00.Count == 0, string.Join(" | ", caixas.Textos));

@@ -135,6 +135,12 @@ namespace APCONTA_.Forms.TISS_3_01_00
             });
         }
 
+        /// <summary>Edits the recurso shown: the base's Alterar, as its Incluir, first asks the business layer about the row.</summary>
+        public override void btnAlterarMaster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            ExecuteWithTryCatch(() => DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.ALTERAR));
+        }
+
         /// <summary>
         /// Prints the stored recurso as the search grid's Imprimir does (RecursoGlosa_DTO's action: RecursoGlosaForm's button);
         /// the base's would look for a business class of the DTO.
