@@ -11,7 +11,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
     /// <summary>
     /// The procedure look-up of the procedure recurso (RecursoGuia_ProcedimentoForm's procedure button) existed nowhere:
     /// written from its caller, the procedures the guias offer (_Globais.GetProcedimentosCompleta: the prestador's, and
-    /// the TUSS tables unless some are marked in Selecionar Procedimentos) in a grid; a double click or Selecionar leaves the chosen one in <see cref="ProcedimentoSelecionado"/>.
+    /// the TUSS tables unless some are marked in Selecionar Procedimentos) in a grid; a double click or Selecionar
+    /// leaves the chosen one in <see cref="ProcedimentoSelecionado"/>.
     /// </summary>
     public class RecursoProcedimentoDetalhe : Form
     {
