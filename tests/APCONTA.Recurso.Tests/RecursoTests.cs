@@ -135,6 +135,34 @@ namespace APCONTA.Recurso.Tests
             }
         }
 
+        [Fact]
+        public void Alterar_e_Incluir_no_recurso_aberto_pelo_Recursar_comeca_um_recurso_novo()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new RecursoGlosaFormV2(Recurso("Procedimento realizado")))
+            {
+                form.Show();
+                form.btnAlterarMaster_ItemClick(null, null);
+                form.btnIncluirMaster_ItemClick(null, null);
+                var novo = (RecursoGlosa_DTO)Campo<BindingSource>(form, "bsRecursoGlosa").Current;
+                Assert.True(novo.sNumeroLote == null && novo.RGS_RecursoGlosa_Guia_TISS_3_02_00.Count == 0, string.Join(" | ", caixas.Textos));
+            }
+        }
+
+        [Fact]
+        public void Procedimentos_do_recurso_listam_os_procedimentos_do_prestador()
+        {
+            var procedimento = new TSW_PRC_Procedimentos_TISS_3_02_00 { iControlePRT = prestador.iControlePRT, bSelecionado = true, sCodigoTabela = "22", sCodigoProcedimento = "10101012", sDescricaoProcedimento = "CONSULTA " + marca };
+            BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Insert(procedimento);
+            try
+            {
+                using (var lista = new RecursoProcedimentoDetalhe())
+                    Assert.Contains((IEnumerable<TSW_PRC_Procedimentos_TUSS_TISS_3_02_00>)Campo<DevExpress.XtraGrid.GridControl>(lista, "grvProcedimentos").DataSource,
+                        p => p.sDescricaoProcedimento == "CONSULTA " + marca && p.sCodigoTabela == "22");
+            }
+            finally { BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Delete(procedimento); }
+        }
+
         /// <summary>A recurso of guias (objective "2") for one guia with two glosed procedures, as a demonstrativo's glosas give it.</summary>
         private RecursoGlosa_DTO Recurso(string justificativa)
         {
