@@ -22,7 +22,7 @@ using Xunit;
 namespace APCONTA.Lotes.Tests
 {
     /// <summary>
-    /// Lotes of a TISS 2.02.03 prestador: its lote de guias de consulta and de honorário individual go out through Envio de
+    /// Lotes of a TISS 2.02.03 prestador: its lote de guias de consulta, de SP/SADT (with the Contratado Executante Complementar) and de honorário individual go out through Envio de
     /// Lotes and come back with the protocolo; Envio de Lotes and Consultar Lotes Enviados write a lote's XML file.
     /// </summary>
     public class EnvioTiss20203Tests
@@ -109,6 +109,45 @@ namespace APCONTA.Lotes.Tests
                     guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos.Clear();
                     BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().Update(guia);
                     BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_2_02_03>().Delete(guia);
+                }
+            }
+        }
+
+        [Fact]
+        public void Lote_2_02_03_de_SP_SADT_leva_o_contratado_executante_complementar()
+        {
+            using (var servidor = new ServidorTiss())
+            using (var dados = new Dados(servidor.Url))
+            using (var caixas = new Caixas())
+            {
+                var cultura = Entrar();
+                var lote = Lote(dados, TipoGuiaTISS.SPSADT, 1);
+                // as the screen saves it: the Contratado Executante Complementar's document, name, conselho, nº and UF in the Exec columns
+                var guia = new GUIA_GSD_GuiaSADT
+                {
+                    iControlePRT = dados.Prestador.iControlePRT, iNumeroLote = lote.iNumeroLote, dDataEmissaoGuia = DateTime.Today, dDataAtendimento = DateTime.Today,
+                    dDataAutorizacao = DateTime.Today, dValidadeCarteira = DateTime.Today.AddYears(1), sRegistroANS = dados.Operadora.sCodFontePagadora, sNumeroGuiaPrestador = "20203",
+                    sNumeroCarteira = "123456789012", sNomeBeneficiario = "BEN " + dados.Marca, sNomePlano = "PLANO", sTipoDocumentoSol = "CPF", sNumeroDocumentoSol = "11144477735",
+                    sNomeContratadoSol = "SOL", sNomeProfissionalSol = "SOL", sSiglaConselhoSol = "CRM", sNumeroConselhoSol = "1", sUFConselhoSiglaSol = "SP", sCodigoCaraterAtendimento = "E",
+                    sTipoDocumentoExec = "CPF", sNumeroDocumentoExec = "52998224725", sNomeProfissionalExec = "COMPL", sSiglaConselhoExec = "CRM", sNumeroConselhoExec = "777", sUFConselhoSiglaExec = "BA"
+                };
+                guia.GUIA_GSPC_GuiaSADT_Procedimentos.Add(new GUIA_GSPC_GuiaSADT_Procedimentos { dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = "40301630", sDescricaoProcedimento = "PROC", cQuantidade = 1, cValorUnitario = 10m, cValorTotal = 10m });
+                BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Insert(guia);
+                try
+                {
+                    using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+                    {
+                        form.Show();
+                        form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Pasta(dados));
+                        form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
+                        Assert.Matches("<ans:profissionalExecutanteCompl>.*<ans:cpf>52998224725</ans:cpf>", Arquivo(dados, lote).Replace("\n", ""));
+                    }
+                    Enviar(lote, caixas);
+                }
+                finally
+                {
+                    Sair(cultura);
+                    BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Delete(guia);
                 }
             }
         }

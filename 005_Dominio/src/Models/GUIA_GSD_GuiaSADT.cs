@@ -61,6 +61,7 @@ namespace Dominio.Models
         public string sNumeroConselhoExec { get; set; }
         public string sNumeroConselhoSol { get; set; }
         public string sNumeroDocumento { get; set; }
+        public string sNumeroDocumentoExec { get; set; }
         public string sNumeroDocumentoSol { get; set; }
         public string sNumeroGuiaOperadora { get; set; }
         public string sNumeroGuiaPrestador { get; set; }
@@ -71,6 +72,7 @@ namespace Dominio.Models
         public string sSiglaConselhoExec { get; set; }
         public string sSiglaConselhoSol { get; set; }
         public string sTipoDocumento { get; set; }
+        public string sTipoDocumentoExec { get; set; }
         public string sTipoDocumentoSol { get; set; }
         public string sTipoFontePagadora { get; set; }
         public string sUF { get; set; }

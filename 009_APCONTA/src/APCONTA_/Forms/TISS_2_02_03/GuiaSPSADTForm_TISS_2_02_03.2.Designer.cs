@@ -619,7 +619,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // txtNumDocumentoContratadoExeSuplementar
             // 
-            this.txtNumDocumentoContratadoExeSuplementar.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaSPSADT, "sNumeroDocumento", true));
+            this.txtNumDocumentoContratadoExeSuplementar.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaSPSADT, "sNumeroDocumentoExec", true));
             this.txtNumDocumentoContratadoExeSuplementar.Location = new System.Drawing.Point(183, -33);
             this.txtNumDocumentoContratadoExeSuplementar.Name = "txtNumDocumentoContratadoExeSuplementar";
             this.txtNumDocumentoContratadoExeSuplementar.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
@@ -631,7 +631,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // cbTipoDocumentoContratadoExecSuplementar
             // 
-            this.cbTipoDocumentoContratadoExecSuplementar.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaSPSADT, "sTipoDocumento", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cbTipoDocumentoContratadoExecSuplementar.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaSPSADT, "sTipoDocumentoExec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbTipoDocumentoContratadoExecSuplementar.Location = new System.Drawing.Point(15, -33);
             this.cbTipoDocumentoContratadoExecSuplementar.Name = "cbTipoDocumentoContratadoExecSuplementar";
             this.cbTipoDocumentoContratadoExecSuplementar.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
