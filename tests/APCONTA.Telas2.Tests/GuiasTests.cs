@@ -114,7 +114,7 @@ namespace APCONTA.Telas2.Tests
                 Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", GuiaConsultaTests.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaSPSADT").GetInvalidControls().Select(c => c.Name)));
                 Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
                 Assert.Equal(sessao.Operadora.sCodFontePagadora, gravada[0].sRegistroANS);
-                Assert.Equal("E" + sessao.Marca, gravada[0].sNumeroDocumento);
+                Assert.Equal("E" + sessao.Marca, gravada[0].sNumeroDocumentoExec);
                 int iControleGSD = gravada[0].iControleGSD;
                 var procedimentos = BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD);
                 Assert.Equal(sessao.Procedimento.sCodigoProcedimento, Assert.Single(procedimentos).sCodigoProcedimento);
