@@ -208,7 +208,7 @@ namespace APCONTA.Telas2.Tests
         }
 
         /// <summary>The Gravar button of the screen's toolbar.</summary>
-        static ToolStripItem Gravar(Control form)
+        internal static ToolStripItem Gravar(Control form)
         {
             foreach (Control c in form.Controls)
             {
@@ -361,26 +361,7 @@ namespace APCONTA.Telas2.Tests
                 for (int guia = 0; guia < 2; guia++)
                 {
                     if (guia == 1) form.btnIncluirMaster_ItemClick(null, null);
-                    GuiaConsultaTests.Preencher(form, "bteNumCarteiraBeneficiario", "C" + sessao.Marca);
-                    GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
-                    GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
-                    GuiaConsultaTests.Preencher(form, "txtSenhaAutorizacao", "S123");
-                    GuiaConsultaTests.Preencher(form, "dteDataAutorizacao", DateTime.Today);
-                    GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
-                    GuiaConsultaTests.Preencher(form, "dteDataHoraInternacao", DateTime.Today);
-                    GuiaConsultaTests.Preencher(form, "lueCodCaraterInternacao", "E");
-                    GuiaConsultaTests.Preencher(form, "lueCodMotivoSaida", "11");
-                    GuiaConsultaTests.Preencher(form, "lueCodTipoAcomodacao", "11");
-                    GuiaConsultaTests.Preencher(form, "lueCodigoRegimeInternacao", "1");
-                    GuiaConsultaTests.Preencher(form, "lueCodigoTipoFaturamento", "P");
-                    GuiaConsultaTests.Preencher(form, "lueCodigoTipoInternacao", "1");
-                    GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos").Add(new GUIA_GRIP_GuiaResumoInternacao_Procedimentos
-                    {
-                        dDataProcedimento = DateTime.Today, dHoraInicioProcedimento = DateTime.Today, dHoraFinalProcedimento = DateTime.Today,
-                        sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento,
-                        sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento, cQuantidade = 1, cValorUnitario = 10, cValorTotal = 10
-                    });
-
+                    Preencher(form);
                     form.btnGravar_ItemClick(null, null);
                 }
 
@@ -389,6 +370,54 @@ namespace APCONTA.Telas2.Tests
                 Assert.True(gravada.Count == 2, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", GuiaConsultaTests.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaResumoInternacao").GetInvalidControls().Select(c => c.Name)));
                 Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
             }
+        }
+
+        [Fact]
+        public void Guia_de_resumo_de_internacao_grava_depois_de_remover_a_linha_vazia_de_outras_despesas()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                // the Código cell of Outras Despesas clicked (an empty row made), Gravar refused; that row removed with the
+                // navigator's "-", Gravar again
+                var grade = GuiaConsultaTests.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl");
+                grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Código").Index, grade.RowCount - 1];
+                grade.BeginEdit(true);
+                GuiaSPSADTTests.Gravar(form).PerformClick();
+                Preencher(form);
+                GuiaSPSADTTests.Gravar(form).PerformClick();
+                grade.EmbeddedNavigator.PerformClick(grade.EmbeddedNavigator.Buttons.Remove);
+                GuiaSPSADTTests.Gravar(form).PerformClick();
+
+                Assert.Equal(_RI.Mensagem("MSG10"), caixas.Textos.Last());
+                var gravada = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Empty(gravada.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas);
+            }
+        }
+
+        /// <summary>The guia on the screen filled with one procedure of the prestador.</summary>
+        void Preencher(GuiaResumoInternacaoForm_TISS_2_02_03 form)
+        {
+            GuiaConsultaTests.Preencher(form, "bteNumCarteiraBeneficiario", "C" + sessao.Marca);
+            GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
+            GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
+            GuiaConsultaTests.Preencher(form, "txtSenhaAutorizacao", "S123");
+            GuiaConsultaTests.Preencher(form, "dteDataAutorizacao", DateTime.Today);
+            GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
+            GuiaConsultaTests.Preencher(form, "dteDataHoraInternacao", DateTime.Today);
+            GuiaConsultaTests.Preencher(form, "lueCodCaraterInternacao", "E");
+            GuiaConsultaTests.Preencher(form, "lueCodMotivoSaida", "11");
+            GuiaConsultaTests.Preencher(form, "lueCodTipoAcomodacao", "11");
+            GuiaConsultaTests.Preencher(form, "lueCodigoRegimeInternacao", "1");
+            GuiaConsultaTests.Preencher(form, "lueCodigoTipoFaturamento", "P");
+            GuiaConsultaTests.Preencher(form, "lueCodigoTipoInternacao", "1");
+            GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos").Add(new GUIA_GRIP_GuiaResumoInternacao_Procedimentos
+            {
+                dDataProcedimento = DateTime.Today, dHoraInicioProcedimento = DateTime.Today, dHoraFinalProcedimento = DateTime.Today,
+                sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento,
+                sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento, cQuantidade = 1, cValorUnitario = 10, cValorTotal = 10
+            });
         }
     }
 

@@ -1526,6 +1526,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             IList rows = Rows;
             if (rowHandle == GridControl.NewItemRowHandle) { _newRow = null; return; }
             if (rowHandle < 0 || rowHandle >= rows.Count || rows.IsFixedSize || rows.IsReadOnly) return;
+            // the row deleted goes with its edit, not validated as the current cell leaves it (its message box, shown
+            // while the grid's rows were being removed, let the grid remove them again: "Index was out of range")
+            if (_dirtyRow == rowHandle) _dirtyRow = -1; else if (_dirtyRow > rowHandle) _dirtyRow--;
             rows.RemoveAt(rowHandle);
             if (GridControl != null) GridControl.SyncRows();
         }
