@@ -396,6 +396,31 @@ namespace APCONTA.Telas2.Tests
             }
         }
 
+        [Fact]
+        public void Guia_de_resumo_de_internacao_aberta_da_pesquisa_e_excluida_com_seus_procedimentos()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    Preencher(form);
+                    form.btnGravar_ItemClick(null, null);
+                }
+                var guia = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                // opened as the search screen's Visualizar opens it, Excluir answered Yes: the guia goes (its procedure's key
+                // would hold it otherwise)
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(guia))
+                {
+                    form.Show();
+                    caixas.Resposta = DialogResult.Yes;
+                    form.btnExcluirMaster_ItemClick(null, null);
+                }
+                Assert.Equal(_RI.Mensagem("MSG11"), caixas.Textos.Last());
+                Assert.Empty(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+            }
+        }
+
         /// <summary>The guia on the screen filled with one procedure of the prestador.</summary>
         void Preencher(GuiaResumoInternacaoForm_TISS_2_02_03 form)
         {
@@ -457,18 +482,9 @@ namespace APCONTA.Telas2.Tests
                     BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().Delete(p);
                 BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Delete(g);
             }
+            // the Resumo's procedures and other expenses go with it (ON DELETE CASCADE)
             foreach (var g in BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
-            {
-                // the guia's procedures have no BP of their own: deleted by key (parameter) before the guia
-                using (var conexao = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=apconta;Username=apconta;Password=apconta"))
-                using (var comando = new Npgsql.NpgsqlCommand("delete from GUIA_GRIP_GuiaResumoInternacao_Procedimentos where iControleGRI = @id", conexao))
-                {
-                    conexao.Open();
-                    comando.Parameters.AddWithValue("id", g.iControleGRI);
-                    comando.ExecuteNonQuery();
-                }
                 BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().Delete(g);
-            }
             BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>().Delete(Procedimento);
             BPMasterManter.Using<BPPrestador>().Delete(Prestador);
             BPMasterManter.Using<BPOperadora>().Delete(Operadora);
