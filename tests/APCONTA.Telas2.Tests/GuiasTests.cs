@@ -379,17 +379,19 @@ namespace APCONTA.Telas2.Tests
             using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
             {
                 form.Show();
+                Preencher(form);
                 // the Código cell of Outras Despesas clicked (an empty row made), Gravar refused; that row removed with the
                 // navigator's "-", Gravar again
                 var grade = GuiaConsultaTests.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl");
                 grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Código").Index, grade.RowCount - 1];
                 grade.BeginEdit(true);
                 GuiaSPSADTTests.Gravar(form).PerformClick();
-                Preencher(form);
-                GuiaSPSADTTests.Gravar(form).PerformClick();
+                Assert.Empty(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
                 grade.EmbeddedNavigator.PerformClick(grade.EmbeddedNavigator.Buttons.Remove);
                 GuiaSPSADTTests.Gravar(form).PerformClick();
 
+                // the row's message and the form's once, nothing at "-", the save's
+                Assert.Equal(3, caixas.Textos.Count);
                 Assert.Equal(_RI.Mensagem("MSG10"), caixas.Textos.Last());
                 var gravada = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
                 Assert.Empty(gravada.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas);

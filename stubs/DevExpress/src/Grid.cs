@@ -1581,18 +1581,29 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>
         /// A toolbar button pressed while the new row is edited: DevExpress adds that row to its list when its edit
         /// begins, so the button's handler finds it there (a guia's Gravar counts its procedures before it validates
-        /// the row with UpdateCurrentRow). The row joins the list unvalidated and stays the edited one.
+        /// the row with UpdateCurrentRow). The row joins the list unvalidated and stays the edited and focused one (the
+        /// current cell, which Mono moves to the next new row as the edit ends, goes back to it without validating it
+        /// there: a row refused that way was left behind, and the guia saved with it).
         /// </summary>
         internal void JoinEditedNewRow()
         {
             if (Grid == null) return;
-            if (Grid.IsCurrentCellInEditMode && HandleOf(Grid.CurrentCell.RowIndex) == GridControl.NewItemRowHandle) Grid.EndEdit();
-            if (_newRow == null) return;
-            IList rows = Rows;
-            rows.Add(_newRow);
-            _dirtyRow = rows.IndexOf(_newRow);
-            _newRow = null;
-            GridControl.SyncRows();
+            _committing = true;
+            try
+            {
+                int coluna = Grid.CurrentCell != null ? Grid.CurrentCell.ColumnIndex : 0;
+                if (Grid.IsCurrentCellInEditMode && HandleOf(Grid.CurrentCell.RowIndex) == GridControl.NewItemRowHandle) Grid.EndEdit();
+                if (_newRow == null) return;
+                IList rows = Rows;
+                _dirtyRow = -1;
+                rows.Add(_newRow);
+                int h = rows.IndexOf(_newRow);
+                _newRow = null;
+                GridControl.SyncRows();
+                if (h < Grid.RowCount) Grid.CurrentCell = Grid.Rows[h].Cells[coluna];
+                _dirtyRow = h;
+            }
+            finally { _committing = false; }
         }
 
         public override void RefreshData()
