@@ -208,7 +208,7 @@ namespace APCONTA.Telas2.Tests
         }
 
         /// <summary>The Gravar button of the screen's toolbar.</summary>
-        static ToolStripItem Gravar(Control form)
+        internal static ToolStripItem Gravar(Control form)
         {
             foreach (Control c in form.Controls)
             {
@@ -361,26 +361,7 @@ namespace APCONTA.Telas2.Tests
                 for (int guia = 0; guia < 2; guia++)
                 {
                     if (guia == 1) form.btnIncluirMaster_ItemClick(null, null);
-                    GuiaConsultaTests.Preencher(form, "bteNumCarteiraBeneficiario", "C" + sessao.Marca);
-                    GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
-                    GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
-                    GuiaConsultaTests.Preencher(form, "txtSenhaAutorizacao", "S123");
-                    GuiaConsultaTests.Preencher(form, "dteDataAutorizacao", DateTime.Today);
-                    GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
-                    GuiaConsultaTests.Preencher(form, "dteDataHoraInternacao", DateTime.Today);
-                    GuiaConsultaTests.Preencher(form, "lueCodCaraterInternacao", "E");
-                    GuiaConsultaTests.Preencher(form, "lueCodMotivoSaida", "11");
-                    GuiaConsultaTests.Preencher(form, "lueCodTipoAcomodacao", "11");
-                    GuiaConsultaTests.Preencher(form, "lueCodigoRegimeInternacao", "1");
-                    GuiaConsultaTests.Preencher(form, "lueCodigoTipoFaturamento", "P");
-                    GuiaConsultaTests.Preencher(form, "lueCodigoTipoInternacao", "1");
-                    GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos").Add(new GUIA_GRIP_GuiaResumoInternacao_Procedimentos
-                    {
-                        dDataProcedimento = DateTime.Today, dHoraInicioProcedimento = DateTime.Today, dHoraFinalProcedimento = DateTime.Today,
-                        sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento,
-                        sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento, cQuantidade = 1, cValorUnitario = 10, cValorTotal = 10
-                    });
-
+                    Preencher(form);
                     form.btnGravar_ItemClick(null, null);
                 }
 
@@ -389,6 +370,81 @@ namespace APCONTA.Telas2.Tests
                 Assert.True(gravada.Count == 2, string.Join(" | ", caixas.Textos) + " :: " + string.Join(", ", GuiaConsultaTests.Campo<DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider>(form, "vpGuiaResumoInternacao").GetInvalidControls().Select(c => c.Name)));
                 Assert.Equal("BEN " + sessao.Marca, gravada[0].sNomeBeneficiario);
             }
+        }
+
+        [Fact]
+        public void Guia_de_resumo_de_internacao_grava_depois_de_remover_a_linha_vazia_de_outras_despesas()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                Preencher(form);
+                // the Código cell of Outras Despesas clicked (an empty row made), Gravar refused; that row removed with the
+                // navigator's "-", Gravar again
+                var grade = GuiaConsultaTests.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl");
+                grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Código").Index, grade.RowCount - 1];
+                grade.BeginEdit(true);
+                GuiaSPSADTTests.Gravar(form).PerformClick();
+                Assert.Empty(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                grade.EmbeddedNavigator.PerformClick(grade.EmbeddedNavigator.Buttons.Remove);
+                GuiaSPSADTTests.Gravar(form).PerformClick();
+
+                // the row's message and the form's once, nothing at "-", the save's
+                Assert.Equal(3, caixas.Textos.Count);
+                Assert.Equal(_RI.Mensagem("MSG10"), caixas.Textos.Last());
+                var gravada = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Empty(gravada.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas);
+            }
+        }
+
+        [Fact]
+        public void Guia_de_resumo_de_internacao_aberta_da_pesquisa_e_excluida_com_seus_procedimentos()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    Preencher(form);
+                    form.btnGravar_ItemClick(null, null);
+                }
+                var guia = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                // opened as the search screen's Visualizar opens it, Excluir answered Yes: the guia goes (its procedure's key
+                // would hold it otherwise)
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(guia))
+                {
+                    form.Show();
+                    caixas.Resposta = DialogResult.Yes;
+                    form.btnExcluirMaster_ItemClick(null, null);
+                }
+                Assert.Equal(_RI.Mensagem("MSG11"), caixas.Textos.Last());
+                Assert.Empty(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+            }
+        }
+
+        /// <summary>The guia on the screen filled with one procedure of the prestador.</summary>
+        void Preencher(GuiaResumoInternacaoForm_TISS_2_02_03 form)
+        {
+            GuiaConsultaTests.Preencher(form, "bteNumCarteiraBeneficiario", "C" + sessao.Marca);
+            GuiaConsultaTests.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Marca);
+            GuiaConsultaTests.Preencher(form, "txtNomePlano", "PLANO");
+            GuiaConsultaTests.Preencher(form, "txtSenhaAutorizacao", "S123");
+            GuiaConsultaTests.Preencher(form, "dteDataAutorizacao", DateTime.Today);
+            GuiaConsultaTests.Preencher(form, "dteDataEmissaoGuia", DateTime.Today);
+            GuiaConsultaTests.Preencher(form, "dteDataHoraInternacao", DateTime.Today);
+            GuiaConsultaTests.Preencher(form, "lueCodCaraterInternacao", "E");
+            GuiaConsultaTests.Preencher(form, "lueCodMotivoSaida", "11");
+            GuiaConsultaTests.Preencher(form, "lueCodTipoAcomodacao", "11");
+            GuiaConsultaTests.Preencher(form, "lueCodigoRegimeInternacao", "1");
+            GuiaConsultaTests.Preencher(form, "lueCodigoTipoFaturamento", "P");
+            GuiaConsultaTests.Preencher(form, "lueCodigoTipoInternacao", "1");
+            GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos").Add(new GUIA_GRIP_GuiaResumoInternacao_Procedimentos
+            {
+                dDataProcedimento = DateTime.Today, dHoraInicioProcedimento = DateTime.Today, dHoraFinalProcedimento = DateTime.Today,
+                sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento,
+                sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento, cQuantidade = 1, cValorUnitario = 10, cValorTotal = 10
+            });
         }
     }
 
@@ -428,18 +484,9 @@ namespace APCONTA.Telas2.Tests
                     BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().Delete(p);
                 BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Delete(g);
             }
+            // the Resumo's procedures and other expenses go with it (ON DELETE CASCADE)
             foreach (var g in BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == Prestador.iControlePRT))
-            {
-                // the guia's procedures have no BP of their own: deleted by key (parameter) before the guia
-                using (var conexao = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=apconta;Username=apconta;Password=apconta"))
-                using (var comando = new Npgsql.NpgsqlCommand("delete from GUIA_GRIP_GuiaResumoInternacao_Procedimentos where iControleGRI = @id", conexao))
-                {
-                    conexao.Open();
-                    comando.Parameters.AddWithValue("id", g.iControleGRI);
-                    comando.ExecuteNonQuery();
-                }
                 BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().Delete(g);
-            }
             BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>().Delete(Procedimento);
             BPMasterManter.Using<BPPrestador>().Delete(Prestador);
             BPMasterManter.Using<BPOperadora>().Delete(Operadora);
