@@ -163,6 +163,34 @@ namespace APCONTA.Recurso.Tests
             finally { BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Delete(procedimento); }
         }
 
+        [Fact]
+        public void Recurso_de_procedimento_grava_sem_a_linha_nova_removida_pelo_menos_da_grade()
+        {
+            var guia = Recurso("Procedimento realizado").RGS_RecursoGlosa_Guia_TISS_3_02_00.Single();
+            using (var caixas = new Caixas())
+            using (var form = new RecursoGuia_ProcedimentoForm(ref guia))
+            {
+                form.Show();
+                // 100 typed in Valor Recursado of the grid's new row, that row removed with the navigator's "-", then Gravar
+                var grade = Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentos");
+                grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Valor Recursado").Index, grade.RowCount - 1];
+                grade.BeginEdit(true);
+                grade.EditingControl.Text = "100";
+                grade.EmbeddedNavigator.PerformClick(grade.EmbeddedNavigator.Buttons.Remove);
+                Gravar(form).PerformClick();
+
+                Assert.True(form.ResultCallback != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal(2, guia.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Count);
+            }
+        }
+
+        /// <summary>The Gravar button of the form's toolbar.</summary>
+        private static ToolStripItem Gravar(Control c)
+        {
+            return c.Controls.OfType<ToolStrip>().SelectMany(b => b.Items.Cast<ToolStripItem>()).FirstOrDefault(i => i.Text == "Gravar")
+                ?? c.Controls.Cast<Control>().Select(Gravar).FirstOrDefault(i => i != null);
+        }
+
         /// <summary>A recurso of guias (objective "2") for one guia with two glosed procedures, as a demonstrativo's glosas give it.</summary>
         private RecursoGlosa_DTO Recurso(string justificativa)
         {

@@ -1284,7 +1284,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.FormattingApplied = true;
             }
             string err;
-            if (_errors.TryGetValue(handle + "|" + col.FieldName, out err)) Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = err;
+            Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = _errors.TryGetValue(handle + "|" + col.FieldName, out err) ? err : "";
             foreach (StyleFormatCondition fc in FormatConditions)
             {
                 if (!fc.Enabled || fc.Column == null) continue;
@@ -1524,8 +1524,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void DeleteRow(int rowHandle)
         {
             IList rows = Rows;
-            if (rowHandle == GridControl.NewItemRowHandle) { _newRow = null; return; }
-            if (rowHandle < 0 || rowHandle >= rows.Count || rows.IsFixedSize || rows.IsReadOnly) return;
+            if (rowHandle != GridControl.NewItemRowHandle && (rowHandle < 0 || rowHandle >= rows.Count || rows.IsFixedSize || rows.IsReadOnly)) return;
+            // its cell errors go with it (the next new row showed them)
+            foreach (var k in _errors.Keys.Where(k => k.StartsWith(rowHandle + "|")).ToList()) _errors.Remove(k);
+            // the new-item row goes with its edit: the cell's text and Mono's row added below it go too (else the row stayed,
+            // not in the list, and "-" on it did nothing)
+            if (rowHandle == GridControl.NewItemRowHandle) { CancelUpdateCurrentRow(); if (GridControl != null) GridControl.SyncRows(); return; }
             // the row deleted goes with its edit, not validated as the current cell leaves it (its message box, shown
             // while the grid's rows were being removed, let the grid remove them again: "Index was out of range")
             if (_dirtyRow == rowHandle) _dirtyRow = -1; else if (_dirtyRow > rowHandle) _dirtyRow--;
