@@ -164,14 +164,20 @@ namespace APCONTA.Recurso.Tests
         }
 
         [Fact]
-        public void Recurso_de_procedimento_grava_sem_a_linha_nova_removida_pelo_menos_da_grade()
+        public void Recurso_de_procedimento_grava_a_linha_feita_na_grade_sem_a_linha_nova_removida_pelo_menos()
         {
-            var guia = Recurso("Procedimento realizado").RGS_RecursoGlosa_Guia_TISS_3_02_00.Single();
+            var guia = new RecursoGlosa_Guia_DTO { sNumeroGuiaPrestador = "A" + marca, sObjetivoRecurso = "PROCEDIMENTO" };
             using (var caixas = new Caixas())
             using (var form = new RecursoGuia_ProcedimentoForm(ref guia))
             {
                 form.Show();
-                // 100 typed in Valor Recursado of the grid's new row, that row removed with the navigator's "-", then Gravar
+                // a row made in the grid as its "..." makes it, and filled; 100 typed in Valor Recursado of the new row (the
+                // row made is left), the new row removed with the navigator's "-", then Gravar
+                var vista = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+                vista.AddNewRow();
+                var valores = new object[] { "sCodigoProcedimento", "40304361", "sCodigoTabela", "22", "sDescricaoProcedimento", "PROC",
+                    "sCodigoGlosaItem", "1706", "cValorRecursado", 50m, "sJustificativaPrestador", "Realizado" };
+                for (int i = 0; i < valores.Length; i += 2) vista.SetRowCellValue(0, (string)valores[i], valores[i + 1]);
                 var grade = Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentos");
                 grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Valor Recursado").Index, grade.RowCount - 1];
                 grade.BeginEdit(true);
@@ -180,7 +186,7 @@ namespace APCONTA.Recurso.Tests
                 Gravar(form).PerformClick();
 
                 Assert.True(form.ResultCallback != null, string.Join(" | ", caixas.Textos));
-                Assert.Equal(2, guia.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Count);
+                Assert.Equal("40304361", guia.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Single().sCodigoProcedimento);
             }
         }
 

@@ -1240,9 +1240,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 rows.Add(row);
                 handle = rows.IndexOf(row);
                 if (Grid != null && Grid.IsHandleCreated) Grid.BeginInvoke((Action)GridControl.SyncRows);
-                RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, row));
             }
-            else RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, GetRow(handle)));
+            // as in DevExpress, the row updated is the focused one while RowUpdated runs (the current cell left it already)
+            _validando = handle;
+            try { RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, GetRow(handle))); }
+            finally { _validando = null; }
             return true;
         }
 
