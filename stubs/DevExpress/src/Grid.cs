@@ -1527,8 +1527,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             IList rows = Rows;
             if (rowHandle != GridControl.NewItemRowHandle && (rowHandle < 0 || rowHandle >= rows.Count || rows.IsFixedSize || rows.IsReadOnly)) return;
-            // its cell errors go with it (the next new row showed them)
-            foreach (var k in _errors.Keys.Where(k => k.StartsWith(rowHandle + "|")).ToList()) _errors.Remove(k);
+            // its cell errors go with it, those of the rows after it move up with their rows (else other rows showed them)
+            var erros = _errors.Where(kv => !kv.Key.StartsWith(rowHandle + "|")).ToList();
+            _errors.Clear();
+            foreach (var kv in erros)
+            {
+                int h = int.Parse(kv.Key.Substring(0, kv.Key.IndexOf('|')));
+                _errors[(rowHandle >= 0 && h > rowHandle ? h - 1 : h) + kv.Key.Substring(kv.Key.IndexOf('|'))] = kv.Value;
+            }
             // the new-item row goes with its edit: the cell's text and Mono's row added below it go too (else the row stayed,
             // not in the list, and "-" on it did nothing)
             if (rowHandle == GridControl.NewItemRowHandle) { CancelUpdateCurrentRow(); if (GridControl != null) GridControl.SyncRows(); return; }
