@@ -1240,9 +1240,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 rows.Add(row);
                 handle = rows.IndexOf(row);
                 if (Grid != null && Grid.IsHandleCreated) Grid.BeginInvoke((Action)GridControl.SyncRows);
-                RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, row));
             }
-            else RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, GetRow(handle)));
+            // as in DevExpress, the row updated is the focused one while RowUpdated runs (the current cell left it already)
+            _validando = handle;
+            try { RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, GetRow(handle))); }
+            finally { _validando = null; }
             return true;
         }
 
@@ -1284,7 +1286,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.FormattingApplied = true;
             }
             string err;
-            if (_errors.TryGetValue(handle + "|" + col.FieldName, out err)) Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = err;
+            Grid.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = _errors.TryGetValue(handle + "|" + col.FieldName, out err) ? err : "";
             foreach (StyleFormatCondition fc in FormatConditions)
             {
                 if (!fc.Enabled || fc.Column == null) continue;
@@ -1524,8 +1526,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void DeleteRow(int rowHandle)
         {
             IList rows = Rows;
-            if (rowHandle == GridControl.NewItemRowHandle) { _newRow = null; return; }
-            if (rowHandle < 0 || rowHandle >= rows.Count || rows.IsFixedSize || rows.IsReadOnly) return;
+            if (rowHandle != GridControl.NewItemRowHandle && (rowHandle < 0 || rowHandle >= rows.Count || rows.IsFixedSize || rows.IsReadOnly)) return;
+            // its cell errors go with it, those of the rows after it move up with their rows (else other rows showed them)
+            var erros = _errors.Where(kv => !kv.Key.StartsWith(rowHandle + "|")).ToList();
+            _errors.Clear();
+            foreach (var kv in erros)
+            {
+                int h = int.Parse(kv.Key.Substring(0, kv.Key.IndexOf('|')));
+                _errors[(rowHandle >= 0 && h > rowHandle ? h - 1 : h) + kv.Key.Substring(kv.Key.IndexOf('|'))] = kv.Value;
+            }
+            // the new-item row goes with its edit: the cell's text and Mono's row added below it go too (else the row stayed,
+            // not in the list, and "-" on it did nothing)
+            if (rowHandle == GridControl.NewItemRowHandle) { CancelUpdateCurrentRow(); if (GridControl != null) GridControl.SyncRows(); return; }
             // the row deleted goes with its edit, not validated as the current cell leaves it (its message box, shown
             // while the grid's rows were being removed, let the grid remove them again: "Index was out of range")
             if (_dirtyRow == rowHandle) _dirtyRow = -1; else if (_dirtyRow > rowHandle) _dirtyRow--;
