@@ -202,6 +202,19 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_resumo_de_internacao_3_a_aba_equipe_mostra_o_procedimento_focado_na_grade()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl");
+                Application.DoEvents();
+                grade.CurrentCell = grade[2, 1];
+                Assert.Equal("10101020", Sessao.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtCodProcedimentoAbaEquipe").Text);
+            }
+        }
+
+        [Fact]
         public void Guia_de_resumo_de_internacao_3_grava_com_dois_procedimentos_e_e_achada()
         {
             using (var caixas = new Caixas())

@@ -950,6 +950,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (Grid == null) return;
                 CommitLeftRow();
                 int h = FocusedRowHandle;
+                // as DevExpress's grid, the focused row is its BindingSource's current one (Mono's grid, in virtual mode, moves no Position)
+                CurrencyManager cm = (Grid.DataSource as ICurrencyManagerProvider)?.CurrencyManager;
+                if (cm != null && h >= 0 && h < cm.Count && cm.Position != h) cm.Position = h;
                 if (h != _lastFocused)
                 {
                     int prev = _lastFocused;
