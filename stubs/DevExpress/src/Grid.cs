@@ -97,6 +97,9 @@ namespace DevExpress.XtraGrid
 
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); PlaceNavigator(); }
 
+        /// <summary>The focus leaving the grid (another tab of the screen) finds the row being entered in the list, as DevExpress's.</summary>
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); (_mainView as GridView)?.JoinEditedNewRow(); }
+
         /// <summary>The row a mouse press or a key is on, while the DataGridView handles it (else -2).</summary>
         internal int InputRow { get; private set; } = -2;
 
@@ -950,9 +953,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (Grid == null) return;
                 CommitLeftRow();
                 int h = FocusedRowHandle;
-                // as DevExpress's grid, the focused row is its BindingSource's current one (Mono's grid, in virtual mode, moves no Position)
-                CurrencyManager cm = (Grid.DataSource as ICurrencyManagerProvider)?.CurrencyManager;
-                if (cm != null && h >= 0 && h < cm.Count && cm.Position != h) cm.Position = h;
+                FocoNaPosicao();
                 if (h != _lastFocused)
                 {
                     int prev = _lastFocused;
@@ -1242,11 +1243,21 @@ namespace DevExpress.XtraGrid.Views.Grid
                 IList rows = Rows;
                 rows.Add(row);
                 handle = rows.IndexOf(row);
+                FocoNaPosicao();
                 if (Grid != null && Grid.IsHandleCreated) Grid.BeginInvoke((Action)GridControl.SyncRows);
                 RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, row));
             }
             else RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, GetRow(handle)));
             return true;
+        }
+
+        /// <summary>As DevExpress's grid, the focused row is its BindingSource's current one (Mono's grid, in virtual mode, moves
+        /// no Position; a new row joins the list when it is left or the grid loses the focus).</summary>
+        void FocoNaPosicao() { FocoNaPosicao(FocusedRowHandle); }
+        void FocoNaPosicao(int h)
+        {
+            CurrencyManager cm = (Grid?.DataSource as ICurrencyManagerProvider)?.CurrencyManager;
+            if (cm != null && h >= 0 && h < cm.Count && cm.Position != h) cm.Position = h;
         }
 
         /// <summary>ValidateRow; when it fails InvalidRowException, which by default shows the error text.</summary>
@@ -1593,6 +1604,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _dirtyRow = rows.IndexOf(_newRow);
             _newRow = null;
             GridControl.SyncRows();
+            FocoNaPosicao(_dirtyRow);
         }
 
         public override void RefreshData()
