@@ -98,7 +98,7 @@ namespace DevExpress.XtraGrid
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); PlaceNavigator(); }
 
         /// <summary>The focus leaving the grid (another tab of the screen) finds the row being entered in the list, as DevExpress's.</summary>
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); (_mainView as GridView)?.JoinEditedNewRow(); }
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); (_mainView as GridView)?.JoinTypedNewRow(); }
 
         /// <summary>The row a mouse press or a key is on, while the DataGridView handles it (else -2).</summary>
         internal int InputRow { get; private set; } = -2;
@@ -1170,6 +1170,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
             catch (Exception) { }
             _dirtyRow = e.RowIndex;
+            _typed |= _newRow != null && HandleOf(e.RowIndex) == GridControl.NewItemRowHandle;
         }
 
         void OnNewRowNeeded(object sender, DataGridViewRowEventArgs e)
@@ -1177,6 +1178,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Grid == null) return;
             _newRow = CreateNewItem();
             _dirtyRow = Rows.Count;
+            _typed = false;
+        }
+
+        /// <summary>The new row, once a value was typed in it, joins the list (the focus leaving the grid).</summary>
+        bool _typed;
+        internal void JoinTypedNewRow()
+        {
+            if (_typed || (Grid != null && Grid.IsCurrentCellDirty && HandleOf(Grid.CurrentCell.RowIndex) == GridControl.NewItemRowHandle)) JoinEditedNewRow();
         }
 
         object CreateNewItem()
