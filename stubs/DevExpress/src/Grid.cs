@@ -97,6 +97,9 @@ namespace DevExpress.XtraGrid
 
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); PlaceNavigator(); }
 
+        /// <summary>The focus leaving the grid (another tab of the screen) finds the row being entered in the list, as DevExpress's.</summary>
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); (_mainView as GridView)?.JoinTypedNewRow(); }
+
         /// <summary>The row a mouse press or a key is on, while the DataGridView handles it (else -2).</summary>
         internal int InputRow { get; private set; } = -2;
 
@@ -950,6 +953,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (Grid == null) return;
                 CommitLeftRow();
                 int h = FocusedRowHandle;
+                FocoNaPosicao();
                 if (h != _lastFocused)
                 {
                     int prev = _lastFocused;
@@ -1166,6 +1170,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
             catch (Exception) { }
             _dirtyRow = e.RowIndex;
+            _typed |= _newRow != null && HandleOf(e.RowIndex) == GridControl.NewItemRowHandle;
         }
 
         void OnNewRowNeeded(object sender, DataGridViewRowEventArgs e)
@@ -1173,6 +1178,14 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Grid == null) return;
             _newRow = CreateNewItem();
             _dirtyRow = Rows.Count;
+            _typed = false;
+        }
+
+        /// <summary>The new row, once a value was typed in it, joins the list (the focus leaving the grid).</summary>
+        bool _typed;
+        internal void JoinTypedNewRow()
+        {
+            if (_typed || (Grid != null && Grid.IsCurrentCellDirty && HandleOf(Grid.CurrentCell.RowIndex) == GridControl.NewItemRowHandle)) JoinEditedNewRow();
         }
 
         object CreateNewItem()
@@ -1239,6 +1252,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 IList rows = Rows;
                 rows.Add(row);
                 handle = rows.IndexOf(row);
+                FocoNaPosicao();
                 if (Grid != null && Grid.IsHandleCreated) Grid.BeginInvoke((Action)GridControl.SyncRows);
             }
             // as in DevExpress, the row updated is the focused one while RowUpdated runs (the current cell left it already)
@@ -1246,6 +1260,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             try { RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, GetRow(handle))); }
             finally { _validando = null; }
             return true;
+        }
+
+        /// <summary>As DevExpress's grid, the focused row is its BindingSource's current one (Mono's grid, in virtual mode, moves
+        /// no Position; a new row joins the list when it is left or the grid loses the focus).</summary>
+        void FocoNaPosicao() { FocoNaPosicao(FocusedRowHandle); }
+        void FocoNaPosicao(int h)
+        {
+            CurrencyManager cm = (Grid?.DataSource as ICurrencyManagerProvider)?.CurrencyManager;
+            if (cm != null && h >= 0 && h < cm.Count && cm.Position != h) cm.Position = h;
         }
 
         /// <summary>ValidateRow; when it fails InvalidRowException, which by default shows the error text.</summary>
@@ -1614,6 +1637,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 GridControl.SyncRows();
                 if (h < Grid.RowCount) Grid.CurrentCell = Grid.Rows[h].Cells[coluna];
                 _dirtyRow = h;
+                FocoNaPosicao(h);
             }
             finally { _committing = false; }
         }
