@@ -130,10 +130,20 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             else
             {
                 if (!_invalid.Contains(control)) _invalid.Add(control);
-                _errors.SetError(control, rule.ErrorText ?? "");
-                if (_seguidos.Add(control)) control.LocationChanged += Recolocar;
+                Marcar(control);
+                if (_seguidos.Add(control)) { control.LocationChanged += Recolocar; control.VisibleChanged += (s, e) => Marcar((Control)s); }
             }
             return valid;
+        }
+
+        /// <summary>
+        /// An invalid control's icon shows while the control does: DevExpress draws it inside the editor, so the
+        /// field of a hidden tab shows none, where Mono's ErrorProvider left it drawn over the tab shown.
+        /// </summary>
+        void Marcar(Control control)
+        {
+            ValidationRuleBase rule = GetValidationRule(control);
+            _errors.SetError(control, rule != null && _invalid.Contains(control) && control.Visible ? rule.ErrorText ?? "" : "");
         }
 
         /// <summary>
