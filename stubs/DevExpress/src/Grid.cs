@@ -225,18 +225,36 @@ namespace DevExpress.XtraGrid
             SyncRows();
         }
 
+        IList _shownList;
+        int _shownCount;
+
         /// <summary>Makes the DataGridView row count follow the list (plus the new-item row).</summary>
         internal void SyncRows()
         {
             if (Initializing) return;
             int count = Rows_.Count;
+            GridView gv = _mainView as GridView;
+            // the cell errors of rows that are gone go with them, and with those of the row being entered when the list
+            // is emptied or replaced (a new record's)
+            IList shown = (_dataSource as BindingSource)?.List ?? Rows_;
+            bool outra = !ReferenceEquals(shown, _shownList);
+            if (outra || count < _shownCount) gv?.ClearErrors(outra ? 0 : count, outra || count == 0);
+            _shownList = shown;
+            _shownCount = count;
             try
             {
-                GridView gv = _mainView as GridView;
                 if (gv != null && RowCount != count + (AllowUserToAddRows ? 1 : 0)) gv.CollapseAllDetails();
                 if (ColumnCount == 0) { RowCount = 0; return; }
                 if (AllowUserToAddRows) { if (RowCount != count + 1) RowCount = count + 1; }
                 else if (RowCount != count) RowCount = count;
+                // Mono keeps the current cell's address of rows that are gone (the key that moves from it then throws
+                // "Parameter name: y", and the typed text goes to the old column): the current cell is set again
+                DataGridViewCell atual = CurrentCell;
+                if (CurrentCellAddress.Y >= RowCount)
+                {
+                    CurrentCell = null;
+                    if (atual != null && atual.RowIndex >= 0 && atual.RowIndex < RowCount) CurrentCell = atual;
+                }
             }
             catch (InvalidOperationException) { }
             Invalidate();
@@ -1522,6 +1540,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             return _errors.TryGetValue(FocusedRowHandle + "|" + (column == null ? "" : column.FieldName), out s) ? s : "";
         }
         public bool HasColumnErrors { get { string prefix = FocusedRowHandle + "|"; return _errors.Keys.Any(k => k.StartsWith(prefix)); } }
+        internal void ClearErrors(int fromHandle, bool newItemRow)
+        {
+            foreach (var k in _errors.Keys.Where(k => { int h = int.Parse(k.Substring(0, k.IndexOf('|'))); return h >= fromHandle || (newItemRow && h < 0); }).ToList())
+                _errors.Remove(k);
+        }
         public void ClearColumnErrors() { string prefix = FocusedRowHandle + "|"; foreach (var k in _errors.Keys.Where(k => k.StartsWith(prefix)).ToList()) _errors.Remove(k); if (Grid != null) Grid.Invalidate(); }
 
         // ---- editing ----
