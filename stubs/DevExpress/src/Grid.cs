@@ -1540,9 +1540,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             return _errors.TryGetValue(FocusedRowHandle + "|" + (column == null ? "" : column.FieldName), out s) ? s : "";
         }
         public bool HasColumnErrors { get { string prefix = FocusedRowHandle + "|"; return _errors.Keys.Any(k => k.StartsWith(prefix)); } }
+        /// <summary>The row handle an error's key ("handle|field") is of.</summary>
+        static int HandleOfError(string key) { return int.Parse(key.Substring(0, key.IndexOf('|'))); }
         internal void ClearErrors(int fromHandle, bool newItemRow)
         {
-            foreach (var k in _errors.Keys.Where(k => { int h = int.Parse(k.Substring(0, k.IndexOf('|'))); return h >= fromHandle || (newItemRow && h < 0); }).ToList())
+            foreach (var k in _errors.Keys.Where(k => HandleOfError(k) >= fromHandle || (newItemRow && HandleOfError(k) < 0)).ToList())
                 _errors.Remove(k);
         }
         public void ClearColumnErrors() { string prefix = FocusedRowHandle + "|"; foreach (var k in _errors.Keys.Where(k => k.StartsWith(prefix)).ToList()) _errors.Remove(k); if (Grid != null) Grid.Invalidate(); }
@@ -1578,7 +1580,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _errors.Clear();
             foreach (var kv in erros)
             {
-                int h = int.Parse(kv.Key.Substring(0, kv.Key.IndexOf('|')));
+                int h = HandleOfError(kv.Key);
                 _errors[(rowHandle >= 0 && h > rowHandle ? h - 1 : h) + kv.Key.Substring(kv.Key.IndexOf('|'))] = kv.Value;
             }
             // the new-item row goes with its edit: the cell's text and Mono's row added below it go too (else the row stayed,
