@@ -2,14 +2,15 @@
 -- page (AUTORIZADOR_HABILITA = SIM, read by MenuPrincipalForm.HabilitaComponentes) and the addresses of the
 -- solicitação, its status, the elegibilidade, the demonstrativos, the recurso de glosa and the cancelamento (the TISS
 -- stand-in of run.sh, port 8090), and PATH_SISTEMA, the system folder that Restaurar Backup opens and copies the
--- chosen file into (nothing in the program sets it). No sVersaoTISS: they hold for every version. Leaves existing rows alone.
+-- chosen file into (nothing in the program sets it; it ends in "\", as the restore appends "\" to the chosen file's
+-- folder before comparing the two, and MONO_IOMAP=all reads it as "/"). No sVersaoTISS: they hold for every version. Leaves existing rows alone.
 \set ON_ERROR_STOP 1
 insert into tsw_ptp_prestadoresparametros (icontroleprt, snomeparametro, svalorparametro, sdescricaoparametro, svisivel)
 select p.icontroleprt, v.nome, v.valor, v.descricao, 'SIM'
 from tsw_prt_prestadores p join tsw_opr_operadoras o on o.icontroleopr = p.icontroleopr
 cross join (values
   ('AUTORIZADOR_HABILITA', 'SIM', 'Habilita a aba Atendimento (solicitação de autorização)'),
-  ('PATH_SISTEMA', '/tmp/apconta-backup/', 'Pasta padrão do sistema (backup e restauração)'),
+  ('PATH_SISTEMA', '/tmp/apconta-backup\', 'Pasta padrão do sistema (backup e restauração)'),
   ('UrlWebServiceTISS203', 'http://127.0.0.1:8090/tissSolicitacaoProcedimento', 'Endereço do serviço de solicitação de procedimentos (2.02.03)'),
   ('WebServiceSolicitacaoStatusAutorizacaoSADT', 'http://127.0.0.1:8090/tissSolicitacaoStatusAutorizacao', 'Endereço do serviço de status de autorização (2.02.03)'),
   ('UrlWebServiceElegibilidade_TISS', 'http://127.0.0.1:8090/tissVerificaElegibilidade', 'Endereço do serviço de elegibilidade (2.02.03)')
