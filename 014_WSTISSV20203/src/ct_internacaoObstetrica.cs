@@ -55,6 +55,8 @@ namespace WS_TISSV2_02_03 {
         
         private st_obitoMulher obitoMulherField;
         
+        private bool obitoMulherFieldSpecified;
+        
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Order=0)]
         public bool emGestacao {
@@ -305,6 +307,17 @@ namespace WS_TISSV2_02_03 {
             }
             set {
                 this.obitoMulherField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool obitoMulherSpecified {
+            get {
+                return this.obitoMulherFieldSpecified;
+            }
+            set {
+                this.obitoMulherFieldSpecified = value;
             }
         }
     }

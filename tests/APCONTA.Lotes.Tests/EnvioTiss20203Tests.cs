@@ -22,7 +22,7 @@ using Xunit;
 namespace APCONTA.Lotes.Tests
 {
     /// <summary>
-    /// Lotes of a TISS 2.02.03 prestador: its lote de guias de consulta, de SP/SADT (with the Contratado Executante Complementar) and de honorário individual go out through Envio de
+    /// Lotes of a TISS 2.02.03 prestador: its lote de guias de consulta, de SP/SADT (with the Contratado Executante Complementar), de honorário individual and de resumo de internação (its team with it) go out through Envio de
     /// Lotes and come back with the protocolo; Envio de Lotes and Consultar Lotes Enviados write a lote's XML file.
     /// </summary>
     public class EnvioTiss20203Tests
@@ -148,6 +148,63 @@ namespace APCONTA.Lotes.Tests
                 {
                     Sair(cultura);
                     BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Delete(guia);
+                }
+            }
+        }
+
+        [Fact]
+        public void Lote_2_02_03_de_resumos_de_internacao_vai_para_a_operadora_com_a_equipe()
+        {
+            using (var servidor = new ServidorTiss())
+            using (var dados = new Dados(servidor.Url))
+            using (var caixas = new Caixas())
+            {
+                var cultura = Entrar();
+                var lote = Lote(dados, TipoGuiaTISS.ResumoInternacao, 2);
+                // as the screen saves them (its quantities of nascidos 0, no óbito em mulher); the first with a team row and an outras despesas row
+                for (int i = 0; i < 2; i++)
+                {
+                    var guia = new GUIA_GRI_GuiaResumoInternacao
+                    {
+                        iControlePRT = dados.Prestador.iControlePRT, iNumeroLote = lote.iNumeroLote, dDataEmissaoGuia = DateTime.Today, dDataHoraInternacao = DateTime.Today,
+                        dDataHoraSaidaInternacao = DateTime.Today, dValidadeCarteira = DateTime.Today, dDataAutorizacao = DateTime.Today, dDataValidadeSenha = DateTime.Today,
+                        sRegistroANS = dados.Operadora.sCodFontePagadora, sNumeroGuiaPrestador = "20203" + i, sNumeroCarteira = "123456789012", sNomeBeneficiario = "BEN " + dados.Marca,
+                        sNomePlano = "PLANO", sSenhaAutorizacao = "S123", sCodigoCaraterAtendimento = "E", sCodigoTipoAcomodacao = "11", sCodigoTipoInternacao = "1",
+                        sCodigoRegimeInternacao = "1", sCodigoTipoFaturamento = "T", sCodigoMotivoSaida = "11", sCodigoIndicacaoAcidente = "0"
+                    };
+                    var procedimento = new GUIA_GRIP_GuiaResumoInternacao_Procedimentos { dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = "40301630", sDescricaoProcedimento = "PROC", cQuantidade = 1, cValorUnitario = 10m, cValorTotal = 10m };
+                    if (i == 0)
+                    {
+                        procedimento.GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe.Add(new GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe
+                        {
+                            iControleGRIPE = 1, sCodigoGrauParticipacao = "00", sTipoDocumento = "CONSELHO", sNumeroDocumento = "777", sNomeProfissional = "MEMBRO",
+                            sSiglaConselho = "CRM", sNumeroConselho = "777", sUFConselhoSigla = "BA", sCodigoCBOS = "2231.10"
+                        });
+                        guia.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas.Add(new GUIA_GRID_GuiaResumoInternacao_OutrasDespesas { sTipoDespesa = "1", dDataRealizacao = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = "90000001", sDescricaoProcedimento = "GASES", cQuantidade = 1, cValorUnitario = 5m, cValorTotal = 5m });
+                    }
+                    guia.GUIA_GRIP_GuiaResumoInternacao_Procedimentos.Add(procedimento);
+                    BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().Insert(guia);
+                }
+                try
+                {
+                    // Envio de Lotes' Gerar arquivo writes both guias, the team's member with its conselho
+                    using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+                    {
+                        form.Show();
+                        form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Pasta(dados));
+                        form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
+                        string xml = Arquivo(dados, lote).Replace("\n", "");
+                        Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:guiaResumoInternacao>").Count, xml);
+                        Assert.Matches("<ans:membroEquipe>\\s*<ans:codigoProfissional>\\s*<ans:conselhoProfissional>.*<ans:numeroConselho>777</ans:numeroConselho>", xml);
+                    }
+                    Enviar(lote, caixas);
+                }
+                finally
+                {
+                    Sair(cultura);
+                    // the procedures, team and outras despesas go with the guia (ON DELETE CASCADE)
+                    foreach (var g in BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == dados.Prestador.iControlePRT))
+                        BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().Delete(g);
                 }
             }
         }

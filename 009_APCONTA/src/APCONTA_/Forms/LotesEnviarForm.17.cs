@@ -264,10 +264,11 @@ namespace APCONTA_.Forms
                 if (_Guia.GetType().GetProperty("sCodigoObtoEmMulher").GetValue(_Guia, null) != null && !string.IsNullOrEmpty(_Guia.GetType().GetProperty("sCodigoObtoEmMulher").GetValue(_Guia, null).ToString()))
                 {
                     if (retorno == null) retorno = new ct_internacaoObstetrica();
-                    // Unlike the other enum fields, obitoMulher has no Specified flag set here,
-                    // and an unknown code makes Enum.Parse throw.
+                    // An unknown code makes Enum.Parse throw. Like the other optional fields,
+                    // obitoMulher is sent only with its Specified flag (st_obitoMulher has no 0).
                     dynamic result2 = Enum.Parse(typeof(st_obitoMulher), _Guia.GetType().GetProperty("sCodigoObtoEmMulher").GetValue(_Guia, null).ToString());
                     retorno.obitoMulher = result2;
+                    retorno.obitoMulherSpecified = true;
                 }
 
                 return retorno;
