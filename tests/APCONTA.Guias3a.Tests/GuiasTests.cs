@@ -311,6 +311,51 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_resumo_de_internacao_3_cids_escolhidos_na_lista_dos_diagnosticos_um_repetido_e_recusado_e_grava()
+        {
+            // two diagnoses of the test's own, the rows the CID fields list
+            var diagnosticos = new[] { "X" + sessao.Marca.Substring(0, 3), "Y" + sessao.Marca.Substring(0, 3) }
+                .Select(codigo => new TSW_DGT_Diagnostico { sCodigoDiagnostico = codigo, sCodigoTabelasDiagnostico = "CID-10", sDescricaoDiagnostico = "DIAG " + codigo }).ToArray();
+            foreach (var d in diagnosticos)
+                BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPDiagnostico>().Insert(d);
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = Preenchida(caixas))
+                {
+                    // a code picked in the field's list, as the user picks it, then the list closed
+                    Action<string, string> escolher = (campo, codigo) =>
+                    {
+                        var editor = Sessao.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, campo);
+                        var lista = editor.Controls.OfType<ComboBox>().Single();
+                        lista.SelectedIndex = lista.FindStringExact(codigo);
+                        form.GetType().GetMethod(campo + "_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { editor, null });
+                    };
+                    escolher("gluCIDPrin", diagnosticos[0].sCodigoDiagnostico);
+                    escolher("gluCID02", diagnosticos[0].sCodigoDiagnostico);
+                    Assert.Equal(new[] { "O CID. " + diagnosticos[0].sCodigoDiagnostico + " já está selecionado." }, caixas.Textos);
+                    Assert.Null(Sessao.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "gluCID02").EditValue);
+                    escolher("gluCID02", diagnosticos[1].sCodigoDiagnostico);
+
+                    form.btnGravar_ItemClick(null, null);
+
+                    var gravada = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                    Assert.Equal(new[] { diagnosticos[0].sCodigoDiagnostico, diagnosticos[1].sCodigoDiagnostico }, new[] { gravada.sCodigoDiagnostico, gravada.sCodigoDiagnostico_OP1 });
+
+                    // a new guia: the codes of the one saved no longer count
+                    form.btnIncluirMaster_ItemClick(null, null);
+                    escolher("gluCID02", diagnosticos[0].sCodigoDiagnostico);
+                    Assert.Equal(diagnosticos[0].sCodigoDiagnostico, Sessao.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "gluCID02").EditValue);
+                }
+            }
+            finally
+            {
+                foreach (var d in diagnosticos)
+                    BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPDiagnostico>().Delete(d);
+            }
+        }
+
+        [Fact]
         public void Guia_de_resumo_de_internacao_3_com_declaracao_de_obito_grava_reabre_e_e_excluida_com_seus_itens()
         {
             using (var caixas = new Caixas())

@@ -780,6 +780,8 @@ namespace DevExpress.XtraEditors
             }
             set
             {
+                // an empty text clears the editor (the guias' CID handlers empty a code picked twice so)
+                if (string.IsNullOrEmpty(value)) { EditValue = null; return; }
                 for (int i = 0; i < _rows.Count; i++)
                     if (Convert.ToString(ListHelper.GetValue(_rows[i], Properties.DisplayMember)) == value)
                     { EditValue = ListHelper.GetValue(_rows[i], Properties.ValueMember); return; }

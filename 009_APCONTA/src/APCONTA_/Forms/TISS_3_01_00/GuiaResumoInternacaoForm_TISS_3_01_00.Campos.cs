@@ -14,6 +14,19 @@ namespace APCONTA_.Forms.TISS_3_01_00
         bool passou;
         /// <summary>The codes of the four diagnosis slots (1 principal, 2-4 the others), in slot order.</summary>
         Dictionary<int, string> lstCIDS = new Dictionary<int, string> { { 1, "" }, { 2, "" }, { 3, "" }, { 4, "" } };
+
+        /// <summary>
+        /// The slots take the codes of the guia shown (a new guia's none) whenever another guia is shown, so that a code is
+        /// refused only when another field of that guia holds it, not one of the guia shown before.
+        /// </summary>
+        void LerCIDsDaGuia()
+        {
+            var guia = bsGuiaResumoInternacao.Current as GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00;
+            lstCIDS[1] = guia?.sCodigoDiagnostico ?? "";
+            lstCIDS[2] = guia?.sCodigoDiagnostico_OP1 ?? "";
+            lstCIDS[3] = guia?.sCodigoDiagnostico_OP2 ?? "";
+            lstCIDS[4] = guia?.sCodigoDiagnostico_OP3 ?? "";
+        }
         int IdentityProcedimento_Equipe { get; set; }
         int GetNextIDProcedimento_Equipe { get { IdentityProcedimento_Equipe--; return IdentityProcedimento_Equipe; } }
 

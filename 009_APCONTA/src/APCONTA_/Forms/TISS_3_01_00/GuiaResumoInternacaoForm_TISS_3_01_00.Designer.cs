@@ -159,6 +159,24 @@ namespace APCONTA_.Forms.TISS_3_01_00
             return new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit { DataSource = fonte, DisplayMember = "Descricao", ValueMember = "Codigo", NullText = "" };
         }
 
+        /// <summary>
+        /// A CID field of the guia: the diagnoses (DM_Diagnostico, loaded by the constructor), keyed and shown by their code, as
+        /// the óbito's CID (gluCodDiagnosticoObito) and the 2.02.03 guias' CID look-ups list them; its Closed handler
+        /// (gluCIDPrin_Closed, gluCID02_Closed, …) refuses a code already picked in another of the four.
+        /// </summary>
+        private GridLookUpEdit ListaCID(GridLookUpEdit editor)
+        {
+            editor.Properties.DataSource = this.DM_Diagnostico;
+            editor.Properties.DisplayMember = "sCodigoDiagnostico";
+            editor.Properties.ValueMember = "sCodigoDiagnostico";
+            editor.Properties.NullText = "";
+            editor.Properties.View.OptionsView.ShowGroupPanel = false;
+            var colunas = new[] { Coluna("CID", "sCodigoDiagnostico"), Coluna("Tabela", "sCodigoTabelasDiagnostico"), Coluna("Descrição", "sDescricaoDiagnostico") };
+            for (int i = 0; i < colunas.Length; i++) { colunas[i].Visible = true; colunas[i].VisibleIndex = i; }
+            editor.Properties.View.Columns.AddRange(colunas);
+            return editor;
+        }
+
         /// <summary>A grid look-up listing { caption, field } columns of its rows, keyed and shown by <paramref name="chave"/>.</summary>
         private static DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit Lista(string nome, BindingSource fonte, string chave, DevExpress.XtraEditors.Controls.ClosedEventHandler fechada, params GridColumn[] colunas)
         {
@@ -196,6 +214,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.itemRelacionadoDTOBindingSource = new BindingSource(this.components);
             this.DM_MotivoSaida = new BindingSource(this.components);
             this.DM_Procedimentos = new BindingSource(this.components);
+            this.DM_Diagnostico = new BindingSource(this.components);
             this.gluCodProcedimento = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
             this.gluCodProcedimentoView = new GridView();
             this.vpGuiaResumoInternacao = new DXValidationProvider(this.components);
@@ -265,10 +284,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Item("14 - Nome do Contratado", Campo(this.txtNomeContratadoExec, "txtNomeContratadoExec", "sNomeContratadoExec"), 780, 44, 300),
                 Item("23 - Data Início Faturamento", Campo(this.dDataInicioFaturamento, "dDataInicioFaturamento", "dDataInicioFaturamento"), 0, 88, 180),
                 Item("25 - Data Fim Faturamento", Campo(this.dDataFimFaturamento, "dDataFimFaturamento", "dDataFinalFaturamento"), 180, 88, 180),
-                Item("CID Principal", Campo(this.gluCIDPrin, "gluCIDPrin", "sCodigoDiagnostico"), 360, 88, 120),
-                Item("CID 2", Campo(this.gluCID02, "gluCID02", "sCodigoDiagnostico_OP1"), 480, 88, 120),
-                Item("CID 3", Campo(this.gluCID03, "gluCID03", "sCodigoDiagnostico_OP2"), 600, 88, 120),
-                Item("CID 4", Campo(this.gluCID4, "gluCID4", "sCodigoDiagnostico_OP3"), 720, 88, 120),
+                Item("CID Principal", Campo(ListaCID(this.gluCIDPrin), "gluCIDPrin", "sCodigoDiagnostico"), 360, 88, 120),
+                Item("CID 2", Campo(ListaCID(this.gluCID02), "gluCID02", "sCodigoDiagnostico_OP1"), 480, 88, 120),
+                Item("CID 3", Campo(ListaCID(this.gluCID03), "gluCID03", "sCodigoDiagnostico_OP2"), 600, 88, 120),
+                Item("CID 4", Campo(ListaCID(this.gluCID4), "gluCID4", "sCodigoDiagnostico_OP3"), 720, 88, 120),
                 Item("28 - Motivo de Encerramento", Campo(this.lueCodMotivoSaida, "lueCodMotivoSaida", "sCodigoMotivoSaida"), 840, 88, 240) });
             this.bteNumCarteiraBeneficiario.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteNumCarteiraBeneficiario_ButtonClick);
             this.bteNumCarteiraBeneficiario.Leave += new System.EventHandler(this.bteNumCarteiraBeneficiario_Leave);
@@ -276,6 +295,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.gluCID02.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCID02_Closed);
             this.gluCID03.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCID03_Closed);
             this.gluCID4.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCID4_Closed);
+            // their handlers' slots (lstCIDS) follow the guia shown: a new one, one opened or saved, the one back after Cancelar
+            this.bsGuiaResumoInternacao.CurrentChanged += (s, e) => this.LerCIDsDaGuia();
+            this.bsGuiaResumoInternacao.ListChanged += (s, e) => { if (e.ListChangedType == System.ComponentModel.ListChangedType.Reset) this.LerCIDsDaGuia(); };
             foreach (BaseEdit obrigatorio in new BaseEdit[] { this.txtRegistroANS, this.dDataAutorizacao, this.bteNumCarteiraBeneficiario, this.txtNomeBeneficiario,
                 this.txtNumDocumentoContratadoExec, this.txtNomeContratadoExec, this.dDataInicioFaturamento, this.dDataFimFaturamento, this.lueCodMotivoSaida })
                 this.vpGuiaResumoInternacao.SetValidationRule(obrigatorio, Obrigatorio());
@@ -417,7 +439,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // picked by its code; the óbito's CID picked in the diagnoses
             this.DM_Profissionais = new BindingSource(this.components); this.DM_GrauPart = new BindingSource(this.components); this.DM_ConselhoProfissional = new BindingSource(this.components);
             this.DM_UF = new BindingSource(this.components); this.DM_CBOS = new BindingSource(this.components); this.DM_Despesas = new BindingSource(this.components);
-            this.DM_TipoDespesa = new BindingSource(this.components); this.DM_UnidadeMedida = new BindingSource(this.components); this.DM_Diagnostico = new BindingSource(this.components);
+            this.DM_TipoDespesa = new BindingSource(this.components); this.DM_UnidadeMedida = new BindingSource(this.components);
             this.gluNomeProfissionalAbaEquipe = Lista("gluNomeProfissionalAbaEquipe", this.DM_Profissionais, "sNomeProfissionais", this.gluNomeProfissionalAbaEquipe_Closed,
                 Coluna("Nome", "sNomeProfissionais"), Coluna("Conselho", "sConselhoSigla"), Coluna("Nº no Conselho", "sNumeroConselho"), Coluna("UF", "sUFConselhoSigla"));
             var tipoDocumento = new DevExpress.XtraEditors.Repository.RepositoryItemComboBox { TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor };
