@@ -79,6 +79,26 @@ namespace APCONTA.Cadastros.Tests
         }
 
         [Fact]
+        public void Procedimento_2_02_03_gravado_mostra_sua_autorizacao_previa()
+        {
+            var bp = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>();
+            bp.Insert(new TSW_PRC_Procedimentos { iControlePRT = prestador.iControlePRT, sCodigoTabela = "22", sCodigoProcedimento = marca, sDescricaoProcedimento = "PROC " + marca, sAutorizacaoPrevia = "SIM" });
+            var gravado = bp.List(p => p.iControlePRT == prestador.iControlePRT).Single();
+            try
+            {
+                // opened as the search screen's Visualizar does; Insert stored NAO and SIM (BMProcedimentos' rule)
+                using (var caixas = new Caixas())
+                using (var form = new APCONTA_.Forms.TISS_2_02_03.CadastroProcedimento_TISS_2_02_03(gravado))
+                {
+                    form.Show();
+                    Assert.Equal("NAO", Campo<DevExpress.XtraEditors.ComboBoxEdit>(form, "sAutorizacaoPreviaComboBoxEdit").Text);
+                    Assert.Equal("SIM", Campo<DevExpress.XtraEditors.ComboBoxEdit>(form, "sFaturamentoLiberadoComboBoxEdit").Text);
+                }
+            }
+            finally { bp.Delete(gravado); }
+        }
+
+        [Fact]
         public void So_os_procedimentos_e_despesas_selecionados_sao_oferecidos()
         {
             foreach (var codigo in new[] { "A" + marca, "B" + marca }) BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Insert(Procedimento(codigo));

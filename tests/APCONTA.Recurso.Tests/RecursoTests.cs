@@ -150,6 +150,35 @@ namespace APCONTA.Recurso.Tests
         }
 
         [Fact]
+        public void Cancelar_do_recurso_incluido_volta_ao_recurso_de_antes_e_o_gravado_editado_volta_ao_gravado()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new RecursoGlosaFormV2(Recurso("Procedimento realizado")))
+            {
+                form.Show();
+                var antes = Campo<BindingSource>(form, "bsRecursoGlosa").Current;
+                string titulo = form.Text;
+                form.btnIncluirMaster_ItemClick(null, null);
+                form.btnCancelarMaster_ItemClick(null, null);
+                Application.DoEvents();
+                Assert.True(caixas.Textos.Count == 0, string.Join(" | ", caixas.Textos));
+                Assert.Same(antes, Campo<BindingSource>(form, "bsRecursoGlosa").Current);
+                Assert.Equal("A" + marca, ((RecursoGlosa_Guia_DTO)Campo<BindingSource>(form, "bsRecursoGlosa_Guias").List.Cast<object>().Single()).sNumeroGuiaPrestador);
+                Assert.Equal(marca, Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumeroLote").Text);
+                Assert.Equal(titulo, form.Text);
+                Assert.False(Campo<DevExpress.XtraBars.BarButtonItem>(form, "btnCancelarMaster").Enabled);
+
+                // stored, then edited and cancelled: shown as stored
+                form.btnGravar_ItemClick(null, null);
+                form.btnAlterarMaster_ItemClick(null, null);
+                Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumeroLote").EditValue = "X" + marca;
+                form.btnCancelarMaster_ItemClick(null, null);
+                Assert.Equal(marca, Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumeroLote").Text);
+                Assert.True(caixas.Textos.All(t => !t.Contains("erro")), string.Join(" | ", caixas.Textos));
+            }
+        }
+
+        [Fact]
         public void Procedimentos_do_recurso_listam_os_procedimentos_do_prestador()
         {
             var procedimento = new TSW_PRC_Procedimentos_TISS_3_02_00 { iControlePRT = prestador.iControlePRT, bSelecionado = true, sCodigoTabela = "22", sCodigoProcedimento = "10101012", sDescricaoProcedimento = "CONSULTA " + marca };

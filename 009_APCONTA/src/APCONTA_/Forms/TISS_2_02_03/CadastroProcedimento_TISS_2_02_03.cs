@@ -151,13 +151,14 @@ namespace APCONTA_.Forms.TISS_2_02_03
             this.sDescricaoProcedimentoTextEdit.DataBindings.Add(new Binding("EditValue", this.bsProcedimento, "sDescricaoProcedimento", true, DataSourceUpdateMode.OnPropertyChanged));
             this.vpProcedimento.SetValidationRule(this.sDescricaoProcedimentoTextEdit, Obrigatorio());
 
+            // the values the code stores and reads (BMProcedimentos.Insert, the import, the 3.x procedures): "SIM" and "NAO"
             this.sAutorizacaoPreviaComboBoxEdit.Name = "sAutorizacaoPreviaComboBoxEdit";
             this.sAutorizacaoPreviaComboBoxEdit.DataBindings.Add(new Binding("EditValue", this.bsProcedimento, "sAutorizacaoPrevia", true, DataSourceUpdateMode.OnPropertyChanged));
-            this.sAutorizacaoPreviaComboBoxEdit.Properties.Items.AddRange(new object[] { "SIM", "NÃO" });
+            this.sAutorizacaoPreviaComboBoxEdit.Properties.Items.AddRange(new object[] { "SIM", "NAO" });
 
             this.sFaturamentoLiberadoComboBoxEdit.Name = "sFaturamentoLiberadoComboBoxEdit";
             this.sFaturamentoLiberadoComboBoxEdit.DataBindings.Add(new Binding("EditValue", this.bsProcedimento, "sFaturamentoLiberado", true, DataSourceUpdateMode.OnPropertyChanged));
-            this.sFaturamentoLiberadoComboBoxEdit.Properties.Items.AddRange(new object[] { "SIM", "NÃO" });
+            this.sFaturamentoLiberadoComboBoxEdit.Properties.Items.AddRange(new object[] { "SIM", "NAO" });
 
             this._layoutControl.Dock = DockStyle.Fill;
             this._layoutControl.Name = "_layoutControl";

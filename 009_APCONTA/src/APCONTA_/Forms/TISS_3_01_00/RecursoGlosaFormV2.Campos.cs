@@ -77,7 +77,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Start(ref form, ref bsRecursoGlosa, ref vpRecursoGlosa, true, lcPrincipal);
 
                 if (recursoGlosa == null)
+                {
+                    antesDoNovo = new EstadoAntesDoNovo(this, null);
                     bsRecursoGlosa.AddNew();
+                }
                 else
                     AtualizaEnvio();
 
@@ -122,15 +125,17 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// <summary>
         /// Starts a new recurso. The base's Incluir first asks the business layer whether the row shown still exists,
         /// and the row here is a RecursoGlosa_DTO, which has no business class: the list is emptied first, and the send
-        /// button and the situation of the recurso shown before are reset.
+        /// button and the situation of the recurso shown before are reset. What the form showed is kept for Cancelar.
         /// </summary>
         public override void btnIncluirMaster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ExecuteWithTryCatch(() =>
             {
+                antesDoNovo = new EstadoAntesDoNovo(this, GetCurrentRecurso());
                 bsRecursoGlosa.DataSource = typeof(RecursoGlosa_DTO);
                 base.btnIncluirMaster_ItemClick(sender, e);
                 btnEnviarWebServiceMaster.Caption = "Enviar webservice";
+                btnEnviarWebServiceMaster.Enabled = true;
                 lblSituacao.Text = lblStatus.Text = string.Empty;
             });
         }
@@ -162,16 +167,90 @@ namespace APCONTA_.Forms.TISS_3_01_00
             });
         }
 
-        /// <summary>Drops the edits: a stored recurso is shown again as stored.</summary>
+        /// <summary>
+        /// Drops the edits: a stored recurso is shown again as stored. A new recurso (Incluir, or the form opened for a new
+        /// one) gives way to what the form showed before it, with its title, situation and objective's fields; when the
+        /// form was opened for a new one, to no recurso (CancelEdit has dropped the new row).
+        /// </summary>
         public override void btnCancelarMaster_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             ExecuteWithTryCatch(() =>
             {
                 bsRecursoGlosa.CancelEdit();
-                if (GetCurrentRecurso().iControleRecursoGlosa != 0)
+                _RI.LimparErros(ref vpRecursoGlosa);
+                var antes = antesDoNovo;
+                antesDoNovo = null;
+                if (antes != null)
+                {
+                    // the guias leave the dropped row's list first (chained to an empty list, Mono's binding source asks
+                    // for its current row); they follow the recurso shown again
+                    SoltarGuias();
+                    if (antes.Recurso != null)
+                        RecursoGlosa = antes.Recurso;
+                    else
+                    {
+                        // none before (the form opened for a new one): the fields are emptied (an empty list leaves them
+                        // as they were under Mono), and nothing is left to show or send until the next Incluir
+                        RecursoGlosa = new RecursoGlosa_DTO();
+                        bsRecursoGlosa.DataSource = typeof(RecursoGlosa_DTO);
+                        SoltarGuias();
+                        btnEnviarWebServiceMaster.Enabled = false;
+                    }
+                }
+                else if (GetCurrentRecurso().iControleRecursoGlosa != 0)
                     RecursoGlosa = RecursoArmazenado();
                 DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
+                if (antes != null)
+                    antes.Restaurar(this);
             });
+        }
+
+        /// <summary>Unbinds the guias' list from the recurso's (an empty list of guias); Encadear binds it again to the next recurso shown.</summary>
+        private void SoltarGuias()
+        {
+            bsRecursoGlosa_Guias.DataSource = null;
+            bsRecursoGlosa_Guias.DataMember = string.Empty;
+            bsRecursoGlosa_Guias.DataSource = typeof(RecursoGlosa_Guia_DTO);
+        }
+
+        /// <summary>What the form showed before the new recurso being entered (none while no new one is), for Cancelar.</summary>
+        private EstadoAntesDoNovo antesDoNovo;
+
+        private sealed class EstadoAntesDoNovo
+        {
+            /// <summary>The recurso shown, none for a form opened for a new one.</summary>
+            public readonly RecursoGlosa_DTO Recurso;
+            private readonly string titulo, situacao, status, envio;
+            private readonly bool codGlosa, justificativa, recursoGuia, recursoProcedimento;
+
+            public EstadoAntesDoNovo(RecursoGlosaFormV2 form, RecursoGlosa_DTO recurso)
+            {
+                Recurso = recurso;
+                titulo = form.Text;
+                situacao = form.lblSituacao.Text;
+                status = form.lblStatus.Text;
+                envio = form.btnEnviarWebServiceMaster.Caption;
+                codGlosa = form.txtCodGlosaProtocolo.Enabled;
+                justificativa = form.memJustificativaProtocolo.Enabled;
+                recursoGuia = form.btnRecursoGuia.Enabled;
+                recursoProcedimento = form.btnRecursoProcedimento.Enabled;
+            }
+
+            public void Restaurar(RecursoGlosaFormV2 form)
+            {
+                form.Text = titulo;
+                form.lblSituacao.Text = situacao;
+                form.lblStatus.Text = status;
+                form.btnEnviarWebServiceMaster.Caption = envio;
+                if (Recurso == null)
+                    return;
+                // a sent recurso has Alterar off again (the view state has just turned it on)
+                form.AtualizaEnvio();
+                form.txtCodGlosaProtocolo.Enabled = codGlosa;
+                form.memJustificativaProtocolo.Enabled = justificativa;
+                form.btnRecursoGuia.Enabled = recursoGuia;
+                form.btnRecursoProcedimento.Enabled = recursoProcedimento;
+            }
         }
 
         private RecursoGlosa_DTO RecursoArmazenado()
@@ -198,6 +277,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             }
 
             RecursoGlosa = _RI.Clonar<RecursoGlosa_DTO>(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(recurso.iControleRecursoGlosa));
+            antesDoNovo = null;
             DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
             return true;
         }
