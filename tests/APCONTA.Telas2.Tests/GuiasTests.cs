@@ -423,6 +423,56 @@ namespace APCONTA.Telas2.Tests
             }
         }
 
+        [Fact]
+        public void Equipe_do_procedimento_entra_pela_aba_Equipe_Medica_e_volta_uma_vez_ao_reabrir_e_gravar()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    Preencher(form);
+                    // the inner page's header (headers at the left of the pages) clicked where it is drawn: nothing lies over it
+                    var layout = GuiaConsultaTests.Campo<DevExpress.XtraLayout.LayoutControl>(form, "_layoutControl");
+                    var cabecalho = layout.Controls.OfType<FlowLayoutPanel>().Where(p => p.Visible)
+                        .SelectMany(p => p.Controls.OfType<RadioButton>()).Single(b => b.Text == "Equipe Medica");
+                    var centro = new System.Drawing.Point(cabecalho.Parent.Left + cabecalho.Left + cabecalho.Width / 2, cabecalho.Parent.Top + cabecalho.Top + cabecalho.Height / 2);
+                    Assert.Same(cabecalho.Parent, layout.Controls.Cast<Control>().First(c => c.Visible && c.Bounds.Contains(centro)));
+                    cabecalho.PerformClick();
+                    Assert.Equal(1, GuiaConsultaTests.Campo<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup_Proc_e_Equipe").SelectedTabPageIndex);
+
+                    var equipe = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
+                    foreach (var nome in new[] { "ANA " + sessao.Marca, "BRUNO " + sessao.Marca })
+                    {
+                        equipe.AddNewRow();
+                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNomeProfissional", nome);
+                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sSiglaConselho", "CRM");
+                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroConselho", "123");
+                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sUFConselhoSigla", "SP");
+                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sTipoDocumento", "Conselho");
+                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroDocumento", "123");
+                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sCodigoGrauParticipacao", "00");
+                        Assert.True(equipe.UpdateCurrentRow(), string.Join(" | ", caixas.Textos));
+                    }
+                    form.btnGravar_ItemClick(null, null);
+                }
+                var guia = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                // reopened as the search screen's Visualizar opens it, its team shown; Alterar and Gravar keep the same two rows
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(guia))
+                {
+                    form.Show();
+                    Assert.Equal(2, GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos_Equipe").Count);
+                    form.btnAlterarMaster_ItemClick(null, null);
+                    form.btnGravar_ItemClick(null, null);
+                }
+                int iControleGRI = guia.iControleGRI;
+                var procedimento = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().FindWithRelationship(g => g.iControleGRI == iControleGRI, g => g.GUIA_GRIP_GuiaResumoInternacao_Procedimentos).GUIA_GRIP_GuiaResumoInternacao_Procedimentos);
+                int iControleGRIP = procedimento.iControleGRIP;
+                var gravada = BPMasterManter.Using<BPGuiaResumoInternacao_Procedimento_Equipe_TISS_2_02_03>().List(e => e.iControleGRIP == iControleGRIP);
+                Assert.Equal(new[] { "ANA " + sessao.Marca, "BRUNO " + sessao.Marca }, gravada.Select(e => e.sNomeProfissional).OrderBy(n => n));
+            }
+        }
+
         /// <summary>The guia on the screen filled with one procedure of the prestador.</summary>
         void Preencher(GuiaResumoInternacaoForm_TISS_2_02_03 form)
         {

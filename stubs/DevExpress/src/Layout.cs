@@ -2,7 +2,8 @@
 // item controls at the positions the Designer gave them; its layout items (LayoutControlItem, groups,
 // tabbed groups) add a caption label beside each control, show or hide the controls with the items'
 // Visibility, draw group captions/borders, and turn tabbed groups into a row of tab buttons that show
-// one page's controls at a time. A layout saved while scrolled in the Designer (its root group and controls
+// one page's controls at a time (a column at the pages' left, captions upwards, for a group whose TextLocation,
+// the place of its page headers, is Left). A layout saved while scrolled in the Designer (its root group and controls
 // at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges.
 using System;
 using System.Collections;
@@ -494,26 +495,32 @@ namespace DevExpress.XtraLayout
             strip.Controls.Clear();
             strip.Visible = visible && t.ShowTabHeader;
             if (!strip.Visible) return;
+            // TextLocation Left puts the headers at the left of the pages (the Designer left room for them there): a
+            // column of buttons there, not a row above the pages, where an outer tabbed group's row lies over it.
+            bool left = t.TextLocation == Locations.Left;
+            strip.FlowDirection = left ? FlowDirection.TopDown : FlowDirection.LeftToRight;
             for (int i = 0; i < t.TabPages.Count; i++)
             {
                 BaseLayoutItem page = t.TabPages[i];
                 if (!page.Visible) continue;
                 int index = i;
-                var b = new RadioButton
-                {
-                    Appearance = System.Windows.Forms.Appearance.Button,
-                    Text = page.Text,
-                    AutoSize = true,
-                    Checked = i == t.SelectedTabPageIndex,
-                    Margin = new System.Windows.Forms.Padding(0),
-                    Height = 22
-                };
+                RadioButton b = left ? new LeftPageButton() : new RadioButton();
+                b.Appearance = System.Windows.Forms.Appearance.Button;
+                b.Text = page.Text;
+                b.AutoSize = !left;
+                b.Checked = i == t.SelectedTabPageIndex;
+                b.Margin = new System.Windows.Forms.Padding(0);
+                b.Height = 22;
+                if (left) b.Size = new Size(22, TextRenderer.MeasureText(page.Text, b.Font).Width + 12);
                 b.Click += (s, e) => t.SelectedTabPageIndex = index;
                 strip.Controls.Add(b);
             }
             var rects = t.TabPages.Cast<BaseLayoutItem>().SelectMany(ControlsOf).Select(c => c.Bounds).ToList();
             Rectangle area = rects.Count > 0 ? rects.Aggregate(Rectangle.Union) : new Rectangle(AbsoluteLocation(t), t.Size);
-            strip.Bounds = new Rectangle(area.Left, Math.Max(AutoScrollPosition.Y, area.Top - 26), Math.Max(area.Width, 100), 22);
+            if (left)
+                strip.Bounds = new Rectangle(area.Left - 26, area.Top, 22, Math.Max(area.Height, 100));
+            else
+                strip.Bounds = new Rectangle(area.Left, Math.Max(AutoScrollPosition.Y, area.Top - 26), Math.Max(area.Width, 100), 22);
             strip.BringToFront();
         }
 
@@ -562,6 +569,22 @@ namespace DevExpress.XtraLayout
             foreach (TabbedGroup t in All(_root).OfType<TabbedGroup>())
                 if (t.TabPages.Contains(item)) return t.SelectedTabPage == item && IsShown(t);
             return item.Parent == null || IsShown(item.Parent);
+        }
+    }
+
+    /// <summary>A page header of a tabbed group whose headers stand at the left: its caption reads upwards.</summary>
+    class LeftPageButton : RadioButton
+    {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            ControlPaint.DrawButton(e.Graphics, ClientRectangle, Checked ? ButtonState.Pushed : ButtonState.Normal);
+            var state = e.Graphics.Save();
+            e.Graphics.TranslateTransform(0, Height);
+            e.Graphics.RotateTransform(-90);
+            using (var format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center })
+            using (var brush = new SolidBrush(ForeColor))
+                e.Graphics.DrawString(Text, Font, brush, new RectangleF(0, 0, Height, Width), format);
+            e.Graphics.Restore(state);
         }
     }
 
