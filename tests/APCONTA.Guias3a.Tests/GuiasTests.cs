@@ -407,6 +407,11 @@ namespace APCONTA.Guias3a.Tests
                     Assert.True(equipe.Count == 1, string.Join(" | ", caixas.Textos));
                     Assert.Equal(new[] { profissional.sNomeProfissionais, "54321", "35", "225125" }, new[] { equipe[0].sNomeProfissional, equipe[0].sNumeroConselho, equipe[0].sUFConselhoProfissional, equipe[0].sCodigoCBOS });
 
+                    // Alterar and Gravar again keep the one team row
+                    form.btnAlterarMaster_ItemClick(null, null);
+                    form.btnGravar_ItemClick(null, null);
+                    Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_Procedimento_Equipe_TISS_3_01_00>().List(e => e.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00.iControleGRI == id));
+
                     form.btnIncluirMaster_ItemClick(null, null);
                     Assert.Equal("", Sessao.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtCodProcedimentoAbaEquipe").Text);
                 }

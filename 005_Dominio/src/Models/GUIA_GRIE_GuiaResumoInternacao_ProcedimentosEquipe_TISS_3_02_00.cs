@@ -5,7 +5,6 @@ namespace Dominio.Models
 {
     public class GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00
     {
-        public int iControleGRIE { get; set; }
         public int iControleGRIP { get; set; }
         public int iControleGRIPE { get; set; }
         public string sCodConselho { get; set; }
