@@ -203,11 +203,18 @@ namespace APCONTA.Honorario.Tests
         {
             var form = new APCONTA_.Forms.TISS_3_01_00.GuiaHonorarioIndividualForm_TISS_3_01_00(null);
             form.Show();
+            Preencher(form, nomeLocal, "BEN " + sessao.Numero, "H" + sessao.Numero, true);
+            return form;
+        }
+
+        /// <summary>The guia's fields and two procedures (each with a professional, or with none for the Profissionais tab).</summary>
+        private void Preencher(Form form, string nomeLocal, string nomeBeneficiario, string numeroGuia, bool comProfissionais)
+        {
             Sessao.Preencher(form, "txtNumCarteiraBeneficiario", "123" + sessao.Numero);
-            Sessao.Preencher(form, "txtNomeBeneficiario", "BEN " + sessao.Numero);
+            Sessao.Preencher(form, "txtNomeBeneficiario", nomeBeneficiario);
             Sessao.Preencher(form, "lueAtendimentoRN", "N");
             Sessao.Preencher(form, "txtNumGuiaSolicitacao", "S" + sessao.Numero);
-            Sessao.Preencher(form, "txtNumGuiaPretador", "H" + sessao.Numero);
+            Sessao.Preencher(form, "txtNumGuiaPretador", numeroGuia);
             Sessao.Preencher(form, "cbTipoDocumentoLocalContratado", "Codigo");
             Sessao.Preencher(form, "txtNumDocumentoLocalContratado", "L" + sessao.Numero);
             Sessao.Preencher(form, "txtNomeLocalContratado", nomeLocal);
@@ -216,13 +223,15 @@ namespace APCONTA.Honorario.Tests
             Sessao.Preencher(form, "dDataInicioFaturamento", DateTime.Today);
             Sessao.Preencher(form, "dDataFimFaturamento", DateTime.Today);
             var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
-            foreach (var valor in new[] { 10m, 25m })
+            foreach (var valor in comProfissionais ? new[] { 10m, 25m } : new[] { 10m })
                 procedimentos.Add(new GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00
                 {
                     dDataExecucao = DateTime.Today, sHoraInicioProcedimento = "08:00", sHoraFinalProcedimento = "09:00",
                     sCodigoTabela = "22", sCodigoProcedimento = "10101012", sDescricaoProcedimento = "CONSULTA",
                     iQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = valor, cValorTotal = valor,
-                    GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 = new List<GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00>
+                    GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 = !comProfissionais
+                        ? new List<GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00>()
+                        : new List<GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00>
                     {
                         new GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00
                         {
@@ -231,7 +240,124 @@ namespace APCONTA.Honorario.Tests
                         }
                     }
                 });
-            return form;
+        }
+
+        /// <summary>
+        /// The procedure's row focused and changed through its grid, as the form changes it when a procedure is chosen
+        /// there (lueCodigoProcedimento_Closed): the row being edited that Gravar commits.
+        /// </summary>
+        private static void EditarProcedimento(Form form)
+        {
+            Application.DoEvents();
+            var vista = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+            vista.FocusedRowHandle = 0;
+            vista.SetRowCellValue(vista.FocusedRowHandle, "iQuantidade", "1");
+        }
+
+        /// <summary>The Profissionais tab shown (its grid built), as the user opens it.</summary>
+        private static DevExpress.XtraGrid.GridControl AbaProfissionais(Form form)
+        {
+            Sessao.Campo<DevExpress.XtraTab.XtraTabControl>(form, "Tab_Procedimentos").SelectedTabPage = Sessao.Campo<DevExpress.XtraTab.XtraTabPage>(form, "TabProfissionais");
+            Application.DoEvents();
+            return Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentosProfissionais");
+        }
+
+        /// <summary>"…" of a row of the professionals' grid pressed, and the professional of that name chosen in the list it opens.</summary>
+        private static void EscolherProfissional(DevExpress.XtraGrid.GridControl grade, int linha, string nome)
+        {
+            int coluna = grade.Columns.Cast<DataGridViewColumn>().First(c => c is DataGridViewButtonColumn).Index;
+            grade.CurrentCell = grade[coluna, linha];
+            using (var escolha = new Timer { Interval = 100 })
+            {
+                escolha.Tick += (s, e) =>
+                {
+                    var lista = Application.OpenForms.OfType<APCONTA_.Forms.ProfissionaisPopupForm>().FirstOrDefault(f => f.Visible);
+                    if (lista == null) return;
+                    escolha.Stop();
+                    Sessao.Campo<TextBox>(lista, "txtFiltro").Text = nome;
+                    Sessao.Campo<Button>(lista, "btnSelecionar").PerformClick();
+                };
+                escolha.Start();
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new DataGridViewCellEventArgs(coluna, linha) });
+            }
+        }
+
+        /// <summary>A grau chosen in its cell's list, which is left open (as when Gravar is pressed next).</summary>
+        private static void EscolherGrau(DevExpress.XtraGrid.GridControl grade, int linha, int indice)
+        {
+            grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Grau Part.").Index, linha];
+            grade.BeginEdit(true);
+            ((ComboBox)grade.EditingControl).SelectedIndex = indice;
+        }
+
+        [Fact]
+        public void Profissional_escolhido_pelo_botao_e_seu_grau_sao_gravados_pelo_gravar_em_duas_guias_seguidas()
+        {
+            // two professionals of the cadastro (with CBO), read by the form's look-up lists as it opens
+            var profissionais = new[] { "A", "B" }.Select(l => new TSW_PRF_Profissionais
+            {
+                sNomeProfissionais = "PRF " + l + sessao.Marca, sNomeProfissional = "PRF " + l + sessao.Marca, sCPF = l == "A" ? "52998224725" : "11144477735",
+                sConselhoSigla = "CRM", sNumeroConselho = l + sessao.Numero, sUFConselhoSigla = "SP"
+            }).ToList();
+            var cbos = new List<TSW_PCB_ProfissionaisCBOS>();
+            foreach (var p in profissionais)
+            {
+                BPMasterManter.Using<BPProfissionais>().Insert(p);
+                var cbo = new TSW_PCB_ProfissionaisCBOS { iControlePRF = p.iControlePRF, sCodCBOS = "225125", sDescricaoCBOS = "Médico clínico", sVersaoTISS = _Globais._sVersaoTISS };
+                BPMasterManter.Using<BPProfissionaisCBOS>().Insert(cbo);
+                cbos.Add(cbo);
+            }
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = new APCONTA_.Forms.TISS_3_01_00.GuiaHonorarioIndividualForm_TISS_3_01_00(null))
+                {
+                    form.Show();
+
+                    // the first: the professional picked on the new row, then its grau chosen; Gravar alone (no OK on the grid)
+                    Preencher(form, "HOSPITAL", "BEN A" + sessao.Numero, "HA" + sessao.Numero, false);
+                    EditarProcedimento(form);
+                    var grade = AbaProfissionais(form);
+                    EscolherProfissional(grade, grade.RowCount - 1, profissionais[0].sNomeProfissionais);
+                    EscolherGrau(grade, 0, 1);
+                    form.btnGravar_ItemClick(null, null);
+                    Assert.Equal(new[] { _RI.Mensagem("MSG10") }, caixas.Textos);
+
+                    // the second, in the same form
+                    form.btnIncluirMaster_ItemClick(null, null);
+                    Preencher(form, "HOSPITAL", "BEN B" + sessao.Numero, "HB" + sessao.Numero, false);
+                    EditarProcedimento(form);
+                    grade = AbaProfissionais(form);
+                    EscolherProfissional(grade, grade.RowCount - 1, profissionais[1].sNomeProfissionais);
+                    EscolherGrau(grade, 0, 2);
+                    form.btnGravar_ItemClick(null, null);
+                    Assert.Equal(new[] { _RI.Mensagem("MSG10"), _RI.Mensagem("MSG10") }, caixas.Textos);
+                }
+
+                // each guia opened again (as the search screen's Alterar) shows its professional with its grau
+                var bp = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>();
+                foreach (var caso in new[] { new { Guia = "A", Profissional = profissionais[0], Grau = "01" }, new { Guia = "B", Profissional = profissionais[1], Grau = "02" } })
+                {
+                    var achada = Assert.Single(bp.GetFilterResult(new List<Business.Objetos.FilterDTO>
+                    {
+                        new Business.Objetos.FilterDTO { Field = "sNomeBeneficiario", Operador = "=", Valor = "BEN " + caso.Guia + sessao.Numero, Condicional = "" }
+                    }));
+                    using (var edicao = new APCONTA_.Forms.TISS_3_01_00.GuiaHonorarioIndividualForm_TISS_3_01_00(achada, true))
+                    {
+                        edicao.Show();
+                        var grade = AbaProfissionais(edicao);
+                        var vista = (DevExpress.XtraGrid.Views.Grid.GridView)grade.MainView;
+                        Assert.Equal(1, vista.DataRowCount);
+                        Assert.Equal(caso.Profissional.sNomeProfissionais, vista.GetRowCellValue(0, "sNomeProfissional"));
+                        Assert.Equal(caso.Grau, vista.GetRowCellValue(0, "sGrauPart"));
+                    }
+                }
+            }
+            finally
+            {
+                foreach (var cbo in cbos) BPMasterManter.Using<BPProfissionaisCBOS>().Delete(cbo);
+                foreach (var p in profissionais) BPMasterManter.Using<BPProfissionais>().Delete(BPMasterManter.Using<BPProfissionais>().FindBy(t => t.iControlePRF == p.iControlePRF));
+            }
         }
 
         [Fact]

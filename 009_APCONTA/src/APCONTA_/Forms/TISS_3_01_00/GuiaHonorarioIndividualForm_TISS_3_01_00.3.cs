@@ -283,8 +283,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
         /// <summary>
         /// Checks run in order and stop at the first failure, each failing check showing one
-        /// warning: at least one procedure, the pending procedure row commits, the pending
-        /// professional row commits, every procedure has a professional, and the total fits.
+        /// warning: at least one procedure, the pending professional row commits, the pending
+        /// procedure row commits, every procedure has a professional, and the total fits.
         /// </summary>
         private bool ValidateAllGrids()
         {
@@ -295,19 +295,21 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 return false;
             }
 
+            // The professional row first (its RowUpdated writes the list back to the procedure): the
+            // procedure row's RowUpdated refreshes bsProcedimentos, whose CurrentChanged binds the
+            // professionals grid to the procedure's own list again, without a row not yet written back.
+            if (!this.grvListaProfissionais.UpdateCurrentRow())
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("Existem profissionais inválidos, favor corrigir todos os profissionais antes de gravar a guia."
+                    , "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return false;
+            }
 
             // UpdateCurrentRow commits the row still being edited; if it is rejected, saving stops
             // here instead of dropping that edit.
             if (!this.gridViewProcedimentos.UpdateCurrentRow())
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show("Existem procedimentos inválidos, favor corrigir todos os procedimentos antes de gravar a guia."
-                    , "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return false;
-            }
-
-            if (!this.grvListaProfissionais.UpdateCurrentRow())
-            {
-                DevExpress.XtraEditors.XtraMessageBox.Show("Existem profissionais inválidos, favor corrigir todos os profissionais antes de gravar a guia."
                     , "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;
             }
