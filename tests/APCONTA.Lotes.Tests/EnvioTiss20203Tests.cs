@@ -22,7 +22,7 @@ using Xunit;
 namespace APCONTA.Lotes.Tests
 {
     /// <summary>
-    /// Lotes of a TISS 2.02.03 prestador: its lote de guias de consulta, de SP/SADT (with the Contratado Executante Complementar), de honorário individual and de resumo de internação (its team with it) go out through Envio de
+    /// Lotes of a TISS 2.02.03 prestador: its lote de guias de consulta, de SP/SADT (with the Contratado Executante Complementar), de honorário individual and de resumo de internação (its team and CID with it) go out through Envio de
     /// Lotes and come back with the protocolo; Envio de Lotes and Consultar Lotes Enviados write a lote's XML file.
     /// </summary>
     public class EnvioTiss20203Tests
@@ -175,6 +175,10 @@ namespace APCONTA.Lotes.Tests
                     var procedimento = new GUIA_GRIP_GuiaResumoInternacao_Procedimentos { dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = "40301630", sDescricaoProcedimento = "PROC", cQuantidade = 1, cValorUnitario = 10m, cValorTotal = 10m };
                     if (i == 0)
                     {
+                        // its CID picked from the diagnoses, the table stored by its name
+                        guia.sCodigoDiagnostico = "J189";
+                        guia.sTabelasDiagnostico = "CID-10";
+                        guia.mDescricaoDiagnostico = "Pneumonia";
                         procedimento.GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe.Add(new GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe
                         {
                             iControleGRIPE = 1, sCodigoGrauParticipacao = "00", sTipoDocumento = "CONSELHO", sNumeroDocumento = "777", sNomeProfissional = "MEMBRO",
@@ -196,6 +200,7 @@ namespace APCONTA.Lotes.Tests
                         string xml = Arquivo(dados, lote).Replace("\n", "");
                         Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:guiaResumoInternacao>").Count, xml);
                         Assert.Matches("<ans:membroEquipe>\\s*<ans:codigoProfissional>\\s*<ans:conselhoProfissional>.*<ans:numeroConselho>777</ans:numeroConselho>", xml);
+                        Assert.Matches("<ans:diagnosticoPrincipal>\\s*<ans:nomeTabela>CID-10</ans:nomeTabela>\\s*<ans:codigoDiagnostico>J189</ans:codigoDiagnostico>", xml);
                     }
                     Enviar(lote, caixas);
                 }

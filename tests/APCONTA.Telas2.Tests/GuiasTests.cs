@@ -473,6 +473,42 @@ namespace APCONTA.Telas2.Tests
             }
         }
 
+        [Fact]
+        public void Na_equipe_a_linha_clicada_e_a_que_o_menos_do_navegador_remove()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                Preencher(form);
+                var layout = GuiaConsultaTests.Campo<DevExpress.XtraLayout.LayoutControl>(form, "_layoutControl");
+                layout.Controls.OfType<FlowLayoutPanel>().Where(p => p.Visible).SelectMany(p => p.Controls.OfType<RadioButton>()).Single(b => b.Text == "Equipe Medica").PerformClick();
+                var equipe = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
+                foreach (var nome in new[] { "ANA", "BRUNO" })
+                {
+                    equipe.AddNewRow();
+                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNomeProfissional", nome);
+                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sSiglaConselho", "CRM");
+                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroConselho", "123");
+                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sUFConselhoSigla", "SP");
+                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sTipoDocumento", "Conselho");
+                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroDocumento", "123");
+                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sCodigoGrauParticipacao", "00");
+                    Assert.True(equipe.UpdateCurrentRow(), string.Join(" | ", caixas.Textos));
+                }
+                // the first row focused, then a press on the second row's indicator (the cell at its left), then "-"
+                var grade = GuiaConsultaTests.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentoEquipe");
+                equipe.FocusedRowHandle = 0;
+                var linha = grade.GetRowDisplayRectangle(1, false);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grade, new object[] { new MouseEventArgs(MouseButtons.Left, 1, grade.RowHeadersWidth / 2, linha.Y + linha.Height / 2, 0) });
+                grade.EmbeddedNavigator.PerformClick(grade.EmbeddedNavigator.Buttons.Remove);
+
+                var ficou = Assert.Single(GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos_Equipe").Cast<GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe>());
+                Assert.Equal("ANA", ficou.sNomeProfissional);
+            }
+        }
+
         /// <summary>The guia on the screen filled with one procedure of the prestador.</summary>
         void Preencher(GuiaResumoInternacaoForm_TISS_2_02_03 form)
         {

@@ -105,8 +105,20 @@ namespace DevExpress.XtraGrid
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            InputRow = HitTest(e.X, e.Y).RowIndex;
-            try { base.OnMouseDown(e); }
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            InputRow = hit.RowIndex;
+            try
+            {
+                base.OnMouseDown(e);
+                // a press on a row's indicator focuses that row, as DevExpress's: Mono's DataGridView only selects (highlights)
+                // it, and the current cell, the focused row the navigator's "-" removes, stayed on the row before
+                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && hit.RowIndex < RowCount
+                    && (CurrentCell == null || CurrentCell.RowIndex != hit.RowIndex))
+                {
+                    DataGridViewColumn coluna = CurrentCell != null ? Columns[CurrentCell.ColumnIndex] : Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                    try { if (coluna != null) CurrentCell = Rows[hit.RowIndex].Cells[coluna.Index]; } catch (InvalidOperationException) { }
+                }
+            }
             finally { InputRow = -2; }
         }
 

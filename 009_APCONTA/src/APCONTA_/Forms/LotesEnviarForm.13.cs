@@ -405,7 +405,9 @@ namespace APCONTA_.Forms
 
             try
             {
-                st_tabelasDiagnostico item = (st_tabelasDiagnostico)Enum.Parse(typeof(st_tabelasDiagnostico), _Guia.GetType().GetProperty("sTabelasDiagnostico").GetValue(_Guia, null).ToString());
+                // the table is stored as its TISS name ("CID-10"); the enum member has no dash (CID10), as the request's
+                // CT_diagnostico reads it
+                st_tabelasDiagnostico item = (st_tabelasDiagnostico)Enum.Parse(typeof(st_tabelasDiagnostico), _Guia.GetType().GetProperty("sTabelasDiagnostico").GetValue(_Guia, null).ToString().Replace("-", ""));
                 diagnostico.nomeTabela = item;
 
                 diagnostico.codigoDiagnostico = _Guia.GetType().GetProperty("sCodigoDiagnostico").GetValue(_Guia, null).ToString();
