@@ -129,7 +129,8 @@ namespace APCONTA.Lotes.Tests
                     dDataAutorizacao = DateTime.Today, dValidadeCarteira = DateTime.Today.AddYears(1), sRegistroANS = dados.Operadora.sCodFontePagadora, sNumeroGuiaPrestador = "20203",
                     sNumeroCarteira = "123456789012", sNomeBeneficiario = "BEN " + dados.Marca, sNomePlano = "PLANO", sTipoDocumentoSol = "CPF", sNumeroDocumentoSol = "11144477735",
                     sNomeContratadoSol = "SOL", sNomeProfissionalSol = "SOL", sSiglaConselhoSol = "CRM", sNumeroConselhoSol = "1", sUFConselhoSiglaSol = "SP", sCodigoCaraterAtendimento = "E",
-                    sTipoDocumentoExec = "CPF", sNumeroDocumentoExec = "52998224725", sNomeProfissionalExec = "COMPL", sSiglaConselhoExec = "CRM", sNumeroConselhoExec = "777", sUFConselhoSiglaExec = "BA"
+                    sTipoDocumentoExec = "CPF", sNumeroDocumentoExec = "52998224725", sNomeProfissionalExec = "COMPL", sSiglaConselhoExec = "CRM", sNumeroConselhoExec = "777", sUFConselhoSiglaExec = "BA",
+                    sCodigoDiagnostico = "I10", sCodigoTabelasDiagnostico = "CID-10", sDescricaoDiagnostico = "HIPERTENSAO"
                 };
                 guia.GUIA_GSPC_GuiaSADT_Procedimentos.Add(new GUIA_GSPC_GuiaSADT_Procedimentos { dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = "40301630", sDescricaoProcedimento = "PROC", cQuantidade = 1, cValorUnitario = 10m, cValorTotal = 10m });
                 BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Insert(guia);
@@ -140,7 +141,10 @@ namespace APCONTA.Lotes.Tests
                         form.Show();
                         form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Pasta(dados));
                         form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
-                        Assert.Matches("<ans:profissionalExecutanteCompl>.*<ans:cpf>52998224725</ans:cpf>", Arquivo(dados, lote).Replace("\n", ""));
+                        string xml = Arquivo(dados, lote).Replace("\n", "");
+                        Assert.Matches("<ans:profissionalExecutanteCompl>.*<ans:cpf>52998224725</ans:cpf>", xml);
+                        // its CID, the table stored by its name
+                        Assert.Matches("<ans:nomeTabela>CID-10</ans:nomeTabela>\\s*<ans:codigoDiagnostico>I10</ans:codigoDiagnostico>", xml);
                     }
                     Enviar(lote, caixas);
                 }

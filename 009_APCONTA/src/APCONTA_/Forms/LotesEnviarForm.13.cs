@@ -348,7 +348,7 @@ namespace APCONTA_.Forms
                     // Only the code is tested for presence. The matching sTabelasDiagnostico_OPn
                     // and mDescricaoDiagnostico_OPn must be non-null, or ToString throws. Unlike
                     // the main diagnosis, these descriptions are not cut to 60 characters.
-                    st_tabelasDiagnostico item = (st_tabelasDiagnostico)Enum.Parse(typeof(st_tabelasDiagnostico), _Guia.GetType().GetProperty("sTabelasDiagnostico_OP1").GetValue(_Guia, null).ToString().Trim());
+                    st_tabelasDiagnostico item = (st_tabelasDiagnostico)Enum.Parse(typeof(st_tabelasDiagnostico), _Guia.GetType().GetProperty("sTabelasDiagnostico_OP1").GetValue(_Guia, null).ToString().Trim().Replace("-", ""));
                     diagnosticoSecundarioLista[qtdDiagnosticos].nomeTabela = item;
 
                     diagnosticoSecundarioLista[qtdDiagnosticos].codigoDiagnostico = _Guia.GetType().GetProperty("sCodigoDiagnostico_OP1").GetValue(_Guia, null).ToString();
@@ -360,7 +360,7 @@ namespace APCONTA_.Forms
                 {
                     diagnosticoSecundarioLista[qtdDiagnosticos] = new ct_diagnostico();
 
-                    st_tabelasDiagnostico item = (st_tabelasDiagnostico)Enum.Parse(typeof(st_tabelasDiagnostico), _Guia.GetType().GetProperty("sTabelasDiagnostico_OP2").GetValue(_Guia, null).ToString().Trim());
+                    st_tabelasDiagnostico item = (st_tabelasDiagnostico)Enum.Parse(typeof(st_tabelasDiagnostico), _Guia.GetType().GetProperty("sTabelasDiagnostico_OP2").GetValue(_Guia, null).ToString().Trim().Replace("-", ""));
                     diagnosticoSecundarioLista[qtdDiagnosticos].nomeTabela = item;
 
                     diagnosticoSecundarioLista[qtdDiagnosticos].codigoDiagnostico = _Guia.GetType().GetProperty("sCodigoDiagnostico_OP2").GetValue(_Guia, null).ToString();
@@ -372,7 +372,7 @@ namespace APCONTA_.Forms
                 {
                     diagnosticoSecundarioLista[qtdDiagnosticos] = new ct_diagnostico();
 
-                    st_tabelasDiagnostico item = (st_tabelasDiagnostico)Enum.Parse(typeof(st_tabelasDiagnostico), _Guia.GetType().GetProperty("sTabelasDiagnostico_OP3").GetValue(_Guia, null).ToString().Trim());
+                    st_tabelasDiagnostico item = (st_tabelasDiagnostico)Enum.Parse(typeof(st_tabelasDiagnostico), _Guia.GetType().GetProperty("sTabelasDiagnostico_OP3").GetValue(_Guia, null).ToString().Trim().Replace("-", ""));
                     diagnosticoSecundarioLista[qtdDiagnosticos].nomeTabela = item;
 
                     diagnosticoSecundarioLista[qtdDiagnosticos].codigoDiagnostico = _Guia.GetType().GetProperty("sCodigoDiagnostico_OP3").GetValue(_Guia, null).ToString();

@@ -460,7 +460,7 @@ namespace APCONTA_.Forms
                     if (!string.IsNullOrEmpty(_Guia.GetType().GetProperty("sCodigoTabelasDiagnostico").GetValue(_Guia, null).ToString()))
                     {
                         _diagnostico = new ct_diagnostico();
-                        object _nomeTabela = Enum.Parse(typeof(st_tabelasDiagnostico), _Guia.GetType().GetProperty("sCodigoTabelasDiagnostico").GetValue(_Guia, null).ToString());
+                        object _nomeTabela = Enum.Parse(typeof(st_tabelasDiagnostico), _Guia.GetType().GetProperty("sCodigoTabelasDiagnostico").GetValue(_Guia, null).ToString().Replace("-", ""));
                         _diagnostico.nomeTabela = (st_tabelasDiagnostico)_nomeTabela;
                         _nomeTabela = null;
                         _diagnostico.codigoDiagnostico = _Guia.GetType().GetProperty("sCodigoDiagnostico").GetValue(_Guia, null).ToString();
