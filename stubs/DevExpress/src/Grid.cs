@@ -112,12 +112,10 @@ namespace DevExpress.XtraGrid
                 base.OnMouseDown(e);
                 // a press on a row's indicator focuses that row, as DevExpress's: Mono's DataGridView only selects (highlights)
                 // it, and the current cell, the focused row the navigator's "-" removes, stayed on the row before
-                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && hit.RowIndex < RowCount
+                GridView gv = _mainView as GridView;
+                if (gv != null && hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && hit.RowIndex < RowCount
                     && (CurrentCell == null || CurrentCell.RowIndex != hit.RowIndex))
-                {
-                    DataGridViewColumn coluna = CurrentCell != null ? Columns[CurrentCell.ColumnIndex] : Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-                    try { if (coluna != null) CurrentCell = Rows[hit.RowIndex].Cells[coluna.Index]; } catch (InvalidOperationException) { }
-                }
+                    gv.FocusedRowHandle = gv.HandleOf(hit.RowIndex);
             }
             finally { InputRow = -2; }
         }
@@ -1153,7 +1151,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             _map[dc] = col;
         }
 
-        int HandleOf(int rowIndex)
+        internal int HandleOf(int rowIndex)
         {
             return rowIndex >= Rows.Count ? GridControl.NewItemRowHandle : rowIndex;
         }
