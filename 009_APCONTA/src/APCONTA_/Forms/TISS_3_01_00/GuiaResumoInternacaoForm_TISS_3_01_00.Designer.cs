@@ -141,10 +141,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// <summary>A look-up of a TISS domain list (Codigo, Descricao), as the other guias 3.x list theirs.</summary>
         private LookUpEdit ListaTISS(LookUpEdit editor, BindingSource lista)
         {
-            editor.Properties.DataSource = lista;
-            editor.Properties.DisplayMember = "Descricao";
-            editor.Properties.ValueMember = "Codigo";
-            editor.Properties.NullText = "";
+            ListaTISS(editor.Properties, lista);
             return editor;
         }
 
@@ -156,7 +153,17 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// <summary>A look-up of a TISS domain list (Codigo, Descricao) for a grid column.</summary>
         private static DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit ListaTISS(BindingSource fonte)
         {
-            return new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit { DataSource = fonte, DisplayMember = "Descricao", ValueMember = "Codigo", NullText = "" };
+            return ListaTISS(new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit(), fonte);
+        }
+
+        /// <summary>Lists the TISS domain rows of <paramref name="fonte"/> (Codigo, Descricao) in <paramref name="lista"/>.</summary>
+        private static DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit ListaTISS(DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit lista, BindingSource fonte)
+        {
+            lista.DataSource = fonte;
+            lista.DisplayMember = "Descricao";
+            lista.ValueMember = "Codigo";
+            lista.NullText = "";
+            return lista;
         }
 
         /// <summary>
@@ -166,25 +173,29 @@ namespace APCONTA_.Forms.TISS_3_01_00
         /// </summary>
         private GridLookUpEdit ListaCID(GridLookUpEdit editor)
         {
-            editor.Properties.DataSource = this.DM_Diagnostico;
-            editor.Properties.DisplayMember = "sCodigoDiagnostico";
-            editor.Properties.ValueMember = "sCodigoDiagnostico";
-            editor.Properties.NullText = "";
-            editor.Properties.View.OptionsView.ShowGroupPanel = false;
-            var colunas = new[] { Coluna("CID", "sCodigoDiagnostico"), Coluna("Tabela", "sCodigoTabelasDiagnostico"), Coluna("Descrição", "sDescricaoDiagnostico") };
-            for (int i = 0; i < colunas.Length; i++) { colunas[i].Visible = true; colunas[i].VisibleIndex = i; }
-            editor.Properties.View.Columns.AddRange(colunas);
+            Lista(editor.Properties, this.DM_Diagnostico, "sCodigoDiagnostico",
+                Coluna("CID", "sCodigoDiagnostico"), Coluna("Tabela", "sCodigoTabelasDiagnostico"), Coluna("Descrição", "sDescricaoDiagnostico"));
             return editor;
         }
 
         /// <summary>A grid look-up listing { caption, field } columns of its rows, keyed and shown by <paramref name="chave"/>.</summary>
         private static DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit Lista(string nome, BindingSource fonte, string chave, DevExpress.XtraEditors.Controls.ClosedEventHandler fechada, params GridColumn[] colunas)
         {
-            var lista = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit { Name = nome, DataSource = fonte, DisplayMember = chave, ValueMember = chave, NullText = "" };
+            var lista = Lista(new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit { Name = nome }, fonte, chave, colunas);
+            lista.Closed += fechada;
+            return lista;
+        }
+
+        /// <summary>Lists the rows of <paramref name="fonte"/> in <paramref name="lista"/>, keyed and shown by <paramref name="chave"/>, in { caption, field } columns.</summary>
+        private static DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit Lista(DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit lista, BindingSource fonte, string chave, params GridColumn[] colunas)
+        {
+            lista.DataSource = fonte;
+            lista.DisplayMember = chave;
+            lista.ValueMember = chave;
+            lista.NullText = "";
             lista.View.OptionsView.ShowGroupPanel = false;
             for (int i = 0; i < colunas.Length; i++) { colunas[i].Visible = true; colunas[i].VisibleIndex = i; }
             lista.View.Columns.AddRange(colunas);
-            lista.Closed += fechada;
             return lista;
         }
 
