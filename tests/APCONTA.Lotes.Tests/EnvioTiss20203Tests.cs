@@ -93,14 +93,8 @@ namespace APCONTA.Lotes.Tests
                 try
                 {
                     // Envio de Lotes' Gerar arquivo writes the lote's 2.02.03 file, its two procedures in it
-                    using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
-                    {
-                        form.Show();
-                        form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Pasta(dados));
-                        form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
-                        string xml = Arquivo(dados, lote);
-                        Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:codigo>(10101012|40301630)</ans:codigo>").Count, xml);
-                    }
+                    string xml = GerarArquivo(dados, lote);
+                    Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:codigo>(10101012|40301630)</ans:codigo>").Count, xml);
                     Enviar(lote, caixas);
                 }
                 finally
@@ -136,16 +130,10 @@ namespace APCONTA.Lotes.Tests
                 BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Insert(guia);
                 try
                 {
-                    using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
-                    {
-                        form.Show();
-                        form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Pasta(dados));
-                        form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
-                        string xml = Arquivo(dados, lote).Replace("\n", "");
-                        Assert.Matches("<ans:profissionalExecutanteCompl>.*<ans:cpf>52998224725</ans:cpf>", xml);
-                        // its CID, the table stored by its name
-                        Assert.Matches("<ans:nomeTabela>CID-10</ans:nomeTabela>\\s*<ans:codigoDiagnostico>I10</ans:codigoDiagnostico>", xml);
-                    }
+                    string xml = GerarArquivo(dados, lote).Replace("\n", "");
+                    Assert.Matches("<ans:profissionalExecutanteCompl>.*<ans:cpf>52998224725</ans:cpf>", xml);
+                    // its CID, the table stored by its name
+                    Assert.Matches("<ans:nomeTabela>CID-10</ans:nomeTabela>\\s*<ans:codigoDiagnostico>I10</ans:codigoDiagnostico>", xml);
                     Enviar(lote, caixas);
                 }
                 finally
@@ -196,16 +184,10 @@ namespace APCONTA.Lotes.Tests
                 try
                 {
                     // Envio de Lotes' Gerar arquivo writes both guias, the team's member with its conselho
-                    using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
-                    {
-                        form.Show();
-                        form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Pasta(dados));
-                        form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
-                        string xml = Arquivo(dados, lote).Replace("\n", "");
-                        Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:guiaResumoInternacao>").Count, xml);
-                        Assert.Matches("<ans:membroEquipe>\\s*<ans:codigoProfissional>\\s*<ans:conselhoProfissional>.*<ans:numeroConselho>777</ans:numeroConselho>", xml);
-                        Assert.Matches("<ans:diagnosticoPrincipal>\\s*<ans:nomeTabela>CID-10</ans:nomeTabela>\\s*<ans:codigoDiagnostico>J189</ans:codigoDiagnostico>", xml);
-                    }
+                    string xml = GerarArquivo(dados, lote).Replace("\n", "");
+                    Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:guiaResumoInternacao>").Count, xml);
+                    Assert.Matches("<ans:membroEquipe>\\s*<ans:codigoProfissional>\\s*<ans:conselhoProfissional>.*<ans:numeroConselho>777</ans:numeroConselho>", xml);
+                    Assert.Matches("<ans:diagnosticoPrincipal>\\s*<ans:nomeTabela>CID-10</ans:nomeTabela>\\s*<ans:codigoDiagnostico>J189</ans:codigoDiagnostico>", xml);
                     Enviar(lote, caixas);
                 }
                 finally
@@ -215,6 +197,18 @@ namespace APCONTA.Lotes.Tests
                     foreach (var g in BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == dados.Prestador.iControlePRT))
                         BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().Delete(g);
                 }
+            }
+        }
+
+        /// <summary>Envio de Lotes' Gerar arquivo of the lote, in the folder chosen: the text of the file written.</summary>
+        private static string GerarArquivo(Dados dados, GUIA_LTG_LotesGuias lote)
+        {
+            using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+            {
+                form.Show();
+                form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Pasta(dados));
+                form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
+                return Arquivo(dados, lote);
             }
         }
 

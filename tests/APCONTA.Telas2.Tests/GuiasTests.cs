@@ -434,26 +434,13 @@ namespace APCONTA.Telas2.Tests
                     Preencher(form);
                     // the inner page's header (headers at the left of the pages) clicked where it is drawn: nothing lies over it
                     var layout = GuiaConsultaTests.Campo<DevExpress.XtraLayout.LayoutControl>(form, "_layoutControl");
-                    var cabecalho = layout.Controls.OfType<FlowLayoutPanel>().Where(p => p.Visible)
-                        .SelectMany(p => p.Controls.OfType<RadioButton>()).Single(b => b.Text == "Equipe Medica");
+                    var cabecalho = CabecalhoEquipeMedica(form);
                     var centro = new System.Drawing.Point(cabecalho.Parent.Left + cabecalho.Left + cabecalho.Width / 2, cabecalho.Parent.Top + cabecalho.Top + cabecalho.Height / 2);
                     Assert.Same(cabecalho.Parent, layout.Controls.Cast<Control>().First(c => c.Visible && c.Bounds.Contains(centro)));
                     cabecalho.PerformClick();
                     Assert.Equal(1, GuiaConsultaTests.Campo<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabbedControlGroup_Proc_e_Equipe").SelectedTabPageIndex);
 
-                    var equipe = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
-                    foreach (var nome in new[] { "ANA " + sessao.Marca, "BRUNO " + sessao.Marca })
-                    {
-                        equipe.AddNewRow();
-                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNomeProfissional", nome);
-                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sSiglaConselho", "CRM");
-                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroConselho", "123");
-                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sUFConselhoSigla", "SP");
-                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sTipoDocumento", "Conselho");
-                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroDocumento", "123");
-                        equipe.SetRowCellValue(equipe.FocusedRowHandle, "sCodigoGrauParticipacao", "00");
-                        Assert.True(equipe.UpdateCurrentRow(), string.Join(" | ", caixas.Textos));
-                    }
+                    Equipe(form, caixas, "ANA " + sessao.Marca, "BRUNO " + sessao.Marca);
                     form.btnGravar_ItemClick(null, null);
                 }
                 var guia = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
@@ -481,21 +468,8 @@ namespace APCONTA.Telas2.Tests
             {
                 form.Show();
                 Preencher(form);
-                var layout = GuiaConsultaTests.Campo<DevExpress.XtraLayout.LayoutControl>(form, "_layoutControl");
-                layout.Controls.OfType<FlowLayoutPanel>().Where(p => p.Visible).SelectMany(p => p.Controls.OfType<RadioButton>()).Single(b => b.Text == "Equipe Medica").PerformClick();
-                var equipe = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
-                foreach (var nome in new[] { "ANA", "BRUNO" })
-                {
-                    equipe.AddNewRow();
-                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNomeProfissional", nome);
-                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sSiglaConselho", "CRM");
-                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroConselho", "123");
-                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sUFConselhoSigla", "SP");
-                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sTipoDocumento", "Conselho");
-                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroDocumento", "123");
-                    equipe.SetRowCellValue(equipe.FocusedRowHandle, "sCodigoGrauParticipacao", "00");
-                    Assert.True(equipe.UpdateCurrentRow(), string.Join(" | ", caixas.Textos));
-                }
+                CabecalhoEquipeMedica(form).PerformClick();
+                var equipe = Equipe(form, caixas, "ANA", "BRUNO");
                 // the first row focused, then a press on the second row's indicator (the cell at its left), then "-"
                 var grade = GuiaConsultaTests.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentoEquipe");
                 equipe.FocusedRowHandle = 0;
@@ -507,6 +481,32 @@ namespace APCONTA.Telas2.Tests
                 var ficou = Assert.Single(GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos_Equipe").Cast<GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe>());
                 Assert.Equal("ANA", ficou.sNomeProfissional);
             }
+        }
+
+        /// <summary>The header of the inner page Equipe Medica (headers at the left of the pages).</summary>
+        static RadioButton CabecalhoEquipeMedica(GuiaResumoInternacaoForm_TISS_2_02_03 form)
+        {
+            return GuiaConsultaTests.Campo<DevExpress.XtraLayout.LayoutControl>(form, "_layoutControl").Controls.OfType<FlowLayoutPanel>().Where(p => p.Visible)
+                .SelectMany(p => p.Controls.OfType<RadioButton>()).Single(b => b.Text == "Equipe Medica");
+        }
+
+        /// <summary>The procedure's team: a row entered for each professional named, each committed.</summary>
+        static DevExpress.XtraGrid.Views.Grid.GridView Equipe(GuiaResumoInternacaoForm_TISS_2_02_03 form, Caixas caixas, params string[] nomes)
+        {
+            var equipe = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
+            foreach (var nome in nomes)
+            {
+                equipe.AddNewRow();
+                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNomeProfissional", nome);
+                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sSiglaConselho", "CRM");
+                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroConselho", "123");
+                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sUFConselhoSigla", "SP");
+                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sTipoDocumento", "Conselho");
+                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroDocumento", "123");
+                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sCodigoGrauParticipacao", "00");
+                Assert.True(equipe.UpdateCurrentRow(), string.Join(" | ", caixas.Textos));
+            }
+            return equipe;
         }
 
         /// <summary>The guia on the screen filled with one procedure of the prestador.</summary>
