@@ -363,17 +363,25 @@ namespace APCONTA.Guias3a.Tests
             {
                 Sessao.Preencher(form, "lueCodMotivoSaida", "65");
                 Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Obitos").Add(new GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00 { sDeclaracaoObito = "12345678901", sDiagnosticoObito = "A00", sIndicadorDORN = "N" });
+                Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_OutrasDespesas").Add(new GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00 { sTipoDespesa = "1", dDataRealizacao = DateTime.Today, sCodigoTabela = "18", sCodigoProcedimento = "90000001", sDescricaoProcedimento = "GASES", sCodUnidadeMedida = "036", cQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = 5, cValorTotal = 5 });
 
                 form.btnGravar_ItemClick(null, null);
                 // saved, then shown again with its declaration (the reload after the message)
                 Assert.Equal(new[] { _RI.Mensagem("MSG10") }, caixas.Textos);
                 Assert.Equal(1, Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Obitos").Count);
 
+                // Alterar and Gravar update the guia, its outras despesas row and its declaration in place
+                form.btnAlterarMaster_ItemClick(null, null);
+                form.btnGravar_ItemClick(null, null);
+                int id = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGRI;
+                var guia = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().FindWithRelationship(g => g.iControleGRI == id, g => g.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00, g => g.GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00);
+                Assert.Equal(new[] { 1, 1 }, new[] { guia.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00.Count, guia.GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00.Count });
+
                 caixas.Resposta = DialogResult.Yes;
                 form.btnExcluirMaster_ItemClick(null, null);
 
                 // the guia goes with its procedures and declaration (their keys would hold it otherwise)
-                Assert.Equal(new[] { _RI.Mensagem("MSG08"), _RI.Mensagem("MSG11") }, caixas.Textos.Skip(1));
+                Assert.Equal(new[] { _RI.Mensagem("MSG08"), _RI.Mensagem("MSG11") }, caixas.Textos.Skip(2));
                 Assert.Empty(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
             }
         }

@@ -424,6 +424,34 @@ namespace APCONTA.Telas2.Tests
         }
 
         [Fact]
+        public void Guia_de_resumo_de_internacao_reaberta_alterada_e_gravada_guarda_cada_linha_uma_vez()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    Preencher(form);
+                    GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_OutrasDespesas").Add(new GUIA_GRID_GuiaResumoInternacao_OutrasDespesas { sTipoDespesa = "1", dDataRealizacao = DateTime.Today, dHoraInicio = DateTime.Today, dHoraFinal = DateTime.Today, sCodigoTabela = "18", sCodigoProcedimento = "90000001", cQuantidade = 1, cValorUnitario = 5, cValorTotal = 5 });
+                    GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_OPM").Add(new GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais { sCodigoTabela = "19", sCodigoProcedimento = "70000001", cQuantidade = 1, cValorUnitario = 5, cValorTotal = 5 });
+                    GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Obitos").Add(new GUIA_GRIOB_GuiaResumoInternacao_Obito { sNumeroDeclaracaoObito = "12345678901" });
+                    GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Nascimento").Add(new GUIA_GRIN_GuiaResumoInternacao_Nascimento { sNumeroDN = "12345678901" });
+                    form.btnGravar_ItemClick(null, null);
+                }
+                var guia = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                // reopened as the search screen's Visualizar opens it, Alterar and Gravar twice: the guia and each row stay once
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(guia))
+                {
+                    form.Show();
+                    for (int vez = 0; vez < 2; vez++) { form.btnAlterarMaster_ItemClick(null, null); form.btnGravar_ItemClick(null, null); }
+                }
+                int id = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGRI;
+                var gravada = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().FindWithRelationship(g => g.iControleGRI == id, g => g.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas, g => g.GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais, g => g.GUIA_GRIOB_GuiaResumoInternacao_Obito, g => g.GUIA_GRIN_GuiaResumoInternacao_Nascimento);
+                Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { gravada.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas.Count, gravada.GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais.Count, gravada.GUIA_GRIOB_GuiaResumoInternacao_Obito.Count, gravada.GUIA_GRIN_GuiaResumoInternacao_Nascimento.Count });
+            }
+        }
+
+        [Fact]
         public void Equipe_do_procedimento_entra_pela_aba_Equipe_Medica_e_volta_uma_vez_ao_reabrir_e_gravar()
         {
             using (var caixas = new Caixas())

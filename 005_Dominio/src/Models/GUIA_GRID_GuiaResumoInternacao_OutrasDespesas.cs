@@ -5,7 +5,6 @@ namespace Dominio.Models
 {
     public class GUIA_GRID_GuiaResumoInternacao_OutrasDespesas
     {
-        public int iControleGRID { get; set; }
         public decimal cQuantidade { get; set; }
         public decimal? cValorTotal { get; set; }
         public DateTime dDataRealizacao { get; set; }

@@ -5,7 +5,6 @@ namespace Dominio.Models
 {
     public class GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00
     {
-        public int iControleGRID { get; set; }
         public decimal? cPercentualRedAcresc { get; set; }
         public decimal cQuantidade { get; set; }
         public decimal cValorTotal { get; set; }

@@ -5,7 +5,6 @@ namespace Dominio.Models
 {
     public class GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00
     {
-        public int iControleGRIN { get; set; }
         public int iControleGRI { get; set; }
         public int iControleGRID { get; set; }
         public string sDeclaracaoObito { get; set; }

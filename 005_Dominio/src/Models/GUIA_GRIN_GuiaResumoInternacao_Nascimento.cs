@@ -5,7 +5,6 @@ namespace Dominio.Models
 {
     public class GUIA_GRIN_GuiaResumoInternacao_Nascimento
     {
-        public int iControleGRIN { get; set; }
         public int iControleGRI { get; set; }
         public int iControleGRIDN { get; set; }
         public string sNumeroDN { get; set; }

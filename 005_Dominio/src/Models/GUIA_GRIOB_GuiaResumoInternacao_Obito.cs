@@ -5,7 +5,6 @@ namespace Dominio.Models
 {
     public class GUIA_GRIOB_GuiaResumoInternacao_Obito
     {
-        public int iControleGRIOB { get; set; }
         public int iControleGRI { get; set; }
         public int iControleGRIO { get; set; }
         public string sNumeroDeclaracaoObito { get; set; }

@@ -5,7 +5,6 @@ namespace Dominio.Models
 {
     public class GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais
     {
-        public int iControleGRIO { get; set; }
         public decimal cQuantidade { get; set; }
         public decimal? cValorTotal { get; set; }
         public int iControleGRI { get; set; }
