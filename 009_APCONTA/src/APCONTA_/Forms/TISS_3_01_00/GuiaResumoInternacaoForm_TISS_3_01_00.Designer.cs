@@ -399,6 +399,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Coluna("Fator Red./Acresc.", "cPercentualRedAcresc"), Coluna("Valor Unitário", "cValorUnitario"), Coluna("Valor Total", "cValorTotal"),
                 Coluna("Descrição", "sDescricaoProcedimento"), this.colItemRelacionado);
             this.gridViewOutrasDespesas.Name = "gridViewOutrasDespesas";
+            // its navigator's "-" removes a row, as on the other guias' outras despesas
+            this.gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl.UseEmbeddedNavigator = true;
             this.gridViewOutrasDespesas.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewOutrasDespesas_ValidateRow);
             this.gridViewOutrasDespesas.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewOutrasDespesas_InvalidRowException);
             this.gridViewOutrasDespesas.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewOutrasDespesas_RowUpdated);
