@@ -139,6 +139,22 @@ namespace APCONTA.Sistema.Tests
             }
         }
 
+        [Fact]
+        public void Um_clique_na_legenda_da_porta_ou_da_senha_do_proxy_poe_o_cursor_no_campo()
+        {
+            using (var form = new ParametrosSIstemaForm())
+            {
+                form.Show();
+                var legendas = ((Control)Campo(form, "layoutControl1")).Controls.OfType<Label>().ToList();
+                foreach (var campo in new[] { "txtPortaAcesso|Porta de Acesso do Servidor Proxy", "txtSenhaProxy|Senha do Usuário Habilitado" }.Select(c => c.Split('|')))
+                {
+                    ((Control)Campo(form, "txtIPServidor")).Focus();
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(legendas.Single(l => l.Text == campo[1]), new object[] { EventArgs.Empty });
+                    Assert.True(((Control)Campo(form, campo[0])).Contains(form.ActiveControl), campo[0]);
+                }
+            }
+        }
+
         static object Campo(object form, string nome) => form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
 
         [Fact]

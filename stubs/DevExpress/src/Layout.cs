@@ -4,7 +4,8 @@
 // Visibility, draw group captions/borders, and turn tabbed groups into a row of tab buttons that show
 // one page's controls at a time (a column at the pages' left, captions upwards, for a group whose TextLocation,
 // the place of its page headers, is Left). A layout saved while scrolled in the Designer (its root group and controls
-// at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges.
+// at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges. A click on an
+// item's caption focuses its control.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -457,6 +458,8 @@ namespace DevExpress.XtraLayout
             if (l == null)
             {
                 l = new Label { AutoSize = false, BackColor = Color.Transparent, TextAlign = ContentAlignment.MiddleLeft };
+                // a click on an item's caption focuses its control, as on DevExpress's layout
+                l.Click += (s, e) => FocusHelper.FocusElement(ci.Control, true);
                 ci.CaptionLabel = l;
                 Controls.Add(l);
             }
