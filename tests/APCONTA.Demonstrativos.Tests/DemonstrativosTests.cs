@@ -137,6 +137,25 @@ namespace APCONTA.Demonstrativos.Tests
         }
 
         [Fact]
+        public void Os_protocolos_adicionados_aparecem_na_grade_acima_do_navegador()
+        {
+            using (var form = new TelaSolicitarDemonstrativosForm(0))
+            {
+                form.Show();
+                foreach (string protocolo in new[] { "1" + sessao.Numero, "2" + sessao.Numero })
+                {
+                    Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumProtocolo").Text = protocolo;
+                    Chamar(form, "btnAdicionarProtocolo_Click");
+                }
+                Application.DoEvents();
+                var grade = Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentos");
+                Control navegador = grade.Controls.OfType<FlowLayoutPanel>().Single();
+                Assert.Equal(2, grade.RowCount);
+                Assert.All(new[] { 0, 1 }, i => Assert.InRange(grade.GetRowDisplayRectangle(i, false).Bottom, 1, navegador.Top));
+            }
+        }
+
+        [Fact]
         public void Demonstrativo_de_pagamento_do_dia_lista_e_imprime_o_protocolo_enviado()
         {
             string protocolo = sessao.EnviarLote();

@@ -5,7 +5,7 @@
 // one page's controls at a time (a column at the pages' left, captions upwards, for a group whose TextLocation,
 // the place of its page headers, is Left). A layout saved while scrolled in the Designer (its root group and controls
 // at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges. A click on an
-// item's caption focuses its control.
+// item's caption focuses its control; a hidden item with nothing beside it gives its height to the first grid below it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -274,6 +274,7 @@ namespace DevExpress.XtraLayout
         int _init;
         SizeF _escala = new SizeF(1f, 1f);
         readonly List<Label> _simpleLabels = new List<Label>();
+        readonly Dictionary<Control, Point> _cedido = new Dictionary<Control, Point>();
 
         public LayoutControl()
         {
@@ -373,6 +374,7 @@ namespace DevExpress.XtraLayout
                 foreach (var l in _simpleLabels) { Controls.Remove(l); l.Dispose(); }
                 _simpleLabels.Clear();
                 if (IsHandleCreated) ShowFromTop();
+                GiveHiddenRoom();
                 Place(_root, true);
                 foreach (BaseLayoutItem h in HiddenItems) Place(h, false);
             }
@@ -391,6 +393,63 @@ namespace DevExpress.XtraLayout
             int dx = (int)Math.Round(-Math.Min(0, raiz.X) * _escala.Width), dy = (int)Math.Round(-Math.Min(0, raiz.Y) * _escala.Height);
             foreach (Control c in Controls) c.Location = new Point(c.Left + dx, c.Top + dy);
             _root.Location = new Point(Math.Max(0, raiz.X), Math.Max(0, raiz.Y));
+        }
+
+        /// <summary>
+        /// As DevExpress gives a hidden item's room to the items that can grow: a hidden item with no visible item beside it
+        /// gives its height to the first grid below it in its group (the items from there down to the grid's top move up
+        /// by as much, the grid grows by as much, what lies below the grid stays). Kept per control (moved up, grown) in
+        /// the Designer's units, so that showing the item again gives the room back.
+        /// </summary>
+        void GiveHiddenRoom()
+        {
+            var quer = new Dictionary<Control, Point>();
+            var vistos = new HashSet<BaseLayoutItem>();
+            Marca(_root, vistos);
+            Func<BaseLayoutItem, bool> Shown = vistos.Contains;
+            foreach (LayoutGroup g in vistos.OfType<LayoutGroup>())
+            {
+                var itens = g.Items.Cast<BaseLayoutItem>().ToList();
+                foreach (BaseLayoutItem oculto in itens.Where(i => !Shown(i)))
+                {
+                    int topo = oculto.Location.Y, fundo = topo + oculto.Height;
+                    if (oculto.Height <= 0 || itens.Any(i => Shown(i) && i.Location.Y < fundo && i.Location.Y + i.Height > topo)) continue;
+                    var abaixo = itens.Where(i => Shown(i) && i.Location.Y >= fundo).SelectMany(All).OfType<LayoutControlItem>()
+                        .Where(ci => ci.Control != null && Shown(ci)).ToList();
+                    var grade = abaixo.Where(ci => ci.Control is DevExpress.XtraGrid.GridControl && ci.MaxSize.Height == 0)
+                        .OrderBy(ci => AbsoluteLocation(ci).Y).FirstOrDefault();
+                    if (grade == null) continue;
+                    int limite = AbsoluteLocation(grade).Y;
+                    foreach (var ci in abaixo.Where(ci => AbsoluteLocation(ci).Y <= limite))
+                    {
+                        Point p;
+                        quer.TryGetValue(ci.Control, out p);
+                        quer[ci.Control] = new Point(p.X + oculto.Height, p.Y + (ci == grade ? oculto.Height : 0));
+                    }
+                }
+            }
+            Func<int, int> px = v => (int)Math.Round(v * _escala.Height);
+            foreach (Control c in quer.Keys.Union(_cedido.Keys).ToList())
+            {
+                Point antes, agora;
+                _cedido.TryGetValue(c, out antes);
+                quer.TryGetValue(c, out agora);
+                int sobe = px(agora.X) - px(antes.X), cresce = px(agora.Y) - px(antes.Y);
+                if (sobe != 0 || cresce != 0) c.SetBounds(c.Left, c.Top - sobe, c.Width, c.Height + cresce);
+            }
+            _cedido.Clear();
+            foreach (var q in quer) _cedido[q.Key] = q.Value;
+        }
+
+        /// <summary>The items shown (as Place shows them): visible, not hidden, in visible groups and selected tab pages.</summary>
+        void Marca(BaseLayoutItem item, HashSet<BaseLayoutItem> vistos)
+        {
+            if (!item.Visible || HiddenItems.Contains(item)) return;
+            vistos.Add(item);
+            var g = item as LayoutGroup;
+            if (g != null) foreach (BaseLayoutItem i in g.Items) Marca(i, vistos);
+            var t = item as TabbedGroup;
+            if (t != null && t.SelectedTabPage != null) Marca(t.SelectedTabPage, vistos);
         }
 
         void Place(BaseLayoutItem item, bool visible, bool enabled = true)
