@@ -107,6 +107,19 @@ namespace APCONTA.Recurso.Tests
         }
 
         [Fact]
+        public void Recurso_de_guia_sem_guias_nao_e_gravado_nem_enviado_e_diz_por_que()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new RecursoGlosaFormV2(new RecursoGlosa_DTO { sNumeroLote = marca, sNumeroProtocolo = "9" + marca, sObjetivoRecurso = "2", cValorTotalRecursado = 100m }))
+            {
+                form.Show();
+                Enviar(form);
+                Assert.Contains(caixas.Textos, t => t.Contains("Nenhuma Guia informada para o tipo de Recurso de Guia"));
+            }
+            Assert.Null(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca));
+        }
+
+        [Fact]
         public void Recurso_aberto_na_tela_do_demonstrativo_mostra_seus_dados_e_se_exclui()
         {
             using (var caixas = new Caixas())

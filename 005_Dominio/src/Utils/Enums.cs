@@ -185,13 +185,14 @@ namespace Dominio.Utils
     }
 
     /// <summary>
-    /// Objective of a recurso de glosa; the value is the TISS objetivoRecurso code and the description the text kept in sObjetivoRecurso.
+    /// Objective of a recurso de glosa; the value is the TISS objetivoRecurso code and the description the text kept in sObjetivoRecurso
+    /// (RecursoGlosaFormV2.ValidarRecursoGuia reads "RECURSO DE GUIA").
     /// </summary>
     public enum TipoRecurso
     {
-        [Description("Recurso de protocolo")]
+        [Description("RECURSO DE PROTOCOLO")]
         PROTOCOLO_GUIA = 1,
-        [Description("Recurso de guia")]
+        [Description("RECURSO DE GUIA")]
         GUIAS = 2,
         [Description("Encaminhamento")]
         Encaminhamento = 3

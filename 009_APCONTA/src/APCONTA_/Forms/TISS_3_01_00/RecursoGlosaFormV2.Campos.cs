@@ -264,6 +264,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
             bsRecursoGlosa.EndEdit();
             string mensagem = null;
             var recurso = _RI.Clonar<RGS_RecursoGlosa_TISS_3_02_00>(GetCurrentRecurso());
+            // validated with the objective it is stored with, TipoRecurso's description, as RecursoGlosaForm's Salvar does
+            if (int.TryParse(recurso.sObjetivoRecurso, out int tipo))
+                recurso.sObjetivoRecurso = ((TipoRecurso)tipo).ToDescription();
             if (!vpRecursoGlosa.Validate() || !ValidarRecursoGuia(recurso, out mensagem))
             {
                 XtraMessageBox.Show(_RI.Mensagem("MSG02") + (!string.IsNullOrEmpty(mensagem) ? Environment.NewLine + mensagem : string.Empty), "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
