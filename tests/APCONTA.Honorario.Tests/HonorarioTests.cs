@@ -133,6 +133,34 @@ namespace APCONTA.Honorario.Tests
         }
 
         [Fact]
+        public void Codigo_aberto_e_deixado_sem_escolha_fica_o_procedimento_da_linha()
+        {
+            // a second procedure of the prestador, each row holding one: the code's list opened on a row and left without
+            // a pick keeps that row's procedure
+            var outro = new TSW_PRC_Procedimentos { iControlePRT = sessao.Prestador.iControlePRT, sCodigoTabela = "22", sCodigoProcedimento = "9" + sessao.Numero, sDescricaoProcedimento = "OUTRO" };
+            BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>().Insert(outro);
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = Preenchida("BEN " + sessao.Numero))
+                {
+                    var linhas = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
+                    ((GUIA_GHIP_GuiaHonorarioIndividualProcedimentos)linhas[1]).sCodigoProcedimento = outro.sCodigoProcedimento;
+                    var grade = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").GridControl;
+                    foreach (int linha in new[] { 0, 1 })
+                    {
+                        grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Código").Index, linha];
+                        grade.BeginEdit(true);
+                        grade.EndEdit();
+                    }
+                    Assert.Equal(new[] { sessao.Procedimento.sCodigoProcedimento, outro.sCodigoProcedimento },
+                        linhas.Cast<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos>().Select(p => p.sCodigoProcedimento));
+                }
+            }
+            finally { BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>().Delete(outro); }
+        }
+
+        [Fact]
         public void Guia_de_honorario_2_sem_beneficiario_nao_grava_e_avisa()
         {
             using (var caixas = new Caixas())

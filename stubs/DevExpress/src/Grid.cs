@@ -962,6 +962,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 e.Cancel = ce.Cancel;
             };
             grid.EditingControlShowing += (s, e) => { if (Grid != null) ShownEditor?.Invoke(this, EventArgs.Empty); };
+            grid.EditingControlShowing += StartLookUpAtCellValue;
             grid.CellEndEdit += (s, e) => { if (Grid != null) HiddenEditor?.Invoke(this, EventArgs.Empty); };
             grid.CellValidating += (s, e) =>
             {

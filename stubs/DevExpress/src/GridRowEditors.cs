@@ -4,6 +4,7 @@
 // cell's button. A click on a cell is a click on its editor (the repository item's Click).
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -42,6 +43,26 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (row == null) return false;
             value = ListHelper.GetValue(row, look.ValueMember);
             return true;
+        }
+
+        /// <summary>
+        /// A look-up cell's list opens on the cell's own row, on none for an empty cell. Mono's combo editor, bound to the
+        /// column's list, opens on that list's position: the row picked last, in any row. That row showed as chosen, a pick
+        /// of it changed nothing, and a cell left without a pick took it. The editor gets the list's texts as its items
+        /// instead, which hold no position.
+        /// </summary>
+        void StartLookUpAtCellValue(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            GridControl g = Grid;
+            var list = e.Control as ComboBox;
+            var pares = g == null || list == null ? null : (g.CurrentCell.OwningColumn as DataGridViewComboBoxColumn)?.DataSource as List<KeyValuePair<object, string>>;
+            if (pares == null) return;
+            object value = GetRowCellValue(HandleOf(g.CurrentCell.RowIndex), ColumnOf(g.CurrentCell.OwningColumn));
+            list.DataSource = null;
+            list.DisplayMember = list.ValueMember = "";
+            list.Items.Clear();
+            foreach (var kv in pares) list.Items.Add(kv.Value);
+            list.SelectedIndex = pares.FindIndex(kv => ListHelper.ValuesEqual(kv.Key, value));
         }
 
         void RaiseEditorClick(DataGridViewCellEventArgs e)
