@@ -215,6 +215,43 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_resumo_de_internacao_3_a_equipe_entrada_fica_com_seu_procedimento_ao_passar_ao_outro_e_voltar()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                // the first procedure's team row entered on the Equipe tab, the Procedimentos tab clicked with the row still
+                // being edited, the second procedure focused, then the first again
+                Cabecalho(form, "Equipe");
+                var equipe = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
+                equipe.GridControl.Focus();
+                equipe.AddNewRow();
+                foreach (var campo in new[] { "sCodigoGrauParticipacao|00", "sTipoDocumento|Codigo", "sNumeroDocumento|P1", "sNomeProfissional|PRF",
+                    "sCodConselho|06", "sNumeroConselho|54321", "sUFConselhoProfissional|35", "sCodigoCBOS|225125" })
+                    equipe.SetRowCellValue(equipe.FocusedRowHandle, campo.Split('|')[0], campo.Split('|')[1]);
+                Cabecalho(form, "Procedimentos");
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl");
+                grade.CurrentCell = grade[2, 1];
+                grade.CurrentCell = grade[2, 0];
+                Cabecalho(form, "Equipe");
+
+                var linha = Assert.Single(Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos_Equipe").List.Cast<GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00>());
+                Assert.Equal("PRF", linha.sNomeProfissional);
+                Assert.Empty(caixas.Textos);
+            }
+        }
+
+        /// <summary>A header of the procedures' inner tabs clicked: it takes the focus and shows its page.</summary>
+        static void Cabecalho(Form form, string texto)
+        {
+            var botao = Sessao.Campo<DevExpress.XtraLayout.LayoutControl>(form, "lcPrincipal").Controls.OfType<FlowLayoutPanel>().Where(p => p.Visible)
+                .SelectMany(p => p.Controls.OfType<RadioButton>()).Single(b => b.Text == texto);
+            botao.Focus();
+            botao.PerformClick();
+            Application.DoEvents();
+        }
+
+        [Fact]
         public void Guia_de_resumo_de_internacao_3_grava_com_dois_procedimentos_e_e_achada()
         {
             using (var caixas = new Caixas())

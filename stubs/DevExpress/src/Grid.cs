@@ -97,8 +97,8 @@ namespace DevExpress.XtraGrid
 
         protected override void OnLayout(LayoutEventArgs e) { base.OnLayout(e); PlaceNavigator(); }
 
-        /// <summary>The focus leaving the grid (another tab of the screen) finds the row being entered in the list, as DevExpress's.</summary>
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); (_mainView as GridView)?.JoinTypedNewRow(); }
+        /// <summary>The focus leaving the grid (another tab of the screen) commits the row being edited, as DevExpress's.</summary>
+        protected override void OnLeave(EventArgs e) { base.OnLeave(e); (_mainView as GridView)?.CommitOnLeave(); }
 
         /// <summary>The row a mouse press or a key is on, while the DataGridView handles it (else -2).</summary>
         internal int InputRow { get; private set; } = -2;
@@ -249,6 +249,8 @@ namespace DevExpress.XtraGrid
             IList shown = (_dataSource as BindingSource)?.List ?? Rows_;
             bool outra = !ReferenceEquals(shown, _shownList);
             if (outra || count < _shownCount) gv?.ClearErrors(outra ? 0 : count, outra || count == 0);
+            // the row being edited was the old list's (a master row's detail list, its BindingSource given another)
+            if (outra && _shownList != null && _dataSource is BindingSource) gv?.CancelUpdateCurrentRow();
             _shownList = shown;
             _shownCount = count;
             try
@@ -1209,11 +1211,23 @@ namespace DevExpress.XtraGrid.Views.Grid
             _typed = false;
         }
 
-        /// <summary>The new row, once a value was typed in it, joins the list (the focus leaving the grid).</summary>
+        /// <summary>
+        /// The focus leaving the grid (another tab of the screen): as DevExpress's grid, the row being edited is posted and
+        /// validated, and RowUpdated (the screens write a detail grid's list back to its master row there). The new row
+        /// joins the list once a value was typed in it; one only entered stays out, one refused stays the edited row.
+        /// </summary>
         bool _typed;
-        internal void JoinTypedNewRow()
+        internal void CommitOnLeave()
         {
-            if (_typed || (Grid != null && Grid.IsCurrentCellDirty && HandleOf(Grid.CurrentCell.RowIndex) == GridControl.NewItemRowHandle)) JoinEditedNewRow();
+            GridControl g = Grid;
+            if (g == null || _committing) return;
+            bool novo = _newRow != null || (g.CurrentCell != null && HandleOf(g.CurrentCell.RowIndex) == GridControl.NewItemRowHandle);
+            if (novo && !_typed && !g.IsCurrentCellDirty) return;
+            JoinEditedNewRow();
+            if (g.IsCurrentCellInEditMode) g.EndEdit();
+            _committing = true;
+            try { CommitDirtyRow(); }
+            finally { _committing = false; }
         }
 
         object CreateNewItem()
