@@ -452,12 +452,44 @@ namespace APCONTA.Telas2.Tests
                     form.btnAlterarMaster_ItemClick(null, null);
                     form.btnGravar_ItemClick(null, null);
                 }
-                int iControleGRI = guia.iControleGRI;
-                var procedimento = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().FindWithRelationship(g => g.iControleGRI == iControleGRI, g => g.GUIA_GRIP_GuiaResumoInternacao_Procedimentos).GUIA_GRIP_GuiaResumoInternacao_Procedimentos);
-                int iControleGRIP = procedimento.iControleGRIP;
-                var gravada = BPMasterManter.Using<BPGuiaResumoInternacao_Procedimento_Equipe_TISS_2_02_03>().List(e => e.iControleGRIP == iControleGRIP);
-                Assert.Equal(new[] { "ANA " + sessao.Marca, "BRUNO " + sessao.Marca }, gravada.Select(e => e.sNomeProfissional).OrderBy(n => n));
+                Assert.Equal(new[] { "ANA " + sessao.Marca, "BRUNO " + sessao.Marca }, EquipeGravada(guia));
             }
+        }
+
+        [Fact]
+        public void Linha_da_equipe_escolhida_e_Gravar_em_seguida_grava_a_linha_tambem_no_Alterar()
+        {
+            using (var caixas = new Caixas())
+            {
+                // each time the professional picked (as "…" enters it) and Gravar pressed with the row still being edited
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    Preencher(form);
+                    CabecalhoEquipeMedica(form).PerformClick();
+                    Escolher(form, "ANA");
+                    form.btnGravar_ItemClick(null, null);
+                }
+                var guia = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(guia))
+                {
+                    form.Show();
+                    form.btnAlterarMaster_ItemClick(null, null);
+                    CabecalhoEquipeMedica(form).PerformClick();
+                    Escolher(form, "BRUNO");
+                    form.btnGravar_ItemClick(null, null);
+                }
+                Assert.Equal(new[] { "ANA", "BRUNO" }, EquipeGravada(guia));
+            }
+        }
+
+        /// <summary>The names of the team stored for the guia's procedure.</summary>
+        static string[] EquipeGravada(GUIA_GRI_GuiaResumoInternacao guia)
+        {
+            int iControleGRI = guia.iControleGRI;
+            var procedimento = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().FindWithRelationship(g => g.iControleGRI == iControleGRI, g => g.GUIA_GRIP_GuiaResumoInternacao_Procedimentos).GUIA_GRIP_GuiaResumoInternacao_Procedimentos);
+            int iControleGRIP = procedimento.iControleGRIP;
+            return BPMasterManter.Using<BPGuiaResumoInternacao_Procedimento_Equipe_TISS_2_02_03>().List(e => e.iControleGRIP == iControleGRIP).Select(e => e.sNomeProfissional).OrderBy(n => n).ToArray();
         }
 
         [Fact]
@@ -496,17 +528,21 @@ namespace APCONTA.Telas2.Tests
             var equipe = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
             foreach (var nome in nomes)
             {
-                equipe.AddNewRow();
-                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNomeProfissional", nome);
-                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sSiglaConselho", "CRM");
-                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroConselho", "123");
-                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sUFConselhoSigla", "SP");
-                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sTipoDocumento", "Conselho");
-                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sNumeroDocumento", "123");
-                equipe.SetRowCellValue(equipe.FocusedRowHandle, "sCodigoGrauParticipacao", "00");
+                Escolher(form, nome);
                 Assert.True(equipe.UpdateCurrentRow(), string.Join(" | ", caixas.Textos));
             }
             return equipe;
+        }
+
+        /// <summary>A team row entered as the "…" of its professional enters it (a new row, then its fields), the focus in the grid.</summary>
+        static void Escolher(GuiaResumoInternacaoForm_TISS_2_02_03 form, string nome)
+        {
+            var equipe = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
+            equipe.GridControl.Focus();
+            equipe.AddNewRow();
+            foreach (var campo in new[] { "sNomeProfissional|" + nome, "sSiglaConselho|CRM", "sNumeroConselho|123", "sUFConselhoSigla|SP",
+                "sTipoDocumento|Conselho", "sNumeroDocumento|123", "sCodigoGrauParticipacao|00" })
+                equipe.SetRowCellValue(equipe.FocusedRowHandle, campo.Split('|')[0], campo.Split('|')[1]);
         }
 
         /// <summary>The guia on the screen filled with one procedure of the prestador.</summary>

@@ -100,6 +100,17 @@ namespace DevExpress.XtraGrid
         /// <summary>The focus leaving the grid (another tab of the screen) commits the row being edited, as DevExpress's.</summary>
         protected override void OnLeave(EventArgs e) { base.OnLeave(e); (_mainView as GridView)?.CommitOnLeave(); }
 
+        /// <summary>
+        /// Hidden while it has the focus (its tab of the screen switched by code, as a guia's Gravar does first): the focus
+        /// leaves it, as .NET then gives it to the next control (Mono keeps it in the hidden grid, with no Leave).
+        /// </summary>
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            Form form = FindForm();
+            if (!Visible && ContainsFocus && form != null && form.Visible) (_mainView as GridView)?.CommitOnLeave();
+        }
+
         /// <summary>The row a mouse press or a key is on, while the DataGridView handles it (else -2).</summary>
         internal int InputRow { get; private set; } = -2;
 
