@@ -241,6 +241,23 @@ namespace APCONTA.Guias3a.Tests
             }
         }
 
+        [Fact]
+        public void Guia_de_resumo_de_internacao_3_gravada_a_aba_equipe_e_a_do_procedimento_focado()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                // the second procedure focused, Gravar: the guia read again shows the team of the procedure focused
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl");
+                Application.DoEvents();
+                grade.CurrentCell = grade[2, 1];
+                form.btnGravar_ItemClick(null, null);
+                Application.DoEvents();
+                var focado = (GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00)((DevExpress.XtraGrid.Views.Grid.GridView)grade.MainView).GetFocusedRow();
+                Assert.Equal(focado.sCodigoProcedimento, Sessao.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtCodProcedimentoAbaEquipe").Text);
+            }
+        }
+
         /// <summary>A header of the procedures' inner tabs clicked: it takes the focus and shows its page.</summary>
         static void Cabecalho(Form form, string texto)
         {

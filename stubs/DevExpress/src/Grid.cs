@@ -278,6 +278,11 @@ namespace DevExpress.XtraGrid
                     CurrentCell = null;
                     if (atual != null && atual.RowIndex >= 0 && atual.RowIndex < RowCount) CurrentCell = atual;
                 }
+                // a BindingSource given another list (a guia opened again): its current row is the focused one, as DevExpress's
+                // (Mono's grid kept the row of the list before, and a detail tab showed the current row's detail beside it)
+                BindingSource bs = _dataSource as BindingSource;
+                if (outra && bs != null && CurrentCell != null && bs.Position >= 0 && bs.Position < count && CurrentCell.RowIndex != bs.Position)
+                    CurrentCell = Rows[bs.Position].Cells[CurrentCell.ColumnIndex];
             }
             catch (InvalidOperationException) { }
             Invalidate();
