@@ -505,6 +505,21 @@ namespace APCONTA.Honorario.Tests
                 Assert.Contains(_RI.Mensagem("MSG02"), caixas.Textos);
             }
         }
+
+        [Fact]
+        public void Guia_de_honorario_3_recusada_pelo_gravar_e_cancelada_volta_a_novo_registro()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(""))
+            {
+                form.btnGravar_ItemClick(null, null);
+                form.btnCancelarMaster_ItemClick(null, null);
+                Application.DoEvents();
+
+                Assert.Equal(new[] { _RI.Mensagem("MSG02") }, caixas.Textos);
+                Assert.Contains("Novo", form.Text);
+            }
+        }
     }
 
     /// <summary>

@@ -167,7 +167,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
         {
             ExecuteWithTryCatch(() =>
             {
-                EndEdit();
+                // the grids' rows are ended here; the guia itself by the base's save, so a guia refused stays new for Cancelar
+                bsProcedimentos.EndEdit();
+                bsProfissionais.EndEdit();
                 var _guia = bsGuiaHonorarioIndividual.Current as GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00;
 
                 // The prestador's guia number is unique within the operadora and prestador (the guia itself aside).
