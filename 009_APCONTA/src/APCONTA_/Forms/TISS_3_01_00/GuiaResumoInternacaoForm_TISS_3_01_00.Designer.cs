@@ -359,6 +359,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Coluna("Via", "sCodigoViaAcesso"), Coluna("Técnica", "sCodigoTecnicaUtilizada"), Coluna("Fator Red./Acresc.", "cPercentualRedAcresc"),
                 Coluna("Valor Unitário", "cValorUnitario"), Coluna("Valor Total", "cValorTotal"));
             this.gridViewProcedimentos.Name = "gridViewProcedimentos";
+            // its navigator's "-" removes a procedure, which Gravar deletes with its team, as on the Resumo 2.02.03 and the SP/SADT 3.x
+            this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl.UseEmbeddedNavigator = true;
             this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl.RepositoryItems.Add(this.gluCodProcedimento);
             this.gridViewProcedimentos.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewProcedimentos_ValidateRow);
             this.gridViewProcedimentos.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewProcedimentos_InvalidRowException);
@@ -376,6 +378,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.gridViewProcedimentosEquipe.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewProcedimentosEquipe_ValidateRow);
             this.gridViewProcedimentosEquipe.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewProcedimentosEquipe_InvalidRowException);
             this.gridViewProcedimentosEquipe.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewProcedimentosEquipe_RowUpdated);
+            // its navigator's "-" removes a team row (grvProcedimentoEquipe_EmbeddedNavigator_ButtonClick), as on the Resumo 2.02.03 and the SP/SADT 3.x
+            this.grvProcedimentoEquipe.UseEmbeddedNavigator = true;
             this.grvProcedimentoEquipe.EmbeddedNavigator.ButtonClick += new DevExpress.XtraEditors.NavigatorButtonClickEventHandler(this.grvProcedimentoEquipe_EmbeddedNavigator_ButtonClick);
             var equipe = this.tabbedControlGroup_Proc_e_Equipe.AddTabPage("Equipe");
             equipe.Items.AddRange(new BaseLayoutItem[] {
