@@ -258,6 +258,23 @@ namespace APCONTA.Guias3a.Tests
             }
         }
 
+        [Fact]
+        public void Guia_de_resumo_de_internacao_3_com_um_procedimento_gravada_e_alterada_mostra_a_linha_nova_abaixo_dele()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_Procedimentos").RemoveAt(1);
+                form.btnGravar_ItemClick(null, null);
+                Application.DoEvents();
+                form.btnAlterarMaster_ItemClick(null, null);
+                Application.DoEvents();
+                // the procedure's row, the empty new row below it (Mono's grid took the procedure's row for its new row)
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl");
+                Assert.Equal(new[] { false, true }, grade.Rows.Cast<DataGridViewRow>().Select(r => r.IsNewRow).ToArray());
+            }
+        }
+
         /// <summary>A header of the procedures' inner tabs clicked: it takes the focus and shows its page.</summary>
         static void Cabecalho(Form form, string texto)
         {

@@ -1050,6 +1050,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g.AllowUserToAddRows != add)
             {
                 try { g.AllowUserToAddRows = add; } catch (InvalidOperationException) { }
+                // Mono's grid, given its new row while it shows the list's rows (a guia's Alterar), takes its last row for
+                // it: that row showed as the new one, with no empty row below. The row count follows the list again.
+                if (g.IsHandleCreated && g.DataSource != null) g.SyncRows();
             }
             g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True && editable;
             g.RowHeadersVisible = OptionsView.ShowIndicator || HasDetailLevels;
