@@ -232,6 +232,29 @@ namespace APCONTA.Recurso.Tests
             }
         }
 
+        [Fact]
+        public void Recurso_de_guia_com_o_codigo_da_glosa_aberto_removido_pelo_menos_nao_deixa_linha_nova()
+        {
+            var guia = new RecursoGlosa_Guia_DTO { sNumeroGuiaPrestador = "A" + marca, sObjetivoRecurso = "GUIA" };
+            guia.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00.Add(new RecursoGlosa_Guia_Completa_DTO { sCodigoGlosaGuia = "1002", sJustificativaGuia = "Cobrado" });
+            using (var caixas = new Caixas())
+            using (var form = new RecursoGuia_GuiaForm(ref guia))
+            {
+                form.Show();
+                // the row's Código Glosa list opened (a click on its cell), then the navigator's "-"
+                var grade = Campo<DevExpress.XtraGrid.GridControl>(form, "grvRecursoGuia");
+                grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Código Glosa").Index, 0];
+                grade.BeginEdit(true);
+                grade.EmbeddedNavigator.PerformClick(grade.EmbeddedNavigator.Buttons.Remove);
+                Application.DoEvents();
+
+                Assert.Empty(guia.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00);
+                Assert.Equal(1, grade.RowCount);
+                Assert.True(caixas.Textos.Count == 0, string.Join(" | ", caixas.Textos));
+                Assert.Null(Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewRecursoGuia").GetFocusedRowCellValue("sCodigoGlosaGuia"));
+            }
+        }
+
         /// <summary>The Gravar button of the form's toolbar.</summary>
         private static ToolStripItem Gravar(Control c)
         {

@@ -1630,6 +1630,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             // the row deleted goes with its edit, not validated as the current cell leaves it (its message box, shown
             // while the grid's rows were being removed, let the grid remove them again: "Index was out of range")
             if (_dirtyRow == rowHandle) _dirtyRow = -1; else if (_dirtyRow > rowHandle) _dirtyRow--;
+            // and so does its cell being edited (an open look-up, dirty as it opens: its value went to the new row below)
+            GridControl g = Grid;
+            if (g != null && g.IsCurrentCellInEditMode && HandleOf(g.CurrentCell.RowIndex) == rowHandle) { g.CancelEdit(); g.EndEdit(); }
             rows.RemoveAt(rowHandle);
             if (GridControl != null) GridControl.SyncRows();
         }
