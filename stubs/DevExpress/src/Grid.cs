@@ -255,13 +255,14 @@ namespace DevExpress.XtraGrid
             if (Initializing) return;
             int count = Rows_.Count;
             GridView gv = _mainView as GridView;
+            BindingSource bs = _dataSource as BindingSource;
             // the cell errors of rows that are gone go with them, and with those of the row being entered when the list
             // is emptied or replaced (a new record's)
-            IList shown = (_dataSource as BindingSource)?.List ?? Rows_;
+            IList shown = bs?.List ?? Rows_;
             bool outra = !ReferenceEquals(shown, _shownList);
             if (outra || count < _shownCount) gv?.ClearErrors(outra ? 0 : count, outra || count == 0);
             // the row being edited was the old list's (a master row's detail list, its BindingSource given another)
-            if (outra && _shownList != null && _dataSource is BindingSource) gv?.CancelUpdateCurrentRow();
+            if (outra && _shownList != null && bs != null) gv?.CancelUpdateCurrentRow();
             _shownList = shown;
             _shownCount = count;
             try
@@ -280,7 +281,6 @@ namespace DevExpress.XtraGrid
                 }
                 // a BindingSource given another list (a guia opened again): its current row is the focused one, as DevExpress's
                 // (Mono's grid kept the row of the list before, and a detail tab showed the current row's detail beside it)
-                BindingSource bs = _dataSource as BindingSource;
                 if (outra && bs != null && CurrentCell != null && bs.Position >= 0 && bs.Position < count && CurrentCell.RowIndex != bs.Position)
                     CurrentCell = Rows[bs.Position].Cells[CurrentCell.ColumnIndex];
             }
