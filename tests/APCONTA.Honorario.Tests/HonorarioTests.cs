@@ -507,6 +507,21 @@ namespace APCONTA.Honorario.Tests
         }
 
         [Fact]
+        public void Data_fim_apagada_nao_lanca_erro_e_o_gravar_avisa_o_campo_obrigatorio()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida("HOSPITAL"))
+            {
+                // the date erased as the user backspaces it: its DateTime field cannot take the empty value
+                Sessao.Campo<DevExpress.XtraEditors.DateEdit>(form, "dDataFimFaturamento").Text = "";
+                form.btnGravar_ItemClick(null, null);
+
+                Assert.Empty(BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Equal(new[] { _RI.Mensagem("MSG02") }, caixas.Textos);
+            }
+        }
+
+        [Fact]
         public void Guia_de_honorario_3_recusada_pelo_gravar_e_cancelada_volta_a_novo_registro()
         {
             using (var caixas = new Caixas())

@@ -114,10 +114,13 @@ namespace DevExpress.XtraEditors
             Inner.Validated += (s, e) => OnValidated(e);
             Inner.TextChanged += (s, e) => OnInnerTextChanged();
             Inner.GotFocus += (s, e) => OnGotFocus(e);
-            // An empty editor writes null to its field (a string field cannot take DBNull).
+            // An empty editor writes null to its field (a string field cannot take DBNull). The binding formats, as its
+            // callers ask (Mono's Binding constructor drops formattingEnabled): a value the field cannot take (an emptied
+            // date of a DateTime field) is not written, reported to BindingComplete, not thrown at the user.
             DataBindings.CollectionChanged += (s, e) =>
             {
                 var b = e.Element as Binding;
+                if (b != null && b.PropertyName == "EditValue") b.FormattingEnabled = true;
                 if (b != null && b.PropertyName == "EditValue" && b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null;
             };
             Size = DefaultEditSize;
