@@ -136,11 +136,21 @@ namespace DevExpress.XtraGrid
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             InputRow = CurrentCell != null ? CurrentCell.RowIndex : -2;
+            GridView gv = _mainView as GridView;
+            // Esc in the new row being edited drops that row, as DevExpress's: Mono's grid, cancelling it, kept the row it had
+            // added below it, so an empty list showed two new rows, the one focused not the row the view edits
+            bool cancela = e.KeyCode == Keys.Escape && gv != null && IsCurrentCellInEditMode && gv.HandleOf(CurrentCell.RowIndex) == NewItemRowHandle;
             try { return base.ProcessDataGridViewKey(e); }
             finally
             {
                 InputRow = -2;
-                GridView gv = _mainView as GridView;
+                if (cancela)
+                {
+                    int coluna = CurrentCellAddress.X;
+                    gv.DropNewRow();
+                    SyncRows();
+                    if (CurrentCell == null && coluna >= 0 && RowCount > 0) CurrentCell = this[coluna, RowCount - 1];
+                }
                 if (gv != null) gv.CommitLeftRow();
             }
         }
@@ -969,7 +979,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.NewRowNeeded += OnNewRowNeeded;
             grid.RowValidating += OnRowValidating;
             grid.RowValidated += OnRowValidated;
-            grid.CancelRowEdit += (s, e) => { if (Grid != null) { _newRow = null; _dirtyRow = -1; } };
+            grid.CancelRowEdit += (s, e) => { if (Grid != null) DropNewRow(); };
             grid.CellBeginEdit += (s, e) =>
             {
                 if (Grid == null) return;
@@ -1683,7 +1693,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             RowUpdated?.Invoke(this, new RowObjectEventArgs(h, GetRow(h)));
             return true;
         }
-        public void CancelUpdateCurrentRow() { if (Grid != null) Grid.CancelEdit(); _newRow = null; _dirtyRow = -1; }
+        public void CancelUpdateCurrentRow() { if (Grid != null) Grid.CancelEdit(); DropNewRow(); }
+        internal void DropNewRow() { _newRow = null; _dirtyRow = -1; }
 
         /// <summary>
         /// A toolbar button pressed while the new row is edited: DevExpress adds that row to its list when its edit
