@@ -275,6 +275,43 @@ namespace APCONTA.Guias3a.Tests
             }
         }
 
+        [Fact]
+        public void Guia_de_resumo_de_internacao_3_linha_nova_largada_com_Esc_o_procedimento_escolhido_depois_fica_na_sua_linha_e_abre_a_equipe()
+        {
+            var catalogo = new TSW_PRC_Procedimentos_TISS_3_02_00 { iControlePRT = sessao.Prestador.iControlePRT, bSelecionado = true, sCodigoTabela = "22", sCodigoProcedimento = "10101012", sDescricaoProcedimento = "CONSULTA", nValor = 100m };
+            BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Insert(catalogo);
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = new GuiaResumoInternacaoForm_TISS_3_01_00(null))
+                {
+                    form.Show();
+                    var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl");
+                    var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Action<Keys> teclar = k => { tecla.Invoke(grade, new object[] { new KeyEventArgs(k) }); Application.DoEvents(); };
+                    grade.Focus();
+                    // a date typed in the new row, dropped with Esc
+                    grade.BeginEdit(true);
+                    grade.EditingControl.Text = DateTime.Today.ToString("dd/MM/yyyy");
+                    teclar(Keys.Escape);
+                    // then the code picked in the list of the row the grid focuses, left with Tab
+                    grade.CurrentCell = grade.Rows[grade.CurrentCell.RowIndex].Cells[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Código do Procedimento").Index];
+                    grade.BeginEdit(true);
+                    var lista = (ComboBox)grade.EditingControl;
+                    lista.SelectedIndex = lista.FindStringExact("10101012");
+                    teclar(Keys.Tab);
+                    // the procedure shows in the row it was picked in, the grid's one row above its new row
+                    Assert.Equal(new[] { 0, 2 }, new[] { grade.CurrentCell.RowIndex, grade.RowCount });
+                    Assert.Equal("CONSULTA", grade.Rows[0].Cells[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Descrição").Index].FormattedValue);
+                    Cabecalho(form, "Equipe");
+
+                    Assert.True(Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentoEquipe").Enabled, string.Join(" | ", caixas.Textos));
+                    Assert.Equal("10101012", Sessao.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtCodProcedimentoAbaEquipe").Text);
+                }
+            }
+            finally { BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Delete(catalogo); }
+        }
+
         /// <summary>A header of the procedures' inner tabs clicked: it takes the focus and shows its page.</summary>
         static void Cabecalho(Form form, string texto)
         {
