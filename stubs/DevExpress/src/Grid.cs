@@ -233,6 +233,9 @@ namespace DevExpress.XtraGrid
         bool _syncPending;
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
+            // the list emptied (a guia's Cancelar or Incluir clearing its lists): the row being edited is gone with its edit, as
+            // DevExpress's (its new row is in the list), not validated at the next focus change against the guia shown then
+            if (e.ListChangedType == ListChangedType.Reset && Rows_.Count == 0) (_mainView as GridView)?.CancelUpdateCurrentRow();
             // The list may change inside a grid event, where the row count cannot change: sync afterwards.
             if (IsHandleCreated)
             {
