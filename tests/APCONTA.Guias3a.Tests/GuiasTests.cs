@@ -312,6 +312,31 @@ namespace APCONTA.Guias3a.Tests
             finally { BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Delete(catalogo); }
         }
 
+        [Fact]
+        public void Guia_de_resumo_de_internacao_3_cancelada_com_a_linha_em_edicao_nao_a_valida_na_guia_incluida_depois()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaResumoInternacaoForm_TISS_3_01_00(null))
+            {
+                form.Show();
+                // a date typed in the procedures' new row and Tab, Cancelar with the row still being edited, then Incluir
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl");
+                grade.Focus();
+                grade.BeginEdit(true);
+                grade.EditingControl.Text = DateTime.Today.ToString("dd/MM/yyyy");
+                typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new KeyEventArgs(Keys.Tab) });
+                Application.DoEvents();
+                form.btnCancelarMaster_ItemClick(null, null);
+                Application.DoEvents();
+                form.btnIncluirMaster_ItemClick(null, null);
+                Application.DoEvents();
+                // the focus leaving the grid validates no row of the guia cancelled
+                Sessao.Campo<Control>(form, "txtNomeBeneficiario").Focus();
+                Application.DoEvents();
+                Assert.Empty(caixas.Textos);
+            }
+        }
+
         /// <summary>A header of the procedures' inner tabs clicked: it takes the focus and shows its page.</summary>
         static void Cabecalho(Form form, string texto)
         {
