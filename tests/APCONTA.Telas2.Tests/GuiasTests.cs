@@ -452,6 +452,30 @@ namespace APCONTA.Telas2.Tests
         }
 
         [Fact]
+        public void Guia_de_resumo_de_internacao_com_OPM_imprime_a_OPM_e_seu_total()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    Preencher(form);
+                    GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_OPM").Add(new GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais { sCodigoTabela = "05", sCodigoProcedimento = "70000001", cQuantidade = 2, cValorUnitario = 250, cValorTotal = 500 });
+                    form.btnGravar_ItemClick(null, null);
+                }
+                var guia = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                // the report the guia's DTO names (BindRelatorioGuia), as the print button opens it
+                using (var preview = new Form())
+                {
+                    string texto = string.Join("\n", new RGuiaResumoInternacao_TISS_2_02_03(guia, preview, "Guia de Resumo de Internação").GetDocumentLines());
+                    Assert.Equal(new[] { _RI.Mensagem("MSG10") }, caixas.Textos);
+                    Assert.Contains("70000001", texto);
+                    Assert.Contains("Total OPM R$ | " + 500m.ToString("n2"), texto);
+                }
+            }
+        }
+
+        [Fact]
         public void Equipe_do_procedimento_entra_pela_aba_Equipe_Medica_e_volta_uma_vez_ao_reabrir_e_gravar()
         {
             using (var caixas = new Caixas())

@@ -6,7 +6,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
     /// <summary>
     /// The designer code of the Resumo de Internação 2.02.03 report existed nowhere: rebuilt in its plainest form
     /// from what the constructors use (the detail band bound to bsGuiaResumoInternacao and the nascimento / óbito /
-    /// procedimentos / OPM / outras despesas subreports) and the fields of RGuiaResumoInternacao_DTO_TISS_2_02_03.
+    /// procedimentos / OPM / outras despesas subreports, the OPM total's table) and the fields of RGuiaResumoInternacao_DTO_TISS_2_02_03.
     /// </summary>
     public partial class RGuiaResumoInternacao_TISS_2_02_03
     {
@@ -22,6 +22,10 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
             this.RGuiaResumoInternacao_Procedimentos = new XRSubreport();
             this.RGuiaResumoInternacao_OPM = new XRSubreport();
             this.RGuiaResumoInternacao_OutrasDespesas = new XRSubreport();
+            this.table_totalOPM = new XRTable();
+            this.xrTableRow8 = new XRTableRow();
+            this.xrTableCell30 = new XRTableCell();
+            this.xrTableCell25 = new XRTableCell();
 
             float y = RelatorioLayout_TISS_2_02_03.Campos(this.Detail, 0f,
                 new[] { "1 - Registro ANS", "sRegistroANS" },
@@ -67,7 +71,14 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                 new[] { "52 - Total Geral R$", "cValorTotal_Geral", "{0:n2}" },
                 new[] { "58 - Observação", "mObservacao" });
 
-            var subrelatorios = new[] { this.RGuiaResumoInternacao_Nascimento, this.RGuiaResumoInternacao_Obito, this.RGuiaResumoInternacao_Procedimentos, this.RGuiaResumoInternacao_OPM, this.RGuiaResumoInternacao_OutrasDespesas };
+            // the OPM total under the OPM list: shown by the constructor only when the guia has OPM
+            this.xrTableCell30.Text = "Total OPM R$";
+            this.xrTableCell25.DataBindings.Add(new XRBinding("Text", null, "cValorTotal_OrtesesProteses", "{0:n2}"));
+            this.xrTableRow8.Cells.AddRange(new XRTableCell[] { this.xrTableCell30, this.xrTableCell25 });
+            this.table_totalOPM.Rows.AddRange(new XRTableRow[] { this.xrTableRow8 });
+            this.table_totalOPM.Visible = false;
+
+            var subrelatorios = new XRControl[] { this.RGuiaResumoInternacao_Nascimento, this.RGuiaResumoInternacao_Obito, this.RGuiaResumoInternacao_Procedimentos, this.RGuiaResumoInternacao_OPM, this.table_totalOPM, this.RGuiaResumoInternacao_OutrasDespesas };
             foreach (var sub in subrelatorios)
             {
                 sub.LocationFloat = new DevExpress.Utils.PointFloat(0f, y);
