@@ -287,19 +287,17 @@ namespace APCONTA.Guias3a.Tests
                 {
                     form.Show();
                     var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl");
-                    var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.NonPublic | BindingFlags.Instance);
-                    Action<Keys> teclar = k => { tecla.Invoke(grade, new object[] { new KeyEventArgs(k) }); Application.DoEvents(); };
                     grade.Focus();
                     // a date typed in the new row, dropped with Esc
                     grade.BeginEdit(true);
                     grade.EditingControl.Text = DateTime.Today.ToString("dd/MM/yyyy");
-                    teclar(Keys.Escape);
+                    Teclar(grade, Keys.Escape);
                     // then the code picked in the list of the row the grid focuses, left with Tab
                     grade.CurrentCell = grade.Rows[grade.CurrentCell.RowIndex].Cells[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Código do Procedimento").Index];
                     grade.BeginEdit(true);
                     var lista = (ComboBox)grade.EditingControl;
                     lista.SelectedIndex = lista.FindStringExact("10101012");
-                    teclar(Keys.Tab);
+                    Teclar(grade, Keys.Tab);
                     // the procedure shows in the row it was picked in, the grid's one row above its new row
                     Assert.Equal(new[] { 0, 2 }, new[] { grade.CurrentCell.RowIndex, grade.RowCount });
                     Assert.Equal("CONSULTA", grade.Rows[0].Cells[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Descrição").Index].FormattedValue);
@@ -324,8 +322,7 @@ namespace APCONTA.Guias3a.Tests
                 grade.Focus();
                 grade.BeginEdit(true);
                 grade.EditingControl.Text = DateTime.Today.ToString("dd/MM/yyyy");
-                typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new KeyEventArgs(Keys.Tab) });
-                Application.DoEvents();
+                Teclar(grade, Keys.Tab);
                 form.btnCancelarMaster_ItemClick(null, null);
                 Application.DoEvents();
                 form.btnIncluirMaster_ItemClick(null, null);
@@ -335,6 +332,13 @@ namespace APCONTA.Guias3a.Tests
                 Application.DoEvents();
                 Assert.Empty(caixas.Textos);
             }
+        }
+
+        /// <summary>A key pressed in the grid, as the user presses it there (its own key handling), its messages handled.</summary>
+        static void Teclar(DevExpress.XtraGrid.GridControl grade, Keys tecla)
+        {
+            typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new KeyEventArgs(tecla) });
+            Application.DoEvents();
         }
 
         /// <summary>A header of the procedures' inner tabs clicked: it takes the focus and shows its page.</summary>
@@ -408,8 +412,7 @@ namespace APCONTA.Guias3a.Tests
                     var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl");
                     var view = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
                     Func<string, int> coluna = titulo => grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == titulo).Index;
-                    var tecla = typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.NonPublic | BindingFlags.Instance);
-                    Action tab = () => { tecla.Invoke(grade, new object[] { new KeyEventArgs(Keys.Tab) }); Application.DoEvents(); };
+                    Action tab = () => Teclar(grade, Keys.Tab);
                     grade.Focus();
                     Action<string, string> digitar = (titulo, texto) =>
                     {

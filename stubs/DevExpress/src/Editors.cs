@@ -120,8 +120,9 @@ namespace DevExpress.XtraEditors
             DataBindings.CollectionChanged += (s, e) =>
             {
                 var b = e.Element as Binding;
-                if (b != null && b.PropertyName == "EditValue") b.FormattingEnabled = true;
-                if (b != null && b.PropertyName == "EditValue" && b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null;
+                if (b == null || b.PropertyName != "EditValue") return;
+                b.FormattingEnabled = true;
+                if (b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null;
             };
             Size = DefaultEditSize;
         }
