@@ -86,5 +86,33 @@ namespace TissServer.Tests
             Assert.Equal("3", detalhe.StatusProtocolo);
             Assert.Equal("T" + numero, detalhe.GuiasMedicas.Single().NumeroGuiaPrestador);
         }
+
+        [Fact]
+        public void GuiaOdontoEnviadaChegaComOValorDeSeusProcedimentos()
+        {
+            string numero = DateTime.Now.Ticks.ToString().Substring(9);
+            var guia = new GuiaOdonto
+            {
+                RegistroANS = "123456", NumeroGuiaPrestador = "O" + numero, NumeroCarteira = "0003" + numero, AtendimentoRN = "N",
+                NomeBeneficiario = "ANA SOUZA", NomeProfExec = "DRA LUCIA", CroExec = "4321", UfExec = "35", CnesExec = "1234567",
+                CbosExec2 = "223208", TipoAtendimento = "1", TipoFaturamento = "1", ValorTotalProc = 100m,
+                ProcedimentosExecutados = new List<ProcedimentoExecutadoGuiasOdonto>
+                {
+                    new ProcedimentoExecutadoGuiasOdonto { CodigoTabela = "22", CodigoProcedimento = "81000065", DescricaoProcedimento = "CONSULTA ODONTOLOGICA",
+                        QtdProc = 1, ValorProc = 100m, DataRealizacao = DateTime.Today }
+                }
+            };
+            var lote = new LoteGuias { NumeroLote = numero, TipoGuia = TipoGuia.Odonto, GuiasOdonto = new List<GuiaOdonto> { guia } };
+            string xml;
+            ErroTiss erro;
+            Assert.True(new ConverteLoteGuias().Converter(lote, Cabecalho(numero), TipoConversao.OnlineNonTISS, out xml, out erro), erro?.Descricao);
+            var cliente = new WebServiceSOAPclient<ConverteLoteGuias, protocoloRecebimentoWS>();
+            ProtocoloRecebimento protocolo = null;
+            cliente.SendWebServiceAndConvertTO(Parametros(xml), ref protocolo);
+
+            Assert.Null(cliente.erro);
+            // the procedure's ValorProc is what the operadora counts (no 1706 glosa of a procedure sem valor)
+            Assert.Equal(100m, protocolo.ValorTotalProtocolo);
+        }
     }
 }

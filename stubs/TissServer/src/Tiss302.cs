@@ -423,8 +423,8 @@ namespace TissServer
                     if (item == null || item.GetType().GetProperty("CodigoProcedimento") == null) continue;
                     DateTime? data = Modelo.Data(item, "DataExecucao") ?? Modelo.Data(item, "DataRealizacao");
                     if (data != null) g.DataRealizacao = data.Value;
-                    decimal? quantidade = Modelo.Numero(item, "QuantidadeExecutada") ?? Modelo.Numero(item, "Quantidade");
-                    decimal? total = Modelo.Numero(item, "ValorTotal") ?? Modelo.Numero(item, "Valor");
+                    decimal? quantidade = Modelo.Numero(item, "QuantidadeExecutada") ?? Modelo.Numero(item, "Quantidade") ?? Modelo.Numero(item, "QtdProc");
+                    decimal? total = Modelo.Numero(item, "ValorTotal") ?? Modelo.Numero(item, "Valor") ?? Modelo.Numero(item, "ValorProc");
                     decimal? unitario = Modelo.Numero(item, "ValorUnitario");
                     g.Procedimentos.Add(new Procedimento
                     {
