@@ -182,6 +182,33 @@ namespace APCONTA.Cadastros.Tests
             }
             finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
         }
+
+        [Fact]
+        public void Duas_despesas_numa_aba_mostram_seu_controle_e_se_cancelam()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new CadastroDespesaForm())
+            {
+                form.Show();
+                var bs = Campo<BindingSource>(form, "bsDespesa");
+                foreach (var codigo in new[] { "E" + marca, "F" + marca })
+                {
+                    if (codigo[0] == 'F') form.btnIncluirMaster_ItemClick(null, null);
+                    Campo<DevExpress.XtraEditors.BaseEdit>(form, "buttonEditCodigo").EditValue = codigo;
+                    Campo<DevExpress.XtraEditors.BaseEdit>(form, "sCodigoTabelaLookUpEdit").EditValue = "00";
+                    Campo<DevExpress.XtraEditors.BaseEdit>(form, "sDescricaoDespesaTextEdit").EditValue = "DES " + codigo;
+                    Campo<DevExpress.XtraEditors.BaseEdit>(form, "sCodigoTipoDespesaGridLookUpEdit").EditValue = "02";
+                    form.btnGravar_ItemClick(null, null);
+                }
+                var segunda = BPMasterManter.Using<BPDespesa>().List(t => t.iControlePRT == prestador.iControlePRT).Max(t => t.iControleDES);
+                Assert.Equal(segunda.ToString(), Campo<DevExpress.XtraEditors.TextEdit>(form, "iControleDESTextEdit").Text);
+                form.btnAlterarMaster_ItemClick(null, null);
+                form.btnCancelarMaster_ItemClick(null, null);
+                Assert.Equal(segunda, ((TSW_DES_Despesas)bs.Current).iControleDES);
+                form.btnIncluirMaster_ItemClick(null, null);
+                Assert.Equal(0, ((TSW_DES_Despesas)bs.Current).iControleDES);
+            }
+        }
     }
 
     /// <summary>Closes the message boxes shown while it lives (answering OK).</summary>

@@ -258,7 +258,7 @@ namespace APCONTA_.Forms
             // iControleDESTextEdit
             // 
             this.iControleDESTextEdit.CausesValidation = false;
-            this.iControleDESTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDespesa, "iControlePRT", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.iControleDESTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsDespesa, "iControleDES", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iControleDESTextEdit.Enabled = false;
             this.iControleDESTextEdit.Location = new System.Drawing.Point(565, 28);
             this.iControleDESTextEdit.Name = "iControleDESTextEdit";

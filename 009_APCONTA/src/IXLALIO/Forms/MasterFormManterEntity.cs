@@ -297,6 +297,9 @@ namespace APCONTA_.Forms
                 DefinirItensVisualizacao(APCONTA_.Utils.Enuns.DefineItensHabilitados.PESQUISAR);
                 if (!flagNew)
                 {
+                    // The list is replaced below by one record: Mono's CurrencyManager keeps its position through the
+                    // replacement (Windows' moves it into the new list), so a second record of the tab left it past the end.
+                    bind.Position = 0;
                     // Reloads the stored version of the record. A null result means it is no
                     // longer stored, so the latest record is shown instead.
                     var count = BPMasterManter.FindByEntity(this.bindingSourceMestre);

@@ -94,6 +94,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // 
             // iControleOTPTextEdit
             // 
+            this.iControleOTPTextEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsOrtesesProteses, "iControleOTP", true));
             this.iControleOTPTextEdit.Enabled = false;
             this.iControleOTPTextEdit.Location = new System.Drawing.Point(635, 19);
             this.iControleOTPTextEdit.Name = "iControleOTPTextEdit";
