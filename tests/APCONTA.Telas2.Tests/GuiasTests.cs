@@ -69,6 +69,7 @@ namespace APCONTA.Telas2.Tests
                     string texto = string.Join("\n", relatorio.GetDocumentLines());
                     Assert.Contains("BEN " + sessao.Marca, texto);
                     Assert.Contains(sessao.Procedimento.sCodigoProcedimento, texto);
+                    Assert.Contains("PRT " + sessao.Marca, texto); // the contratado, as its lote sends it (the prestador)
                     Assert.Contains("BEN " + sessao.Marca, preview.Text);
                 }
             }
