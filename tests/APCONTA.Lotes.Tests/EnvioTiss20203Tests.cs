@@ -108,6 +108,38 @@ namespace APCONTA.Lotes.Tests
         }
 
         [Fact]
+        public void Lote_2_02_03_de_odontologia_leva_o_profissional_executante()
+        {
+            using (var servidor = new ServidorTiss())
+            using (var dados = new Dados(servidor.Url))
+            using (var caixas = new Caixas())
+            {
+                var cultura = Entrar();
+                var lote = Lote(dados, TipoGuiaTISS.Odontologia, 1);
+                // as the screen saves it: the professional in the ProfExec columns; the prestador has no CNES
+                var guia = new GUIA_GO_GuiaOdontologia
+                {
+                    iControlePRT = dados.Prestador.iControlePRT, iNumeroLote = lote.iNumeroLote, dDataEmissaoGuia = DateTime.Today, sRegistroANS = dados.Operadora.sCodFontePagadora,
+                    sNumeroGuiaPrestador = "20203", sNumeroCarteira = "333444", sNomeBeneficiario = "BEN " + dados.Marca, sNomePlano = "PLANO", sSiglaConselho = "CRO",
+                    sNumeroConselho = "9999", sUFConselhoSigla = "BA", sNomeProfExec = "PROF " + dados.Marca, sSiglaConselhoProfExec = "CRO", sNumeroConselhoProfExec = "8888",
+                    sUFConselhoProfExec = "BA", sTipoAtendimento = "1"
+                };
+                guia.GUIA_GOPC_GuiaOdontologia_Procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { dDataRealizacao = DateTime.Today, sTipoTabela = "22", sCodigoProcedimento = "40301630", sDescricaoProcedimento = "PROC", iQuantidade = 1 });
+                BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Insert(guia);
+                try
+                {
+                    string xml = GerarArquivo(dados, lote);
+                    Assert.Matches("<ans:nomeExecutante>PROF " + dados.Marca + "</ans:nomeExecutante>\\s*<ans:conselhoProfissional>\\s*<ans:siglaConselho>CRO</ans:siglaConselho>\\s*<ans:numeroConselho>8888</ans:numeroConselho>", xml);
+                }
+                finally
+                {
+                    Sair(cultura);
+                    BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Delete(guia);
+                }
+            }
+        }
+
+        [Fact]
         public void Lote_2_02_03_de_SP_SADT_leva_o_contratado_executante_complementar()
         {
             using (var servidor = new ServidorTiss())

@@ -45,6 +45,18 @@ namespace Dominio.Models
         // Not columns: kept in memory by the screens and business code only.
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public bool SelecionadoLote { get; set; }
+        // Not columns: the professional executante under the names the 2.02.03 lote builder reads for every guia
+        // (LotesEnviarForm CT_profissionalExecutante, CT_conselhoProfissional); the screen keeps it in the ProfExec columns.
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sNomeProfissionalExec { get { return sNomeProfExec; } set { sNomeProfExec = value; } }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sSiglaConselhoExec { get { return sSiglaConselhoProfExec; } set { sSiglaConselhoProfExec = value; } }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sNumeroConselhoExec { get { return sNumeroConselhoProfExec; } set { sNumeroConselhoProfExec = value; } }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sUFConselhoSiglaExec { get { return sUFConselhoProfExec; } set { sUFConselhoProfExec = value; } }
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public string sCodigoCBOSExec { get { return sCodigoCBOSProfExec; } set { sCodigoCBOSProfExec = value; } }
         public string sNumeroGuiaOperadora { get; set; }
         public string sNumeroGuiaPrincipal { get; set; }
         public DateTime? dDataAutorizacao { get; set; }

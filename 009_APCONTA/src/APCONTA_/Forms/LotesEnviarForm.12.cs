@@ -323,9 +323,8 @@ namespace APCONTA_.Forms
                 ((WS_TISSV2_02_03.ct_contratado)_guiaOdontologia_DadosContratado).nomeContratado = (string)_Guia.GetType().GetProperty("sNomeContratado").GetValue(_Guia, null);
                 ((WS_TISSV2_02_03.ct_contratado)_guiaOdontologia_DadosContratado).enderecoContratado = CT_endereco(_Guia);
 
-                // ToString is called before the emptiness check, so the CNES number is only left
-                // out when it is stored as an empty string.
-                var CodigoCNES = _Guia.GetType().GetProperty("sCodigoCNES").GetValue(_Guia, null).ToString();
+                // The CNES number is optional: left out when empty or missing.
+                var CodigoCNES = _Guia.GetType().GetProperty("sCodigoCNES").GetValue(_Guia, null) as string;
                 if (!string.IsNullOrEmpty(CodigoCNES))
                 {
                     ((WS_TISSV2_02_03.ct_contratado)_guiaOdontologia_DadosContratado).numeroCNES = CodigoCNES;
