@@ -108,7 +108,7 @@ namespace APCONTA.Lotes.Tests
         }
 
         [Fact]
-        public void Lote_2_02_03_de_odontologia_leva_o_profissional_executante()
+        public void Lote_2_02_03_de_odontologia_leva_o_profissional_executante_e_os_valores()
         {
             using (var servidor = new ServidorTiss())
             using (var dados = new Dados(servidor.Url))
@@ -124,12 +124,13 @@ namespace APCONTA.Lotes.Tests
                     sNumeroConselho = "9999", sUFConselhoSigla = "BA", sNomeProfExec = "PROF " + dados.Marca, sSiglaConselhoProfExec = "CRO", sNumeroConselhoProfExec = "8888",
                     sUFConselhoProfExec = "BA", sTipoAtendimento = "1"
                 };
-                guia.GUIA_GOPC_GuiaOdontologia_Procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { dDataRealizacao = DateTime.Today, sTipoTabela = "22", sCodigoProcedimento = "40301630", sDescricaoProcedimento = "PROC", iQuantidade = 1 });
+                guia.GUIA_GOPC_GuiaOdontologia_Procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { dDataRealizacao = DateTime.Today, sTipoTabela = "22", sCodigoProcedimento = "40301630", sDescricaoProcedimento = "PROC", iQuantidade = 1, cValor = 80m });
                 BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Insert(guia);
                 try
                 {
                     string xml = GerarArquivo(dados, lote);
                     Assert.Matches("<ans:nomeExecutante>PROF " + dados.Marca + "</ans:nomeExecutante>\\s*<ans:conselhoProfissional>\\s*<ans:siglaConselho>CRO</ans:siglaConselho>\\s*<ans:numeroConselho>8888</ans:numeroConselho>", xml);
+                    Assert.Matches("<ans:quantidade>1</ans:quantidade>\\s*<ans:valor>80(\\.00)?</ans:valor>", xml); // the value the guia holds
                 }
                 finally
                 {

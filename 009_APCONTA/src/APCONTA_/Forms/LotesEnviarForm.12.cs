@@ -128,9 +128,8 @@ namespace APCONTA_.Forms
                 _GuiaOdontologia.dadosAtendimento.tipoAtendimento = (WS_TISSV2_02_03.st_atendimentoOdonto)objeto;
                 _GuiaOdontologia.dadosAtendimento.tipoAtendimentoSpecified = true;
 
-                // The "as string" cast keeps the value only when the property holds a string. Any
-                // other type is treated as empty and the end date is left out.
-                string dDataTerminoTrat = _Guia.GetType().GetProperty("dDataTerminoTrat").GetValue(_Guia, null) as string;
+                // The end date, a date, is read as text (empty when none) and converted back.
+                string dDataTerminoTrat = _Guia.GetType().GetProperty("dDataTerminoTrat").GetValue(_Guia, null)?.ToString();
 
                 if (!string.IsNullOrEmpty(dDataTerminoTrat))
                 {
@@ -226,31 +225,30 @@ namespace APCONTA_.Forms
                             ((WS_TISSV2_02_03.ct_procedimentoOdontologia)_procedimento).face = Convert.ToString(_sFace);
                         }
 
-                        // Numbers are only taken when the property holds a string.
-                        // Convert.ToDecimal then parses with the current culture, so the decimal
-                        // separator must match it.
-                        string _iQuantidade = _Procedimento.GetType().GetProperty("iQuantidade").GetValue(_Procedimento, null) as string;
+                        // Numbers are read as text in the current culture (empty when none), which
+                        // Convert.ToDecimal parses back.
+                        string _iQuantidade = _Procedimento.GetType().GetProperty("iQuantidade").GetValue(_Procedimento, null)?.ToString();
                         if (!string.IsNullOrEmpty(_iQuantidade))
                         {
                             ((WS_TISSV2_02_03.ct_procedimentoOdontologia)_procedimento).quantidade = Convert.ToDecimal(_iQuantidade);
                             ((WS_TISSV2_02_03.ct_procedimentoOdontologia)_procedimento).quantidadeSpecified = true;
                         }
 
-                        string _cQuantidadeUS =  _Procedimento.GetType().GetProperty("cQuantidadeUS").GetValue(_Procedimento, null) as string;
+                        string _cQuantidadeUS =  _Procedimento.GetType().GetProperty("cQuantidadeUS").GetValue(_Procedimento, null)?.ToString();
                         if (!string.IsNullOrEmpty(_cQuantidadeUS))
                         {
                             ((WS_TISSV2_02_03.ct_procedimentoOdontologia)_procedimento).quantidadeUS = Convert.ToDecimal(_cQuantidadeUS);
                             ((WS_TISSV2_02_03.ct_procedimentoOdontologia)_procedimento).quantidadeUSSpecified = true;
                         }
 
-                        string _cValor =_Procedimento.GetType().GetProperty("cValor").GetValue(_Procedimento, null) as string;
+                        string _cValor =_Procedimento.GetType().GetProperty("cValor").GetValue(_Procedimento, null)?.ToString();
                         if (!string.IsNullOrEmpty(_cValor))
                         {
                             ((WS_TISSV2_02_03.ct_procedimentoOdontologia)_procedimento).valor = Convert.ToDecimal(_cValor);
                             ((WS_TISSV2_02_03.ct_procedimentoOdontologia)_procedimento).valorSpecified = true;
                         }
 
-                        string _cFranquiaCopart = _Procedimento.GetType().GetProperty("cFranquiaCopart").GetValue(_Procedimento, null) as string;
+                        string _cFranquiaCopart = _Procedimento.GetType().GetProperty("cFranquiaCopart").GetValue(_Procedimento, null)?.ToString();
                         if (!string.IsNullOrEmpty(_cFranquiaCopart))
                         {
                             ((WS_TISSV2_02_03.ct_procedimentoOdontologia)_procedimento).franquiaCoparticipacao = Convert.ToDecimal(_cFranquiaCopart);
@@ -265,22 +263,22 @@ namespace APCONTA_.Forms
                 }
 
                 // The guide-level totals come from the guide, not from a sum of the items above.
-                // Each total is sent only when its stored text is non-empty.
-                string _cQuantidadeTotalUS =  _Guia.GetType().GetProperty("cQuantidadeTotalUS").GetValue(_Guia, null) as string;
+                // Each total is sent only when the guide holds it.
+                string _cQuantidadeTotalUS =  _Guia.GetType().GetProperty("cQuantidadeTotalUS").GetValue(_Guia, null)?.ToString();
                 if (!string.IsNullOrEmpty(_cQuantidadeTotalUS))
                 {
                     _guiaOdontologia_ProcedimentosRealizados.quantidadeTotalUS = Convert.ToDecimal(_cQuantidadeTotalUS);
                     _guiaOdontologia_ProcedimentosRealizados.quantidadeTotalUSSpecified = true;
                 }
 
-                string _cValorTotalProcedimentos = _Guia.GetType().GetProperty("cValorTotalProcedimentos").GetValue(_Guia, null) as string;
+                string _cValorTotalProcedimentos = _Guia.GetType().GetProperty("cValorTotalProcedimentos").GetValue(_Guia, null)?.ToString();
                 if (!string.IsNullOrEmpty(_cValorTotalProcedimentos))
                 {
                     _guiaOdontologia_ProcedimentosRealizados.valorTotal = Convert.ToDecimal(_cValorTotalProcedimentos);
                     _guiaOdontologia_ProcedimentosRealizados.valorTotalSpecified = true;
                 }
 
-                string _cTotalFranquiaCopart = _Guia.GetType().GetProperty("cTotalFranquiaCopart").GetValue(_Guia, null) as string;
+                string _cTotalFranquiaCopart = _Guia.GetType().GetProperty("cTotalFranquiaCopart").GetValue(_Guia, null)?.ToString();
                 if (!string.IsNullOrEmpty(_cTotalFranquiaCopart))
                 {
                     _guiaOdontologia_ProcedimentosRealizados.totalFranquiaCoparticipacao = Convert.ToDecimal(_cTotalFranquiaCopart);
@@ -409,6 +407,7 @@ namespace APCONTA_.Forms
             {
                 _CabecalhoGuiaOdonto.identificacaoFontePagadora = CT_cabecalhoGuiaOdontoIdentificacaoFontePagadora(_Guia);
                 _CabecalhoGuiaOdonto.dataEmissaoGuia = Convert.ToDateTime(_Guia.GetType().GetProperty("dDataEmissaoGuia").GetValue(_Guia, null));
+                _CabecalhoGuiaOdonto.dataEmissaoGuiaSpecified = true;
                 _CabecalhoGuiaOdonto.numeroGuiaPrestador = (string)_Guia.GetType().GetProperty("sNumeroGuiaPrestador").GetValue(_Guia, null);
                 // This read does not set anything, but it still needs the property to exist on the
                 // entity.
