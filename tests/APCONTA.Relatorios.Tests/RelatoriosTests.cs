@@ -211,6 +211,28 @@ namespace APCONTA.Relatorios.Tests
                 Assert.Contains(janelas.Textos, t => t.Contains("Tipo de Guia"));
             }
         }
+
+        [Fact]
+        public void Despesas_medicas_listam_o_codigo_e_a_tabela_do_procedimento_da_guia_de_odontologia()
+        {
+            var guia = new GUIA_GO_GuiaOdontologia { iControlePRT = sessao.Prestador.iControlePRT, sNomeBeneficiario = "BEN", dDataEmissaoGuia = DateTime.Today };
+            guia.GUIA_GOPC_GuiaOdontologia_Procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sTipoTabela = "98", sCodigoProcedimento = "8" + sessao.Marca.Substring(0, 7), sDescricaoProcedimento = "PROC", dDataRealizacao = DateTime.Today, iQuantidade = 1, cValor = 80m });
+            BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Insert(guia);
+            try
+            {
+                using (var janelas = new Janelas())
+                {
+                    using (var form = new FiltroRDespesasMedicasForm())
+                    {
+                        form.Show();
+                        EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                    }
+                    Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
+                    Assert.Contains("98 | 8" + sessao.Marca.Substring(0, 7) + " | PROC", janelas.Relatorios[0]);
+                }
+            }
+            finally { BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Delete(guia); }
+        }
     }
 
     [Collection("sessao")]

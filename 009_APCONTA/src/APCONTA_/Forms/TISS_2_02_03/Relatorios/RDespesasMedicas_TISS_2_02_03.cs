@@ -142,7 +142,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                     var profissional = new[] { string.Empty, g.sSiglaConselhoProfExec, g.sNumeroConselhoProfExec, g.sUFConselhoProfExec };
                     if (!DoProfissional(profissional)) continue;
                     foreach (var p in g.GUIA_GOPC_GuiaOdontologia_Procedimentos)
-                        Adicionar(profissional, TipoGuiaTISS.Odontologia, g.sNumeroGuiaPrestador, g.iNumeroLote, PROCEDIMENTOS, null, null, p.sDescricaoProcedimento, p.dDataRealizacao, p.iQuantidade, null, p.cValor);
+                        Adicionar(profissional, TipoGuiaTISS.Odontologia, g.sNumeroGuiaPrestador, g.iNumeroLote, PROCEDIMENTOS, p.sTipoTabela, p.sCodigoProcedimento, p.sDescricaoProcedimento, p.dDataRealizacao, p.iQuantidade, null, p.cValor);
                 }
         }
 
