@@ -51,6 +51,20 @@ namespace APCONTA.Lotes.Tests
         }
 
         [Fact]
+        public void Consulta_mostra_as_datas_so_para_o_filtro_de_data()
+        {
+            using (var form = new ConsultarLotesEnviadosForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(GUIA_LTG_LotesGuiasDTO))))
+            {
+                form.Show();
+                var data = Campo<DevExpress.XtraEditors.DateEdit>(form, "dteInicial");
+                var expressao = Campo<DevExpress.XtraEditors.LookUpEdit>(form, "cbeExpressao");
+                Assert.True(!data.Visible && expressao.Visible);
+                Campo<DevExpress.XtraEditors.LookUpEdit>(form, "cbePropriedadeFiltro").EditValue = "dDataGeracao";
+                Assert.True(data.Visible && !expressao.Visible);
+            }
+        }
+
+        [Fact]
         public void Entrega_de_faturamento_imprime_o_lote_filtrado_e_avisa_quando_nada_casa()
         {
             using (var dados = new Dados(null))

@@ -85,6 +85,8 @@ namespace APCONTA_.Forms
             this.lciDataFinal.Control = this.dteDataFinal;
             this.lciDataFinal.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             this.lcgPesquisarGuia.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { this.lciPropriedadesGuia, this.lciExpressao, this.lciPesquisarValor, this.lciDataInicial, this.lciDataFinal });
+            // the items' Visibility (dates for a date filter, the expressão otherwise) shows and hides their editors in the row
+            this.layoutControl1.Root = this.lcgPesquisarGuia;
             this.btnPesquisarGuia.Text = "Pesquisar";
             this.btnPesquisarGuia.Click += new System.EventHandler(this.btnPesquisarGuia_Click);
 
