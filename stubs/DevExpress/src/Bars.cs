@@ -99,7 +99,8 @@ namespace DevExpress.XtraBars
             ToolStripItem ti = ItemLinks.Count > 0 ? new ToolStripDropDownButton() : (ToolStripItem)new ToolStripButton();
             ti.Tag = link;
             if (large) { ti.TextImageRelation = TextImageRelation.ImageAboveText; ti.ImageScaling = ToolStripItemImageScaling.None; }
-            ti.Click += (s, e) => { if (ItemLinks.Count == 0 || !(ti is ToolStripDropDownButton)) { JoinEditedNewRows(ti.Owner); PerformClick(link); } };
+            // an item behind the strip's overflow arrow closes that drop-down before it acts, as a menu's item does (Mono's closes only for menu items)
+            ti.Click += (s, e) => { if (ItemLinks.Count == 0 || !(ti is ToolStripDropDownButton)) { if (ti.IsOnOverflow) ti.Owner.OverflowButton.HideDropDown(); JoinEditedNewRows(ti.Owner); PerformClick(link); } };
             var dd = ti as ToolStripDropDownItem;
             if (dd != null) FillDropDown(dd);
             _shown.Add(ti);
