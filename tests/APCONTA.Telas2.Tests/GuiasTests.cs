@@ -119,6 +119,8 @@ namespace APCONTA.Telas2.Tests
                 int iControleGSD = gravada[0].iControleGSD;
                 var procedimentos = BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD);
                 Assert.Equal(sessao.Procedimento.sCodigoProcedimento, Assert.Single(procedimentos).sCodigoProcedimento);
+                using (var preview = new Form()) // the print's contratado executante, as its lote sends it (the prestador)
+                    Assert.Contains("PRT " + sessao.Marca, string.Join("\n", new RGuiaSPSADT_TISS_2_02_03(gravada[0], preview, "Guia de SP/SADT").GetDocumentLines()));
             }
         }
 
@@ -472,6 +474,7 @@ namespace APCONTA.Telas2.Tests
                     Assert.Equal(new[] { _RI.Mensagem("MSG10") }, caixas.Textos);
                     Assert.Contains("70000001", texto);
                     Assert.Contains("Total OPM R$ | " + 500m.ToString("n2"), texto);
+                    Assert.Contains("PRT " + sessao.Marca, texto); // the contratado, as its lote sends it (the prestador)
                 }
             }
         }

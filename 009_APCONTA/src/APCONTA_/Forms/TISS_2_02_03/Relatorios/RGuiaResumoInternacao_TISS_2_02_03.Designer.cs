@@ -7,6 +7,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
     /// The designer code of the Resumo de Internação 2.02.03 report existed nowhere: rebuilt in its plainest form
     /// from what the constructors use (the detail band bound to bsGuiaResumoInternacao and the nascimento / óbito /
     /// procedimentos / OPM / outras despesas subreports, the OPM total's table) and the fields of RGuiaResumoInternacao_DTO_TISS_2_02_03.
+    /// The contratado executante (13–21) is the logged-in prestador (PrestadorLogado), as the lote sends it.
     /// </summary>
     public partial class RGuiaResumoInternacao_TISS_2_02_03
     {
@@ -40,13 +41,13 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                 new[] { "10 - Validade da Carteira", "dValidadeCarteira", "{0:dd/MM/yyyy}" },
                 new[] { "11 - Nome", "sNomeBeneficiario" },
                 new[] { "12 - Número do Cartão Nacional de Saúde", "sNumeroCNS" },
-                new[] { "13 - Código na Operadora / CNPJ / CPF", "sNumeroDocumento" },
-                new[] { "14 - Nome do Contratado", "sNomeContratado" },
-                new[] { "15 - Logradouro", "sLogradouro" },
-                new[] { "17 - Município", "sMunicipio" },
-                new[] { "18 - UF", "sUF" },
-                new[] { "20 - CEP", "sCEP" },
-                new[] { "21 - Código CNES", "sCodigoCNES" },
+                new[] { "13 - Código na Operadora / CNPJ / CPF", "PrestadorLogado.sNumeroDocumento" },
+                new[] { "14 - Nome do Contratado", "PrestadorLogado.sNomeContratado" },
+                new[] { "15 - Logradouro", "PrestadorLogado.sLogradouro" },
+                new[] { "17 - Município", "PrestadorLogado.sMunicipio" },
+                new[] { "18 - UF", "PrestadorLogado.sUF" },
+                new[] { "20 - CEP", "PrestadorLogado.sCEP" },
+                new[] { "21 - Código CNES", "PrestadorLogado.sCodigoCNES" },
                 new[] { "22 - Caráter da Internação", "sDescricaoCaraterAtendimento" },
                 new[] { "23 - Tipo de Acomodação", "sDescricaoTipoAcomodacao" },
                 new[] { "24 - Data/Hora da Internação", "dDataHoraInternacao", "{0:dd/MM/yyyy HH:mm}" },

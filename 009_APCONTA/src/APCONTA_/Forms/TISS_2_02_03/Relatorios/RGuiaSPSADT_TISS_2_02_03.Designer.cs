@@ -6,6 +6,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
     /// The designer code of the SP/SADT 2.02.03 report existed nowhere: rebuilt in its plainest form from what the
     /// constructors use (the detail band bound to bsGuiaSPSADT, the procedimentos / OPM / outras despesas subreports,
     /// the OPM totals table shown only when there is OPM) and the fields of RGuiaSPSADT_DTO_TISS_2_02_03.
+    /// The contratado executante (29–36) is the logged-in prestador (PrestadorLogado), as the lote sends it.
     /// </summary>
     public partial class RGuiaSPSADT_TISS_2_02_03
     {
@@ -48,13 +49,13 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                 new[] { "22 - Caráter da Solicitação", "sDescricaoCaraterSolicitacao" },
                 new[] { "23 - CID 10", "sCodigoDiagnostico" },
                 new[] { "24 - Indicação Clínica", "sIndicacaoClinica" },
-                new[] { "29 - Código na Operadora / CNPJ / CPF (executante)", "sNumeroDocumento" },
-                new[] { "30 - Nome do Contratado (executante)", "sNomeContratado" },
-                new[] { "31 - Logradouro", "sLogradouro" },
-                new[] { "32 - Município", "sMunicipio" },
-                new[] { "33 - UF", "sUF" },
-                new[] { "35 - CEP", "sCEP" },
-                new[] { "36 - Código CNES", "sCodigoCNES" },
+                new[] { "29 - Código na Operadora / CNPJ / CPF (executante)", "PrestadorLogado.sNumeroDocumento" },
+                new[] { "30 - Nome do Contratado (executante)", "PrestadorLogado.sNomeContratado" },
+                new[] { "31 - Logradouro", "PrestadorLogado.sLogradouro" },
+                new[] { "32 - Município", "PrestadorLogado.sMunicipio" },
+                new[] { "33 - UF", "PrestadorLogado.sUF" },
+                new[] { "35 - CEP", "PrestadorLogado.sCEP" },
+                new[] { "36 - Código CNES", "PrestadorLogado.sCodigoCNES" },
                 new[] { "37 - Nome do Profissional Executante", "sNomeProfissionalExec" },
                 new[] { "38 - Conselho Profissional", "sSiglaConselhoExec" },
                 new[] { "39 - Número no Conselho", "sNumeroConselhoExec" },
