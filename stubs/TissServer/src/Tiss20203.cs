@@ -254,7 +254,6 @@ namespace TissServer
                         g.Procedimentos.Add(Procedimento(p.procedimento, p.quantidadeRealizada, p.valorTotalSpecified ? p.valorTotal : p.valorSpecified ? p.valor * p.quantidadeRealizada : (decimal?)null));
                     }
                 Despesas(g, sadt.outrasDespesas);
-                Opm(g, sadt.OPMUtilizada);
                 return g;
             }
             var honorario = item as ct_guiaHonorarioIndividual;
@@ -280,7 +279,6 @@ namespace TissServer
                     foreach (var p in internacao.procedimentosRealizados)
                         g.Procedimentos.Add(Procedimento(p.procedimento, p.quantidadeRealizada, p.valorTotalSpecified ? p.valorTotal : p.valorSpecified ? p.valor * p.quantidadeRealizada : (decimal?)null));
                 Despesas(g, internacao.outrasDespesas);
-                Opm(g, internacao.OPMUtilizadas);
                 return g;
             }
             var odonto = item as ct_guiaOdontologia;
@@ -314,13 +312,6 @@ namespace TissServer
             if (despesas == null || despesas.despesa == null) return;
             foreach (var d in despesas.despesa)
                 g.Procedimentos.Add(Procedimento(d.identificadorDespesa, d.quantidade, d.valorTotalSpecified ? d.valorTotal : d.valorUnitarioSpecified ? d.valorUnitario * d.quantidade : (decimal?)null));
-        }
-
-        static void Opm(Guia g, ct_OPMUtilizada opm)
-        {
-            if (opm == null || opm.OPM == null) return;
-            foreach (var o in opm.OPM)
-                g.Procedimentos.Add(Procedimento(o.OPM, o.quantidade, o.valorTotalSpecified ? o.valorTotal : o.valorUnitarioSpecified ? o.valorUnitario * o.quantidade : (decimal?)null));
         }
 
         static ct_detalheProtocolo DetalheProtocolo(Lote lote)
