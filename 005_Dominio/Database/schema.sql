@@ -4,7 +4,7 @@
 -- foreign keys from the SSDL associations. Loaded by db/create.sh; the domain rows follow in dados.sql.
 -- The rows of an SP/SADT, Honorario, Resumo or Odontologia guia, 2.02.03 and 3.x (procedures, their team, other
 -- expenses, OPM, teeth, births, deaths, declarations) go with it: ON DELETE CASCADE, as the model's OnDelete says
--- (the guias' Excluir removes the guia alone).
+-- (the guias' Excluir removes the guia alone); so do a professional's CBOS and identificação rows (its Excluir removes it alone).
 SET client_min_messages = warning;
 
 CREATE TABLE DEMANALISE_DAGG_AnaliseConta_GuiasGlosa (
@@ -1836,9 +1836,9 @@ ALTER TABLE GUIA_GSD_GuiaSADT ADD CONSTRAINT fk_49_fk_guia_gsd_guiasadt_guia_ltg
 CREATE INDEX ix_49_guia_gsd_guiasadt ON GUIA_GSD_GuiaSADT (iNumeroLote);
 ALTER TABLE GUIA_GSD_GuiaSADT_TISS_3_02_00 ADD CONSTRAINT fk_50_fk_guia_gsd_guiasadt_tiss_3_02_00_guia_l FOREIGN KEY (iNumeroLote) REFERENCES GUIA_LTG_LotesGuias (iNumeroLote);
 CREATE INDEX ix_50_guia_gsd_guiasadt_tiss_3_02_00 ON GUIA_GSD_GuiaSADT_TISS_3_02_00 (iNumeroLote);
-ALTER TABLE TSW_PCB_ProfissionaisCBOS ADD CONSTRAINT fk_51_fk_tsw_pcb_profissionaiscbos_tsw_prf_pro FOREIGN KEY (iControlePRF) REFERENCES TSW_PRF_Profissionais (iControlePRF);
+ALTER TABLE TSW_PCB_ProfissionaisCBOS ADD CONSTRAINT fk_51_fk_tsw_pcb_profissionaiscbos_tsw_prf_pro FOREIGN KEY (iControlePRF) REFERENCES TSW_PRF_Profissionais (iControlePRF) ON DELETE CASCADE;
 CREATE INDEX ix_51_tsw_pcb_profissionaiscbos ON TSW_PCB_ProfissionaisCBOS (iControlePRF);
-ALTER TABLE TSW_PRI_ProfissionaisIdentificacao ADD CONSTRAINT fk_52_fk_tsw_pri_profissionaisidentificacao_ts FOREIGN KEY (iControlePRF) REFERENCES TSW_PRF_Profissionais (iControlePRF);
+ALTER TABLE TSW_PRI_ProfissionaisIdentificacao ADD CONSTRAINT fk_52_fk_tsw_pri_profissionaisidentificacao_ts FOREIGN KEY (iControlePRF) REFERENCES TSW_PRF_Profissionais (iControlePRF) ON DELETE CASCADE;
 CREATE INDEX ix_52_tsw_pri_profissionaisidentificacao ON TSW_PRI_ProfissionaisIdentificacao (iControlePRF);
 ALTER TABLE GUIA_GCS_GuiaConsulta ADD CONSTRAINT fk_53_fk_guia_gcs_guiaconsulta_tsw_prt_prestad FOREIGN KEY (iControlePRT) REFERENCES TSW_PRT_Prestadores (iControlePRT);
 CREATE INDEX ix_53_guia_gcs_guiaconsulta ON GUIA_GCS_GuiaConsulta (iControlePRT);

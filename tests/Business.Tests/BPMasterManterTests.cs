@@ -104,6 +104,31 @@ namespace Business.Tests
         }
 
         [Fact]
+        public void LastOrDefault_DevolveAUltimaDespesa3xDoPrestador()
+        {
+            foreach (var codigo in new[] { "L1", "L2" })
+                BPMasterManter.Insert(new TSW_DES_Despesas { iControlePRT = banco.Prestador.iControlePRT, sVersaoTISS = "3_02_00", sCodigoTabela = "00", sCodigoDespesa = codigo + banco.Sufixo, sDescricaoDespesa = codigo });
+
+            var lida = BPMasterManter.LastOrDefault<TSW_DES_Despesas>("iControleDES", "3_02_00", banco.Prestador.iControlePRT);
+
+            Assert.Equal("L2" + banco.Sufixo, lida.sCodigoDespesa);
+        }
+
+        [Fact]
+        public void Profissional_Excluido_LevaSuaIdentificacaoESeuCBOS()
+        {
+            var profissional = new TSW_PRF_Profissionais { sNomeProfissionais = "PRF " + banco.Sufixo, sVersaoTISS = "3_02_00" };
+            BPMasterManter.Insert(profissional);
+            BPMasterManter.Insert(new TSW_PRI_ProfissionaisIdentificacao { iControlePRF = profissional.iControlePRF, sVersaoTISS = "3_02_00" });
+            BPMasterManter.Insert(new TSW_PCB_ProfissionaisCBOS { iControlePRF = profissional.iControlePRF, sVersaoTISS = "3_02_00" });
+
+            BPMasterManter.Delete(profissional);
+
+            using (Conexao db = new Conexao())
+                Assert.False(db.TSW_PRI_ProfissionaisIdentificacao.Any(t => t.iControlePRF == profissional.iControlePRF));
+        }
+
+        [Fact]
         public void BuscarBeneficiario_PreencheComAGuiaAnteriorDaCarteira()
         {
             string carteira = "B" + banco.Sufixo;

@@ -47,6 +47,7 @@ namespace Business.Tests
                 db.GUIA_GCS_GuiaConsulta_TISS_3_02_00.RemoveRange(db.GUIA_GCS_GuiaConsulta_TISS_3_02_00.Where(t => t.iControlePRT == prt));
                 db.GUIA_GSD_GuiaSADT_TISS_3_02_00.RemoveRange(db.GUIA_GSD_GuiaSADT_TISS_3_02_00.Where(t => t.iControlePRT == prt));
                 db.TSW_PTP_PrestadoresParametros.RemoveRange(db.TSW_PTP_PrestadoresParametros.Where(t => t.iControlePRT == prt));
+                db.TSW_DES_Despesas.RemoveRange(db.TSW_DES_Despesas.Where(t => t.iControlePRT == prt));
                 db.SaveChanges();
                 db.GUIA_LTG_LotesGuias.RemoveRange(db.GUIA_LTG_LotesGuias.Where(t => t.iControlePRT == prt));
                 db.SaveChanges();

@@ -202,7 +202,7 @@ namespace Business.BusinessProcess
 
                 using (Conexao banco = new Conexao())
                 {
-                    var valor = (ComboVersaoTISS) ? (from t in banco.TSW_DES_Despesas where t.iControlePRT == iControle && !t.sVersaoTISS.Equals(sVersaoTISS) select t) : (from t in banco.TSW_DES_Despesas where t.iControlePRT == iControle && t.sVersaoTISS.Equals(sVersaoTISS) select t);
+                    var valor = (ComboVersaoTISS) ? (from t in banco.TSW_DES_Despesas where t.iControlePRT == iControle && !t.sVersaoTISS.Equals("2_02_03") select t) : (from t in banco.TSW_DES_Despesas where t.iControlePRT == iControle && t.sVersaoTISS.Equals(sVersaoTISS) select t);
 
                     // The last record is reached by sorting and skipping Count-1 rows. For
                     // example, with 5 matches it skips 4 and takes the fifth. Count runs as its
