@@ -91,12 +91,14 @@ namespace APCONTA.Odonto.Tests
                 Assert.Equal(100m, gravada.cValorTotal_Geral);
 
                 // the report the DTO names (BindRelatorioGuia), as the form's print button opens it
+                sessao.Prestador.sLogradouro = "RUA " + sessao.Marca; // the logged-in prestador's address, which the form does not fill
                 using (var preview = new Form())
                 {
                     var relatorio = new APCONTA_.Forms.TISS_2_02_03.Relatorios.RGuiaOdontologia_TISS_2_02_03(gravada, preview, "Guia de Odontologia");
                     string texto = string.Join("\n", relatorio.GetDocumentLines());
                     Assert.Contains("BEN " + sessao.Marca, texto);
                     Assert.Contains("85100196", texto);
+                    Assert.Contains("RUA " + sessao.Marca, texto); // the contratado's address, as its lote sends it (the prestador)
                 }
             }
         }

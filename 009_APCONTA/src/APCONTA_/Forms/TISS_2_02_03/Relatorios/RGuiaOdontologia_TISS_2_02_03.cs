@@ -14,7 +14,8 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
     /// The printed Guia de Odontologia (TISS 2.02.03), named by GuiaOdontologia_DTO_TISS_2_02_03.BindRelatorioGuia; its
     /// layout existed nowhere (plainest one, as RConsulta_TISS_2_02_03): a detail band with the fields of
     /// RGuiaOdontologia_DTO_TISS_2_02_03 (BPGuiaOdontologia_TISS_2_02_03.GetRelatorio), then one detail report band per
-    /// list it carries, the procedures and the other expenses.
+    /// list it carries, the procedures and the other expenses. The contratado's address (12–18), which the form does not
+    /// fill, is the prestador the report is given (TSW_PRT_Prestadores), as the lote sends it.
     /// </summary>
     public partial class RGuiaOdontologia_TISS_2_02_03 : XtraMasterRelatorioEntity
     {
@@ -86,13 +87,13 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                 new[] { "9 - Código na Operadora / CNPJ / CPF", "sNumeroDocumento" },
                 new[] { "10 - Nome do Contratado", "sNomeContratado" },
                 new[] { "11 - Código CNES", "sCodigoCNES" },
-                new[] { "12 - Logradouro", "sLogradouro" },
-                new[] { "13 - Número", "sNumero" },
-                new[] { "14 - Complemento", "sComplemento" },
-                new[] { "15 - Município", "sMunicipio" },
-                new[] { "16 - UF", "sUF" },
-                new[] { "17 - Código IBGE", "sCodigoIBGE" },
-                new[] { "18 - CEP", "sCEP" },
+                new[] { "12 - Logradouro", "TSW_PRT_Prestadores.sLogradouro" },
+                new[] { "13 - Número", "TSW_PRT_Prestadores.sNumero" },
+                new[] { "14 - Complemento", "TSW_PRT_Prestadores.sComplemento" },
+                new[] { "15 - Município", "TSW_PRT_Prestadores.sMunicipio" },
+                new[] { "16 - UF", "TSW_PRT_Prestadores.sUF" },
+                new[] { "17 - Código IBGE", "TSW_PRT_Prestadores.sCodigoIBGE" },
+                new[] { "18 - CEP", "TSW_PRT_Prestadores.sCEP" },
                 new[] { "19 - Nome do Profissional Executante", "sNomeProfExec" },
                 new[] { "20 - Conselho Profissional", "sSiglaConselhoProfExec" },
                 new[] { "21 - Número no Conselho", "sNumeroConselhoProfExec" },
