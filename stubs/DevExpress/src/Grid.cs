@@ -1407,10 +1407,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         void OnCellPainting(object sender, DataGridViewCellPaintingEventArgs e)
         {
-            if (Grid == null || e.RowIndex < 0 || e.ColumnIndex < 0 || CustomDrawCell == null) return;
+            if (Grid == null || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             object o;
             if (!_map.TryGetValue(Grid.Columns[e.ColumnIndex], out o)) return;
             var bc = o as ButtonCol;
+            if (bc != null && !bc.Button.Enabled)
+            {
+                // a button the code disabled shows greyed, as DevExpress's (a click on it does nothing)
+                e.PaintBackground(e.CellBounds, false);
+                Rectangle r = Rectangle.Inflate(e.CellBounds, -2, -2);
+                ControlPaint.DrawButton(e.Graphics, r, ButtonState.Inactive);
+                TextRenderer.DrawText(e.Graphics, e.FormattedValue as string, e.CellStyle.Font, r, SystemColors.GrayText, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+                e.Handled = true;
+                return;
+            }
+            if (CustomDrawCell == null) return;
             GridColumn col = bc != null ? bc.Column : o as GridColumn;
             int handle = HandleOf(e.RowIndex);
             ButtonEditViewInfoHolder holder = null;

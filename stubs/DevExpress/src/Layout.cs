@@ -5,7 +5,8 @@
 // one page's controls at a time (a column at the pages' left, captions upwards, for a group whose TextLocation,
 // the place of its page headers, is Left). A layout saved while scrolled in the Designer (its root group and controls
 // at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges. A click on an
-// item's caption focuses its control; a hidden item with nothing beside it gives its height to the first grid below it.
+// item's caption focuses its control; a hidden item with nothing beside it gives its height to the first grid below it,
+// and a grid reaching past the control's right edge narrows to it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -275,6 +276,7 @@ namespace DevExpress.XtraLayout
         SizeF _escala = new SizeF(1f, 1f);
         readonly List<Label> _simpleLabels = new List<Label>();
         readonly Dictionary<Control, Point> _cedido = new Dictionary<Control, Point>();
+        readonly Dictionary<Control, int> _estreitado = new Dictionary<Control, int>();
 
         public LayoutControl()
         {
@@ -439,6 +441,25 @@ namespace DevExpress.XtraLayout
             }
             _cedido.Clear();
             foreach (var q in quer) _cedido[q.Key] = q.Value;
+        }
+
+        /// <summary>
+        /// As DevExpress fits its layout to the control: a grid reaching past the control's right edge (a screen wider than
+        /// its tab, Mono's fonts making it about 1.17× wider than designed) gives up the width it lacks, down to half its
+        /// own, so that its columns, buttons and scroll bars show (Mono's grid scrolls by whole columns: a few pixels over
+        /// its edge it never shows); kept per control, it gets the width back as the control grows.
+        /// </summary>
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            base.OnLayout(e);
+            int vista = ClientSize.Width - (VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0);
+            foreach (Control c in Controls.OfType<DevExpress.XtraGrid.GridControl>().ToList())
+            {
+                int dado, largura = c.Width + (_estreitado.TryGetValue(c, out dado) ? dado : 0);
+                dado = Math.Max(0, Math.Min(largura / 2, c.Left - AutoScrollPosition.X + largura - vista));
+                _estreitado[c] = dado;
+                if (c.Width != largura - dado) c.Width = largura - dado;
+            }
         }
 
         /// <summary>The items shown (as Place shows them): visible, not hidden, in visible groups and selected tab pages.</summary>
