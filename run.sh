@@ -10,9 +10,12 @@ cd "$ROOT"
 
 bash db/create.sh
 for proj in 009_APCONTA/APCONTA_.csproj stubs/TissServer/TissServer.csproj stubs/ServicoLog/ServicoLog.csproj \
-            stubs/AtualizadorServidor/AtualizadorServidor.csproj; do
+            stubs/AtualizadorServidor/AtualizadorServidor.csproj stubs/Explorer/Explorer.csproj; do
   dotnet build -nologo -v q "$proj"
 done
+# Windows Explorer's stand-in, which Gerar arquivo opens (Process.Start("explorer.exe", ...)): Mono looks for
+# explorer.exe in the working directory (then on PATH, where it cannot run a managed one), so it goes beside APCONTA_.exe
+cp stubs/Explorer/bin/Debug/explorer.exe 009_APCONTA/bin/Debug/
 
 # stand-in servers on 127.0.0.1: the operadora's TISS web service (port 8090,
 # the addresses of the .config and of the prestador's parameters) and the log service of 011
