@@ -27,7 +27,6 @@ namespace Explorer
             string pasta = caminho, arquivo = null;
             if (selecionar || !Directory.Exists(pasta))
             {
-                pasta = caminho;
                 while (pasta.Length > 0 && !Directory.Exists(pasta))
                     pasta = pasta.Substring(0, pasta.Length - 1);
                 if (pasta.Length == 0)
