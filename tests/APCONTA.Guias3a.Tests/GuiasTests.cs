@@ -398,6 +398,25 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_resumo_de_internacao_3_calcula_o_valor_da_outra_despesa()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                Sessao.Preencher(form, "lueCodMotivoSaida", "12");
+                Sessao.Campo<BindingSource>(form, "bsGuiaResumoInternacao_OutrasDespesas").Add(new GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00 { sTipoDespesa = "1", dDataRealizacao = DateTime.Today, sCodigoTabela = "18", sCodigoProcedimento = "90000001", sDescricaoProcedimento = "GASES", sCodUnidadeMedida = "036", cQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = 12.5m });
+                // 2 x 12,50 typed in the grid
+                Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewOutrasDespesas").SetRowCellValue(0, "cQuantidade", 2m);
+
+                form.btnGravar_ItemClick(null, null);
+
+                int id = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGRI;
+                var guia = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().FindWithRelationship(g => g.iControleGRI == id, g => g.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00);
+                Assert.Equal(25m, Assert.Single(guia.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00).cValorTotal);
+            }
+        }
+
+        [Fact]
         public void Guia_de_resumo_de_internacao_3_procedimento_escolhido_na_lista_do_codigo_e_digitado_com_Tab()
         {
             // the prestador's procedure, the list the code cell offers

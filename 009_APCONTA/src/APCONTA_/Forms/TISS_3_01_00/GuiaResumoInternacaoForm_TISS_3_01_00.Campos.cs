@@ -5,7 +5,7 @@ using Dominio.Models;
 namespace APCONTA_.Forms.TISS_3_01_00
 {
     /// <summary>
-    /// The fields its code uses besides the controls, the constructor and the procedures' line total, of the Guia de
+    /// The fields its code uses besides the controls, the constructor and the procedures' and outras despesas' line totals, of the Guia de
     /// Resumo de Internação 3.01.00 (they existed nowhere); the constructor follows the Guia de Consulta 3.01.00.
     /// </summary>
     public partial class GuiaResumoInternacaoForm_TISS_3_01_00 : MasterFormManterEntity
@@ -97,6 +97,18 @@ namespace APCONTA_.Forms.TISS_3_01_00
             var procedimento = gridViewProcedimentos.GetRow(e.RowHandle) as GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00;
             if (procedimento != null)
                 gridViewProcedimentos.SetRowCellValue(e.RowHandle, "cValorTotal", System.Math.Round(procedimento.cQuantidade * procedimento.cValorUnitario * procedimento.cPercentualRedAcresc, 2));
+        }
+
+        /// <summary>
+        /// An outra despesa's Valor Total, computed as a procedure's is (the guia's code had no handler for this grid
+        /// either, so 2 x 12,50 was stored and sent as 0,00); the guia's totals follow on RowUpdated.
+        /// </summary>
+        private void gridViewOutrasDespesas_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (e.Column.FieldName != "cQuantidade" && e.Column.FieldName != "cValorUnitario" && e.Column.FieldName != "cPercentualRedAcresc") return;
+            var despesa = gridViewOutrasDespesas.GetRow(e.RowHandle) as GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00;
+            if (despesa != null)
+                gridViewOutrasDespesas.SetRowCellValue(e.RowHandle, "cValorTotal", System.Math.Round(despesa.cQuantidade * despesa.cValorUnitario * (despesa.cPercentualRedAcresc ?? 1), 2));
         }
     }
 }

@@ -408,6 +408,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.gridViewOutrasDespesas.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewOutrasDespesas_ValidateRow);
             this.gridViewOutrasDespesas.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewOutrasDespesas_InvalidRowException);
             this.gridViewOutrasDespesas.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewOutrasDespesas_RowUpdated);
+            this.gridViewOutrasDespesas.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.gridViewOutrasDespesas_CellValueChanged);
             this.tabbedControlGroup_Abas.AddTabPage("Outras Despesas").Items.Add(Item("", this.gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl, 0, 160, 1060, 300));
             this.lcgPrincipal.Items.Add(this.tabbedControlGroup_Abas);
 
