@@ -166,6 +166,26 @@ namespace APCONTA.Guias3a.Tests
                 Assert.Contains(_RI.Mensagem("MSG02"), caixas.Textos);
             }
         }
+
+        [Fact]
+        public void Grade_de_procedimentos_da_guia_de_SPSADT_3_rolada_ao_fim_mostra_a_ultima_coluna_inteira()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_3_01_00(null))
+            {
+                form.Show();
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentos");
+                var barra = (ScrollBar)typeof(DataGridView).GetProperty("HorizontalScrollBar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grade);
+                Application.DoEvents();
+                Assert.True(barra.Visible, barra.Maximum + " " + barra.LargeChange);
+                // the scroll bar's thumb dragged to its end
+                typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(barra, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, barra.Maximum - barra.LargeChange + 1) });
+                var ultima = grade.Columns.Cast<DataGridViewColumn>().Last(c => c.Visible);
+                int largura = Enumerable.Range(0, grade.ClientSize.Width).Count(x => grade.HitTest(x, 5).ColumnIndex == ultima.Index);
+                Assert.Equal(ultima.Width, largura);
+            }
+        }
     }
 
     /// <summary>

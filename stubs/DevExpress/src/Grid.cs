@@ -62,6 +62,23 @@ namespace DevExpress.XtraGrid
             LevelTree = new GridLevelNode();
             EmbeddedNavigator = new GridEmbeddedNavigator(this);
             DataError += (s, e) => { e.ThrowException = false; };
+            HorizontalScrollBar.Scroll += (s, e) => MostraUltimaColuna(e.NewValue);
+        }
+
+        /// <summary>
+        /// The horizontal scroll bar at its end shows the last columns whole, as DevExpress's: Mono's grid stops its first
+        /// column at the count of columns the view showed before the scroll, so a grid of columns of unequal widths (a
+        /// guia's, a demonstrativo's detail) stayed short of the last one (part of it, or all, never shown).
+        /// </summary>
+        void MostraUltimaColuna(int valor)
+        {
+            ScrollBar h = HorizontalScrollBar;
+            if (valor < h.Maximum - h.LargeChange + 1) return;
+            int livre = ClientSize.Width - (RowHeadersVisible ? RowHeadersWidth : 0) - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0), primeira = Columns.Count;
+            for (int i = Columns.Count - 1; i >= 0; i--)
+                if (Columns[i].Visible && (livre -= Columns[i].Width) >= 0) primeira = i; else if (Columns[i].Visible) break;
+            var campo = typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (campo != null && primeira < Columns.Count && (int)campo.GetValue(this) < primeira) { campo.SetValue(this, primeira); Invalidate(); }
         }
 
         public BaseView MainView
