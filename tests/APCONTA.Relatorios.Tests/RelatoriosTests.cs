@@ -233,6 +233,36 @@ namespace APCONTA.Relatorios.Tests
             }
             finally { BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Delete(guia); }
         }
+
+        [Fact]
+        public void Despesas_medicas_3_mostram_o_conselho_e_a_uf_do_profissional_do_honorario_pela_sigla()
+        {
+            _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
+            var guia = new GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00 { iControlePRT = sessao.Prestador.iControlePRT, sVersaoTISS = _Globais._sVersaoTISS, sNomeBeneficiario = "BEN", dDataCadastroGuia = DateTime.Today, dDataEmissaoGuia = DateTime.Today, dDataInicioFaturamento = DateTime.Today, dDataFimFaturamento = DateTime.Today };
+            guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.Add(new GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00
+            {
+                dDataExecucao = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = "10101039", sDescricaoProcedimento = "PROC", iQuantidade = 1, cValorUnitario = 100m, cValorTotal = 100m,
+                GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 = new List<GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00>
+                { new GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 { sGrauPart = "00", sNomeProfissional = "MED " + sessao.Marca, sConselhoProfissional = "06", sNumeroConselhoProfissional = "77777", sUF = "13" } },
+            });
+            var bp = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaHonorarioIndividual_TISS_3_01_00>();
+            bp.Insert(guia);
+            try
+            {
+                using (var janelas = new Janelas())
+                {
+                    using (var form = new FiltroRDespesasMedicasForm())
+                    {
+                        form.Show();
+                        EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                    }
+                    Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
+                    // the guia holds the codes (06 = CRM, 13 = AM), as the other guias' rows print them
+                    Assert.Contains("CRM | - | 77777 | - | AM | - | MED " + sessao.Marca, janelas.Relatorios[0]);
+                }
+            }
+            finally { bp.Delete(guia); }
+        }
     }
 
     [Collection("sessao")]

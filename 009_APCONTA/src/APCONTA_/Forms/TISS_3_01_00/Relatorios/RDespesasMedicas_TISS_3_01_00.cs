@@ -508,11 +508,9 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                     {
                         procedimento = new ProcedimentoDTO();
                         procedimento.sNomeProfissionalExecutante = profissial.sNomeProfissional;
-                        // UF and council are copied as stored, without going through
-                        // GetUF/GetTermo as the other form types do.
-                        procedimento.sUfConselhoSigla = profissial.sUF;
+                        procedimento.sUfConselhoSigla = GetUF(profissial.sUF);
                         procedimento.sNumeroConselhoProfissional = profissial.sNumeroConselhoProfissional;
-                        procedimento.sSiglaConselhoProfissional = profissial.sConselhoProfissional;
+                        procedimento.sSiglaConselhoProfissional = GetTermo(profissial.sConselhoProfissional);
                         procedimento.cValorUnitario = proc.cValorUnitario;
                         procedimento.cValorTotal = proc.cValorTotal;
                         procedimento.dDataRealizacao = proc.dDataExecucao;
