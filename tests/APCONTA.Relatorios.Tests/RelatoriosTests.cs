@@ -235,10 +235,11 @@ namespace APCONTA.Relatorios.Tests
         }
 
         [Fact]
-        public void Despesas_medicas_3_mostram_o_conselho_e_a_uf_do_profissional_do_honorario_pela_sigla()
+        public void Despesas_medicas_3_mostram_o_conselho_e_a_uf_do_profissional_do_honorario_pela_sigla_e_o_seu_lote()
         {
             _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
-            var guia = new GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00 { iControlePRT = sessao.Prestador.iControlePRT, sVersaoTISS = _Globais._sVersaoTISS, sNomeBeneficiario = "BEN", dDataCadastroGuia = DateTime.Today, dDataEmissaoGuia = DateTime.Today, dDataInicioFaturamento = DateTime.Today, dDataFimFaturamento = DateTime.Today };
+            var lote = sessao.Lote("ENVIADO");
+            var guia = new GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00 { iControlePRT = sessao.Prestador.iControlePRT, iNumeroLote = lote.iNumeroLote, sVersaoTISS = _Globais._sVersaoTISS, sNomeBeneficiario = "BEN", dDataCadastroGuia = DateTime.Today, dDataEmissaoGuia = DateTime.Today, dDataInicioFaturamento = DateTime.Today, dDataFimFaturamento = DateTime.Today };
             guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.Add(new GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00
             {
                 dDataExecucao = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = "10101039", sDescricaoProcedimento = "PROC", iQuantidade = 1, cValorUnitario = 100m, cValorTotal = 100m,
@@ -259,6 +260,7 @@ namespace APCONTA.Relatorios.Tests
                     Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
                     // the guia holds the codes (06 = CRM, 13 = AM), as the other guias' rows print them
                     Assert.Contains("CRM | - | 77777 | - | AM | - | MED " + sessao.Marca, janelas.Relatorios[0]);
+                    Assert.Contains(janelas.Relatorios[0].Split('\n'), l => l.Contains("| PROC |") && l.TrimEnd().EndsWith("| " + lote.iNumeroLote));
                 }
             }
             finally { bp.Delete(guia); }

@@ -229,7 +229,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             using (Conexao conn = new Conexao())
             {
                 var preResult = conn.Set<GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00>()
-                    .Include(p => p.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.Select(c => c.GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00)).AsQueryable();
+                    .Include(p => p.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.Select(c => c.GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00)).Include(t => t.GUIA_LTG_LotesGuias).AsQueryable();
 
                 string condicional = string.Empty;
 

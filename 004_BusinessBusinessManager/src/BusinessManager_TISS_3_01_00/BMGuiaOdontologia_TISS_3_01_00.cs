@@ -323,7 +323,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                 var guias = db.Set<GUIA_GO_GuiaOdontologia_TISS_3_02_00>()
                                 .Include(t => t.GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00)
-                                .Include(d => d.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00).AsQueryable();
+                                .Include(d => d.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00).Include(t => t.GUIA_LTG_LotesGuias).AsQueryable();
 
                 string parteQuery = string.Empty;
                 foreach (var item in filtrosList)

@@ -58,7 +58,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 var filtroArray = new object[filtrosList.Count()];
 
                 var result = X.Set<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00>()
-                    .Include(t => t.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00)
+                    .Include(t => t.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas_TISS_3_02_00).Include(t => t.GUIA_LTG_LotesGuias)
                     .Include(c => c.GUIA_GRIN_GuiaResumoInternacao_Declaracoes_TISS_3_02_00)
                     .Include(d => d.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00.Select(p => p.GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00))
                     .AsEnumerable().AsQueryable();

@@ -406,7 +406,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 // Other expenses, procedures and procedure team members are loaded eagerly,
                 // because the results are returned after this context is disposed.
                 IQueryable<GUIA_GSD_GuiaSADT_TISS_3_02_00> query = _conexao.GUIA_GSD_GuiaSADT_TISS_3_02_00
-                    .Include(t => t.GUIA_GSOD_GuiaSADT_OutrasDespesas_TISS_3_02_00)
+                    .Include(t => t.GUIA_GSOD_GuiaSADT_OutrasDespesas_TISS_3_02_00).Include(t => t.GUIA_LTG_LotesGuias)
                     .Include(c => c.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.Select(p => p.GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00)).AsQueryable();
 
                 

@@ -123,7 +123,7 @@ namespace Business.BusinessManager_TISS_3_01_00
                 StringBuilder sb = new StringBuilder();
                 object[] Values = new object[filtrosList.Count()];
 
-                var list = context.Set<GUIA_GCS_GuiaConsulta_TISS_3_02_00>().AsQueryable();
+                var list = context.Set<GUIA_GCS_GuiaConsulta_TISS_3_02_00>().Include(t => t.GUIA_LTG_LotesGuias).AsQueryable();
 
                 string Condicional = string.Empty;
                 foreach (var filter in filtrosList)
