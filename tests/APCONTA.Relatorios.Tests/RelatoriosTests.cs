@@ -175,6 +175,21 @@ namespace APCONTA.Relatorios.Tests
 
         public void Dispose() { sessao.Dispose(); }
 
+        /// <summary>The screen of the period (this month) printed with every guia type: the report's text.</summary>
+        static string Imprimir()
+        {
+            using (var janelas = new Janelas())
+            {
+                using (var form = new FiltroRDespesasMedicasForm())
+                {
+                    form.Show();
+                    EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                }
+                Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
+                return janelas.Relatorios[0];
+            }
+        }
+
         [Fact]
         public void Despesas_medicas_imprimem_as_guias_do_periodo_e_pedem_um_tipo_de_guia()
         {
@@ -220,16 +235,7 @@ namespace APCONTA.Relatorios.Tests
             BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Insert(guia);
             try
             {
-                using (var janelas = new Janelas())
-                {
-                    using (var form = new FiltroRDespesasMedicasForm())
-                    {
-                        form.Show();
-                        EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
-                    }
-                    Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
-                    Assert.Contains("98 | 8" + sessao.Marca.Substring(0, 7) + " | PROC", janelas.Relatorios[0]);
-                }
+                Assert.Contains("98 | 8" + sessao.Marca.Substring(0, 7) + " | PROC", Imprimir());
             }
             finally { BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Delete(guia); }
         }
@@ -250,18 +256,10 @@ namespace APCONTA.Relatorios.Tests
             bp.Insert(guia);
             try
             {
-                using (var janelas = new Janelas())
-                {
-                    using (var form = new FiltroRDespesasMedicasForm())
-                    {
-                        form.Show();
-                        EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
-                    }
-                    Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
-                    // the guia holds the codes (06 = CRM, 13 = AM), as the other guias' rows print them
-                    Assert.Contains("CRM | - | 77777 | - | AM | - | MED " + sessao.Marca, janelas.Relatorios[0]);
-                    Assert.Contains(janelas.Relatorios[0].Split('\n'), l => l.Contains("| PROC |") && l.TrimEnd().EndsWith("| " + lote.iNumeroLote));
-                }
+                string relatorio = Imprimir();
+                // the guia holds the codes (06 = CRM, 13 = AM), as the other guias' rows print them
+                Assert.Contains("CRM | - | 77777 | - | AM | - | MED " + sessao.Marca, relatorio);
+                Assert.Contains(relatorio.Split('\n'), l => l.Contains("| PROC |") && l.TrimEnd().EndsWith("| " + lote.iNumeroLote));
             }
             finally { bp.Delete(guia); }
         }

@@ -38,6 +38,19 @@ namespace TissServer.Tests
             return new ParametrosSoap { soapXMLEnvio = xml, enderecoWebService = _servidor.Url, tissWebService = TissWebService.StarTiss };
         }
 
+        /// <summary>The lote converted by 006 and sent by its SOAP client: the protocolo read back.</summary>
+        ProtocoloRecebimento Enviar(LoteGuias lote)
+        {
+            string xml;
+            ErroTiss erro;
+            Assert.True(new ConverteLoteGuias().Converter(lote, Cabecalho(lote.NumeroLote), TipoConversao.OnlineNonTISS, out xml, out erro), erro?.Descricao);
+            var cliente = new WebServiceSOAPclient<ConverteLoteGuias, protocoloRecebimentoWS>();
+            ProtocoloRecebimento protocolo = null;
+            cliente.SendWebServiceAndConvertTO(Parametros(xml), ref protocolo);
+            Assert.Null(cliente.erro);
+            return protocolo;
+        }
+
         [Fact]
         public void LoteEnviadoTemSeuProtocoloESuaSituacaoLidos()
         {
@@ -56,18 +69,11 @@ namespace TissServer.Tests
                         DescricaoProcedimento = "GLICOSE", QuantidadeExecutada = 1, ValorUnitario = 80m, ValorTotal = 80m }
                 }
             };
-            var lote = new LoteGuias { NumeroLote = numero, TipoGuia = TipoGuia.SpSadt, GuiasSpSadt = new List<GuiaSPSADT> { guia } };
-            string xml;
-            ErroTiss erro;
-            Assert.True(new ConverteLoteGuias().Converter(lote, Cabecalho(numero), TipoConversao.OnlineNonTISS, out xml, out erro), erro?.Descricao);
-
-            var clienteLote = new WebServiceSOAPclient<ConverteLoteGuias, protocoloRecebimentoWS>();
-            ProtocoloRecebimento protocolo = null;
-            clienteLote.SendWebServiceAndConvertTO(Parametros(xml), ref protocolo);
-
-            Assert.Null(clienteLote.erro);
+            ProtocoloRecebimento protocolo = Enviar(new LoteGuias { NumeroLote = numero, TipoGuia = TipoGuia.SpSadt, GuiasSpSadt = new List<GuiaSPSADT> { guia } });
             Assert.Equal(TipoRecebimentoLote.ProtocoloRecebimento, protocolo.Retorno);
             Assert.Equal(numero, protocolo.NumeroLote);
+            string xml;
+            ErroTiss erro;
 
             var solicitacao = new SolicitacaoStatusProtocolo
             {
@@ -102,15 +108,7 @@ namespace TissServer.Tests
                         QtdProc = 1, ValorProc = 100m, DataRealizacao = DateTime.Today }
                 }
             };
-            var lote = new LoteGuias { NumeroLote = numero, TipoGuia = TipoGuia.Odonto, GuiasOdonto = new List<GuiaOdonto> { guia } };
-            string xml;
-            ErroTiss erro;
-            Assert.True(new ConverteLoteGuias().Converter(lote, Cabecalho(numero), TipoConversao.OnlineNonTISS, out xml, out erro), erro?.Descricao);
-            var cliente = new WebServiceSOAPclient<ConverteLoteGuias, protocoloRecebimentoWS>();
-            ProtocoloRecebimento protocolo = null;
-            cliente.SendWebServiceAndConvertTO(Parametros(xml), ref protocolo);
-
-            Assert.Null(cliente.erro);
+            ProtocoloRecebimento protocolo = Enviar(new LoteGuias { NumeroLote = numero, TipoGuia = TipoGuia.Odonto, GuiasOdonto = new List<GuiaOdonto> { guia } });
             // the procedure's ValorProc is what the operadora counts (no 1706 glosa of a procedure sem valor)
             Assert.Equal(100m, protocolo.ValorTotalProtocolo);
         }
