@@ -77,9 +77,11 @@ namespace DevExpress.XtraGrid
             int livre = ClientSize.Width - (RowHeadersVisible ? RowHeadersWidth : 0) - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0), primeira = Columns.Count;
             for (int i = Columns.Count - 1; i >= 0; i--)
                 if (Columns[i].Visible && (livre -= Columns[i].Width) >= 0) primeira = i; else if (Columns[i].Visible) break;
-            var campo = typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-            if (campo != null && primeira < Columns.Count && (int)campo.GetValue(this) < primeira) { campo.SetValue(this, primeira); Invalidate(); }
+            if (PrimeiraColuna != null && primeira < Columns.Count && (int)PrimeiraColuna.GetValue(this) < primeira) { PrimeiraColuna.SetValue(this, primeira); Invalidate(); }
         }
+
+        /// <summary>Mono's DataGridView field of the first column shown, looked up once rather than at each scroll.</summary>
+        static readonly System.Reflection.FieldInfo PrimeiraColuna = typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         public BaseView MainView
         {
