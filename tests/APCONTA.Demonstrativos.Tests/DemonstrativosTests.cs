@@ -64,7 +64,7 @@ namespace APCONTA.Demonstrativos.Tests
             }
             Assert.Equal("5", historico.sSituacaoProtocolo);
             var detalhe = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistoricoProtocolo(
-                historico.iControleDemonstrativo, sessao.Prestador.iControlePRT, 0, APCONTA_.Utils.RI._Globais._sVersaoTISS);
+                historico.iControleHistoricoProtocolo, sessao.Prestador.iControlePRT, 0, APCONTA_.Utils.RI._Globais._sVersaoTISS);
             using (var caixas = new Caixas())
             using (var detalhar = new DetalharDemonstrativoForm(detalhe))
             {
@@ -106,7 +106,7 @@ namespace APCONTA.Demonstrativos.Tests
             }
             var historico = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().List(h => h.sNumeroProtocolo == protocolo).Single();
             var detalhe = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistoricoProtocolo(
-                historico.iControleDemonstrativo, sessao.Prestador.iControlePRT, 0, APCONTA_.Utils.RI._Globais._sVersaoTISS);
+                historico.iControleHistoricoProtocolo, sessao.Prestador.iControlePRT, 0, APCONTA_.Utils.RI._Globais._sVersaoTISS);
             DEMA_Guias guia = detalhe.DEMA_Protocolos.DEMA_Guias.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero);
             Assert.Equal("1308", guia.DEMA_GuiasGlosas.Single().sCodigoGlosa);
             using (var detalhar = new DetalharDemonstrativoForm(detalhe))
@@ -117,6 +117,42 @@ namespace APCONTA.Demonstrativos.Tests
                 Assert.Equal(80m, recurso.cValorTotalRecursado);
                 Assert.Equal("1308", recurso.RGS_RecursoGlosa_Guia_TISS_3_02_00.Single(g => g.sNumeroGuiaPrestador == "A" + sessao.Numero)
                     .RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00.Single().sCodigoGlosaGuia);
+            }
+        }
+
+        [Fact]
+        public void Demonstrativo_de_analise_de_dois_protocolos_detalha_cada_linha_com_seu_protocolo()
+        {
+            string[] protocolos = { sessao.EnviarLote(), sessao.EnviarLote() };
+            using (var caixas = new Caixas())
+            {
+                DemonstrativoArgs resposta = Solicitar(new TelaSolicitarDemonstrativosForm(0), caixas, form =>
+                {
+                    foreach (string protocolo in protocolos)
+                    {
+                        Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNumProtocolo").Text = protocolo;
+                        Chamar(form, "btnAdicionarProtocolo_Click");
+                    }
+                });
+                Assert.True(resposta != null && resposta.Sucesso, string.Join(" | ", caixas.Textos));
+            }
+            using (var form = new SolicitacaoDemonstrativoAnaliseForm())
+            using (var fechar = new Timer { Interval = 100 })
+            {
+                form.Show();
+                Aguardar(() => Campo<BindingSource>(form, "DM_ProtocolosSolicitados").DataSource as List<DEMA_HistoricosProtocolos>);
+                var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProtocolosSolicitados");
+                // "De…" of the row focused: without the main window's tabs its detail opens as a dialog, closed here once read
+                string titulo = null;
+                fechar.Tick += (s, e) => Application.OpenForms.OfType<DetalharDemonstrativoForm>().ToList().ForEach(d => { titulo = d.Text; d.Close(); });
+                fechar.Start();
+                foreach (string protocolo in protocolos)
+                {
+                    titulo = null;
+                    grade.FocusedRowHandle = Enumerable.Range(0, grade.RowCount).Single(i => ((DEMA_HistoricosProtocolos)grade.GetRow(i)).sNumeroProtocolo == protocolo);
+                    form.GetType().GetMethod("ImprimirItem", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { grade, 1, false });
+                    Assert.EndsWith("Protocolo: " + protocolo, Aguardar(() => titulo));
+                }
             }
         }
 

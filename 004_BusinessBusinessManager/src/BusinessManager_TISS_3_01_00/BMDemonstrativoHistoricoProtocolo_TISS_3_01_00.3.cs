@@ -12,11 +12,11 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
 
         /// <summary>
-        /// Loads one payment statement's protocol history with its statement, insurer, protocol,
+        /// Loads one protocol history (a statement holds one per protocol) with its statement, insurer, protocol,
         /// claim forms, form denials, procedures and procedure denials, all read inside one context
         /// before it is disposed.
         /// </summary>
-        public DEMA_HistoricosProtocolos GetHistoricoDetalhes(int icontroleDemonstrativo)
+        public DEMA_HistoricosProtocolos GetHistoricoDetalhes(int iControleHistoricoProtocolo)
         {
 
             DEMA_HistoricosProtocolos historico = new DEMA_HistoricosProtocolos();
@@ -24,7 +24,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 // A missing history makes this null, and the next line then throws
                 // NullReferenceException rather than returning null.
-                historico = c.DEMA_HistoricosProtocolos.Where(t => t.iControleDemonstrativo == icontroleDemonstrativo).FirstOrDefault();
+                historico = c.DEMA_HistoricosProtocolos.Where(t => t.iControleHistoricoProtocolo == iControleHistoricoProtocolo).FirstOrDefault();
                 historico.DEM_Demonstrativos = c.DEM_Demonstrativos.Where(t => t.iControleDemonstrativo == historico.iControleDemonstrativo).FirstOrDefault();
                 historico.DEM_Demonstrativos.DEM_Convenios = c.DEM_Convenios.Where(t => t.iControleConvenio == historico.DEM_Demonstrativos.iControleConvenio).FirstOrDefault();
                 historico.DEMA_Protocolos = c.DEMA_Protocolos.Include("DEMA_Guias").Where(t => t.iControleProtocolo == historico.iControleProtocolo).FirstOrDefault();

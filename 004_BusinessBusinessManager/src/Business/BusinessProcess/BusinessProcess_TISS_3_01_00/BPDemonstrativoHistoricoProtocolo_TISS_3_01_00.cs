@@ -160,15 +160,15 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
         }
 
         /// <summary>
-        /// The history of one statement with everything below it loaded, its forms chosen as in
+        /// One protocol history (a row of the statement) with everything below it loaded, its forms chosen as in
         /// GetListHistorico: imprimirTodasGuias 0 keeps every form, 1 only forms with a denial,
         /// any other value only forms without one. Participation codes become descriptions.
         /// </summary>
-        public DEMA_HistoricosProtocolos GetListHistoricoProtocolo(int iControleDemonstrativo, int iControlePRT, int imprimirTodasGuias, string versaoTISS)
+        public DEMA_HistoricosProtocolos GetListHistoricoProtocolo(int iControleHistoricoProtocolo, int iControlePRT, int imprimirTodasGuias, string versaoTISS)
         {
             using (BMDemonstrativoHistoricoProtocolo_TISS_3_01_00 bm = new BMDemonstrativoHistoricoProtocolo_TISS_3_01_00())
             {
-                DEMA_HistoricosProtocolos historico = bm.GetHistoricoDetalhes(iControleDemonstrativo);
+                DEMA_HistoricosProtocolos historico = bm.GetHistoricoDetalhes(iControleHistoricoProtocolo);
 
                 if (historico.DEMA_Protocolos != null)
                 {

@@ -324,7 +324,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                     if (selec != null)
                     {
-                        teste = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistoricoProtocolo(selec.iControleDemonstrativo,
+                        teste = BPMasterManter.Using<BPDemonstrativoHistoricoProtocolo_TISS_3_01_00>().GetListHistoricoProtocolo(selec.iControleHistoricoProtocolo,
                           _Globais.PrestadorLogado.iControlePRT, (int)cbGuiaProcedimentos.EditValue, _Globais._sVersaoTISS);
                     }
 
