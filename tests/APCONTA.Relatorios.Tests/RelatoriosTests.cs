@@ -175,14 +175,19 @@ namespace APCONTA.Relatorios.Tests
 
         public void Dispose() { sessao.Dispose(); }
 
-        /// <summary>The screen of the period (this month) printed with every guia type: the report's text.</summary>
-        static string Imprimir()
+        /// <summary>The screen of the period (this month), or of the Nº de Lote given, printed with every guia type: the report's text.</summary>
+        static string Imprimir(int lote = 0)
         {
             using (var janelas = new Janelas())
             {
                 using (var form = new FiltroRDespesasMedicasForm())
                 {
                     form.Show();
+                    if (lote > 0)
+                    {
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquizarPorLote").Checked = true;
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "grdNumeroLote").Text = lote.ToString();
+                    }
                     EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
                 }
                 Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
@@ -259,6 +264,29 @@ namespace APCONTA.Relatorios.Tests
                 string relatorio = Imprimir();
                 // the guia holds the codes (06 = CRM, 13 = AM), as the other guias' rows print them
                 Assert.Contains("CRM | - | 77777 | - | AM | - | MED " + sessao.Marca, relatorio);
+                Assert.Contains(relatorio.Split('\n'), l => l.Contains("| PROC |") && l.TrimEnd().EndsWith("| " + lote.iNumeroLote));
+            }
+            finally { bp.Delete(guia); }
+        }
+
+        [Fact]
+        public void Despesas_medicas_3_por_lote_listam_os_procedimentos_do_honorario_com_o_seu_profissional()
+        {
+            _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
+            var lote = sessao.Lote("ENVIADO", "Guia de Honorário Individual");
+            var guia = new GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00 { iControlePRT = sessao.Prestador.iControlePRT, iNumeroLote = lote.iNumeroLote, sVersaoTISS = _Globais._sVersaoTISS, sNomeBeneficiario = "BEN", dDataCadastroGuia = DateTime.Today, dDataEmissaoGuia = DateTime.Today, dDataInicioFaturamento = DateTime.Today, dDataFimFaturamento = DateTime.Today };
+            guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.Add(new GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00
+            {
+                dDataExecucao = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = "10101039", sDescricaoProcedimento = "PROC", iQuantidade = 1, cValorUnitario = 100m, cValorTotal = 100m,
+                GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 = new List<GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00>
+                { new GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 { sGrauPart = "00", sNomeProfissional = "MED " + sessao.Marca } },
+            });
+            var bp = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaHonorarioIndividual_TISS_3_01_00>();
+            bp.Insert(guia);
+            try
+            {
+                string relatorio = Imprimir(lote.iNumeroLote);
+                Assert.Contains("MED " + sessao.Marca, relatorio);
                 Assert.Contains(relatorio.Split('\n'), l => l.Contains("| PROC |") && l.TrimEnd().EndsWith("| " + lote.iNumeroLote));
             }
             finally { bp.Delete(guia); }
@@ -384,10 +412,10 @@ namespace APCONTA.Relatorios.Tests
             _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_2_02_03;
         }
 
-        /// <summary>A lote of the prestador generated now, in the situation given (its protocol: "P" + its number).</summary>
-        public GUIA_LTG_LotesGuias Lote(string situacao)
+        /// <summary>A lote of the prestador generated now, in the situation and of the type given (its protocol: "P" + its number).</summary>
+        public GUIA_LTG_LotesGuias Lote(string situacao, string tipo = "GUIA CONSULTA")
         {
-            var lote = new GUIA_LTG_LotesGuias { iControlePRT = Prestador.iControlePRT, dDataGeracao = DateTime.Now, iQuantidadeGuias = 2, sTipoLote = "GUIA CONSULTA", sTipoEnvio = "WEBSERVICE", sVersaoTISS = _Globais._sVersaoTISS };
+            var lote = new GUIA_LTG_LotesGuias { iControlePRT = Prestador.iControlePRT, dDataGeracao = DateTime.Now, iQuantidadeGuias = 2, sTipoLote = tipo, sTipoEnvio = "WEBSERVICE", sVersaoTISS = _Globais._sVersaoTISS };
             BPMasterManter.Using<BPLotes>().Insert(lote);
             // Insert marks a new lote GERADO: the situation and the protocol are set after it
             lote.sSituacaoLote = situacao;

@@ -11,6 +11,7 @@ using FENTETIA.Fendarix.TISS_3_02_00.Dominios;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
 {
@@ -306,7 +307,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                             {
                                 var p = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().FindWithRelationship(
                                 x => x.iControleGHI == guia.iControleGHI && x.sVersaoTISS == _Globais._sVersaoTISS,
-                                x => x.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00, x => x.GUIA_LTG_LotesGuias);
+                                x => x.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.Select(c => c.GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00), x => x.GUIA_LTG_LotesGuias);
                                 AddProcedimentosHonorarioInidividual(p);
                             }
                         }
