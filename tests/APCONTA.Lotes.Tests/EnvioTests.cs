@@ -79,6 +79,10 @@ namespace APCONTA.Lotes.Tests
                         Assert.Single(arquivos);
                         Assert.Contains("<ans:numeroLote>" + lote.iNumeroLote + "</ans:numeroLote>", System.IO.File.ReadAllText(arquivos[0]));
                         System.IO.File.Delete(arquivos[0]);
+                        // the lote is PENDENTE now: a new search lists it in Consultar Lotes Enviados, not here
+                        Esperar(() => BPMasterManter.Using<BPLotes>().List(l => l.iNumeroLote == lote.iNumeroLote && l.sSituacaoLote == "PENDENTE"), 1);
+                        Invocar(form, "btnPesquisarGuia_Click");
+                        Assert.Equal(0, Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewGuiasTISS").DataRowCount);
                     }
                 }
                 finally

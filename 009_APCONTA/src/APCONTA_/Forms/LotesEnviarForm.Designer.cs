@@ -110,7 +110,8 @@ namespace APCONTA_.Forms
             btnPesquisarGuia_Click(null, null);
         }
 
-        /// <summary>Lists the logged prestador's lotes not yet sent, in the period when the dates are filled.</summary>
+        /// <summary>Lists the logged prestador's lotes not yet sent, in the period when the dates are filled: a PENDENTE
+        /// lote (its file generated) is in Consultar Lotes Enviados, until Deixar em aberto makes it ABERTO again.</summary>
         private void btnPesquisarGuia_Click(object sender, EventArgs e)
         {
             Tratamento.ExecuteWithTryCath(() =>
@@ -118,7 +119,7 @@ namespace APCONTA_.Forms
                 int prt = _Globais.PrestadorLogado.iControlePRT;
                 var lotes = BPMasterManter.Using<BPLotes>().List(t => t.iControlePRT == prt);
                 if (!ReenvioLotes)
-                    lotes = lotes.Where(t => t.sSituacaoLote == null || !t.sSituacaoLote.Equals("ENVIADO")).ToList();
+                    lotes = lotes.Where(t => t.sSituacaoLote == null || !t.sSituacaoLote.Equals("ENVIADO") && !t.sSituacaoLote.Equals("PENDENTE")).ToList();
                 if (dteInicial.EditValue != null)
                     lotes = lotes.Where(t => t.dDataGeracao.Date >= dteInicial.DateTime.Date).ToList();
                 if (dteDataFinal.EditValue != null)
