@@ -158,6 +158,30 @@ namespace APCONTA.Cadastros.Tests
         }
 
         [Fact]
+        public void Profissional_2_02_03_incluido_e_alterado_na_mesma_aba()
+        {
+            _Globais.VersaoTiss = VersaoTISS.TISS_2_02_03;
+            using (var caixas = new Caixas())
+            using (var form = new CadastroProfissionalForm())
+            {
+                form.Show();
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNomeProfissionaisTextEdit1").EditValue = "PRF " + marca;
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sCodigoCBOSGridLookUpEdit").EditValue = "2251.25";
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sConselhoSiglaGridLookUpEdit").EditValue = "CRM";
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNumeroConselhoTextEdit").EditValue = "123";
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "gluUF").EditValue = "SP";
+                form.btnGravar_ItemClick(null, null);
+                form.btnAlterarMaster_ItemClick(null, null);
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNomeProfissionaisTextEdit1").EditValue = "PRF2 " + marca;
+                form.btnGravar_ItemClick(null, null);
+            }
+            // the second Gravar updates the stored CBOS row (it threw: the tab's professional has no CBOS list loaded)
+            var prf = BPMasterManter.Using<BPProfissionais>().List(t => t.sNomeProfissionais.EndsWith(marca)).Single();
+            BPMasterManter.Using<BPProfissionais>().Delete(prf);
+            Assert.Equal("PRF2 " + marca, prf.sNomeProfissionais);
+        }
+
+        [Fact]
         public void Outra_despesa_grava_o_valor_digitado()
         {
             var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;

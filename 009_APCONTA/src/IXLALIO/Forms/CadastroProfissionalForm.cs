@@ -453,7 +453,9 @@ namespace APCONTA_.Forms
 							CBOSProfissional.sDescricaoCBOS = null;
 							if (_Globais.VersaoTiss.ToString() == VersaoTISS.TISS_2_02_03.ToString())
 							{
-								CBOSProfissional = GetCBOSProfissional(entity, _Globais._sVersaoTISS, CBOS, _Globais._sVersaoTISS);
+								// The stored row found above is the one updated; on 2.02.03 it keeps the
+								// description of the professional's loaded row (or the one an insert gives).
+								CBOSProfissional.sDescricaoCBOS = GetCBOSProfissional(entity, _Globais._sVersaoTISS, CBOS, _Globais._sVersaoTISS).sDescricaoCBOS;
 							}
 							else
 							{
