@@ -75,6 +75,49 @@ namespace APCONTA.Telas4.Tests
             }
         }
 
+        [Fact]
+        public void Excluir_da_coluna_acoes_tira_a_linha_e_a_grade_segue_usavel()
+        {
+            string marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+            var operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = marca.Substring(0, 6), sNomeOperadora = "OPR " + marca, sNumeroDocumento = marca };
+            BPMasterManter.Using<BPOperadora>().Insert(operadora);
+            var logado = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + marca };
+            BPMasterManter.Using<BPPrestador>().Insert(logado);
+            _Globais.PrestadorLogado = logado;
+            _Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
+            foreach (var c in new[] { "A", "B" })
+                BPMasterManter.Using<BPDespesa>().Insert(new TSW_DES_Despesas { iControlePRT = logado.iControlePRT, sCodigoDespesa = c + marca.Substring(0, 7), sCodigoTabela = "00",
+                    sDescricaoDespesa = "DES " + c, sCodigoTipoDespesa = "02", sVersaoTISS = "3_02_00", nValor = 1m });
+            try
+            {
+                using (var caixas = new Caixas { Resposta = DialogResult.Yes })
+                using (var pesquisa = new MasterPesquisaForm(typeof(CadastroDespesaDTO), typeof(TSW_DES_Despesas),
+                    typeof(CadastroDespesaDTO).GetAllDisplayNameForWindowsForms(), exibeTipoFiltro: false, Called: false,
+                    lTypeFilter: new object[] { "3_02_00", "sVersaoTISS", "Contains", logado.iControlePRT, "iControlePRT", "Equals" }))
+                {
+                    pesquisa.Show();
+                    typeof(MasterPesquisaForm).GetMethod("btnPesquisarGuia_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pesquisa, new object[] { null, EventArgs.Empty });
+                    Application.DoEvents();
+                    // the mouse pressed and released on the first row's Excluir (the Ações column's last button)
+                    var grade = Campo<DevExpress.XtraGrid.GridControl>(pesquisa, "grvMasterPesquisa");
+                    var r = grade.GetCellDisplayRectangle(grade.Columns.Count - 1, 0, false);
+                    var clique = new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0);
+                    foreach (var m in new[] { "OnMouseDown", "OnMouseClick", "OnMouseUp" })
+                        typeof(DataGridView).GetMethod(m, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { clique });
+                    for (int i = 0; i < 20; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+
+                    Assert.Single(BPMasterManter.Using<BPDespesa>().List(t => t.iControlePRT == logado.iControlePRT));
+                    Assert.Equal(1, grade.Rows.Count);
+                }
+            }
+            finally
+            {
+                foreach (var d in BPMasterManter.Using<BPDespesa>().List(t => t.iControlePRT == logado.iControlePRT)) BPMasterManter.Using<BPDespesa>().Delete(d);
+                BPMasterManter.Using<BPPrestador>().Delete(logado);
+                BPMasterManter.Using<BPOperadora>().Delete(operadora);
+            }
+        }
+
         private static T Campo<T>(object form, string nome)
         {
             return (T)form.GetType().GetField(nome, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
@@ -85,6 +128,8 @@ namespace APCONTA.Telas4.Tests
     internal sealed class Caixas : IDisposable
     {
         private readonly Timer timer = new Timer { Interval = 100 };
+        /// <summary>The answer given to every box (a Yes/No confirmation reads Yes only).</summary>
+        public DialogResult Resposta = DialogResult.OK;
 
         public Caixas()
         {
@@ -93,7 +138,7 @@ namespace APCONTA.Telas4.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (!f.GetType().Name.Contains("MessageBox")) continue;
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = Resposta;
                     f.Close();
                 }
             };

@@ -1100,6 +1100,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             GridControl g = Grid;
             if (g == null) return;
             int focused = _focused;
+            // a current button cell is left while its column is still there: Mono, clearing the columns, clears the rows after
+            // them and moves off the current cell then, and a button cell repaints itself as it is left, in a column gone
+            // ("Column index is out of range", the grid drawn as a red X: a row's Excluir searching again, MasterPesquisaForm.Excuir)
+            if (g.CurrentCell is DataGridViewButtonCell) g.CurrentCell = null;
             g.Columns.Clear();
             _map.Clear();
             var visible = Columns.Cast<GridColumn>().Where(c => c.Visible).OrderBy(c => c.VisibleIndex < 0 ? int.MaxValue : c.VisibleIndex).ToList();
