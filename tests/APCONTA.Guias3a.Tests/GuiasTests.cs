@@ -168,7 +168,7 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
-        public void Grade_de_procedimentos_da_guia_de_SPSADT_3_rolada_ao_fim_mostra_a_ultima_coluna_inteira()
+        public void Grade_de_procedimentos_da_guia_de_SPSADT_3_rolada_ao_fim_mostra_a_ultima_coluna_inteira_e_a_edita_na_linha_nova()
         {
             using (var caixas = new Caixas())
             using (var form = new GuiaSPSADTForm_TISS_3_01_00(null))
@@ -184,6 +184,12 @@ namespace APCONTA.Guias3a.Tests
                 var ultima = grade.Columns.Cast<DataGridViewColumn>().Last(c => c.Visible);
                 int largura = Enumerable.Range(0, grade.ClientSize.Width).Count(x => grade.HitTest(x, 5).ColumnIndex == ultima.Index);
                 Assert.Equal(ultima.Width, largura);
+                // a press on the new row's cell there makes it the current cell, the grid still scrolled to it
+                var celula = grade.GetCellDisplayRectangle(ultima.Index, 0, true);
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(grade, new object[] { new MouseEventArgs(MouseButtons.Left, 1, celula.X + 4, celula.Y + 4, 0) });
+                Assert.Equal(ultima.Index, grade.CurrentCell.ColumnIndex);
+                Assert.Equal(ultima.Index, grade.HitTest(celula.X + 4, celula.Y + 4).ColumnIndex);
             }
         }
     }

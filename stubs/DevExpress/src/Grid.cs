@@ -137,9 +137,21 @@ namespace DevExpress.XtraGrid
         {
             HitTestInfo hit = HitTest(e.X, e.Y);
             InputRow = hit.RowIndex;
+            ScrollBar h = HorizontalScrollBar;
+            int valor = h.Value, deslocamento = HorizontalScrollingOffset, primeira = PrimeiraColuna != null ? (int)PrimeiraColuna.GetValue(this) : -1;
             try
             {
                 base.OnMouseDown(e);
+                // a press on a cell keeps the columns shown, as DevExpress's: Mono's grid, moving off a cell of its new row,
+                // cancels that row and moves to the next new row's cell in the column left first, scrolled into view (a grid
+                // scrolled right went back to the left, its first column, and the cell pressed was out of sight)
+                if (hit.Type == DataGridViewHitTestType.Cell && primeira >= 0 && (int)PrimeiraColuna.GetValue(this) != primeira)
+                {
+                    h.Value = valor;
+                    HorizontalScrollingOffset = deslocamento;
+                    PrimeiraColuna.SetValue(this, primeira);
+                    Invalidate();
+                }
                 // a press on a row's indicator focuses that row, as DevExpress's: Mono's DataGridView only selects (highlights)
                 // it, and the current cell, the focused row the navigator's "-" removes, stayed on the row before
                 GridView gv = _mainView as GridView;
