@@ -381,8 +381,26 @@ namespace DevExpress.XtraLayout
                 foreach (BaseLayoutItem h in HiddenItems) Place(h, false);
             }
             finally { ResumeLayout(false); }
+            BarrasPorCima();
             Invalidate();
         }
+
+        /// <summary>
+        /// Mono's control collection, given or losing a control while the layout is shown (the captions and labels placed
+        /// here, a tab page shown the first time), restacks the children with its own scroll bars at the back: the fields
+        /// under the vertical scroll bar were drawn over it (garbled after a switch to the Odontologia 3.x's Odonto Inicial
+        /// tab). The scroll bars go back on top.
+        /// </summary>
+        void BarrasPorCima()
+        {
+            var barras = Implicitos?.GetValue(Controls) as IList;
+            if (!IsHandleCreated || barras == null || PorCima == null) return;
+            foreach (Control b in barras.Cast<Control>().Where(b => b.IsHandleCreated && b.Visible).ToList())
+                PorCima.Invoke(null, new object[] { b.Handle, IntPtr.Zero, true, false });
+        }
+
+        static readonly System.Reflection.PropertyInfo Implicitos = typeof(Control.ControlCollection).GetProperty("ImplicitControls", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        static readonly System.Reflection.MethodInfo PorCima = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI")?.GetMethod("SetZOrder", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static);
 
         /// <summary>
         /// A root group left at a negative position (the layout was scrolled when the Designer saved it, and its
