@@ -51,6 +51,26 @@ namespace APCONTA.Lotes.Tests
         }
 
         [Fact]
+        public void Filtrada_por_data_as_datas_nao_ficam_sob_o_campo_pesquisar()
+        {
+            using (var dados = new Dados(null))
+            using (new Caixas())
+            using (var form = new LotesGerarForm())
+            {
+                form.Show();
+                Campo<DevExpress.XtraEditors.LookUpEdit>(form, "lueTipoGuiaTiss").EditValue = "GUIA_GCS_GuiaConsulta_TISS_3_02_00";
+                form.GetType().GetMethod("lueTipoGuiaTiss_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, null });
+                var filtro = Campo<DevExpress.XtraEditors.LookUpEdit>(form, "cbePropriedadeFiltro");
+                filtro.ItemIndex = ((System.Collections.Generic.List<APCONTA_.ObjetosBind.FiltroGuia>)filtro.Properties.DataSource).FindIndex(f => f.TypeName == "DateTime");
+                var inicial = Campo<DevExpress.XtraEditors.DateEdit>(form, "dteInicial");
+                var final = Campo<DevExpress.XtraEditors.DateEdit>(form, "dteDataFinal");
+                var pesquisar = Campo<DevExpress.XtraEditors.TextEdit>(form, "txtValorPesquisa");
+                Assert.True(inicial.Visible && final.Visible);
+                Assert.False(inicial.Bounds.IntersectsWith(pesquisar.Bounds) || final.Bounds.IntersectsWith(pesquisar.Bounds));
+            }
+        }
+
+        [Fact]
         public void Em_TISS_2_02_03_a_guia_de_consulta_vira_um_lote_da_versao()
         {
             using (var dados = new Dados(null))

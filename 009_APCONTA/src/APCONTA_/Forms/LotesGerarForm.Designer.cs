@@ -181,7 +181,7 @@ namespace APCONTA_.Forms
             this.lciPesquisarValor.Control = this.txtValorPesquisa;
             this.lciPesquisarValor.Text = "Pesquisar";
             this.lciPesquisarValor.TextLocation = DevExpress.Utils.Locations.Top;
-            this.lciPesquisarValor.Location = new System.Drawing.Point(550, 0);
+            this.lciPesquisarValor.Location = new System.Drawing.Point(790, 0);
             this.lciPesquisarValor.Size = new System.Drawing.Size(240, 44);
             this.lciDataInicial.Control = this.dteInicial;
             this.lciDataInicial.Text = "Data Inicial";
@@ -197,11 +197,11 @@ namespace APCONTA_.Forms
             this.lciDataFinal.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             this.layoutControlItem2.Control = this.btnPesquisarGuia;
             this.layoutControlItem2.TextVisible = false;
-            this.layoutControlItem2.Location = new System.Drawing.Point(790, 16);
+            this.layoutControlItem2.Location = new System.Drawing.Point(1030, 16);
             this.layoutControlItem2.Size = new System.Drawing.Size(110, 28);
             this.lcgPesquisarGuia.Text = "Pesquisar Guias";
             this.lcgPesquisarGuia.Location = new System.Drawing.Point(0, 0);
-            this.lcgPesquisarGuia.Size = new System.Drawing.Size(984, 70);
+            this.lcgPesquisarGuia.Size = new System.Drawing.Size(1140, 70);
             this.lcgPesquisarGuia.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
             this.layoutControlItem3, this.lciPropriedadesGuia, this.lciExpressao, this.lciPesquisarValor,
             this.lciDataInicial, this.lciDataFinal, this.layoutControlItem2});
@@ -243,13 +243,13 @@ namespace APCONTA_.Forms
             this.cbePropriedadeFiltro.Size = new System.Drawing.Size(190, 20);
             this.cbeExpressao.Location = new System.Drawing.Point(422, 40);
             this.cbeExpressao.Size = new System.Drawing.Size(120, 20);
-            this.txtValorPesquisa.Location = new System.Drawing.Point(552, 40);
+            this.txtValorPesquisa.Location = new System.Drawing.Point(792, 40);
             this.txtValorPesquisa.Size = new System.Drawing.Size(230, 20);
             this.dteInicial.Location = new System.Drawing.Point(552, 40);
             this.dteInicial.Size = new System.Drawing.Size(110, 20);
             this.dteDataFinal.Location = new System.Drawing.Point(672, 40);
             this.dteDataFinal.Size = new System.Drawing.Size(110, 20);
-            this.btnPesquisarGuia.Location = new System.Drawing.Point(792, 36);
+            this.btnPesquisarGuia.Location = new System.Drawing.Point(1032, 36);
             this.btnPesquisarGuia.Size = new System.Drawing.Size(100, 26);
             this.grvMasterPesquisa.Location = new System.Drawing.Point(12, 76);
             this.grvMasterPesquisa.Size = new System.Drawing.Size(976, 430);
