@@ -233,6 +233,21 @@ namespace APCONTA.Relatorios.Tests
         }
 
         [Fact]
+        public void Caixas_do_lote_e_da_situacao_abrem_desmarcadas_como_o_filtro_as_le()
+        {
+            using (var form = new FiltroRDespesasMedicasForm())
+            {
+                form.Show();
+                foreach (var nome in new[] { "chkPesquizarPorLote", "chkFiltrarPorSituacaoLote", "chkSituacaoAberto" })
+                {
+                    var caixa = EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, nome);
+                    Assert.False(caixa.Checked);
+                    Assert.Equal(CheckState.Unchecked, caixa.Controls.OfType<CheckBox>().Single().CheckState);
+                }
+            }
+        }
+
+        [Fact]
         public void Despesas_medicas_listam_o_codigo_e_a_tabela_do_procedimento_da_guia_de_odontologia()
         {
             var guia = new GUIA_GO_GuiaOdontologia { iControlePRT = sessao.Prestador.iControlePRT, sNomeBeneficiario = "BEN", dDataEmissaoGuia = DateTime.Today };

@@ -905,6 +905,8 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : BaseEdit
     {
         bool _showing;
+        // As DevExpress's, a new check box holds false (unchecked), not null, which it would show greyed as indeterminate.
+        public CheckEdit() { SetEditValue(false, true); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
         protected override Control CreateInner()
         {
