@@ -207,6 +207,8 @@ namespace APCONTA.Demonstrativos.Tests
             using (var form = new SolicitacaoDemonstrativoPagamentoForm())
             {
                 form.Show();
+                // "Data Final" is not covered by the label of Data Inicial
+                Assert.True(Campo<DevExpress.XtraEditors.LabelControl>(form, "lblDataInicial").Right <= Campo<DevExpress.XtraEditors.LabelControl>(form, "lblDataFinal").Left);
                 Chamar(form, "btnFiltrar_Click");
                 DEMP_PagamentosPorData pagamento = ((List<DEMP_PagamentosPorData>)Campo<BindingSource>(form, "bsPagamentos").DataSource).Single();
                 DEMP_Protocolos pago = pagamento.DEMP_Protocolos.Single(p => p.sNumeroProtocolo == protocolo);

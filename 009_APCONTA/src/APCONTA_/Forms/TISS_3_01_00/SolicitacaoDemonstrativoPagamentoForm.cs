@@ -120,7 +120,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.SuspendLayout();
             this.lblDataInicial.Location = new System.Drawing.Point(12, 12);
             this.lblDataInicial.Text = "Data Inicial";
-            this.lblDataInicial.Size = new System.Drawing.Size(150, 14);
+            this.lblDataInicial.Size = new System.Drawing.Size(120, 14);
             this.dteDataInicial.Location = new System.Drawing.Point(12, 30);
             this.dteDataInicial.Size = new System.Drawing.Size(120, 20);
             this.lblDataFinal.Location = new System.Drawing.Point(142, 12);
