@@ -95,6 +95,7 @@ namespace APCONTA.Lotes.Tests
                     // Envio de Lotes' Gerar arquivo writes the lote's 2.02.03 file, its two procedures in it
                     string xml = GerarArquivo(dados, lote);
                     Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:codigo>(10101012|40301630)</ans:codigo>").Count, xml);
+                    Assert.DoesNotContain("validadeCarteira", xml); // saved without Validade da Carteira: none sent, not 0001-01-01
                     Enviar(lote, caixas);
                 }
                 finally

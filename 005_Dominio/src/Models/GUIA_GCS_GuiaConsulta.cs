@@ -8,7 +8,7 @@ namespace Dominio.Models
         public int iControleGCS { get; set; }
         public DateTime dDataAtendimento { get; set; }
         public DateTime dDataEmissaoGuia { get; set; }
-        public DateTime dValidadeCarteira { get; set; }
+        public DateTime? dValidadeCarteira { get; set; }
         public int iControlePRT { get; set; }
         public int? iNumeroLote { get; set; }
         public string mDescricaoDiagnostico { get; set; }

@@ -39,7 +39,7 @@ namespace Dominio.Models
         public string sUFExec { get; set; }
         public string sNumeroGuiaOperadora { get; set; }
         public string sNumeroGuiaPrincipal { get; set; }
-        public DateTime dValidadeCarteira { get; set; }
+        public DateTime? dValidadeCarteira { get; set; }
         public string mIdentificadorBeneficiario { get; set; }
         public string sNomeProfissionalExec { get; set; }
         public string sNumeroConselhoExec { get; set; }

@@ -51,7 +51,7 @@ namespace Dominio.Models
         public string sTipoFontePagadora { get; set; }
         public string sUF { get; set; }
         public string sNumeroGuiaOperadora { get; set; }
-        public DateTime dValidadeCarteira { get; set; }
+        public DateTime? dValidadeCarteira { get; set; }
         public string sNumeroCNS { get; set; }
         public string mIdentificadorBeneficiario { get; set; }
         public DateTime dDataAutorizacao { get; set; }

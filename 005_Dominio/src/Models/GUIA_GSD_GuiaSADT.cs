@@ -19,7 +19,7 @@ namespace Dominio.Models
         public DateTime dDataAutorizacao { get; set; }
         public DateTime dDataEmissaoGuia { get; set; }
         public DateTime? dDataValidadeSenha { get; set; }
-        public DateTime dValidadeCarteira { get; set; }
+        public DateTime? dValidadeCarteira { get; set; }
         public int iControlePRT { get; set; }
         public int? iNumeroLote { get; set; }
         public string mObservacao { get; set; }

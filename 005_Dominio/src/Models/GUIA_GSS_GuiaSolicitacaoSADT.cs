@@ -15,7 +15,7 @@ namespace Dominio.Models
         public string com_sCodigoTipoAtendimento { get; set; }
         public string com_sCodigoTipoSaida { get; set; }
         public DateTime dDataHoraSolicitacao { get; set; }
-        public DateTime dValidadeCarteira { get; set; }
+        public DateTime? dValidadeCarteira { get; set; }
         public DateTime? dValidadeSenha { get; set; }
         public int iControlePRT { get; set; }
         public string mObservacao { get; set; }

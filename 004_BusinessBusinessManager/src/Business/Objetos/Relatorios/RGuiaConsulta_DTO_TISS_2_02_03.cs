@@ -13,7 +13,7 @@ namespace Business.Objetos.Relatorios
         public int iControleGCS { get; set; }
         public DateTime dDataAtendimento { get; set; }
         public DateTime dDataEmissaoGuia { get; set; }
-        public DateTime dValidadeCarteira { get; set; }
+        public DateTime? dValidadeCarteira { get; set; }
         public int iControlePRT { get; set; }
         public int? iNumeroLote { get; set; }
         public string mDescricaoDiagnostico { get; set; }

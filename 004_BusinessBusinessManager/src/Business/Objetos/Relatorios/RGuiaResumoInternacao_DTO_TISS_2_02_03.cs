@@ -47,7 +47,7 @@ namespace Business.Objetos.Relatorios
         public string sTipoFontePagadora { get; set; }
         public string sUF { get; set; }
         public string sNumeroGuiaOperadora { get; set; }
-        public DateTime dValidadeCarteira { get; set; }
+        public DateTime? dValidadeCarteira { get; set; }
         public string sNumeroCNS { get; set; }
         public string mIdentificadorBeneficiario { get; set; }
         public DateTime dDataAutorizacao { get; set; }

@@ -17,7 +17,7 @@ namespace Business.Objetos.Relatorios
         public DateTime dDataAutorizacao { get; set; }
         public DateTime dDataEmissaoGuia { get; set; }
         public DateTime? dDataValidadeSenha { get; set; }
-        public DateTime dValidadeCarteira { get; set; }
+        public DateTime? dValidadeCarteira { get; set; }
         public int iControlePRT { get; set; }
         public int? iNumeroLote { get; set; }
         public string mObservacao { get; set; }
