@@ -153,6 +153,19 @@ namespace APCONTA.Atendimento.Tests
         }
 
         [Fact]
+        public void Faturar_mostra_Pesquisar_inteiro()
+        {
+            using (var caixas = new Caixas())
+            using (var faturar = new APCONTA_.Forms.FaturarGuiaSolicitacaoForm_TISS_2_02_03(typeof(APCONTA_.DTO.GUIA_GSS_GuiaSolicitacaoSADTDTO_TISS_2_02_03), typeof(GUIA_GSS_GuiaSolicitacaoSADT),
+                Dominio.Utils.DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(APCONTA_.DTO.GUIA_GSS_GuiaSolicitacaoSADTDTO_TISS_2_02_03))))
+            {
+                faturar.Show();
+                var botao = (DevExpress.XtraEditors.SimpleButton)faturar.Controls.Find("btnPesquisarGuia", true)[0];
+                Assert.True(botao.Image.Width + TextRenderer.MeasureText(botao.Text, botao.Font).Width + 8 <= botao.Width);
+            }
+        }
+
+        [Fact]
         public void Carteira_nao_e_verificada_de_novo_quando_a_janela_principal_volta_a_ser_ativada()
         {
             // the request screen as the menu opens it, a document of the main window (an MDI child), the focus in the card

@@ -1,5 +1,7 @@
 // The program's image resources (Properties.Resources), written by hand: the original .resx and its
-// images are not in the repository, so every image is a blank placeholder bitmap of the usual icon size.
+// images are not in the repository, so every image is a blank placeholder bitmap of the usual icon size
+// (16 for DevExpress's RibbonPrintPreview_ images, 32 for their …Large ones: a 32 one took the room of a 22-high
+// button's text, "Pesquisar" cut to "Pesquis").
 // GetObject stands in for the ComponentResourceManager of forms whose .resx is missing
 // (MenuPrincipalForm's designer): images come back blank, other objects (the form icon) as null.
 // ResourceManager.GetObject (the solicitação 3.x status icons, looked up by name) gives a blank image too.
@@ -36,17 +38,17 @@ namespace APCONTA_.Properties
         internal static Bitmap EnviarFaturamento { get { return Blank(32); } }
         internal static Bitmap NEGADO { get { return Blank(32); } }
         internal static Bitmap PENDENTE_AUTORIZACAO_24 { get { return Blank(32); } }
-        internal static Bitmap RibbonPrintPreview_ClosePreview { get { return Blank(32); } }
-        internal static Bitmap RibbonPrintPreview_Customize { get { return Blank(32); } }
-        internal static Bitmap RibbonPrintPreview_ExportXls { get { return Blank(32); } }
-        internal static Bitmap RibbonPrintPreview_Magnifier { get { return Blank(32); } }
-        internal static Bitmap RibbonPrintPreview_PageOrientationLandscape { get { return Blank(32); } }
+        internal static Bitmap RibbonPrintPreview_ClosePreview { get { return Blank(16); } }
+        internal static Bitmap RibbonPrintPreview_Customize { get { return Blank(16); } }
+        internal static Bitmap RibbonPrintPreview_ExportXls { get { return Blank(16); } }
+        internal static Bitmap RibbonPrintPreview_Magnifier { get { return Blank(16); } }
+        internal static Bitmap RibbonPrintPreview_PageOrientationLandscape { get { return Blank(16); } }
         internal static Bitmap RibbonPrintPreview_PageOrientationLarge { get { return Blank(32); } }
-        internal static Bitmap RibbonPrintPreview_PrintDirect { get { return Blank(32); } }
-        internal static Bitmap RibbonPrintPreview_ShowNextPage { get { return Blank(32); } }
+        internal static Bitmap RibbonPrintPreview_PrintDirect { get { return Blank(16); } }
+        internal static Bitmap RibbonPrintPreview_ShowNextPage { get { return Blank(16); } }
         internal static Bitmap RibbonPrintPreview_ShowNextPageLarge { get { return Blank(32); } }
-        internal static Bitmap RibbonPrintPreview_Zoom { get { return Blank(32); } }
-        internal static Bitmap RibbonPrintPreview_ZoomIn { get { return Blank(32); } }
+        internal static Bitmap RibbonPrintPreview_Zoom { get { return Blank(16); } }
+        internal static Bitmap RibbonPrintPreview_ZoomIn { get { return Blank(16); } }
         internal static Bitmap RibbonPrintPreview_ZoomLarge { get { return Blank(32); } }
         internal static Bitmap Surgeon_SH { get { return Blank(32); } }
         internal static Bitmap _1435108970_file_broken { get { return Blank(32); } }
