@@ -71,6 +71,21 @@ namespace APCONTA.Lotes.Tests
         }
 
         [Fact]
+        public void Guias_sem_lote_fica_abaixo_de_pesquisar_guias()
+        {
+            using (var dados = new Dados(null))
+            using (new Caixas())
+            using (var form = new LotesGerarForm())
+            {
+                form.Show();
+                var grade = Campo<DevExpress.XtraGrid.GridControl>(form, "grvMasterPesquisa");
+                var pesquisar = Campo<DevExpress.XtraEditors.SimpleButton>(form, "btnPesquisarGuia");
+                // each group's frame 4 px around its controls, its caption (a line of the layout's font) above
+                Assert.True(grade.Top - 4 - (grade.Parent.Font.Height + 4) > pesquisar.Bottom + 4);
+            }
+        }
+
+        [Fact]
         public void Em_TISS_2_02_03_a_guia_de_consulta_vira_um_lote_da_versao()
         {
             using (var dados = new Dados(null))

@@ -251,8 +251,9 @@ namespace APCONTA_.Forms
             this.dteDataFinal.Size = new System.Drawing.Size(110, 20);
             this.btnPesquisarGuia.Location = new System.Drawing.Point(1032, 36);
             this.btnPesquisarGuia.Size = new System.Drawing.Size(100, 26);
-            this.grvMasterPesquisa.Location = new System.Drawing.Point(12, 76);
-            this.grvMasterPesquisa.Size = new System.Drawing.Size(976, 430);
+            // in its group below its caption (group at 70, caption 20): at 76 its frame went 10 px into Pesquisar Guias
+            this.grvMasterPesquisa.Location = new System.Drawing.Point(12, 92);
+            this.grvMasterPesquisa.Size = new System.Drawing.Size(976, 414);
             this.txtProximoNumLote.Location = new System.Drawing.Point(12, 540);
             this.txtProximoNumLote.Size = new System.Drawing.Size(140, 20);
             this.btnAplicarNumeroLote.Location = new System.Drawing.Point(162, 536);
