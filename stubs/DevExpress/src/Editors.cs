@@ -390,6 +390,9 @@ namespace DevExpress.XtraEditors
         public event ButtonPressedEventHandler ButtonClick;
         public event ButtonPressedEventHandler ButtonPressed;
 
+        /// <summary>Shows its default button (a DateEdit's drop-down) before any Properties change, as DevExpress does.</summary>
+        public ButtonEdit() { BuildButtons(); }
+
         protected override void ApplyProperties()
         {
             base.ApplyProperties();

@@ -206,7 +206,11 @@ namespace APCONTA_.Forms
 
             var filtro = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, Height = 32 };
             this.dteInicial.Width = this.dteDataFinal.Width = 110;
-            filtro.Controls.AddRange(new System.Windows.Forms.Control[] { this.dteInicial, this.dteDataFinal, this.btnPesquisarGuia,
+            // each date after its caption (the layout items' text, the items not shown: the dates sit in this row)
+            System.Func<string, System.Windows.Forms.Label> legenda = t => new System.Windows.Forms.Label {
+                Text = t, AutoSize = true, Margin = new System.Windows.Forms.Padding(3, 8, 0, 0) };
+            filtro.Controls.AddRange(new System.Windows.Forms.Control[] { legenda(this.lciDataInicial.Text), this.dteInicial,
+                legenda(this.lciDataFinal.Text), this.dteDataFinal, this.btnPesquisarGuia,
                 this.btnEnviaWebServiceLote, this.btnGerarArquivoLotes, this.btnCancelarLotes });
 
             this.Controls.Add(this.grvMasterPesquisa);
