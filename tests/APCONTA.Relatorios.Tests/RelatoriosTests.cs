@@ -53,6 +53,7 @@ namespace APCONTA.Relatorios.Tests
                 form.Show();
                 var grade = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "grvGuias");
                 Assert.Equal(2, grade.DataRowCount);
+                Assert.False(Campo<DevExpress.XtraGrid.Columns.GridColumn>(form, "coldDataCadastroGuia").Visible); // 2.02.03: no cadastro date
 
                 Campo<DevExpress.XtraEditors.TextEdit>(form, "txtNomeBeneficiario").EditValue = "bruno";
                 Clicar(form, "btnPesquisar_Click");

@@ -65,6 +65,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                 _tipoDTO = typeof(T);
                 _guias = (guias ?? new List<T>()).Cast<object>().ToList();
                 _linhas = _guias.Select(ParaLinha).ToList();
+                // the 2.02.03 guias have no cadastro date (their DTOs and entities hold none): no column for it
+                coldDataCadastroGuia.Visible = _tipoDTO.GetProperty("dDataCadastroGuia") != null;
 
                 PropertyInfo nomeGuia = _tipoDTO.GetProperty("nomeGuia", BindingFlags.Public | BindingFlags.Static);
                 Text = "Emissão da Guia" + (nomeGuia != null ? " - " + nomeGuia.GetValue(null, null) : string.Empty);
