@@ -157,6 +157,19 @@ namespace APCONTA.Demonstrativos.Tests
         }
 
         [Fact]
+        public void Na_largura_da_tela_de_1280_o_botao_de_solicitar_demonstrativo_fica_a_vista()
+        {
+            using (var form = new SolicitacaoDemonstrativoAnaliseForm())
+            {
+                form.Show();
+                form.ClientSize = new System.Drawing.Size(1276, 660);
+                Application.DoEvents();
+                var layout = Campo<Control>(form, "layoutControl1");
+                Assert.InRange(Campo<Control>(form, "btnSolicitarDemonstrativoAnalise").Right, 1, layout.ClientSize.Width);
+            }
+        }
+
+        [Fact]
         public void Demonstrativo_de_protocolo_que_a_operadora_nao_conhece_da_demonstrativo_nao_localizado()
         {
             using (var caixas = new Caixas())

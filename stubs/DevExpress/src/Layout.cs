@@ -6,7 +6,7 @@
 // the place of its page headers, is Left). A layout saved while scrolled in the Designer (its root group and controls
 // at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges. A click on an
 // item's caption focuses its control; a hidden item with nothing beside it gives its height to the first grid below it,
-// and a grid reaching past the control's right edge narrows to it.
+// and a grid reaching past the control's right edge narrows to it (the items at its right moving with its edge).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -465,7 +465,8 @@ namespace DevExpress.XtraLayout
         /// As DevExpress fits its layout to the control: a grid reaching past the control's right edge (a screen wider than
         /// its tab, Mono's fonts making it about 1.17× wider than designed) gives up the width it lacks, down to half its
         /// own, so that its columns, buttons and scroll bars show (Mono's grid scrolls by whole columns: a few pixels over
-        /// its edge it never shows); kept per control, it gets the width back as the control grows.
+        /// its edge it never shows); kept per control, it gets the width back as the control grows. The items at the grid's
+        /// right beside it (a group of buttons in its rows) move left by as much, the grid giving up their width too.
         /// </summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
@@ -474,9 +475,13 @@ namespace DevExpress.XtraLayout
             foreach (Control c in Controls.OfType<DevExpress.XtraGrid.GridControl>().ToList())
             {
                 int dado, largura = c.Width + (_estreitado.TryGetValue(c, out dado) ? dado : 0);
-                dado = Math.Max(0, Math.Min(largura / 2, c.Left - AutoScrollPosition.X + largura - vista));
+                var lado = Controls.Cast<Control>().Where(o => !(o is DevExpress.XtraGrid.GridControl) && o.Left >= c.Right && o.Top < c.Bottom && o.Bottom > c.Top).ToList();
+                int fim = Math.Max(c.Left + largura, lado.Select(o => o.Right + dado).DefaultIfEmpty(0).Max());
+                int antes = dado;
+                dado = Math.Max(0, Math.Min(largura / 2, fim - AutoScrollPosition.X - vista));
                 _estreitado[c] = dado;
                 if (c.Width != largura - dado) c.Width = largura - dado;
+                foreach (Control o in lado) o.Left -= dado - antes;
             }
         }
 
