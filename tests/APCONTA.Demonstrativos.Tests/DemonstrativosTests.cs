@@ -166,6 +166,7 @@ namespace APCONTA.Demonstrativos.Tests
                 Application.DoEvents();
                 var layout = Campo<Control>(form, "layoutControl1");
                 Assert.InRange(Campo<Control>(form, "btnSolicitarDemonstrativoAnalise").Right, 1, layout.ClientSize.Width);
+                Assert.InRange(Campo<Control>(form, "btnFiltrarInformacoes").Right, 1, layout.ClientSize.Width);
             }
         }
 

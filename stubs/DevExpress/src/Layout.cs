@@ -277,6 +277,8 @@ namespace DevExpress.XtraLayout
         readonly List<Label> _simpleLabels = new List<Label>();
         readonly Dictionary<Control, Point> _cedido = new Dictionary<Control, Point>();
         readonly Dictionary<Control, int> _estreitado = new Dictionary<Control, int>();
+        readonly Dictionary<Control, int> _recuado = new Dictionary<Control, int>();
+        readonly Dictionary<Control, int> _adiantado = new Dictionary<Control, int>();
 
         public LayoutControl()
         {
@@ -466,22 +468,46 @@ namespace DevExpress.XtraLayout
         /// its tab, Mono's fonts making it about 1.17× wider than designed) gives up the width it lacks, down to half its
         /// own, so that its columns, buttons and scroll bars show (Mono's grid scrolls by whole columns: a few pixels over
         /// its edge it never shows); kept per control, it gets the width back as the control grows. The items at the grid's
-        /// right beside it (a group of buttons in its rows) move left by as much, the grid giving up their width too.
+        /// right beside it (a group of buttons in its rows: items shown) move left by as much, the grid giving up their width
+        /// too; kept per control, so that a hidden one shown again is moved by what it lacks.
         /// </summary>
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
             int vista = ClientSize.Width - (VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0);
+            var vistos = new HashSet<BaseLayoutItem>();
+            if (_root != null) Marca(_root, vistos);
+            var itens = vistos.OfType<LayoutControlItem>().Where(ci => ci.Control != null).ToList();
             foreach (Control c in Controls.OfType<DevExpress.XtraGrid.GridControl>().ToList())
             {
-                int dado, largura = c.Width + (_estreitado.TryGetValue(c, out dado) ? dado : 0);
-                var lado = Controls.Cast<Control>().Where(o => !(o is DevExpress.XtraGrid.GridControl) && o.Left >= c.Right && o.Top < c.Bottom && o.Bottom > c.Top).ToList();
-                int fim = Math.Max(c.Left + largura, lado.Select(o => o.Right + dado).DefaultIfEmpty(0).Max());
-                int antes = dado;
+                int dado, r, largura = c.Width + (_estreitado.TryGetValue(c, out dado) ? dado : 0);
+                bool mostrada = itens.Any(ci => ci.Control == c);
+                var lado = itens.Where(ci => mostrada && !(ci.Control is DevExpress.XtraGrid.GridControl) && ci.Control.Left >= c.Right && ci.Control.Top < c.Bottom && ci.Control.Bottom > c.Top)
+                    .SelectMany(ci => new[] { ci.Control, ci.CaptionLabel }).Where(o => o != null).ToList();
+                int fim = Math.Max(c.Left + largura, lado.Select(o => o.Right + (_recuado.TryGetValue(o, out r) ? r : 0)).DefaultIfEmpty(0).Max());
                 dado = Math.Max(0, Math.Min(largura / 2, fim - AutoScrollPosition.X - vista));
                 _estreitado[c] = dado;
                 if (c.Width != largura - dado) c.Width = largura - dado;
-                foreach (Control o in lado) o.Left -= dado - antes;
+                foreach (Control o in lado) { _recuado.TryGetValue(o, out r); if (r != dado) o.Left -= dado - r; _recuado[o] = dado; }
+            }
+            // an item past the edge with room enough at its left in its rows (an empty space item's, that DevExpress narrows;
+            // hidden items' places are not room) moves into it, kept per control: Solicitação Demonstrativo - Análise's
+            // Pesquisar beside its filters
+            var todos = All(_root).OfType<LayoutControlItem>().Where(ci => ci.Control != null).ToList();
+            Func<LayoutControlItem, Rectangle> bloco = ci => ci.CaptionLabel != null ? Rectangle.Union(ci.Control.Bounds, ci.CaptionLabel.Bounds) : ci.Control.Bounds;
+            foreach (LayoutControlItem ci in itens.Where(i => !(i.Control is DevExpress.XtraGrid.GridControl)).OrderBy(i => i.Control.Left).ToList())
+            {
+                int r;
+                _adiantado.TryGetValue(ci.Control, out r);
+                Rectangle b = bloco(ci);
+                int sobra = b.Right + r - AutoScrollPosition.X - vista;
+                int livre = b.Left + r - todos.Where(i => i != ci).Select(bloco).Where(o => o.Top < b.Bottom && o.Bottom > b.Top && o.Right <= b.Left + r)
+                    .Select(o => o.Right).DefaultIfEmpty(AutoScrollPosition.X).Max() - 8;
+                int quer = sobra > 0 && sobra <= livre ? sobra : 0;
+                if (quer == r) continue;
+                ci.Control.Left -= quer - r;
+                if (ci.CaptionLabel != null) ci.CaptionLabel.Left -= quer - r;
+                _adiantado[ci.Control] = quer;
             }
         }
 
