@@ -5,8 +5,9 @@
 // one page's controls at a time (a column at the pages' left, captions upwards, for a group whose TextLocation,
 // the place of its page headers, is Left). A layout saved while scrolled in the Designer (its root group and controls
 // at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges. A click on an
-// item's caption focuses its control; a hidden item with nothing beside it gives its height to the first grid below it,
-// and a grid reaching past the control's right edge narrows to it (the items at its right moving with its edge).
+// item's caption focuses its control; a hidden item with nothing beside it gives its height to the first grid below it;
+// a grid reaching past the control's right edge narrows to it (the items at its right moving with its edge), and an item
+// past that edge with room enough at its left in its rows moves into it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
