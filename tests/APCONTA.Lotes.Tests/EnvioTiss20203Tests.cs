@@ -153,8 +153,8 @@ namespace APCONTA.Lotes.Tests
                 // as the screen saves it: the Contratado Executante Complementar's document, name, conselho, nº and UF in the Exec columns
                 var guia = new GUIA_GSD_GuiaSADT
                 {
-                    iControlePRT = dados.Prestador.iControlePRT, iNumeroLote = lote.iNumeroLote, dDataEmissaoGuia = DateTime.Today, dDataAtendimento = DateTime.Today,
-                    dDataAutorizacao = DateTime.Today, dValidadeCarteira = DateTime.Today.AddYears(1), sRegistroANS = dados.Operadora.sCodFontePagadora, sNumeroGuiaPrestador = "20203",
+                    iControlePRT = dados.Prestador.iControlePRT, iNumeroLote = lote.iNumeroLote, dDataEmissaoGuia = DateTime.Today,
+                    dValidadeCarteira = DateTime.Today.AddYears(1), sRegistroANS = dados.Operadora.sCodFontePagadora, sNumeroGuiaPrestador = "20203",
                     sNumeroCarteira = "123456789012", sNomeBeneficiario = "BEN " + dados.Marca, sNomePlano = "PLANO", sTipoDocumentoSol = "CPF", sNumeroDocumentoSol = "11144477735",
                     sNomeContratadoSol = "SOL", sNomeProfissionalSol = "SOL", sSiglaConselhoSol = "CRM", sNumeroConselhoSol = "1", sUFConselhoSiglaSol = "SP", sCodigoCaraterAtendimento = "E",
                     sTipoDocumentoExec = "CPF", sNumeroDocumentoExec = "52998224725", sNomeProfissionalExec = "COMPL", sSiglaConselhoExec = "CRM", sNumeroConselhoExec = "777", sUFConselhoSiglaExec = "BA",
@@ -168,6 +168,7 @@ namespace APCONTA.Lotes.Tests
                     Assert.Matches("<ans:profissionalExecutanteCompl>.*<ans:cpf>52998224725</ans:cpf>", xml);
                     // its CID, the table stored by its name
                     Assert.Matches("<ans:nomeTabela>CID-10</ans:nomeTabela>\\s*<ans:codigoDiagnostico>I10</ans:codigoDiagnostico>", xml);
+                    Assert.DoesNotMatch("dataHoraAtendimento|dataAutorizacao", xml); // saved without Data/Hora da Solicitação and Data da Autorização: none sent, not 0001-01-01
                     Enviar(lote, caixas);
                 }
                 finally
@@ -193,7 +194,7 @@ namespace APCONTA.Lotes.Tests
                     var guia = new GUIA_GRI_GuiaResumoInternacao
                     {
                         iControlePRT = dados.Prestador.iControlePRT, iNumeroLote = lote.iNumeroLote, dDataEmissaoGuia = DateTime.Today, dDataHoraInternacao = DateTime.Today,
-                        dDataHoraSaidaInternacao = DateTime.Today, dValidadeCarteira = DateTime.Today, dDataAutorizacao = DateTime.Today, dDataValidadeSenha = DateTime.Today,
+                        dValidadeCarteira = DateTime.Today, dDataAutorizacao = DateTime.Today,
                         sRegistroANS = dados.Operadora.sCodFontePagadora, sNumeroGuiaPrestador = "20203" + i, sNumeroCarteira = "123456789012", sNomeBeneficiario = "BEN " + dados.Marca,
                         sNomePlano = "PLANO", sSenhaAutorizacao = "S123", sCodigoCaraterAtendimento = "E", sCodigoTipoAcomodacao = "11", sCodigoTipoInternacao = "1",
                         sCodigoRegimeInternacao = "1", sCodigoTipoFaturamento = "T", sCodigoMotivoSaida = "11", sCodigoIndicacaoAcidente = "0"
@@ -222,6 +223,7 @@ namespace APCONTA.Lotes.Tests
                     Assert.True(2 == System.Text.RegularExpressions.Regex.Matches(xml, "<ans:guiaResumoInternacao>").Count, xml);
                     Assert.Matches("<ans:membroEquipe>\\s*<ans:codigoProfissional>\\s*<ans:conselhoProfissional>.*<ans:numeroConselho>777</ans:numeroConselho>", xml);
                     Assert.Matches("<ans:diagnosticoPrincipal>\\s*<ans:nomeTabela>CID-10</ans:nomeTabela>\\s*<ans:codigoDiagnostico>J189</ans:codigoDiagnostico>", xml);
+                    Assert.DoesNotMatch("validadeSenha|dataHoraSaidaInternacao", xml); // saved without Validade da Senha and Data/Hora da Saída: none sent, not 0001-01-01
                     Enviar(lote, caixas);
                 }
                 finally

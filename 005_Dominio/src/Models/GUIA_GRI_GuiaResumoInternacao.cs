@@ -18,7 +18,7 @@ namespace Dominio.Models
         public decimal cValorTotal_Geral { get; set; }
         public DateTime dDataEmissaoGuia { get; set; }
         public DateTime dDataHoraInternacao { get; set; }
-        public DateTime dDataHoraSaidaInternacao { get; set; }
+        public DateTime? dDataHoraSaidaInternacao { get; set; }
         public int iControlePRT { get; set; }
         public int? iNumeroLote { get; set; }
         public string mObservacao { get; set; }
@@ -56,7 +56,7 @@ namespace Dominio.Models
         public string mIdentificadorBeneficiario { get; set; }
         public DateTime dDataAutorizacao { get; set; }
         public string sSenhaAutorizacao { get; set; }
-        public DateTime dDataValidadeSenha { get; set; }
+        public DateTime? dDataValidadeSenha { get; set; }
         public string sEmGestacao { get; set; }
         public string sAborto { get; set; }
         public string sTranstornoMarternoGravidez { get; set; }

@@ -14,7 +14,7 @@ namespace Business.Objetos.Relatorios
         public decimal cValorTotal_Geral { get; set; }
         public DateTime dDataEmissaoGuia { get; set; }
         public DateTime dDataHoraInternacao { get; set; }
-        public DateTime dDataHoraSaidaInternacao { get; set; }
+        public DateTime? dDataHoraSaidaInternacao { get; set; }
         public int iControlePRT { get; set; }
         public int? iNumeroLote { get; set; }
         public string mObservacao { get; set; }
@@ -52,7 +52,7 @@ namespace Business.Objetos.Relatorios
         public string mIdentificadorBeneficiario { get; set; }
         public DateTime dDataAutorizacao { get; set; }
         public string sSenhaAutorizacao { get; set; }
-        public DateTime dDataValidadeSenha { get; set; }
+        public DateTime? dDataValidadeSenha { get; set; }
         public string sEmGestacao { get; set; }
         public string sAborto { get; set; }
         public string sTranstornoMarternoGravidez { get; set; }

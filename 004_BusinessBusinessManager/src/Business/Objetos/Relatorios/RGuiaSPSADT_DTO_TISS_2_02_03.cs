@@ -13,8 +13,8 @@ namespace Business.Objetos.Relatorios
         public int iControleGSD { get; set; }
         public decimal cValorTotal_Geral { get; set; }
         public decimal cValorTotal_Servicos { get; set; }
-        public DateTime dDataAtendimento { get; set; }
-        public DateTime dDataAutorizacao { get; set; }
+        public DateTime? dDataAtendimento { get; set; }
+        public DateTime? dDataAutorizacao { get; set; }
         public DateTime dDataEmissaoGuia { get; set; }
         public DateTime? dDataValidadeSenha { get; set; }
         public DateTime? dValidadeCarteira { get; set; }
