@@ -1,7 +1,7 @@
 // The program's image resources (Properties.Resources), written by hand: the original .resx and its
 // images are not in the repository, so every image is a blank placeholder bitmap of the usual icon size
 // (16 for DevExpress's RibbonPrintPreview_ images, 32 for their …Large ones: a 32 one took the room of a 22-high
-// button's text, "Pesquisar" cut to "Pesquis").
+// button's text, "Pesquisar" cut to "Pesquis"; 16 for incluir, on 22-high buttons only, "Adicionar" cut to "Adicion").
 // GetObject stands in for the ComponentResourceManager of forms whose .resx is missing
 // (MenuPrincipalForm's designer): images come back blank, other objects (the form icon) as null.
 // ResourceManager.GetObject (the solicitação 3.x status icons, looked up by name) gives a blank image too.
@@ -78,7 +78,7 @@ namespace APCONTA_.Properties
         internal static Bitmap import2 { get { return Blank(32); } }
         internal static Bitmap imprimir { get { return Blank(32); } }
         internal static Bitmap imprimir1 { get { return Blank(32); } }
-        internal static Bitmap incluir { get { return Blank(32); } }
+        internal static Bitmap incluir { get { return Blank(16); } }
         internal static Bitmap list { get { return Blank(32); } }
         internal static Bitmap listAll { get { return Blank(32); } }
         internal static Bitmap medical_bag { get { return Blank(32); } }
