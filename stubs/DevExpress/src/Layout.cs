@@ -543,7 +543,11 @@ namespace DevExpress.XtraLayout
             {
                 var l = new Label { Text = sl.Text, AutoSize = false, TextAlign = ContentAlignment.MiddleLeft, BackColor = Color.Transparent };
                 if (sl.AppearanceItemCaption.Options.UseFont && sl.AppearanceItemCaption.Font != null) l.Font = sl.AppearanceItemCaption.Font;
-                l.Bounds = new Rectangle(AbsoluteLocation(sl), sl.Size);
+                // inside its left padding, scaled as the form's AutoScale scaled the item controls beside it (unscaled, it lay
+                // under the buttons at its left)
+                Point p = AbsoluteLocation(sl), s = AutoScrollPosition;
+                l.Bounds = new Rectangle((int)Math.Round((p.X + sl.Padding.Left - s.X) * _escala.Width) + s.X, (int)Math.Round((p.Y - s.Y) * _escala.Height) + s.Y,
+                    (int)Math.Round((sl.Size.Width - sl.Padding.Left) * _escala.Width), (int)Math.Round(sl.Size.Height * _escala.Height));
                 Controls.Add(l);
                 _simpleLabels.Add(l);
                 return;
@@ -597,7 +601,8 @@ namespace DevExpress.XtraLayout
             if (ci.AppearanceItemCaption.Options.UseFont && ci.AppearanceItemCaption.Font != null) l.Font = ci.AppearanceItemCaption.Font;
             if (ci.AppearanceItemCaption.Options.UseForeColor && !ci.AppearanceItemCaption.ForeColor.IsEmpty) l.ForeColor = ci.AppearanceItemCaption.ForeColor;
             Control c = ci.Control;
-            int w = ci.TextSize.Width > 0 ? ci.TextSize.Width : TextRenderer.MeasureText(ci.Text, l.Font).Width + 2;
+            // an AutoSize caption takes its text's width, as DevExpress measures it (the Designer's, in its font, cut "UF" to "U")
+            int w = ci.TextSize.Width > 0 && ci.TextAlignMode != TextAlignModeItem.AutoSize ? ci.TextSize.Width : TextRenderer.MeasureText(ci.Text, l.Font).Width + 2;
             // The font here may be taller than the Designer's text height: the label gets room for it.
             int h = Math.Max(ci.TextSize.Height, l.Font.Height + 1);
             int dist = ci.TextToControlDistance;
