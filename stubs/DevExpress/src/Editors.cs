@@ -1074,6 +1074,10 @@ namespace DevExpress.XtraEditors
         public SimpleButton()
         {
             _button = new Button { Dock = DockStyle.Fill, UseVisualStyleBackColor = true };
+            // DevExpress draws a button's text also where its font is taller than the room inside; Mono's Button (its
+            // TextBoxControl flag, a line limit) drew none of it: the 2.02.03 Solicitação's steps 01 02 03 (Tahoma 16 bold, 28 px)
+            var flags = typeof(ButtonBase).GetField("text_format_flags", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            if (flags != null) flags.SetValue(_button, (TextFormatFlags)flags.GetValue(_button) & ~TextFormatFlags.TextBoxControl);
             Controls.Add(_button);
             Forward(_button);
             _button.GotFocus += (s, e) => OnGotFocus(e);
