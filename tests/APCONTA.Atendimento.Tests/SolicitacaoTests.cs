@@ -166,6 +166,24 @@ namespace APCONTA.Atendimento.Tests
         }
 
         [Fact]
+        public void Solicitacao_mostra_o_titulo_ao_lado_das_etapas_e_Demonstrativos_o_Adicionar_inteiro()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSolicitacaoSADTForm_TISS_2_02_03())
+            using (var demonstrativos = new APCONTA_.Forms.TISS_3_01_00.TelaSolicitarDemonstrativosForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                var etapa3 = form.Controls.Find("simpleButton3", true)[0];
+                var titulo = etapa3.Parent.Controls.OfType<Label>().First(l => l.Visible && l.Text == "Dados da Guia de Autorização");
+                Assert.True(titulo.Left >= etapa3.Right, titulo.Left + " < " + etapa3.Right);
+                demonstrativos.Show();
+                var botao = (DevExpress.XtraEditors.SimpleButton)demonstrativos.Controls.Find("btnAdicionarProtocolo", true)[0];
+                Assert.True(botao.Image.Width + TextRenderer.MeasureText(botao.Text, botao.Font).Width + 8 <= botao.Width);
+            }
+        }
+
+        [Fact]
         public void Carteira_nao_e_verificada_de_novo_quando_a_janela_principal_volta_a_ser_ativada()
         {
             // the request screen as the menu opens it, a document of the main window (an MDI child), the focus in the card
