@@ -636,6 +636,7 @@ namespace APCONTA.Guias3a.Tests
                     System.IO.File.Delete(arquivos[0]);
                     Assert.Contains("<ans:numeroGuiaPrestador>" + guia.sNumeroGuiaPrestador + "</ans:numeroGuiaPrestador>", xml);
                     Assert.Contains("<ans:tipoFaturamento>4</ans:tipoFaturamento>", xml);
+                    Assert.DoesNotContain("dataValidadeSenha", xml); // saved without Validade da Senha: none sent, not 0001-01-01
                 }
                 System.IO.Directory.Delete(pasta, true);
             }

@@ -251,6 +251,7 @@ namespace APCONTA.Odonto.Tests
                     Application.DoEvents();
                     Assert.True(texto.Contains("BEN " + sessao.Marca), string.Join(" | ", caixas.Textos));
                     Assert.Contains("85100196", texto);
+                    Assert.DoesNotContain("01/01/0001", texto); // saved without Data da Autorização, Validade da Senha and Término do Tratamento: none printed
                 }
             }
         }

@@ -17,10 +17,10 @@ namespace Dominio.Models
         public decimal cQuantidadeTotalUS { get; set; }
         public decimal cValorTotalFranquia { get; set; }
         public decimal cValorTotalProcedimentos { get; set; }
-        public DateTime dDataAutorizacao { get; set; }
+        public DateTime? dDataAutorizacao { get; set; }
         public DateTime dDataCadastroGuia { get; set; }
-        public DateTime dDataTerminoTratamento { get; set; }
-        public DateTime dDataValidadeSenha { get; set; }
+        public DateTime? dDataTerminoTratamento { get; set; }
+        public DateTime? dDataValidadeSenha { get; set; }
         public int iControlePRT { get; set; }
         public int? iNumeroLote { get; set; }
         public string mIdentificadorBeneficiario { get; set; }

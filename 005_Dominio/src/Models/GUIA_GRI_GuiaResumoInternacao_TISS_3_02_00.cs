@@ -25,7 +25,7 @@ namespace Dominio.Models
         public DateTime dDataCadastroGuia { get; set; }
         public DateTime dDataFinalFaturamento { get; set; }
         public DateTime dDataInicioFaturamento { get; set; }
-        public DateTime dDataValidadeSenha { get; set; }
+        public DateTime? dDataValidadeSenha { get; set; }
         public int iControlePRT { get; set; }
         public int? iNumeroLote { get; set; }
         public string mIdentificadorBeneficiario { get; set; }

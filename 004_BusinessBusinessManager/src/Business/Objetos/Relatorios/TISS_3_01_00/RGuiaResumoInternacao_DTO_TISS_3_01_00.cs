@@ -23,7 +23,7 @@ namespace Business.Objetos.Relatorios.TISS_3_01_00
         public DateTime dDataCadastroGuia { get; set; }
         public DateTime dDataFinalFaturamento { get; set; }
         public DateTime dDataInicioFaturamento { get; set; }
-        public DateTime dDataValidadeSenha { get; set; }
+        public DateTime? dDataValidadeSenha { get; set; }
         public int iControlePRT { get; set; }
         public int? iNumeroLote { get; set; }
         public string mIdentificadorBeneficiario { get; set; }
