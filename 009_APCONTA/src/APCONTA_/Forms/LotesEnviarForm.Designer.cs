@@ -206,6 +206,9 @@ namespace APCONTA_.Forms
 
             var filtro = new System.Windows.Forms.FlowLayoutPanel { Dock = System.Windows.Forms.DockStyle.Top, Height = 32 };
             this.dteInicial.Width = this.dteDataFinal.Width = 110;
+            // the buttons as wide as their text (75, the default, wrapped it in two cut lines)
+            this.btnEnviaWebServiceLote.Width = 140;
+            this.btnGerarArquivoLotes.Width = this.btnCancelarLotes.Width = 100;
             // each date after its caption (the layout items' text, the items not shown: the dates sit in this row)
             System.Func<string, System.Windows.Forms.Label> legenda = t => new System.Windows.Forms.Label {
                 Text = t, AutoSize = true, Margin = new System.Windows.Forms.Padding(3, 8, 0, 0) };
