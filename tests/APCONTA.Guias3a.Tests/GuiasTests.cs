@@ -192,6 +192,28 @@ namespace APCONTA.Guias3a.Tests
                 Assert.Equal(ultima.Index, grade.HitTest(celula.X + 4, celula.Y + 4).ColumnIndex);
             }
         }
+
+        [Fact]
+        public void Grade_de_procedimentos_da_guia_de_SPSADT_3_mostra_inteira_cada_celula_da_linha_nova_a_que_o_Tab_passa()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_3_01_00(null))
+            {
+                form.Show();
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentos");
+                Application.DoEvents();
+                grade.Focus();
+                grade.CurrentCell = grade[1, 0];
+                grade.BeginEdit(true);
+                var tecla = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                for (int coluna = 2; coluna < grade.ColumnCount; coluna++)
+                {
+                    tecla.Invoke(grade, new object[] { Keys.Tab });
+                    Assert.Equal(coluna, grade.CurrentCell.ColumnIndex);
+                    Assert.InRange(grade.GetCellDisplayRectangle(coluna, 0, false).Right, 0, grade.ClientSize.Width);
+                }
+            }
+        }
     }
 
     /// <summary>

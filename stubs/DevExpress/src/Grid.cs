@@ -80,6 +80,29 @@ namespace DevExpress.XtraGrid
             if (PrimeiraColuna != null && primeira < Columns.Count && (int)PrimeiraColuna.GetValue(this) < primeira) { PrimeiraColuna.SetValue(this, primeira); Invalidate(); }
         }
 
+        /// <summary>
+        /// The cell a key moved to (Tab, Enter, an arrow) is shown whole, as DevExpress's: Mono's grid scrolls by the widths of
+        /// the columns past the last one shown only and shows from the column at that offset, so its scroll bar moved and its
+        /// columns did not (the first wider than the offset), and it knows nothing of its part cut off by its container (a
+        /// guia's tab wider than the screen): tabbing past the screen's edge, the cell being edited was out of sight.
+        /// </summary>
+        void MostraCelulaAtual()
+        {
+            if (PrimeiraColuna == null || CurrentCell == null) return;
+            Rectangle visivel = RectangleToScreen(ClientRectangle);
+            for (Control p = Parent; p != null; p = p.Parent) visivel.Intersect(p.RectangleToScreen(p.ClientRectangle));
+            int livre = Math.Min(PointToClient(visivel.Location).X + visivel.Width, ClientSize.Width - (VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0))
+                - (RowHeadersVisible ? RowHeadersWidth : 0), primeira = (int)PrimeiraColuna.GetValue(this), atual = CurrentCell.ColumnIndex, antes = primeira;
+            for (int i = primeira; i <= atual; i++) if (Columns[i].Visible) livre -= Columns[i].Width;
+            for (; livre < 0 && primeira < atual; primeira++) if (Columns[primeira].Visible) livre += Columns[primeira].Width;
+            if (primeira == antes) return;
+            int deslocamento = Columns.Cast<DataGridViewColumn>().Where(c => c.Index < primeira && c.Visible).Sum(c => c.Width);
+            HorizontalScrollBar.Value = Math.Min(deslocamento, HorizontalScrollBar.Maximum);
+            HorizontalScrollingOffset = deslocamento;
+            PrimeiraColuna.SetValue(this, primeira);
+            Invalidate();
+        }
+
         /// <summary>Mono's DataGridView field of the first column shown, looked up once rather than at each scroll.</summary>
         static readonly System.Reflection.FieldInfo PrimeiraColuna = typeof(DataGridView).GetField("first_col_index", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
@@ -175,6 +198,7 @@ namespace DevExpress.XtraGrid
             finally
             {
                 InputRow = -2;
+                MostraCelulaAtual();
                 if (cancela)
                 {
                     int coluna = CurrentCellAddress.X;
