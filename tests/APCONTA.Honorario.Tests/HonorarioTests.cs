@@ -133,6 +133,30 @@ namespace APCONTA.Honorario.Tests
         }
 
         [Fact]
+        public void Valor_recusado_na_linha_nova_dos_procedimentos_e_cancelado_pelo_Esc_deixa_o_foco_na_grade()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaHonorarioIndividualForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                var grade = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").GridControl;
+                var tecla = typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                grade.Focus();
+                foreach (string coluna in new[] { "Data", "Quantidade" })
+                {
+                    grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == coluna).Index, 0];
+                    grade.BeginEdit(true);
+                    grade.EditingControl.Text = "16/12/2026";
+                    grade.NotifyCurrentCellDirty(true);
+                    tecla.Invoke(grade, new object[] { Keys.Tab });
+                }
+                Assert.True(grade.IsCurrentCellInEditMode);
+                tecla.Invoke(grade, new object[] { Keys.Escape });
+                Assert.True(grade.Focused);
+            }
+        }
+
+        [Fact]
         public void Codigo_aberto_e_deixado_sem_escolha_fica_o_procedimento_da_linha()
         {
             // a second procedure of the prestador, each row holding one: the code's list opened on a row and left without

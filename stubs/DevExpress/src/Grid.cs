@@ -212,12 +212,14 @@ namespace DevExpress.XtraGrid
 
         /// <summary>
         /// Enter or Tab ending a cell's edit: the grid takes the focus first, so that Mono, removing the editor that had
-        /// it, does not pass the focus through the form's first control (the screen's layout scrolled to it).
+        /// it, does not pass the focus through the form's first control (the screen's layout scrolled to it). Esc too:
+        /// cancelling a value the cell refused, Mono left the focus with no control, and the clicks and keys on the grid
+        /// then did nothing (the Honorário 2.02.03's procedures, a date typed in Quantidade).
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
             Keys k = keyData & Keys.KeyCode;
-            if ((k == Keys.Enter || k == Keys.Tab) && EditingControl != null && EditingControl.ContainsFocus) Focus();
+            if ((k == Keys.Enter || k == Keys.Tab || k == Keys.Escape) && EditingControl != null && EditingControl.ContainsFocus) Focus();
             return base.ProcessDialogKey(keyData);
         }
 
