@@ -244,7 +244,14 @@ namespace APCONTA.Lotes.Tests
                 form.Show();
                 form.GetType().GetProperty("DiretorioPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, Pasta(dados));
                 form.GetType().GetMethod("GerarArquivoLotes", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { new List<GUIA_LTG_LotesGuias> { lote } });
-                return Arquivo(dados, lote);
+                string xml = Arquivo(dados, lote);
+                // the file made the lote PENDENTE (Consultar Lotes Enviados): Deixar em aberto's ABERTO brings it back to Envio de Lotes
+                foreach (var l in EnvioTests.Esperar(() => BPMasterManter.Using<BPLotes>().List(l => l.iNumeroLote == lote.iNumeroLote && l.iControlePRT == lote.iControlePRT && l.sSituacaoLote == "PENDENTE"), 1))
+                {
+                    l.sSituacaoLote = "ABERTO";
+                    BPMasterManter.Using<BPLotes>().Update(l);
+                }
+                return xml;
             }
         }
 
