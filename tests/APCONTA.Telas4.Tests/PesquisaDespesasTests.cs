@@ -29,14 +29,10 @@ namespace APCONTA.Telas4.Tests
         public void Pesquisa_de_outras_despesas_mostra_so_as_do_prestador_logado()
         {
             string marca = Guid.NewGuid().ToString("N").Substring(0, 10);
-            var operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = marca.Substring(0, 6), sNomeOperadora = "OPR " + marca, sNumeroDocumento = marca };
-            BPMasterManter.Using<BPOperadora>().Insert(operadora);
-            var logado = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + marca };
+            TSW_OPR_Operadoras operadora;
+            var logado = Logar(marca, out operadora);
             var outro = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca + "2", sTipoDocumento = "CNPJ", sNomeContratado = "PRT2 " + marca };
-            BPMasterManter.Using<BPPrestador>().Insert(logado);
             BPMasterManter.Using<BPPrestador>().Insert(outro);
-            _Globais.PrestadorLogado = logado;
-            _Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
 
             Func<TSW_PRT_Prestadores, VersaoTISS, TSW_DES_Despesas> despesa = (p, v) => new TSW_DES_Despesas
             {
@@ -48,18 +44,12 @@ namespace APCONTA.Telas4.Tests
             foreach (var d in despesas) BPMasterManter.Using<BPDespesa>().Insert(d);
             try
             {
-                // the menu's call (MenuPrincipalForm.btnCadastroOutrasDespesas_ItemClick)
                 using (var caixas = new Caixas())
-                using (var pesquisa = new MasterPesquisaForm(typeof(CadastroDespesaDTO), typeof(TSW_DES_Despesas),
-                    typeof(CadastroDespesaDTO).GetAllDisplayNameForWindowsForms(), exibeTipoFiltro: false, Called: false,
-                    lTypeFilter: new object[] { _Globais.VersaoTiss.ToDescription(), "sVersaoTISS", "Contains", _Globais.PrestadorLogado.iControlePRT, "iControlePRT", "Equals" }))
+                using (var pesquisa = Pesquisa())
                 {
-                    pesquisa.Show();
                     Campo<DevExpress.XtraEditors.LookUpEdit>(pesquisa, "cbePropriedadeFiltro").EditValue = "sDescricaoDespesa";
                     Campo<DevExpress.XtraEditors.TextEdit>(pesquisa, "txtValorPesquisa").Text = "DES " + marca;
-
-                    typeof(MasterPesquisaForm).GetMethod("btnPesquisarGuia_Click", BindingFlags.NonPublic | BindingFlags.Instance)
-                        .Invoke(pesquisa, new object[] { null, EventArgs.Empty });
+                    Pesquisar(pesquisa);
 
                     var linhas = ((IEnumerable)Campo<DevExpress.XtraGrid.GridControl>(pesquisa, "grvMasterPesquisa").DataSource).Cast<object>().ToList();
                     Assert.Single(linhas);
@@ -79,24 +69,17 @@ namespace APCONTA.Telas4.Tests
         public void Excluir_da_coluna_acoes_tira_a_linha_e_a_grade_segue_usavel()
         {
             string marca = Guid.NewGuid().ToString("N").Substring(0, 10);
-            var operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = marca.Substring(0, 6), sNomeOperadora = "OPR " + marca, sNumeroDocumento = marca };
-            BPMasterManter.Using<BPOperadora>().Insert(operadora);
-            var logado = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + marca };
-            BPMasterManter.Using<BPPrestador>().Insert(logado);
-            _Globais.PrestadorLogado = logado;
-            _Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
+            TSW_OPR_Operadoras operadora;
+            var logado = Logar(marca, out operadora);
             foreach (var c in new[] { "A", "B" })
                 BPMasterManter.Using<BPDespesa>().Insert(new TSW_DES_Despesas { iControlePRT = logado.iControlePRT, sCodigoDespesa = c + marca.Substring(0, 7), sCodigoTabela = "00",
                     sDescricaoDespesa = "DES " + c, sCodigoTipoDespesa = "02", sVersaoTISS = "3_02_00", nValor = 1m });
             try
             {
                 using (var caixas = new Caixas { Resposta = DialogResult.Yes })
-                using (var pesquisa = new MasterPesquisaForm(typeof(CadastroDespesaDTO), typeof(TSW_DES_Despesas),
-                    typeof(CadastroDespesaDTO).GetAllDisplayNameForWindowsForms(), exibeTipoFiltro: false, Called: false,
-                    lTypeFilter: new object[] { "3_02_00", "sVersaoTISS", "Contains", logado.iControlePRT, "iControlePRT", "Equals" }))
+                using (var pesquisa = Pesquisa())
                 {
-                    pesquisa.Show();
-                    typeof(MasterPesquisaForm).GetMethod("btnPesquisarGuia_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pesquisa, new object[] { null, EventArgs.Empty });
+                    Pesquisar(pesquisa);
                     Application.DoEvents();
                     // the mouse pressed and released on the first row's Excluir (the Ações column's last button)
                     var grade = Campo<DevExpress.XtraGrid.GridControl>(pesquisa, "grvMasterPesquisa");
@@ -116,6 +99,33 @@ namespace APCONTA.Telas4.Tests
                 BPMasterManter.Using<BPPrestador>().Delete(logado);
                 BPMasterManter.Using<BPOperadora>().Delete(operadora);
             }
+        }
+
+        /// <summary>A new operadora and its prestador, logged in on TISS 3.02.00.</summary>
+        private static TSW_PRT_Prestadores Logar(string marca, out TSW_OPR_Operadoras operadora)
+        {
+            operadora = new TSW_OPR_Operadoras { sTipoFontePagadora = "REGISTRO ANS", sCodFontePagadora = marca.Substring(0, 6), sNomeOperadora = "OPR " + marca, sNumeroDocumento = marca };
+            BPMasterManter.Using<BPOperadora>().Insert(operadora);
+            var logado = new TSW_PRT_Prestadores { iControleOPR = operadora.iControleOPR, sNumeroDocumento = marca, sTipoDocumento = "CNPJ", sNomeContratado = "PRT " + marca };
+            BPMasterManter.Using<BPPrestador>().Insert(logado);
+            _Globais.PrestadorLogado = logado;
+            _Globais.VersaoTiss = VersaoTISS.TISS_3_02_00;
+            return logado;
+        }
+
+        /// <summary>The search of Outras Despesas as the menu opens it (MenuPrincipalForm.btnCadastroOutrasDespesas_ItemClick), shown.</summary>
+        private static MasterPesquisaForm Pesquisa()
+        {
+            var pesquisa = new MasterPesquisaForm(typeof(CadastroDespesaDTO), typeof(TSW_DES_Despesas),
+                typeof(CadastroDespesaDTO).GetAllDisplayNameForWindowsForms(), exibeTipoFiltro: false, Called: false,
+                lTypeFilter: new object[] { _Globais.VersaoTiss.ToDescription(), "sVersaoTISS", "Contains", _Globais.PrestadorLogado.iControlePRT, "iControlePRT", "Equals" });
+            pesquisa.Show();
+            return pesquisa;
+        }
+
+        private static void Pesquisar(MasterPesquisaForm pesquisa)
+        {
+            typeof(MasterPesquisaForm).GetMethod("btnPesquisarGuia_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pesquisa, new object[] { null, EventArgs.Empty });
         }
 
         private static T Campo<T>(object form, string nome)

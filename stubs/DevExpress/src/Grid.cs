@@ -97,7 +97,13 @@ namespace DevExpress.XtraGrid
             for (; livre < 0 && primeira < atual; primeira++) if (Columns[primeira].Visible) livre += Columns[primeira].Width;
             if (primeira == antes) return;
             int deslocamento = Columns.Cast<DataGridViewColumn>().Where(c => c.Index < primeira && c.Visible).Sum(c => c.Width);
-            HorizontalScrollBar.Value = Math.Min(deslocamento, HorizontalScrollBar.Maximum);
+            MostraDesde(primeira, deslocamento, Math.Min(deslocamento, HorizontalScrollBar.Maximum));
+        }
+
+        /// <summary>Shows the columns from the given one, scrolled by the given offset, its scroll bar at the given value.</summary>
+        void MostraDesde(int primeira, int deslocamento, int valor)
+        {
+            HorizontalScrollBar.Value = valor;
             HorizontalScrollingOffset = deslocamento;
             PrimeiraColuna.SetValue(this, primeira);
             Invalidate();
@@ -160,8 +166,7 @@ namespace DevExpress.XtraGrid
         {
             HitTestInfo hit = HitTest(e.X, e.Y);
             InputRow = hit.RowIndex;
-            ScrollBar h = HorizontalScrollBar;
-            int valor = h.Value, deslocamento = HorizontalScrollingOffset, primeira = PrimeiraColuna != null ? (int)PrimeiraColuna.GetValue(this) : -1;
+            int valor = HorizontalScrollBar.Value, deslocamento = HorizontalScrollingOffset, primeira = PrimeiraColuna != null ? (int)PrimeiraColuna.GetValue(this) : -1;
             try
             {
                 base.OnMouseDown(e);
@@ -169,12 +174,7 @@ namespace DevExpress.XtraGrid
                 // cancels that row and moves to the next new row's cell in the column left first, scrolled into view (a grid
                 // scrolled right went back to the left, its first column, and the cell pressed was out of sight)
                 if (hit.Type == DataGridViewHitTestType.Cell && primeira >= 0 && (int)PrimeiraColuna.GetValue(this) != primeira)
-                {
-                    h.Value = valor;
-                    HorizontalScrollingOffset = deslocamento;
-                    PrimeiraColuna.SetValue(this, primeira);
-                    Invalidate();
-                }
+                    MostraDesde(primeira, deslocamento, valor);
                 // a press on a row's indicator focuses that row, as DevExpress's: Mono's DataGridView only selects (highlights)
                 // it, and the current cell, the focused row the navigator's "-" removes, stayed on the row before
                 GridView gv = _mainView as GridView;
