@@ -405,6 +405,7 @@ namespace APCONTA.Guias3a.Tests
             using (var caixas = new Caixas())
             using (var form = Preenchida(caixas))
             {
+                Sessao.Preencher(form, "dDataValidadeSenha", new DateTime(2026, 4, 5));
                 form.btnGravar_ItemClick(null, null);
 
                 var gravada = BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
@@ -416,6 +417,9 @@ namespace APCONTA.Guias3a.Tests
                 Assert.Equal(new[] { "10101012", "10101020" }, achada.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00.Select(p => p.sCodigoProcedimento).OrderBy(c => c).ToArray());
                 Assert.Equal(20m, gravada[0].cValorTotal_Geral);
                 Assert.Equal(new[] { "Registro gravado com sucesso." }, caixas.Textos);
+                using (var preview = new Form()) // its print, the Validade da Senha typed under its number
+                    Assert.Contains(new APCONTA_.Forms.TISS_3_01_00.Relatorios.RGuiaResumoInternacao_TISS_3_01_00(gravada[0], preview, "Guia de Resumo de Internação").GetDocumentLines(),
+                        l => l.Contains("6 - Validade da Senha:") && l.Contains("05/04/2026"));
             }
         }
 

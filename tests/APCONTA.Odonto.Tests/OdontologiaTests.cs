@@ -75,6 +75,13 @@ namespace APCONTA.Odonto.Tests
             using (var form = NovaGuia())
             {
                 Sessao.Preencher(form, "sNomeBeneficiarioTextEdit", "BEN " + sessao.Marca);
+                // the guia's authorisation, the card's validity and the contratado's CRO (their tab pages opened by NovaGuia)
+                Sessao.Preencher(form, "dDataAutorizacaoDateEdit", new DateTime(2026, 3, 4));
+                Sessao.Preencher(form, "sSenhaAutorizacaoTextEdit", "S" + sessao.Marca);
+                Sessao.Preencher(form, "dDataValidadeSenhaDateEdit", new DateTime(2026, 4, 5));
+                Sessao.Preencher(form, "dValidadeCarteiraDateEdit", new DateTime(2027, 6, 7));
+                Sessao.Preencher(form, "sNumeroConselhoTextEdit", "CRO" + sessao.Marca);
+                Sessao.Preencher(form, "sUFConselhoSiglaComboBoxEdit", "RJ");
                 var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
                 foreach (var codigo in new[] { "81000030", "85100196" })
                     procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sTipoTabela = "98", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo, dDataRealizacao = DateTime.Today, iQuantidade = 1, cValor = 50, sTipoDenteRegiao = "Dente", sDenteRegiao = "11" });
@@ -99,6 +106,10 @@ namespace APCONTA.Odonto.Tests
                     Assert.Contains("BEN " + sessao.Marca, texto);
                     Assert.Contains("85100196", texto);
                     Assert.Contains("RUA " + sessao.Marca, texto); // the contratado's address, as its lote sends it (the prestador)
+                    // the form's fields under the form's numbers
+                    foreach (var campo in new[] { "5 - Data da Autorização: 04/03/2026", "6 - Senha: S" + sessao.Marca, "7 - Validade da Senha: 05/04/2026",
+                        "10 - Validade da Carteira: 07/06/2027", "20 - Número no CRO: CRO" + sessao.Marca, "21 - UF: RJ", "22 - Nome do Profissional Executante: DENT " + sessao.Marca })
+                        Assert.Contains(relatorio.GetDocumentLines(), l => l.Contains(campo.Split(':')[0] + ":") && l.Contains(campo.Split(':')[1].Trim()));
                 }
             }
         }

@@ -109,6 +109,7 @@ namespace APCONTA.Telas2.Tests
                 form.Show();
                 form.btnIncluirMaster_ItemClick(null, null);
                 Assert.True(GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaSPSADT").Current != null, string.Join(" | ", caixas.Textos));
+                GuiaConsultaTests.Preencher(form, "dteDataHoraSolicitacao", new DateTime(2026, 3, 4));
                 PreencherEGravar(form);
 
                 var gravada = BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
@@ -120,7 +121,12 @@ namespace APCONTA.Telas2.Tests
                 var procedimentos = BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD);
                 Assert.Equal(sessao.Procedimento.sCodigoProcedimento, Assert.Single(procedimentos).sCodigoProcedimento);
                 using (var preview = new Form()) // the print's contratado executante, as its lote sends it (the prestador)
-                    Assert.Contains("PRT " + sessao.Marca, string.Join("\n", new RGuiaSPSADT_TISS_2_02_03(gravada[0], preview, "Guia de SP/SADT").GetDocumentLines()));
+                {
+                    var linhas = new RGuiaSPSADT_TISS_2_02_03(gravada[0], preview, "Guia de SP/SADT").GetDocumentLines();
+                    Assert.Contains("PRT " + sessao.Marca, string.Join("\n", linhas));
+                    // the form's Data/Hora da Solicitação, under the number of the guia's field
+                    Assert.Contains(linhas, l => l.Contains("21 - Data/Hora da Solicitação:") && l.Contains("04/03/2026"));
+                }
             }
         }
 

@@ -41,6 +41,22 @@ namespace Business.Objetos.Relatorios
         public string sUF { get; set; }
         public string sUFConselhoProfExec { get; set; }
         public bool SelecionadoLote { get; set; }
+        public string sNumeroGuiaPrincipal { get; set; }
+        public string sNumeroGuiaOperadora { get; set; }
+        public DateTime? dDataAutorizacao { get; set; }
+        public string sSenhaAutorizacao { get; set; }
+        public DateTime? dDataValidadeSenha { get; set; }
+        public DateTime? dValidadeCarteira { get; set; }
+        public string sNomeTitular { get; set; }
+        public string sNomeEmpresa { get; set; }
+        public string sNumeroTelefone { get; set; }
+        public string sNumeroConselho { get; set; }
+        public string sUFConselhoSigla { get; set; }
+        public string sCodigoCBOSProfExec { get; set; }
+        public string sTipoAtendimento { get; set; }
+        public string sTipoFaturamento { get; set; }
+        public DateTime? dDataTerminoTrat { get; set; }
+        public string mObservacao { get; set; }
         public ICollection<GUIA_GOOD_GuiaOdontologia_OutrasDespesas> GUIA_GOOD_GuiaOdontologia_OutrasDespesas { get; set; }
         public ICollection<GUIA_GOPC_GuiaOdontologia_Procedimentos> GUIA_GOPC_GuiaOdontologia_Procedimentos { get; set; }
         public GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }

@@ -14,8 +14,9 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
     /// The printed Guia de Odontologia (TISS 2.02.03), named by GuiaOdontologia_DTO_TISS_2_02_03.BindRelatorioGuia; its
     /// layout existed nowhere (plainest one, as RConsulta_TISS_2_02_03): a detail band with the fields of
     /// RGuiaOdontologia_DTO_TISS_2_02_03 (BPGuiaOdontologia_TISS_2_02_03.GetRelatorio), then one detail report band per
-    /// list it carries, the procedures and the other expenses. The contratado's address (12–18), which the form does not
-    /// fill, is the prestador the report is given (TSW_PRT_Prestadores), as the lote sends it.
+    /// list it carries, the procedures and the other expenses. The fields are the form's, under its numbers; the contratado's
+    /// address (unnumbered after 21), which the form does not fill, is the prestador the report is given
+    /// (TSW_PRT_Prestadores), as the lote sends it.
     /// </summary>
     public partial class RGuiaOdontologia_TISS_2_02_03 : XtraMasterRelatorioEntity
     {
@@ -76,28 +77,43 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
             Campos(this.Detail, new[]
             {
                 new[] { "1 - Registro ANS", "sRegistroANS" },
-                new[] { "2 - Nº da Guia no Prestador", "sNumeroGuiaPrestador" },
-                new[] { "3 - Data de Emissão da Guia", "dDataEmissaoGuia", "{0:dd/MM/yyyy}" },
+                new[] { "2 - Nº Guia no Prestador", "sNumeroGuiaPrestador" },
+                new[] { "3 - Nº Guia Principal", "sNumeroGuiaPrincipal" },
+                new[] { "4 - Data de Emissão", "dDataEmissaoGuia", "{0:dd/MM/yyyy}" },
+                new[] { "Nº Guia na Operadora", "sNumeroGuiaOperadora" },
                 new[] { "Nº do Lote", "iNumeroLote" },
-                new[] { "4 - Número da Carteira", "sNumeroCarteira" },
-                new[] { "5 - Plano", "sNomePlano" },
-                new[] { "6 - Nome", "sNomeBeneficiario" },
-                new[] { "7 - Número do Cartão Nacional de Saúde", "sNumeroCNS" },
-                new[] { "8 - Tipo de Documento", "sTipoDocumento" },
-                new[] { "9 - Código na Operadora / CNPJ / CPF", "sNumeroDocumento" },
-                new[] { "10 - Nome do Contratado", "sNomeContratado" },
-                new[] { "11 - Código CNES", "sCodigoCNES" },
-                new[] { "12 - Logradouro", "TSW_PRT_Prestadores.sLogradouro" },
-                new[] { "13 - Número", "TSW_PRT_Prestadores.sNumero" },
-                new[] { "14 - Complemento", "TSW_PRT_Prestadores.sComplemento" },
-                new[] { "15 - Município", "TSW_PRT_Prestadores.sMunicipio" },
-                new[] { "16 - UF", "TSW_PRT_Prestadores.sUF" },
-                new[] { "17 - Código IBGE", "TSW_PRT_Prestadores.sCodigoIBGE" },
-                new[] { "18 - CEP", "TSW_PRT_Prestadores.sCEP" },
-                new[] { "19 - Nome do Profissional Executante", "sNomeProfExec" },
-                new[] { "20 - Conselho Profissional", "sSiglaConselhoProfExec" },
-                new[] { "21 - Número no Conselho", "sNumeroConselhoProfExec" },
-                new[] { "22 - UF", "sUFConselhoProfExec" },
+                new[] { "5 - Data da Autorização", "dDataAutorizacao", "{0:dd/MM/yyyy}" },
+                new[] { "6 - Senha", "sSenhaAutorizacao" },
+                new[] { "7 - Validade da Senha", "dDataValidadeSenha", "{0:dd/MM/yyyy}" },
+                new[] { "8 - Número da Carteira", "sNumeroCarteira" },
+                new[] { "9 - Plano", "sNomePlano" },
+                new[] { "10 - Validade da Carteira", "dValidadeCarteira", "{0:dd/MM/yyyy}" },
+                new[] { "11 - Nome", "sNomeBeneficiario" },
+                new[] { "12 - Cartão Nacional de Saúde", "sNumeroCNS" },
+                new[] { "13 - Nome do Titular", "sNomeTitular" },
+                new[] { "14 - Empresa", "sNomeEmpresa" },
+                new[] { "15 - Telefone", "sNumeroTelefone" },
+                new[] { "16 - Tipo de Documento", "sTipoDocumento" },
+                new[] { "17 - Código na Operadora / CNPJ / CPF", "sNumeroDocumento" },
+                new[] { "18 - Nome do Contratado", "sNomeContratado" },
+                new[] { "19 - Código CNES", "sCodigoCNES" },
+                new[] { "20 - Número no CRO", "sNumeroConselho" },
+                new[] { "21 - UF", "sUFConselhoSigla" },
+                new[] { "Logradouro", "TSW_PRT_Prestadores.sLogradouro" },
+                new[] { "Número", "TSW_PRT_Prestadores.sNumero" },
+                new[] { "Complemento", "TSW_PRT_Prestadores.sComplemento" },
+                new[] { "Município", "TSW_PRT_Prestadores.sMunicipio" },
+                new[] { "UF", "TSW_PRT_Prestadores.sUF" },
+                new[] { "Código IBGE", "TSW_PRT_Prestadores.sCodigoIBGE" },
+                new[] { "CEP", "TSW_PRT_Prestadores.sCEP" },
+                new[] { "22 - Nome do Profissional Executante", "sNomeProfExec" },
+                new[] { "23 - Número no CRO", "sNumeroConselhoProfExec" },
+                new[] { "24 - UF", "sUFConselhoProfExec" },
+                new[] { "25 - Código CBO S", "sCodigoCBOSProfExec" },
+                new[] { "26 - Tipo de Atendimento", "sTipoAtendimento" },
+                new[] { "27 - Tipo de Faturamento", "sTipoFaturamento" },
+                new[] { "28 - Data de Término do Tratamento", "dDataTerminoTrat", "{0:dd/MM/yyyy}" },
+                new[] { "29 - Observação", "mObservacao" },
                 new[] { "Total Geral", "cValorTotal_Geral", "{0:N2}" },
             });
 

@@ -46,6 +46,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                 new[] { "18 - Número no Conselho", "sNumeroConselhoSol" },
                 new[] { "19 - UF", "sUFConselhoSiglaSol" },
                 new[] { "20 - Código CBO S", "sCodigoCBOSSol" },
+                new[] { "21 - Data/Hora da Solicitação", "dDataAtendimento", "{0:dd/MM/yyyy}" },
                 new[] { "22 - Caráter da Solicitação", "sDescricaoCaraterSolicitacao" },
                 new[] { "23 - CID 10", "sCodigoDiagnostico" },
                 new[] { "24 - Indicação Clínica", "sIndicacaoClinica" },

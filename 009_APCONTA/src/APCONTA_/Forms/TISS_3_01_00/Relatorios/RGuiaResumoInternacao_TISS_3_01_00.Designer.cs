@@ -29,6 +29,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                 new[] { "3 - Número da Guia de Solicitação de Internação", "sNumeroGuiaSolicitacao" },
                 new[] { "4 - Data da Autorização", "dDataAutorizacao", "{0:dd/MM/yyyy}" },
                 new[] { "5 - Senha", "sSenhaAutorizacao" },
+                new[] { "6 - Validade da Senha", "dDataValidadeSenha", "{0:dd/MM/yyyy}" },
                 new[] { "7 - Número da Guia Atribuído pela Operadora", "sNumeroGuiaOperadora" },
                 new[] { "8 - Número da Carteira", "sNumeroCarteira" },
                 new[] { "10 - Nome", "sNomeBeneficiario" },
