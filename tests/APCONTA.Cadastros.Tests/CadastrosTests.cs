@@ -158,6 +158,34 @@ namespace APCONTA.Cadastros.Tests
         }
 
         [Fact]
+        public void Pesquisas_de_cadastro_do_menu_nao_oferecem_imprimir_mas_alterar_e_excluir()
+        {
+            // the Ações buttons (Visualizar, Alterar, Imprimir, Excluir) of each search as its menu button opens it; these
+            // DTOs name no report (BindRelatorioGuia), so an Imprimir enabled ended in "Object reference not set"
+            foreach (var botao in new[] { "btnCadastroProfissional_ItemClick_1", "btnCadastroOperadora_ItemClick", "btnCadastroPrestador_ItemClick" })
+            {
+                bool[] habilitados = null;
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    var pesquisa = Application.OpenForms.OfType<MasterPesquisaForm>().FirstOrDefault();
+                    if (pesquisa == null) return;
+                    timer.Stop();
+                    typeof(MasterPesquisaForm).GetMethod("btnPesquisarGuia_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pesquisa, new object[] { null, EventArgs.Empty });
+                    habilitados = ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)typeof(MasterPesquisaForm).GetProperty("botaoVisualizar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pesquisa)).Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Select(b => b.Enabled).ToArray();
+                    pesquisa.Close();
+                };
+                using (timer)
+                {
+                    timer.Start();
+                    var menu = (MenuPrincipalForm)FormatterServices.GetUninitializedObject(typeof(MenuPrincipalForm));
+                    using (var caixas = new Caixas()) typeof(MenuPrincipalForm).GetMethod(botao, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(menu, new object[] { null, null });
+                }
+                Assert.Equal(new[] { true, true, false, true }, habilitados);
+            }
+        }
+
+        [Fact]
         public void Profissional_2_02_03_incluido_e_alterado_na_mesma_aba()
         {
             _Globais.VersaoTiss = VersaoTISS.TISS_2_02_03;

@@ -96,7 +96,7 @@ namespace APCONTA.Telasbase.Tests
                 // the menu's call (MenuPrincipalForm.btnCadastroOperadora_ItemClick)
                 using (var caixas = new Caixas())
                 using (var pesquisa = new MasterPesquisaForm(typeof(CadastroOperadoraDTO), typeof(TSW_OPR_Operadoras),
-                    DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(CadastroOperadoraDTO)), true))
+                    DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(CadastroOperadoraDTO)), false))
                 {
                     pesquisa.Show();
                     Campo<DevExpress.XtraEditors.LookUpEdit>(pesquisa, "cbePropriedadeFiltro").EditValue = "sNomeOperadora";

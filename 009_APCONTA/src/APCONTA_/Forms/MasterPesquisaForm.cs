@@ -325,11 +325,13 @@ namespace APCONTA_.Forms
 
         /// <summary>
         /// The menu's cadastro form of the call (Profissional, Outras Despesas): exibeTipoFiltro is the report mode (its
-        /// tipo de relatório choice), Called the print flag, and lTypeFilter the value/field/operator triples; handed on
-        /// to the (isRelatorio, _PrintEnable, DefaultsParameters) constructor.
+        /// tipo de relatório choice) and lTypeFilter the value/field/operator triples; handed on to the (isRelatorio,
+        /// _PrintEnable, DefaultsParameters) constructor with printing off, as the menu's other cadastro searches
+        /// (Procedimento, OPME) open: their DTOs name no BindRelatorioGuia. Called (true for Profissional, false for
+        /// Outras Despesas) is not read.
         /// </summary>
         public MasterPesquisaForm(Type _tipoDTO, Type _tipoEntity, Dictionary<string, object[]> _ParametrosFiltro, bool exibeTipoFiltro, bool Called, IEnumerable<object> lTypeFilter = null)
-            : this(_tipoDTO, _tipoEntity, _ParametrosFiltro, exibeTipoFiltro, Called, lTypeFilter == null ? new object[0] : lTypeFilter.ToArray())
+            : this(_tipoDTO, _tipoEntity, _ParametrosFiltro, exibeTipoFiltro, false, lTypeFilter == null ? new object[0] : lTypeFilter.ToArray())
         {
         }
 

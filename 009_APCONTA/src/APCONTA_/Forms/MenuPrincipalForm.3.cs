@@ -491,7 +491,7 @@ namespace APCONTA_.Forms
                 RI._RI.AddTabPage(new MasterPesquisaForm(
                                                         typeof(CadastroOperadoraDTO),
                                                         typeof(TSW_OPR_Operadoras),
-                                                        DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(CadastroOperadoraDTO)), true), false);
+                                                        DisplayNameExtensions.GetAllDisplayNameForWindowsForms(typeof(CadastroOperadoraDTO)), false), false);
             });
         }
 

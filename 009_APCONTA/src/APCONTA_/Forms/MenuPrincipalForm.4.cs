@@ -693,7 +693,7 @@ namespace APCONTA_.Forms
         {
             Tratamento.ExecuteWithTryCath(() =>
             {
-                _RI.AddTabPage(new MasterPesquisaForm(typeof(CadastroPrestadorDTO), typeof(TSW_PRT_Prestadores), typeof(CadastroPrestadorDTO).GetAllDisplayNameForWindowsForms(), true), false);
+                _RI.AddTabPage(new MasterPesquisaForm(typeof(CadastroPrestadorDTO), typeof(TSW_PRT_Prestadores), typeof(CadastroPrestadorDTO).GetAllDisplayNameForWindowsForms(), false), false);
             });
         }
     }
