@@ -52,6 +52,11 @@ namespace APCONTA.Telas2.Tests
                 Editor(form, "lueTipoSaida").EditValue = "1";
                 Editor(form, "lueCodProcedimento").EditValue = sessao.Procedimento.sCodigoProcedimento;
                 // tempo de doença left empty: value and unit go together, both or none (ValidaTempoDoenca)
+                // Validade da Carteira typed as digits only, which the date mask takes into its dd/MM/yyyy places
+                var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+                try { Campo<Control>(form, "dteValidadeCarteira").Controls.OfType<TextBox>().Single().Text = "31122027"; }
+                finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
 
                 form.btnGravar_ItemClick(null, null);
 
@@ -61,6 +66,7 @@ namespace APCONTA.Telas2.Tests
                 Assert.Equal(sessao.Procedimento.sCodigoProcedimento, gravada[0].sCodigoProcedimento);
                 Assert.Equal(sessao.Procedimento.sDescricaoProcedimento, gravada[0].sDescricaoProcedimento);
                 Assert.Null(gravada[0].iValorTempoDoenca);
+                Assert.Equal(new DateTime(2027, 12, 31), gravada[0].dValidadeCarteira);
 
                 // the report the guia's DTO names (BindRelatorioGuia), as the print button opens it
                 using (var preview = new Form())

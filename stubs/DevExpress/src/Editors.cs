@@ -340,10 +340,42 @@ namespace DevExpress.XtraEditors
                 if (string.IsNullOrWhiteSpace(text)) return null;
                 DateTime dt;
                 if (!string.IsNullOrEmpty(Properties.Mask.EditMask) && DateTime.TryParseExact(text, Properties.Mask.EditMask, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
+                if (DigitsInDateMask(text, Properties.Mask.EditMask, out dt)) return dt;
                 if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
                 return text;
             }
             return text;
+        }
+
+        /// <summary>
+        /// Digits typed alone into a date mask, as DevExpress's mask takes them into its places ("31122027" under
+        /// dd/MM/yyyy is 31/12/2027): each run of a pattern letter takes two digits, a year of three or more letters four,
+        /// and the literals between are put in. No mask is DevExpress's default "d", the culture's short date.
+        /// </summary>
+        internal static bool DigitsInDateMask(string text, string mask, out DateTime dt)
+        {
+            dt = DateTime.MinValue;
+            string digits = (text ?? "").Trim();
+            if (digits.Length == 0 || !digits.All(char.IsDigit)) return false;
+            string format = string.IsNullOrEmpty(mask) ? "d" : mask;
+            if (format.Length == 1) format = CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns(format[0])[0];
+            var filled = new System.Text.StringBuilder();
+            var exact = new System.Text.StringBuilder();
+            int pos = 0;
+            for (int i = 0; i < format.Length; )
+            {
+                char c = format[i];
+                int n = 1;
+                while (i + n < format.Length && format[i + n] == c) n++;
+                i += n;
+                if (!char.IsLetter(c)) { filled.Append(c, n); for (int k = 0; k < n; k++) exact.Append('\\').Append(c); continue; }
+                int take = c == 'y' && n > 2 ? 4 : 2;
+                if (pos + take > digits.Length) return false;
+                filled.Append(digits, pos, take);
+                exact.Append(c, take);
+                pos += take;
+            }
+            return pos == digits.Length && DateTime.TryParseExact(filled.ToString(), exact.ToString(), CultureInfo.CurrentCulture, DateTimeStyles.None, out dt);
         }
 
         public override string Text
@@ -500,6 +532,7 @@ namespace DevExpress.XtraEditors
             DateTime dt;
             string fmt = Properties.Mask.EditMask;
             if (!string.IsNullOrEmpty(fmt) && DateTime.TryParseExact(text, fmt, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
+            if (DigitsInDateMask(text, fmt, out dt)) return dt;
             if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
             return EditValue is DateTime ? EditValue : null;
         }
