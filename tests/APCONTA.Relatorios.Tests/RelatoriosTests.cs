@@ -249,6 +249,28 @@ namespace APCONTA.Relatorios.Tests
         }
 
         [Fact]
+        public void Lista_de_profissionais_do_filtro_abre_na_largura_que_o_filtro_pede()
+        {
+            var profissional = new TSW_PRF_Profissionais { sNomeProfissionais = "DR ANTONIO " + sessao.Marca, sNomeProfissional = "DR ANTONIO " + sessao.Marca, sConselhoSigla = "CRM", sNumeroConselho = "1", sUFConselhoSigla = "SP" };
+            BPMasterManter.Using<BPProfissionais>().Insert(profissional);
+            try
+            {
+                using (var form = new FiltroRDespesasMedicasForm())
+                {
+                    form.Show();
+                    EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquisarPorProfissional").Checked = true;
+                    // the button beside Filtrar por Profissional opens the hidden look-up's list at 400×300 (PopupFormSize)
+                    typeof(FiltroProfissionalBase).GetMethod("btnPesquisar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    var lista = EmissaoDaGuiaTests.Campo<Control>(form, "sNomeProfissionalExecGridLookUpEdit").Controls.OfType<ComboBox>().Single();
+                    Assert.True(lista.DroppedDown);
+                    Assert.Equal(400, lista.DropDownWidth);
+                    lista.DroppedDown = false;
+                }
+            }
+            finally { BPMasterManter.Using<BPProfissionais>().Delete(profissional); }
+        }
+
+        [Fact]
         public void Despesas_medicas_listam_o_codigo_e_a_tabela_do_procedimento_da_guia_de_odontologia()
         {
             var guia = new GUIA_GO_GuiaOdontologia { iControlePRT = sessao.Prestador.iControlePRT, sNomeBeneficiario = "BEN", dDataEmissaoGuia = DateTime.Today };

@@ -709,6 +709,7 @@ namespace DevExpress.XtraEditors
                 if (_mostradoOculto) { _mostradoOculto = false; Visible = false; }
             };
             cb.SelectionChangeCommitted += (s, e) => { if (cb.SelectedIndex >= 0 && cb.SelectedIndex < _rows.Count) OnRowPicked(cb.SelectedIndex); };
+            cb.DropDown += (s, e) => ApplyPopupFormSize();
             return cb;
         }
         bool _mostradoOculto;
@@ -854,7 +855,20 @@ namespace DevExpress.XtraEditors
             // the look-up of a hidden layout item, laid by the screen over another field (the SP/SADT's professional
             // solicitante), shows there while its list is open
             if (!Visible && Parent != null && Parent.Visible) { _mostradoOculto = true; Visible = true; BringToFront(); }
+            ApplyPopupFormSize();
             if (IsHandleCreated) Combo.DroppedDown = true;
+        }
+
+        /// <summary>
+        /// The list drops at Properties.PopupFormSize, as DevExpress sizes its popup form (a width under the editor's
+        /// keeps the editor's, a height of 0 the list's own): the report filters' professional look-up, 40 px wide,
+        /// asks for 400×300 before it opens.
+        /// </summary>
+        void ApplyPopupFormSize()
+        {
+            Size size = Properties.PopupFormSize;
+            if (size.Width > 0) Combo.DropDownWidth = Math.Max(size.Width, Combo.Width);
+            if (size.Height > 0) Combo.DropDownHeight = size.Height;
         }
         public override void ClosePopup() { if (IsHandleCreated) Combo.DroppedDown = false; }
         public void RefreshEditValue() { RefreshRows(); }
