@@ -536,8 +536,25 @@ namespace APCONTA.Honorario.Tests
             using (var caixas = new Caixas())
             using (var form = Preenchida("HOSPITAL"))
             {
-                // the date erased as the user backspaces it: its DateTime field cannot take the empty value
+                // the date erased as the user backspaces it
                 Sessao.Campo<DevExpress.XtraEditors.DateEdit>(form, "dDataFimFaturamento").Text = "";
+                form.btnGravar_ItemClick(null, null);
+
+                Assert.Empty(BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Equal(new[] { _RI.Mensagem("MSG02") }, caixas.Textos);
+            }
+        }
+
+        [Fact]
+        public void Data_fim_deixada_como_a_guia_nova_a_mostra_nao_grava_e_avisa_o_campo_obrigatorio()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida("HOSPITAL"))
+            {
+                // the date as a new guia holds it (unset): the field showed 01/01/0001, its rule took it and Gravar stored it
+                var guias = Sessao.Campo<BindingSource>(form, "bsGuiaHonorarioIndividual");
+                ((GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00)guias.Current).dDataFimFaturamento = default(DateTime);
+                Sessao.Campo<DevExpress.XtraEditors.DateEdit>(form, "dDataFimFaturamento").DataBindings[0].ReadValue();
                 form.btnGravar_ItemClick(null, null);
 
                 Assert.Empty(BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));

@@ -41,6 +41,24 @@ namespace Dominio.Models
         [System.ComponentModel.DataAnnotations.Schema.NotMapped]
         public bool SelecionadoLote { get; set; }
 
+        /// <summary>
+        /// Not columns: the billing dates as nullable values for the form's date fields (no date reads as null, a null
+        /// sets no date), so a date left unset is blank to the fields' required rule.
+        /// </summary>
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public DateTime? dDataInicioFaturamentoNull
+        {
+            get { return dDataInicioFaturamento == default(DateTime) ? (DateTime?)null : dDataInicioFaturamento; }
+            set { dDataInicioFaturamento = value ?? default(DateTime); }
+        }
+
+        [System.ComponentModel.DataAnnotations.Schema.NotMapped]
+        public DateTime? dDataFimFaturamentoNull
+        {
+            get { return dDataFimFaturamento == default(DateTime) ? (DateTime?)null : dDataFimFaturamento; }
+            set { dDataFimFaturamento = value ?? default(DateTime); }
+        }
+
         public virtual ICollection<GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00> GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00 { get; set; }
         public virtual GUIA_LTG_LotesGuias GUIA_LTG_LotesGuias { get; set; }
         public virtual TSW_PRT_Prestadores TSW_PRT_Prestadores { get; set; }

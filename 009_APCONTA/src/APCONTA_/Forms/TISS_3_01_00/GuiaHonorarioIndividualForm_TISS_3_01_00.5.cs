@@ -505,7 +505,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // dDataInicioFaturamento
             // 
-            this.dDataInicioFaturamento.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "dDataInicioFaturamento", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dDataInicioFaturamento.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "dDataInicioFaturamentoNull", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dDataInicioFaturamento.EditValue = null;
             this.dDataInicioFaturamento.Location = new System.Drawing.Point(820, 101);
             this.dDataInicioFaturamento.Name = "dDataInicioFaturamento";
@@ -526,7 +526,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // dDataFimFaturamento
             // 
-            this.dDataFimFaturamento.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "dDataFimFaturamento", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.dDataFimFaturamento.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bsGuiaHonorarioIndividual, "dDataFimFaturamentoNull", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dDataFimFaturamento.EditValue = null;
             this.dDataFimFaturamento.Location = new System.Drawing.Point(981, 101);
             this.dDataFimFaturamento.Name = "dDataFimFaturamento";
