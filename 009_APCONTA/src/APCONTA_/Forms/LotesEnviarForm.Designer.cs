@@ -64,12 +64,13 @@ namespace APCONTA_.Forms
 
         public LotesEnviarForm(Type _tipoDTO, Type _tipoEntity, Dictionary<string, object[]> _ParametrosFiltro, bool bloquear)
         {
-            // The message header, as ConsultarLotesEnviadosForm builds it; AtualizarParametrosCabecalho
-            // refreshes its web-service login before each send.
+            // The message header, as ConsultarLotesEnviadosForm builds it but for the prestador's document type, which
+            // this form's BuscarTipoIdentificacao gives; AtualizarParametrosCabecalho refreshes its web-service login
+            // before each send.
             parametrosCabecalho = new Dominio.Utils.ConverteToTISS.CabecalhoParametros()
             {
                 NumeroDocumentoContratadoExec = _Globais.PrestadorLogado.sNumeroDocumento,
-                TipoDocumentoContratadoExe = FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoIdentificacao.ENUM_TIPO_IDENTIFICACAO_CPF,
+                TipoDocumentoContratadoExe = BuscarTipoIdentificacao("PRESTADOR"),
                 NumeroDocumentoOperadora = _Globais.OperadoraAtual.sCodFontePagadora,
                 TipoDocumentoOperadora = FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoIdentificacao.ENUM_TIPO_IDENTIFICACAO_CPJ,
                 SequencialTransacao = "1",
