@@ -214,6 +214,35 @@ namespace APCONTA.Guias3a.Tests
                 }
             }
         }
+
+        [Fact]
+        public void Linha_nova_dos_procedimentos_da_guia_de_SPSADT_3_recusada_e_largada_com_Esc_sai_e_a_grade_segue()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_3_01_00(null))
+            {
+                form.Show();
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentos");
+                int quantidade = grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Quantidade").Index;
+                grade.Focus();
+                // a quantity typed in the new row and Tab, then a press on the new row below it: the row is refused (no code)
+                grade.CurrentCell = grade[quantidade, 0];
+                grade.BeginEdit(true);
+                grade.EditingControl.Text = "1";
+                grade.NotifyCurrentCellDirty(true);
+                GuiaResumoInternacaoTests.Teclar(grade, Keys.Tab);
+                grade.CurrentCell = grade[quantidade, 1];
+                Application.DoEvents();
+                Assert.Equal(0, grade.CurrentCell.RowIndex);
+                // Esc there drops it: the grid's one row is the new one, left and entered again with no message
+                GuiaResumoInternacaoTests.Teclar(grade, Keys.Escape);
+                Assert.Equal(1, grade.RowCount);
+                grade.CurrentCell = grade[quantidade - 1, 0];
+                Application.DoEvents();
+                Assert.Single(caixas.Textos);
+                Assert.Equal(0, Sessao.Campo<BindingSource>(form, "bsProcedimentosSPSADT").Count);
+            }
+        }
     }
 
     /// <summary>
@@ -383,7 +412,7 @@ namespace APCONTA.Guias3a.Tests
         }
 
         /// <summary>A key pressed in the grid, as the user presses it there (its own key handling), its messages handled.</summary>
-        static void Teclar(DevExpress.XtraGrid.GridControl grade, Keys tecla)
+        internal static void Teclar(DevExpress.XtraGrid.GridControl grade, Keys tecla)
         {
             typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new KeyEventArgs(tecla) });
             Application.DoEvents();

@@ -194,11 +194,15 @@ namespace DevExpress.XtraGrid
             // Esc in the new row being edited drops that row, as DevExpress's: Mono's grid, cancelling it, kept the row it had
             // added below it, so an empty list showed two new rows, the one focused not the row the view edits
             bool cancela = e.KeyCode == Keys.Escape && gv != null && IsCurrentCellInEditMode && gv.HandleOf(CurrentCell.RowIndex) == NewItemRowHandle;
+            // Esc with no cell edited, on the row the view edits (one ValidateRow refused), cancels that row's changes, as
+            // DevExpress's: the row refused stayed, its message back at each move off it, until "-" or a cell's edit and Esc
+            bool desfaz = e.KeyCode == Keys.Escape && gv != null && !IsCurrentCellInEditMode && CurrentCell != null && gv.IsEditedRow(CurrentCell.RowIndex);
             try { return base.ProcessDataGridViewKey(e); }
             finally
             {
                 InputRow = -2;
                 MostraCelulaAtual();
+                if (desfaz) cancela = gv.CancelEditedRow();
                 if (cancela)
                 {
                     int coluna = CurrentCellAddress.X;
@@ -1291,6 +1295,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (value is string && ((string)value).Length == 0) value = null;
             if (value != null && !(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) && !ValueOfLookUpText(HandleOf(e.RowIndex), col, ref value)) return;
             if (HandleOf(e.RowIndex) == GridControl.NewItemRowHandle && _newRow == null) OnNewRowNeeded(sender, null);
+            if (HandleOf(e.RowIndex) >= 0 && _dirtyRow != e.RowIndex) GuardaValores(GetRow(HandleOf(e.RowIndex)));
             try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
             catch (Exception) { }
             _dirtyRow = e.RowIndex;
@@ -1698,6 +1703,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             int h = rows.IndexOf(row);
             FocusedRowHandle = h;
             _dirtyRow = h;
+            _linhaAntes = row;
+            _valoresAntes = null;
         }
 
         public void DeleteRow(int rowHandle)
@@ -1771,6 +1778,39 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CancelUpdateCurrentRow() { if (Grid != null) Grid.CancelEdit(); DropNewRow(); }
         internal void DropNewRow() { _newRow = null; _dirtyRow = -1; }
 
+        /// <summary>The row the view edits and the values it had as its edit began (none for a row being added: "+", Gravar's).</summary>
+        object _linhaAntes;
+        List<KeyValuePair<PropertyDescriptor, object>> _valoresAntes;
+
+        void GuardaValores(object row)
+        {
+            _linhaAntes = row;
+            _valoresAntes = row == null ? null : TypeDescriptor.GetProperties(row).Cast<PropertyDescriptor>().Where(p => !p.IsReadOnly)
+                .Select(p => new KeyValuePair<PropertyDescriptor, object>(p, p.GetValue(row))).ToList();
+        }
+
+        /// <summary>Whether the grid's row is the one the view edits (a value entered in it and not yet validated).</summary>
+        internal bool IsEditedRow(int rowIndex) { return _dirtyRow >= 0 && rowIndex == _dirtyRow; }
+
+        /// <summary>
+        /// Esc on the edited row, as DevExpress's: that row's changes are cancelled, its marks with them. A row of the list
+        /// gets back the values it had as its edit began, a row being added is removed; true for the new-item row, which
+        /// the grid drops.
+        /// </summary>
+        internal bool CancelEditedRow()
+        {
+            int handle = _newRow != null && _dirtyRow >= Rows.Count ? GridControl.NewItemRowHandle : _dirtyRow;
+            if (handle == GridControl.NewItemRowHandle) { ClearErrors(int.MaxValue, true); return true; }
+            object row = GetRow(handle);
+            if (row == null || row != _linhaAntes) return false;
+            ClearColumnErrors();
+            if (_valoresAntes == null) { DeleteRow(handle); return false; }
+            _dirtyRow = -1;
+            foreach (var kv in _valoresAntes) kv.Key.SetValue(row, kv.Value);
+            if (Grid != null) Grid.InvalidateRow(handle);
+            return false;
+        }
+
         /// <summary>
         /// A toolbar button pressed while the new row is edited: DevExpress adds that row to its list when its edit
         /// begins, so the button's handler finds it there (a guia's Gravar counts its procedures before it validates
@@ -1795,6 +1835,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 GridControl.SyncRows();
                 if (h < Grid.RowCount) Grid.CurrentCell = Grid.Rows[h].Cells[coluna];
                 _dirtyRow = h;
+                _linhaAntes = rows[h];
+                _valoresAntes = null;
                 FocoNaPosicao(h);
             }
             finally { _committing = false; }
