@@ -234,9 +234,10 @@ namespace APCONTA.Guias3a.Tests
                 grade.CurrentCell = grade[quantidade, 1];
                 Application.DoEvents();
                 Assert.Equal(0, grade.CurrentCell.RowIndex);
-                // Esc there drops it: the grid's one row is the new one, left and entered again with no message
+                // Esc there drops it with its mark: the grid's one row is the new one, left and entered again with no message
                 GuiaResumoInternacaoTests.Teclar(grade, Keys.Escape);
                 Assert.Equal(1, grade.RowCount);
+                Assert.False(Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").HasColumnErrors);
                 grade.CurrentCell = grade[quantidade - 1, 0];
                 Application.DoEvents();
                 Assert.Single(caixas.Textos);

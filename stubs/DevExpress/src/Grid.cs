@@ -207,6 +207,7 @@ namespace DevExpress.XtraGrid
                 {
                     int coluna = CurrentCellAddress.X;
                     gv.DropNewRow();
+                    gv.ClearErrors(int.MaxValue, true);
                     SyncRows();
                     if (CurrentCell == null && coluna >= 0 && RowCount > 0) CurrentCell = this[coluna, RowCount - 1];
                 }
@@ -1795,12 +1796,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>
         /// Esc on the edited row, as DevExpress's: that row's changes are cancelled, its marks with them. A row of the list
         /// gets back the values it had as its edit began, a row being added is removed; true for the new-item row, which
-        /// the grid drops.
+        /// the grid drops (its marks with it).
         /// </summary>
         internal bool CancelEditedRow()
         {
             int handle = _newRow != null && _dirtyRow >= Rows.Count ? GridControl.NewItemRowHandle : _dirtyRow;
-            if (handle == GridControl.NewItemRowHandle) { ClearErrors(int.MaxValue, true); return true; }
+            if (handle == GridControl.NewItemRowHandle) return true;
             object row = GetRow(handle);
             if (row == null || row != _linhaAntes) return false;
             ClearColumnErrors();
