@@ -417,9 +417,16 @@ namespace APCONTA.Guias3a.Tests
                 Assert.Equal(new[] { "10101012", "10101020" }, achada.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00.Select(p => p.sCodigoProcedimento).OrderBy(c => c).ToArray());
                 Assert.Equal(20m, gravada[0].cValorTotal_Geral);
                 Assert.Equal(new[] { "Registro gravado com sucesso." }, caixas.Textos);
-                using (var preview = new Form()) // its print, the Validade da Senha typed under its number
-                    Assert.Contains(new APCONTA_.Forms.TISS_3_01_00.Relatorios.RGuiaResumoInternacao_TISS_3_01_00(gravada[0], preview, "Guia de Resumo de Internação").GetDocumentLines(),
-                        l => l.Contains("6 - Validade da Senha:") && l.Contains("05/04/2026"));
+                using (var preview = new Form()) // its print, the fields typed under the numbers of the form's captions
+                {
+                    var linhas = new APCONTA_.Forms.TISS_3_01_00.Relatorios.RGuiaResumoInternacao_TISS_3_01_00(gravada[0], preview, "Guia de Resumo de Internação").GetDocumentLines();
+                    foreach (var campo in new[] { "6 - |dDataValidadeSenha|05/04/2026", "18 - |dDataInicioFaturamento|" + DateTime.Today.AddDays(-2).ToString("dd/MM/yyyy"), "19 - |txtHoraInicioFaturamento|08:00", "21 - |txtHoraFimFaturamento|18:30" })
+                    {
+                        var partes = campo.Split('|');
+                        Assert.StartsWith(partes[0], Sessao.Campo<DevExpress.XtraLayout.LayoutControlGroup>(form, "lcgPrincipal").Items.OfType<DevExpress.XtraLayout.LayoutControlItem>().Single(i => i.Control != null && i.Control.Name == partes[1]).Text);
+                        Assert.Contains(linhas, l => l.StartsWith(partes[0]) && l.Contains(partes[2]));
+                    }
+                }
             }
         }
 

@@ -286,20 +286,20 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.lcgPrincipal.Items.AddRange(new BaseLayoutItem[] {
                 Item("1 - Registro ANS", Campo(this.txtRegistroANS, "txtRegistroANS", "sRegistroANS"), 0, 0, 180),
                 Item("2 - Nº Guia no Prestador", Campo(this.txtNumGuiaPrestador, "txtNumGuiaPrestador", "sNumeroGuiaPrestador"), 180, 0, 200),
-                Item("5 - Data da Autorização", Campo(this.dDataAutorizacao, "dDataAutorizacao", "dDataAutorizacao"), 380, 0, 160),
-                Item("9 - Número da Carteira", Campo(this.bteNumCarteiraBeneficiario, "bteNumCarteiraBeneficiario", "sNumeroCarteira"), 540, 0, 220),
-                Item("12 - Cartão Nacional de Saúde", Campo(this.txtNumeroCNS, "txtNumeroCNS", "sNumeroCNS"), 760, 0, 200),
-                Item("11 - Nome", Campo(this.txtNomeBeneficiario, "txtNomeBeneficiario", "sNomeBeneficiario"), 0, 44, 480),
+                Item("4 - Data da Autorização", Campo(this.dDataAutorizacao, "dDataAutorizacao", "dDataAutorizacao"), 380, 0, 160),
+                Item("8 - Número da Carteira", Campo(this.bteNumCarteiraBeneficiario, "bteNumCarteiraBeneficiario", "sNumeroCarteira"), 540, 0, 220),
+                Item("11 - Cartão Nacional de Saúde", Campo(this.txtNumeroCNS, "txtNumeroCNS", "sNumeroCNS"), 760, 0, 200),
+                Item("10 - Nome", Campo(this.txtNomeBeneficiario, "txtNomeBeneficiario", "sNomeBeneficiario"), 0, 44, 480),
                 Item("Tipo Doc. Contratado", Campo(this.txtTipoDocumentoContratadoExec, "txtTipoDocumentoContratadoExec", "sTipoDocumentoContratadoExec"), 480, 44, 140),
                 Item("13 - Código na Operadora", Campo(this.txtNumDocumentoContratadoExec, "txtNumDocumentoContratadoExec", "sNumeroDocumentoContratadoExec"), 620, 44, 160),
                 Item("14 - Nome do Contratado", Campo(this.txtNomeContratadoExec, "txtNomeContratadoExec", "sNomeContratadoExec"), 780, 44, 300),
-                Item("23 - Data Início Faturamento", Campo(this.dDataInicioFaturamento, "dDataInicioFaturamento", "dDataInicioFaturamento"), 0, 88, 180),
-                Item("25 - Data Fim Faturamento", Campo(this.dDataFimFaturamento, "dDataFimFaturamento", "dDataFinalFaturamento"), 180, 88, 180),
-                Item("CID Principal", Campo(ListaCID(this.gluCIDPrin), "gluCIDPrin", "sCodigoDiagnostico"), 360, 88, 120),
-                Item("CID 2", Campo(ListaCID(this.gluCID02), "gluCID02", "sCodigoDiagnostico_OP1"), 480, 88, 120),
-                Item("CID 3", Campo(ListaCID(this.gluCID03), "gluCID03", "sCodigoDiagnostico_OP2"), 600, 88, 120),
-                Item("CID 4", Campo(ListaCID(this.gluCID4), "gluCID4", "sCodigoDiagnostico_OP3"), 720, 88, 120),
-                Item("28 - Motivo de Encerramento", Campo(this.lueCodMotivoSaida, "lueCodMotivoSaida", "sCodigoMotivoSaida"), 840, 88, 240) });
+                Item("18 - Data Início Faturamento", Campo(this.dDataInicioFaturamento, "dDataInicioFaturamento", "dDataInicioFaturamento"), 0, 88, 180),
+                Item("20 - Data Fim Faturamento", Campo(this.dDataFimFaturamento, "dDataFimFaturamento", "dDataFinalFaturamento"), 180, 88, 180),
+                Item("24 - CID Principal", Campo(ListaCID(this.gluCIDPrin), "gluCIDPrin", "sCodigoDiagnostico"), 360, 88, 120),
+                Item("25 - CID (2)", Campo(ListaCID(this.gluCID02), "gluCID02", "sCodigoDiagnostico_OP1"), 480, 88, 120),
+                Item("26 - CID (3)", Campo(ListaCID(this.gluCID03), "gluCID03", "sCodigoDiagnostico_OP2"), 600, 88, 120),
+                Item("27 - CID (4)", Campo(ListaCID(this.gluCID4), "gluCID4", "sCodigoDiagnostico_OP3"), 720, 88, 120),
+                Item("29 - Motivo de Encerramento", Campo(this.lueCodMotivoSaida, "lueCodMotivoSaida", "sCodigoMotivoSaida"), 840, 88, 240) });
             this.bteNumCarteiraBeneficiario.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteNumCarteiraBeneficiario_ButtonClick);
             this.bteNumCarteiraBeneficiario.Leave += new System.EventHandler(this.bteNumCarteiraBeneficiario_Leave);
             this.gluCIDPrin.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCIDPrin_Closed);
@@ -420,20 +420,20 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.DM_RegimeInternacao = new BindingSource(this.components);
             this.DM_IndicacaoAcidente = new BindingSource(this.components);
             this.lcgPrincipal.Items.AddRange(new BaseLayoutItem[] {
-                Item("Nº Guia de Solicitação", Campo(this.txtNumGuiaSolicitacao = new TextEdit(), "txtNumGuiaSolicitacao", "sNumeroGuiaSolicitacao"), 0, 510, 150),
-                Item("Senha", Campo(this.txtSenhaAutorizacao = new TextEdit(), "txtSenhaAutorizacao", "sSenhaAutorizacao"), 150, 510, 120),
-                Item("Validade da Senha", Campo(this.dDataValidadeSenha = new DateEdit(), "dDataValidadeSenha", "dDataValidadeSenha"), 270, 510, 140),
-                Item("Nº Guia na Operadora", Campo(this.txtNumGuiaOperadora = new TextEdit(), "txtNumGuiaOperadora", "sNumeroGuiaOperadora"), 410, 510, 150),
-                Item("Atendimento a RN", Campo(ListaTISS(this.lueAtendimentoRN = new LookUpEdit(), this.DM_AtendimentoRN), "lueAtendimentoRN", "sAtendimentoRN"), 560, 510, 130),
-                Item("Código CNES", Campo(this.txtCNESContratadoExec = new TextEdit(), "txtCNESContratadoExec", "sCNESContratadoExec"), 690, 510, 110),
-                Item("Caráter do Atendimento", Campo(ListaTISS(this.lueCaraterAtendimento = new LookUpEdit(), this.DM_CaraterAtendimento), "lueCaraterAtendimento", "sCodigoCaraterAtendimento"), 800, 510, 170),
-                Item("Tipo de Faturamento", Campo(ListaTISS(this.lueTipoFaturamento = new LookUpEdit(), this.DM_TipoFaturamento), "lueTipoFaturamento", "sCodigoTipoFaturamento"), 970, 510, 130),
-                Item("Hora Início Fat.", Campo(this.txtHoraInicioFaturamento = new TextEdit(), "txtHoraInicioFaturamento", "sHoraInicioFaturamento"), 0, 554, 120),
-                Item("Hora Fim Fat.", Campo(this.txtHoraFimFaturamento = new TextEdit(), "txtHoraFimFaturamento", "sHoraFinalFaturamento"), 120, 554, 120),
-                Item("Tipo de Internação", Campo(ListaTISS(this.lueTipoInternacao = new LookUpEdit(), this.DM_TipoInternacao), "lueTipoInternacao", "sCodigoTipoInternacao"), 240, 554, 150),
-                Item("Regime de Internação", Campo(ListaTISS(this.lueRegimeInternacao = new LookUpEdit(), this.DM_RegimeInternacao), "lueRegimeInternacao", "sCodigoRegimeInternacao"), 390, 554, 160),
-                Item("Indicação de Acidente", Campo(ListaTISS(this.lueIndicacaoAcidente = new LookUpEdit(), this.DM_IndicacaoAcidente), "lueIndicacaoAcidente", "sCodigoIndicacaoAcidente"), 550, 554, 160),
-                Item("Observação", Campo(this.txtObservacao = new TextEdit(), "txtObservacao", "mObservacao"), 710, 554, 390) });
+                Item("3 - Nº Guia Solicitação", Campo(this.txtNumGuiaSolicitacao = new TextEdit(), "txtNumGuiaSolicitacao", "sNumeroGuiaSolicitacao"), 0, 510, 150),
+                Item("5 - Senha", Campo(this.txtSenhaAutorizacao = new TextEdit(), "txtSenhaAutorizacao", "sSenhaAutorizacao"), 150, 510, 120),
+                Item("6 - Validade da Senha", Campo(this.dDataValidadeSenha = new DateEdit(), "dDataValidadeSenha", "dDataValidadeSenha"), 270, 510, 140),
+                Item("7 - Nº Guia Operadora", Campo(this.txtNumGuiaOperadora = new TextEdit(), "txtNumGuiaOperadora", "sNumeroGuiaOperadora"), 410, 510, 150),
+                Item("12 - Atendimento a RN", Campo(ListaTISS(this.lueAtendimentoRN = new LookUpEdit(), this.DM_AtendimentoRN), "lueAtendimentoRN", "sAtendimentoRN"), 560, 510, 130),
+                Item("15 - Código CNES", Campo(this.txtCNESContratadoExec = new TextEdit(), "txtCNESContratadoExec", "sCNESContratadoExec"), 690, 510, 110),
+                Item("16 - Caráter do Atendimento", Campo(ListaTISS(this.lueCaraterAtendimento = new LookUpEdit(), this.DM_CaraterAtendimento), "lueCaraterAtendimento", "sCodigoCaraterAtendimento"), 800, 510, 170),
+                Item("17 - Tipo de Faturamento", Campo(ListaTISS(this.lueTipoFaturamento = new LookUpEdit(), this.DM_TipoFaturamento), "lueTipoFaturamento", "sCodigoTipoFaturamento"), 970, 510, 130),
+                Item("19 - Hora Início Fat.", Campo(this.txtHoraInicioFaturamento = new TextEdit(), "txtHoraInicioFaturamento", "sHoraInicioFaturamento"), 0, 554, 120),
+                Item("21 - Hora Fim Fat.", Campo(this.txtHoraFimFaturamento = new TextEdit(), "txtHoraFimFaturamento", "sHoraFinalFaturamento"), 120, 554, 120),
+                Item("22 - Tipo de Internação", Campo(ListaTISS(this.lueTipoInternacao = new LookUpEdit(), this.DM_TipoInternacao), "lueTipoInternacao", "sCodigoTipoInternacao"), 240, 554, 150),
+                Item("23 - Regime de Internação", Campo(ListaTISS(this.lueRegimeInternacao = new LookUpEdit(), this.DM_RegimeInternacao), "lueRegimeInternacao", "sCodigoRegimeInternacao"), 390, 554, 160),
+                Item("28 - Indicação de Acidente", Campo(ListaTISS(this.lueIndicacaoAcidente = new LookUpEdit(), this.DM_IndicacaoAcidente), "lueIndicacaoAcidente", "sCodigoIndicacaoAcidente"), 550, 554, 160),
+                Item("65 - Observação", Campo(this.txtObservacao = new TextEdit(), "txtObservacao", "mObservacao"), 710, 554, 390) });
             foreach (BaseEdit obrigatorio in new BaseEdit[] { this.lueAtendimentoRN, this.lueCaraterAtendimento, this.lueTipoFaturamento, this.txtHoraInicioFaturamento,
                 this.txtHoraFimFaturamento, this.lueTipoInternacao, this.lueRegimeInternacao, this.lueIndicacaoAcidente })
                 this.vpGuiaResumoInternacao.SetValidationRule(obrigatorio, Obrigatorio());
@@ -441,10 +441,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // the totals
             int x = 0;
             foreach (var total in new[] {
-                new object[] { "Total Procedimentos", this.txtTotalProcedimentos, "cValorTotal_Servicos", "txtTotalProcedimentos" }, new object[] { "Total Diárias", this.txtTotalDiarias, "cValorTotal_Diarias", "txtTotalDiarias" },
-                new object[] { "Total Taxas e Aluguéis", this.txtTotalTaxasAlugueis, "cValorTotal_Taxas", "txtTotalTaxasAlugueis" }, new object[] { "Total Materiais", this.txtTotalMateriais, "cValorTotal_Materiais", "txtTotalMateriais" },
-                new object[] { "Total OPME", this.txtTotalOrtesesProteses, "cValorTotal_OrtesesProteses", "txtTotalOrtesesProteses" }, new object[] { "Total Medicamentos", this.txtTotalMedicamentos, "cValorTotal_Medicamentos", "txtTotalMedicamentos" },
-                new object[] { "Total Gases Medicinais", this.txtTotalGasesMedicinais, "cValorTotal_Gases", "txtTotalGasesMedicinais" }, new object[] { "Total Geral", this.txtTotalGeralGuia, "cValorTotal_Geral", "txtTotalGeralGuia" } })
+                new object[] { "54 - Total Procedimentos", this.txtTotalProcedimentos, "cValorTotal_Servicos", "txtTotalProcedimentos" }, new object[] { "55 - Total Diárias", this.txtTotalDiarias, "cValorTotal_Diarias", "txtTotalDiarias" },
+                new object[] { "56 - Total Taxas e Aluguéis", this.txtTotalTaxasAlugueis, "cValorTotal_Taxas", "txtTotalTaxasAlugueis" }, new object[] { "57 - Total Materiais", this.txtTotalMateriais, "cValorTotal_Materiais", "txtTotalMateriais" },
+                new object[] { "58 - Total OPME", this.txtTotalOrtesesProteses, "cValorTotal_OrtesesProteses", "txtTotalOrtesesProteses" }, new object[] { "59 - Total Medicamentos", this.txtTotalMedicamentos, "cValorTotal_Medicamentos", "txtTotalMedicamentos" },
+                new object[] { "60 - Total Gases Medicinais", this.txtTotalGasesMedicinais, "cValorTotal_Gases", "txtTotalGasesMedicinais" }, new object[] { "61 - Total Geral", this.txtTotalGeralGuia, "cValorTotal_Geral", "txtTotalGeralGuia" } })
             {
                 var editor = (TextEdit)total[1];
                 editor.Properties.ReadOnly = true;
