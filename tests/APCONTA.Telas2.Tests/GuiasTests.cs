@@ -116,6 +116,8 @@ namespace APCONTA.Telas2.Tests
                 form.btnIncluirMaster_ItemClick(null, null);
                 Assert.True(GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaSPSADT").Current != null, string.Join(" | ", caixas.Textos));
                 GuiaConsultaTests.Preencher(form, "dteDataHoraSolicitacao", new DateTime(2026, 3, 4));
+                GuiaConsultaTests.Preencher(form, "txtLogradouro", "RUA SOL " + sessao.Marca);
+                GuiaConsultaTests.Preencher(form, "txtNumAtruibuidoPelaOperadora", "OP" + sessao.Marca);
                 PreencherEGravar(form);
 
                 var gravada = BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
@@ -132,6 +134,9 @@ namespace APCONTA.Telas2.Tests
                     Assert.Contains("PRT " + sessao.Marca, string.Join("\n", linhas));
                     // the form's Data/Hora da Solicitação, under the number of the guia's field
                     Assert.Contains(linhas, l => l.Contains("21 - Data/Hora da Solicitação:") && l.Contains("04/03/2026"));
+                    // and the form's other fields, under its captions: the solicitante's address, the operadora's number, the executante complementar's document
+                    foreach (var campo in new[] { "Logradouro (solicitante):|RUA SOL " + sessao.Marca, "Nº Guia Operadora:|OP" + sessao.Marca, "Nº Documento (executante complementar):|E" + sessao.Marca })
+                        Assert.Contains(linhas, l => l.StartsWith(campo.Split('|')[0]) && l.Contains(campo.Split('|')[1]));
                 }
             }
         }

@@ -77,6 +77,8 @@ namespace Business.Objetos.Relatorios
         public string sUFSol { get; set; }
         public string mIdentificadorBeneficiario { get; set; }
         public string sCodigoCBOSExec { get; set; }
+        public string sTipoDocumentoExec { get; set; }
+        public string sNumeroDocumentoExec { get; set; }
         public int? iValorTempoDoenca { get; set; }
         public decimal cValorTotal_Diarias { get; set; }
         public decimal cValorTotal_Taxas { get; set; }
