@@ -424,10 +424,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Item("5 - Senha", Campo(this.txtSenhaAutorizacao = new TextEdit(), "txtSenhaAutorizacao", "sSenhaAutorizacao"), 150, 510, 120),
                 Item("6 - Validade da Senha", Campo(this.dDataValidadeSenha = new DateEdit(), "dDataValidadeSenha", "dDataValidadeSenha"), 270, 510, 140),
                 Item("7 - Nº Guia Operadora", Campo(this.txtNumGuiaOperadora = new TextEdit(), "txtNumGuiaOperadora", "sNumeroGuiaOperadora"), 410, 510, 150),
-                Item("12 - Atendimento a RN", Campo(ListaTISS(this.lueAtendimentoRN = new LookUpEdit(), this.DM_AtendimentoRN), "lueAtendimentoRN", "sAtendimentoRN"), 560, 510, 130),
+                Item("12 - Atend. a RN", Campo(ListaTISS(this.lueAtendimentoRN = new LookUpEdit(), this.DM_AtendimentoRN), "lueAtendimentoRN", "sAtendimentoRN"), 560, 510, 130),
                 Item("15 - Código CNES", Campo(this.txtCNESContratadoExec = new TextEdit(), "txtCNESContratadoExec", "sCNESContratadoExec"), 690, 510, 110),
                 Item("16 - Caráter do Atendimento", Campo(ListaTISS(this.lueCaraterAtendimento = new LookUpEdit(), this.DM_CaraterAtendimento), "lueCaraterAtendimento", "sCodigoCaraterAtendimento"), 800, 510, 170),
-                Item("17 - Tipo de Faturamento", Campo(ListaTISS(this.lueTipoFaturamento = new LookUpEdit(), this.DM_TipoFaturamento), "lueTipoFaturamento", "sCodigoTipoFaturamento"), 970, 510, 130),
+                Item("17 - Tipo de Fat.", Campo(ListaTISS(this.lueTipoFaturamento = new LookUpEdit(), this.DM_TipoFaturamento), "lueTipoFaturamento", "sCodigoTipoFaturamento"), 970, 510, 130),
                 Item("19 - Hora Início Fat.", Campo(this.txtHoraInicioFaturamento = new TextEdit(), "txtHoraInicioFaturamento", "sHoraInicioFaturamento"), 0, 554, 120),
                 Item("21 - Hora Fim Fat.", Campo(this.txtHoraFimFaturamento = new TextEdit(), "txtHoraFimFaturamento", "sHoraFinalFaturamento"), 120, 554, 120),
                 Item("22 - Tipo de Internação", Campo(ListaTISS(this.lueTipoInternacao = new LookUpEdit(), this.DM_TipoInternacao), "lueTipoInternacao", "sCodigoTipoInternacao"), 240, 554, 150),
@@ -441,10 +441,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // the totals
             int x = 0;
             foreach (var total in new[] {
-                new object[] { "54 - Total Procedimentos", this.txtTotalProcedimentos, "cValorTotal_Servicos", "txtTotalProcedimentos" }, new object[] { "55 - Total Diárias", this.txtTotalDiarias, "cValorTotal_Diarias", "txtTotalDiarias" },
-                new object[] { "56 - Total Taxas e Aluguéis", this.txtTotalTaxasAlugueis, "cValorTotal_Taxas", "txtTotalTaxasAlugueis" }, new object[] { "57 - Total Materiais", this.txtTotalMateriais, "cValorTotal_Materiais", "txtTotalMateriais" },
-                new object[] { "58 - Total OPME", this.txtTotalOrtesesProteses, "cValorTotal_OrtesesProteses", "txtTotalOrtesesProteses" }, new object[] { "59 - Total Medicamentos", this.txtTotalMedicamentos, "cValorTotal_Medicamentos", "txtTotalMedicamentos" },
-                new object[] { "60 - Total Gases Medicinais", this.txtTotalGasesMedicinais, "cValorTotal_Gases", "txtTotalGasesMedicinais" }, new object[] { "61 - Total Geral", this.txtTotalGeralGuia, "cValorTotal_Geral", "txtTotalGeralGuia" } })
+                new object[] { "54 - Total Proced.", this.txtTotalProcedimentos, "cValorTotal_Servicos", "txtTotalProcedimentos" }, new object[] { "55 - Total Diárias", this.txtTotalDiarias, "cValorTotal_Diarias", "txtTotalDiarias" },
+                new object[] { "56 - Total Taxas/Alug.", this.txtTotalTaxasAlugueis, "cValorTotal_Taxas", "txtTotalTaxasAlugueis" }, new object[] { "57 - Total Materiais", this.txtTotalMateriais, "cValorTotal_Materiais", "txtTotalMateriais" },
+                new object[] { "58 - Total OPME", this.txtTotalOrtesesProteses, "cValorTotal_OrtesesProteses", "txtTotalOrtesesProteses" }, new object[] { "59 - Total Medicam.", this.txtTotalMedicamentos, "cValorTotal_Medicamentos", "txtTotalMedicamentos" },
+                new object[] { "60 - Total Gases", this.txtTotalGasesMedicinais, "cValorTotal_Gases", "txtTotalGasesMedicinais" }, new object[] { "61 - Total Geral", this.txtTotalGeralGuia, "cValorTotal_Geral", "txtTotalGeralGuia" } })
             {
                 var editor = (TextEdit)total[1];
                 editor.Properties.ReadOnly = true;
