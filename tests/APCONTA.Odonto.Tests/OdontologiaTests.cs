@@ -271,6 +271,34 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Tab_e_Shift_Tab_percorrem_os_campos_em_ordem_com_cada_legenda_a_vista()
+        {
+            // the window of the form at 1280x900, as the tab document shows it: the layout scrolls
+            using (var caixas = new Caixas())
+            using (var form = new APCONTA_.Forms.TISS_3_01_00.GuiaOdontologiaForm_TISS_3_01_00 { ClientSize = new System.Drawing.Size(1276, 653) })
+            {
+                form.Show();
+                Application.DoEvents();
+                var layout = Sessao.Campo<DevExpress.XtraLayout.LayoutControl>(form, "_layoutControl");
+                int rolado = 0;
+                // Tab down through the fields, then Shift+Tab back up
+                foreach (int sentido in new[] { 1, -1 })
+                    for (int i = 0; i < 30; i++)
+                    {
+                        form.SelectNextControl(form.ActiveControl, sentido > 0, true, true, true);
+                        Application.DoEvents();
+                        Control campo = form.ActiveControl;
+                        while (campo.Parent != layout) campo = campo.Parent;
+                        var item = layout.GetItemByControl(campo);
+                        var legenda = layout.Controls.OfType<Label>().FirstOrDefault(l => l.Visible && l.Text == item.Text && l.Left == campo.Left);
+                        Assert.True((-layout.AutoScrollPosition.Y - rolado) * sentido >= 0, item.Text + ": the form jumped the other way");
+                        Assert.True(legenda == null || legenda.Top >= 0, item.Text + ": its caption above the view");
+                        rolado = -layout.AutoScrollPosition.Y;
+                    }
+            }
+        }
+
+        [Fact]
         public void Dente_Regiao_edita_pela_lista_do_tipo_e_procedimento_traz_o_valor_do_catalogo()
         {
             using (var caixas = new Caixas())

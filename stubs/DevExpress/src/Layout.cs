@@ -4,7 +4,8 @@
 // Visibility, draw group captions/borders, and turn tabbed groups into a row of tab buttons that show
 // one page's controls at a time (a column at the pages' left, captions upwards, for a group whose TextLocation,
 // the place of its page headers, is Left). A layout saved while scrolled in the Designer (its root group and controls
-// at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges. A click on an
+// at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges (a field the
+// keyboard enters, with its caption); Tab goes through the items in the order of their places. A click on an
 // item's caption focuses its control; a hidden item with nothing beside it gives its height to the first grid below it;
 // a grid reaching past the control's right edge narrows to it (the items at its right moving with its edge), and an item
 // past that edge with room enough at its left in its rows moves into it.
@@ -327,8 +328,10 @@ namespace DevExpress.XtraLayout
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); Arrange(); }
 
         /// <summary>
-        /// The control the keyboard enters is scrolled into view (Mono's forms scroll only themselves to it); one larger
-        /// than the view that already shows part of itself stays where it is.
+        /// The control the keyboard enters is scrolled into view with its caption, as DevExpress shows the item (Mono's forms
+        /// scroll only themselves to it, and its ScrollControlIntoView brings the control alone: a field entered from below
+        /// the view's top showed with its caption above the view); one larger than the view that already shows part of
+        /// itself stays where it is.
         /// </summary>
         protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); e.Control.Enter += MostraFocado; }
         protected override void OnControlRemoved(ControlEventArgs e) { e.Control.Enter -= MostraFocado; base.OnControlRemoved(e); }
@@ -337,8 +340,12 @@ namespace DevExpress.XtraLayout
             Control c = (Control)sender;
             var vista = new Rectangle(0, 0, ClientSize.Width - (VerticalScroll.Visible ? SystemInformation.VerticalScrollBarWidth : 0),
                 ClientSize.Height - (HorizontalScroll.Visible ? SystemInformation.HorizontalScrollBarHeight : 0));
-            bool cabe = c.Width <= vista.Width && c.Height <= vista.Height;
-            if (!vista.IntersectsWith(c.Bounds) || (cabe && !vista.Contains(c.Bounds))) ScrollControlIntoView(c);
+            LayoutControlItem ci = GetItemByControl(c);
+            Rectangle b = ci != null && ci.CaptionLabel != null && ci.CaptionLabel.Visible ? Rectangle.Union(c.Bounds, ci.CaptionLabel.Bounds) : c.Bounds;
+            bool cabe = b.Width <= vista.Width && b.Height <= vista.Height;
+            if (vista.IntersectsWith(b) && (!cabe || vista.Contains(b))) return;
+            Func<int, int, int, int> falta = (ini, fim, tam) => ini < 0 ? ini : fim > tam ? Math.Min(fim - tam, ini) : 0;
+            AutoScrollPosition = new Point(-AutoScrollPosition.X + falta(b.Left, b.Right, vista.Width), -AutoScrollPosition.Y + falta(b.Top, b.Bottom, vista.Height));
         }
 
         /// <summary>The form's AutoScale moves the item controls by its factor: kept to move the root's offset by as much.</summary>
@@ -382,10 +389,28 @@ namespace DevExpress.XtraLayout
                 GiveHiddenRoom();
                 Place(_root, true);
                 foreach (BaseLayoutItem h in HiddenItems) Place(h, false);
+                int ordem = 0;
+                foreach (Control c in EmOrdem(_root)) c.TabIndex = ordem++;
             }
             finally { ResumeLayout(false); }
             BarrasPorCima();
             Invalidate();
+        }
+
+        /// <summary>
+        /// The keyboard's order through the items, as DevExpress orders it by their places (OptionsFocus.EnableAutoTabOrder,
+        /// on by default), not by the Designer's TabIndex: a group's items row by row, left to right, a group's items together,
+        /// tab pages in turn (the Odontologia 3.x opened scrolled to its procedures grid, TabIndex 4, and Tab jumped between
+        /// its top and bottom fields).
+        /// </summary>
+        static IEnumerable<Control> EmOrdem(BaseLayoutItem item)
+        {
+            var ci = item as LayoutControlItem;
+            if (ci != null) return ci.Control != null ? new[] { ci.Control } : new Control[0];
+            var g = item as LayoutGroup;
+            if (g != null) return g.Items.Cast<BaseLayoutItem>().OrderBy(i => i.Location.Y).ThenBy(i => i.Location.X).SelectMany(EmOrdem);
+            var t = item as TabbedGroup;
+            return t != null ? t.TabPages.Cast<BaseLayoutItem>().SelectMany(EmOrdem) : new Control[0];
         }
 
         /// <summary>
