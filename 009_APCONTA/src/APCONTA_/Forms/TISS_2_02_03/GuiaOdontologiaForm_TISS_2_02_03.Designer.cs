@@ -19,10 +19,14 @@ namespace APCONTA_.Forms.TISS_2_02_03
     {
         private static readonly object[] UFs = { "AC", "AL", "AM", "AP", "BA", "CE", "DF", "ES", "GO", "MA", "MG", "MS", "MT", "PA", "PB", "PE", "PI", "PR", "RJ", "RN", "RO", "RR", "RS", "SC", "SE", "SP", "TO" };
 
-        /// <summary>A caption-on-top item of group holding control at (x, y) of the layout control, w wide.</summary>
+        /// <summary>
+        /// A caption-on-top item of group holding control at (x, y) of the layout control, w wide; the control lies below its
+        /// caption and the room of the groups' titles, as DevExpress places an item under its group's title (at y + 18 the
+        /// first row's captions left no room: the "Dados da Guia" title was drawn half above the layout's top).
+        /// </summary>
         private static void Item(LayoutControlGroup group, LayoutControlItem item, string text, Control control, int x, int y, int w, int h = 20)
         {
-            control.Location = new Point(x, y + 18);
+            control.Location = new Point(x, y + 34);
             control.Size = new Size(w, h);
             item.Text = text;
             item.Control = control;
