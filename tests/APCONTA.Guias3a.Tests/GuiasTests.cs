@@ -244,6 +244,25 @@ namespace APCONTA.Guias3a.Tests
                 Assert.Equal(0, Sessao.Campo<BindingSource>(form, "bsProcedimentosSPSADT").Count);
             }
         }
+
+        [Fact]
+        public void Data_digitada_so_em_digitos_nos_procedimentos_da_guia_de_SPSADT_3_enche_as_casas_da_mascara()
+        {
+            using (new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_3_01_00(null))
+            {
+                form.Show();
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentos");
+                grade.Focus();
+                grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Data").Index, 0];
+                grade.BeginEdit(true);
+                grade.EditingControl.Text = "16122026";
+                grade.NotifyCurrentCellDirty(true);
+                GuiaResumoInternacaoTests.Teclar(grade, Keys.Tab);
+                var vista = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+                Assert.Equal(new DateTime(2026, 12, 16), vista.GetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "dDataProcedimentoNull"));
+            }
+        }
     }
 
     /// <summary>

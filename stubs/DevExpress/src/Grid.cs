@@ -1295,6 +1295,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             object value = e.Value;
             if (value is string && ((string)value).Length == 0) value = null;
             if (value != null && !(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) && !ValueOfLookUpText(HandleOf(e.RowIndex), col, ref value)) return;
+            // digits typed alone into a date cell fill its mask's places, as DevExpress's date editor in a cell ("16122026")
+            var data = EditorOf(HandleOf(e.RowIndex), col) as RepositoryItemDateEdit;
+            DateTime dia;
+            if (data != null && value is string && TextEdit.DigitsInDateMask((string)value, data.Mask.EditMask, out dia)) value = dia;
             if (HandleOf(e.RowIndex) == GridControl.NewItemRowHandle && _newRow == null) OnNewRowNeeded(sender, null);
             if (HandleOf(e.RowIndex) >= 0 && _dirtyRow != e.RowIndex) GuardaValores(GetRow(HandleOf(e.RowIndex)));
             try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
