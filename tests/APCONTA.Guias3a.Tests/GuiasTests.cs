@@ -246,6 +246,27 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Linha_nova_dos_procedimentos_da_guia_de_SPSADT_3_recusada_pelo_OK_da_grade_mostra_a_mensagem_uma_vez()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_3_01_00(null))
+            {
+                form.Show();
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentos");
+                grade.Focus();
+                // a way of access picked in the grid's last row (its rows synced, as after a row is added), and the navigator's
+                // OK: the row is refused, one message
+                grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Via Acesso").Index, 0];
+                grade.RefreshDataSource();
+                grade.BeginEdit(true);
+                ((ComboBox)grade.EditingControl).SelectedIndex = 0;
+                grade.EmbeddedNavigator.PerformClick(grade.EmbeddedNavigator.Buttons[DevExpress.XtraEditors.NavigatorButtonType.EndEdit]);
+                Application.DoEvents();
+                Assert.Single(caixas.Textos);
+            }
+        }
+
+        [Fact]
         public void Data_digitada_so_em_digitos_nos_procedimentos_da_guia_de_SPSADT_3_enche_as_casas_da_mascara()
         {
             using (new Caixas())
