@@ -181,6 +181,12 @@ namespace DevExpress.XtraGrid
                 if (gv != null && hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && hit.RowIndex < RowCount
                     && (CurrentCell == null || CurrentCell.RowIndex != hit.RowIndex))
                     gv.FocusedRowHandle = gv.HandleOf(hit.RowIndex);
+                // a press on a look-up's cell opens its list, as DevExpress's: Mono's grid begins a cell's edit on a press only
+                // when that cell was the current one already, so the first press on another cell (after Esc left the current
+                // cell in the column of the cell cancelled) only made it current, and a second press opened the list
+                if (gv != null && hit.Type == DataGridViewHitTestType.Cell && Columns[hit.ColumnIndex] is DataGridViewComboBoxColumn && !IsCurrentCellInEditMode
+                    && CurrentCellAddress == new Point(hit.ColumnIndex, hit.RowIndex) && !gv.IsOtherRowEdited(hit.RowIndex) && BeginEdit(true))
+                    ((ComboBox)EditingControl).DroppedDown = true;
             }
             finally { InputRow = -2; }
         }
@@ -1799,6 +1805,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>Whether the grid's row is the one the view edits (a value entered in it and not yet validated).</summary>
         internal bool IsEditedRow(int rowIndex) { return _dirtyRow >= 0 && rowIndex == _dirtyRow; }
+        /// <summary>Whether another row than the grid's row is the one the view edits (one ValidateRow refused as it was left).</summary>
+        internal bool IsOtherRowEdited(int rowIndex) { return _dirtyRow >= 0 && rowIndex != _dirtyRow; }
 
         /// <summary>
         /// Esc on the edited row, as DevExpress's: that row's changes are cancelled, its marks with them. A row of the list
