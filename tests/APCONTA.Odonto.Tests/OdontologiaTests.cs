@@ -306,6 +306,14 @@ namespace APCONTA.Odonto.Tests
                         Assert.True(legenda == null || legenda.Top >= 0, item.Text + ": its caption above the view");
                         rolado = -layout.AutoScrollPosition.Y;
                     }
+                // scrolled to the bottom, a click on a tab header (focused as the mouse presses it) leaves the form where it is
+                layout.AutoScrollPosition = new System.Drawing.Point(0, 10000);
+                rolado = layout.AutoScrollPosition.Y;
+                var aba = layout.Controls.OfType<FlowLayoutPanel>().SelectMany(p => p.Controls.OfType<RadioButton>()).First(b => b.Text == "Odonto Inicial");
+                aba.Focus();
+                aba.PerformClick();
+                Application.DoEvents();
+                Assert.Equal(rolado, layout.AutoScrollPosition.Y);
             }
         }
 

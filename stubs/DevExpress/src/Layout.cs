@@ -330,8 +330,10 @@ namespace DevExpress.XtraLayout
         /// <summary>
         /// The control the keyboard enters is scrolled into view with its caption, as DevExpress shows the item (Mono's forms
         /// scroll only themselves to it, and its ScrollControlIntoView brings the control alone: a field entered from below
-        /// the view's top showed with its caption above the view); one larger than the view that already shows part of
-        /// itself stays where it is.
+        /// the view's top showed with its caption above the view); along a side where it is larger than the view and already
+        /// shows part of itself it stays where it is (the SP/SADT's tab control of procedures, wider than the view, stayed
+        /// below it). A field with nothing above it (Tab wrapping to the first) shows the form from its top, the groups' titles
+        /// above it whole.
         /// </summary>
         protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); e.Control.Enter += MostraFocado; }
         protected override void OnControlRemoved(ControlEventArgs e) { e.Control.Enter -= MostraFocado; base.OnControlRemoved(e); }
@@ -342,10 +344,10 @@ namespace DevExpress.XtraLayout
                 ClientSize.Height - (HorizontalScroll.Visible ? SystemInformation.HorizontalScrollBarHeight : 0));
             LayoutControlItem ci = GetItemByControl(c);
             Rectangle b = ci != null && ci.CaptionLabel != null && ci.CaptionLabel.Visible ? Rectangle.Union(c.Bounds, ci.CaptionLabel.Bounds) : c.Bounds;
-            bool cabe = b.Width <= vista.Width && b.Height <= vista.Height;
-            if (vista.IntersectsWith(b) && (!cabe || vista.Contains(b))) return;
-            Func<int, int, int, int> falta = (ini, fim, tam) => ini < 0 ? ini : fim > tam ? Math.Min(fim - tam, ini) : 0;
-            AutoScrollPosition = new Point(-AutoScrollPosition.X + falta(b.Left, b.Right, vista.Width), -AutoScrollPosition.Y + falta(b.Top, b.Bottom, vista.Height));
+            Func<int, int, int, int> falta = (ini, fim, tam) => fim - ini > tam && ini < tam && fim > 0 ? 0 : ini < 0 ? ini : fim > tam ? Math.Min(fim - tam, ini) : 0;
+            int dx = falta(b.Left, b.Right, vista.Width), dy = falta(b.Top, b.Bottom, vista.Height);
+            if (!Controls.Cast<Control>().Any(o => o.Visible && !(o is Label) && o.Bottom <= b.Top)) dy = AutoScrollPosition.Y;
+            if (dx != 0 || dy != 0) AutoScrollPosition = new Point(-AutoScrollPosition.X + dx, -AutoScrollPosition.Y + dy);
         }
 
         /// <summary>The form's AutoScale moves the item controls by its factor: kept to move the root's offset by as much.</summary>
@@ -655,17 +657,21 @@ namespace DevExpress.XtraLayout
                 Controls.Add(t.Strip);
             }
             FlowLayoutPanel strip = t.Strip;
-            strip.Controls.Clear();
+            // the headers of the same pages stay, only checked anew: a clicked header (focused) taken out of the strip gave the
+            // focus to the form's first field, scrolling the form to its top (Odontologia 3.x, scrolled down, a click on a tab)
+            var mesmas = strip.Controls.Cast<Control>().Select(b => b.Text).SequenceEqual(t.TabPages.Cast<BaseLayoutItem>().Where(p => p.Visible).Select(p => p.Text));
+            if (!mesmas) strip.Controls.Clear();
             strip.Visible = visible && t.ShowTabHeader;
             if (!strip.Visible) return;
             // TextLocation Left puts the headers at the left of the pages (the Designer left room for them there): a
             // column of buttons there, not a row above the pages, where an outer tabbed group's row lies over it.
             bool left = t.TextLocation == Locations.Left;
             strip.FlowDirection = left ? FlowDirection.TopDown : FlowDirection.LeftToRight;
-            for (int i = 0; i < t.TabPages.Count; i++)
+            for (int i = 0, n = 0; i < t.TabPages.Count; i++)
             {
                 BaseLayoutItem page = t.TabPages[i];
                 if (!page.Visible) continue;
+                if (mesmas) { ((RadioButton)strip.Controls[n++]).Checked = i == t.SelectedTabPageIndex; continue; }
                 int index = i;
                 RadioButton b = left ? new LeftPageButton() : new RadioButton();
                 b.Appearance = System.Windows.Forms.Appearance.Button;
