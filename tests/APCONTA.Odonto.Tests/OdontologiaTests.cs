@@ -51,6 +51,20 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Tab_depois_do_codigo_CNES_vai_a_grade_de_procedimentos()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03())
+            {
+                form.Show();
+                Application.DoEvents();
+                Sessao.Campo<Control>(form, "sCodCNES").Focus();
+                form.SelectNextControl(form.ActiveControl, true, true, true, true);
+                Assert.Same(Sessao.Campo<Control>(form, "gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl"), form.ActiveControl);
+            }
+        }
+
+        [Fact]
         public void Duas_guias_no_mesmo_formulario_gravam()
         {
             using (var caixas = new Caixas())

@@ -380,7 +380,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
             this.gridViewProcedimentos.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewProcedimentos_RowUpdated);
 
             // the tooth and region lists the Dente/Região button opens over the grid: their editors sit behind the grid, on its
-            // page, from its top (the button's handler moves them one row height down per row: the list opens below the row)
+            // page, from its top (the button's handler moves them one row height down per row: the list opens below the row); no
+            // stops of Tab (1 px wide, unseen, Tab from 19 - Código CNES went into them and no further)
             Lookup(this.Dentes_gridLookUpEdit.Properties, this.gridView_dentes, this.DM_Dentes, "sCodigoDentes", "sDescricaoDentes", this.colsCodigoDentes, this.colsDescricaoDentes);
             Column(this.colsCodigoDentes, "Código", "sCodigoDentes", 0);
             Column(this.colsDescricaoDentes, "Dente", "sDescricaoDentes", 1, 250);
@@ -390,10 +391,12 @@ namespace APCONTA_.Forms.TISS_2_02_03
             this.Dentes_gridLookUpEdit.Name = "Dentes_gridLookUpEdit";
             this.Dentes_gridLookUpEdit.Bounds = new Rectangle(400, this.gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl.Top, 1, 20);
             this.layoutControlGroup2.AddItem("", this.Dentes_gridLookUpEdit).TextVisible = false;
+            this.Dentes_gridLookUpEdit.TabStop = false;
             this.Dentes_gridLookUpEdit.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.Dentes_gridLookUpEdit_Closed);
             this.Regioes_gridLookUpEdit.Name = "Regioes_gridLookUpEdit";
             this.Regioes_gridLookUpEdit.Bounds = new Rectangle(400, this.gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl.Top, 1, 20);
             this.layoutControlGroup2.AddItem("", this.Regioes_gridLookUpEdit).TextVisible = false;
+            this.Regioes_gridLookUpEdit.TabStop = false;
             this.Regioes_gridLookUpEdit.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.Regioes_gridLookUpEdit_Closed);
 
             // tab 1: Beneficiário
