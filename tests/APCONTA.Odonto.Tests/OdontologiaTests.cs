@@ -51,7 +51,7 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
-        public void Tab_depois_do_codigo_CNES_vai_a_grade_de_procedimentos()
+        public void Tab_depois_do_codigo_CNES_vai_as_abas_e_a_grade_de_procedimentos()
         {
             using (var caixas = new Caixas())
             using (var form = new APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03())
@@ -59,6 +59,9 @@ namespace APCONTA.Odonto.Tests
                 form.Show();
                 Application.DoEvents();
                 Sessao.Campo<Control>(form, "sCodCNES").Focus();
+                // the tab headers, then the grid of the page shown
+                form.SelectNextControl(form.ActiveControl, true, true, true, true);
+                Assert.IsType<RadioButton>(form.ActiveControl);
                 form.SelectNextControl(form.ActiveControl, true, true, true, true);
                 Assert.Same(Sessao.Campo<Control>(form, "gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl"), form.ActiveControl);
             }
@@ -314,10 +317,10 @@ namespace APCONTA.Odonto.Tests
                         Application.DoEvents();
                         Control campo = form.ActiveControl;
                         while (campo.Parent != layout) campo = campo.Parent;
-                        var item = layout.GetItemByControl(campo);
-                        var legenda = layout.Controls.OfType<Label>().FirstOrDefault(l => l.Visible && l.Text == item.Text && l.Left == campo.Left);
-                        Assert.True((-layout.AutoScrollPosition.Y - rolado) * sentido >= 0, item.Text + ": the form jumped the other way");
-                        Assert.True(legenda == null || legenda.Top >= 0, item.Text + ": its caption above the view");
+                        string texto = layout.GetItemByControl(campo)?.Text ?? campo.Name; // a tab strip has no item
+                        var legenda = layout.Controls.OfType<Label>().FirstOrDefault(l => l.Visible && l.Text == texto && l.Left == campo.Left);
+                        Assert.True((-layout.AutoScrollPosition.Y - rolado) * sentido >= 0, texto + ": the form jumped the other way");
+                        Assert.True(legenda == null || legenda.Top >= 0, texto + ": its caption above the view");
                         rolado = -layout.AutoScrollPosition.Y;
                     }
                 // scrolled to the bottom, a click on a tab header (focused as the mouse presses it) leaves the form where it is

@@ -402,8 +402,9 @@ namespace DevExpress.XtraLayout
         /// <summary>
         /// The keyboard's order through the items, as DevExpress orders it by their places (OptionsFocus.EnableAutoTabOrder,
         /// on by default), not by the Designer's TabIndex: a group's items row by row, left to right, a group's items together,
-        /// tab pages in turn (the Odontologia 3.x opened scrolled to its procedures grid, TabIndex 4, and Tab jumped between
-        /// its top and bottom fields).
+        /// tab pages in turn after their headers (the Odontologia 3.x opened scrolled to its procedures grid, TabIndex 4, and
+        /// Tab jumped between its top and bottom fields; the headers, numbered as they were made, came amid the Resumo de
+        /// Internação 3.x's totals).
         /// </summary>
         static IEnumerable<Control> EmOrdem(BaseLayoutItem item)
         {
@@ -412,7 +413,7 @@ namespace DevExpress.XtraLayout
             var g = item as LayoutGroup;
             if (g != null) return g.Items.Cast<BaseLayoutItem>().OrderBy(i => i.Location.Y).ThenBy(i => i.Location.X).SelectMany(EmOrdem);
             var t = item as TabbedGroup;
-            return t != null ? t.TabPages.Cast<BaseLayoutItem>().SelectMany(EmOrdem) : new Control[0];
+            return t != null ? new Control[] { t.Strip }.Where(s => s != null).Concat(t.TabPages.Cast<BaseLayoutItem>().SelectMany(EmOrdem)) : new Control[0];
         }
 
         /// <summary>
