@@ -63,7 +63,11 @@ namespace APCONTA.Odonto.Tests
                 form.SelectNextControl(form.ActiveControl, true, true, true, true);
                 Assert.IsType<RadioButton>(form.ActiveControl);
                 form.SelectNextControl(form.ActiveControl, true, true, true, true);
-                Assert.Same(Sessao.Campo<Control>(form, "gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl"), form.ActiveControl);
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl");
+                Assert.Same(grade, form.ActiveControl);
+                // and Tab goes on from it: into its first cell, or past it
+                typeof(DataGridView).GetMethod("ProcessDataGridViewKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(grade, new object[] { new KeyEventArgs(Keys.Tab) });
+                Assert.True(grade.CurrentCell != null || form.ActiveControl != grade);
             }
         }
 

@@ -195,6 +195,15 @@ namespace DevExpress.XtraGrid
         /// edit of its new row, first moves the current cell to the next new row by itself.</summary>
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
+            // Tab into a grid with no current cell (Mono makes none current in an empty grid given the focus) goes on, as
+            // DevExpress's: forward to its first cell, else to the next field; Mono's grid kept the key and showed nothing
+            if (e.KeyCode == Keys.Tab && !e.Control && CurrentCell == null && Parent != null)
+            {
+                DataGridViewColumn primeira = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                if (!e.Shift && RowCount > 0 && primeira != null) CurrentCell = this[primeira.Index, 0];
+                else Parent.SelectNextControl(this, !e.Shift, true, true, true);
+                return true;
+            }
             InputRow = CurrentCell != null ? CurrentCell.RowIndex : -2;
             GridView gv = _mainView as GridView;
             // Esc in the new row being edited drops that row, as DevExpress's: Mono's grid, cancelling it, kept the row it had
@@ -913,6 +922,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>A user control shown as the grid's edit form; bindings of its editors are only recorded.</summary>
     public class EditFormUserControl : UserControl
     {
+        // only the grid's edit form is shown: placed on a form with no layout item, it is no Tab stop of the form
+        public EditFormUserControl() { TabStop = false; }
         readonly Dictionary<Control, string> _bound = new Dictionary<Control, string>();
         public void SetBoundPropertyName(Control control, string propertyName) { _bound[control] = propertyName; }
         public void SetBoundFieldName(Control control, string fieldName) { _bound[control] = fieldName; }
