@@ -200,8 +200,11 @@ namespace DevExpress.XtraGrid
             if (e.KeyCode == Keys.Tab && !e.Control && CurrentCell == null && Parent != null)
             {
                 DataGridViewColumn primeira = Columns.GetFirstColumn(DataGridViewElementStates.Visible);
-                if (!e.Shift && RowCount > 0 && primeira != null) CurrentCell = this[primeira.Index, 0];
-                else Parent.SelectNextControl(this, !e.Shift, true, true, true);
+                if (!e.Shift && RowCount > 0 && primeira != null) { CurrentCell = this[primeira.Index, 0]; return true; }
+                // past its own navigator's buttons, whose Tab comes back here
+                Control desde = this;
+                for (Control c = e.Shift ? null : GetNextControl(this, true); c != null; c = GetNextControl(c, true)) desde = c;
+                ((Control)FindForm() ?? Parent).SelectNextControl(desde, !e.Shift, true, true, true);
                 return true;
             }
             InputRow = CurrentCell != null ? CurrentCell.RowIndex : -2;
