@@ -130,28 +130,15 @@ namespace APCONTA.Cadastros.Tests
             BPMasterManter.Using<BPProfissionais>().Insert(dentista);
             BPMasterManter.Using<BPProfissionais>().Insert(medico);
             Assert.True(OPR.IsOdonto);
-            var nomes = new System.Collections.Generic.List<string>();
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                var pesquisa = Application.OpenForms.OfType<MasterPesquisaForm>().FirstOrDefault();
-                if (pesquisa == null) return;
-                timer.Stop();
-                typeof(MasterPesquisaForm).GetMethod("btnPesquisarGuia_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pesquisa, new object[] { null, EventArgs.Empty });
-                nomes.AddRange(((IEnumerable)Campo<DevExpress.XtraGrid.GridControl>(pesquisa, "grvMasterPesquisa").DataSource).Cast<dynamic>().Select(l => (string)l.sNomeProfissional));
-                pesquisa.Close();
-            };
             try
             {
-                timer.Start();
-                var menu = (MenuPrincipalForm)FormatterServices.GetUninitializedObject(typeof(MenuPrincipalForm));
-                using (var caixas = new Caixas()) menu.btnCadastroProfissional_ItemClick_1(null, null);
+                var nomes = LerPesquisaDoMenu("btnCadastroProfissional_ItemClick_1", pesquisa =>
+                    ((IEnumerable)Campo<DevExpress.XtraGrid.GridControl>(pesquisa, "grvMasterPesquisa").DataSource).Cast<dynamic>().Select(l => (string)l.sNomeProfissional).ToList());
                 Assert.Contains("DENT " + marca, nomes);
                 Assert.DoesNotContain("MED " + marca, nomes);
             }
             finally
             {
-                timer.Dispose();
                 BPMasterManter.Using<BPProfissionais>().Delete(dentista);
                 BPMasterManter.Using<BPProfissionais>().Delete(medico);
             }
@@ -164,25 +151,34 @@ namespace APCONTA.Cadastros.Tests
             // DTOs name no report (BindRelatorioGuia), so an Imprimir enabled ended in "Object reference not set"
             foreach (var botao in new[] { "btnCadastroProfissional_ItemClick_1", "btnCadastroOperadora_ItemClick", "btnCadastroPrestador_ItemClick" })
             {
-                bool[] habilitados = null;
-                var timer = new Timer { Interval = 200 };
+                bool[] habilitados = LerPesquisaDoMenu(botao, pesquisa =>
+                    ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)typeof(MasterPesquisaForm).GetProperty("botaoVisualizar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pesquisa)).Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Select(b => b.Enabled).ToArray());
+                Assert.Equal(new[] { true, true, false, true }, habilitados);
+            }
+        }
+
+        /// <summary>
+        /// The search a menu button opens (a modal tab, as the menu opens it), read once its Pesquisar has run, then closed.
+        /// </summary>
+        static T LerPesquisaDoMenu<T>(string botao, Func<MasterPesquisaForm, T> ler)
+        {
+            T lido = default(T);
+            using (var timer = new Timer { Interval = 200 })
+            {
                 timer.Tick += (s, e) =>
                 {
                     var pesquisa = Application.OpenForms.OfType<MasterPesquisaForm>().FirstOrDefault();
                     if (pesquisa == null) return;
                     timer.Stop();
                     typeof(MasterPesquisaForm).GetMethod("btnPesquisarGuia_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pesquisa, new object[] { null, EventArgs.Empty });
-                    habilitados = ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)typeof(MasterPesquisaForm).GetProperty("botaoVisualizar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(pesquisa)).Buttons.Cast<DevExpress.XtraEditors.Controls.EditorButton>().Select(b => b.Enabled).ToArray();
+                    lido = ler(pesquisa);
                     pesquisa.Close();
                 };
-                using (timer)
-                {
-                    timer.Start();
-                    var menu = (MenuPrincipalForm)FormatterServices.GetUninitializedObject(typeof(MenuPrincipalForm));
-                    using (var caixas = new Caixas()) typeof(MenuPrincipalForm).GetMethod(botao, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(menu, new object[] { null, null });
-                }
-                Assert.Equal(new[] { true, true, false, true }, habilitados);
+                timer.Start();
+                var menu = (MenuPrincipalForm)FormatterServices.GetUninitializedObject(typeof(MenuPrincipalForm));
+                using (var caixas = new Caixas()) typeof(MenuPrincipalForm).GetMethod(botao, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(menu, new object[] { null, null });
             }
+            return lido;
         }
 
         [Fact]

@@ -1788,7 +1788,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             PostEditor();
             // the edit of the new row ended, Mono moved the current cell off it and CommitLeftRow validated it: a row refused
             // there is not validated again (its message showed twice)
-            if (_dirtyRow >= 0 && Grid != null && Grid.CurrentCell != null && Grid.CurrentCell.RowIndex != _dirtyRow) return false;
+            if (Grid != null && Grid.CurrentCell != null && IsOtherRowEdited(Grid.CurrentCell.RowIndex)) return false;
             int h = FocusedRowHandle;
             if (!IsValidRowHandle(h)) return true;
             if (!RunValidateRow(h)) return false;
