@@ -78,8 +78,9 @@ namespace APCONTA.Lotes.Tests
                         var arquivos = Esperar(() => System.IO.Directory.GetFiles(System.IO.Path.GetTempPath(), "*" + dados.Marca + "_" + lote.iNumeroLote + ".xml", System.IO.SearchOption.AllDirectories).ToList(), 1);
                         Assert.Single(arquivos);
                         Assert.Contains("<ans:numeroLote>" + lote.iNumeroLote + "</ans:numeroLote>", System.IO.File.ReadAllText(arquivos[0]));
-                        // the header names the prestador by its document type (CNPJ here)
+                        // the header names the prestador and the operadora by their document types (CNPJ, Registro ANS here)
                         Assert.Contains("<ans:CNPJ>" + dados.Prestador.sNumeroDocumento + "</ans:CNPJ>", System.IO.File.ReadAllText(arquivos[0]));
+                        Assert.Contains("<ans:registroANS>" + dados.Operadora.sCodFontePagadora + "</ans:registroANS>", System.IO.File.ReadAllText(arquivos[0]));
                         System.IO.File.Delete(arquivos[0]);
                         // the lote is PENDENTE now: a new search lists it in Consultar Lotes Enviados, not here
                         Esperar(() => BPMasterManter.Using<BPLotes>().List(l => l.iNumeroLote == lote.iNumeroLote && l.sSituacaoLote == "PENDENTE"), 1);

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
 using APCONTA_.DTO;
@@ -64,15 +64,15 @@ namespace APCONTA_.Forms
 
         public LotesEnviarForm(Type _tipoDTO, Type _tipoEntity, Dictionary<string, object[]> _ParametrosFiltro, bool bloquear)
         {
-            // The message header, as ConsultarLotesEnviadosForm builds it but for the prestador's document type, which
-            // this form's BuscarTipoIdentificacao gives; AtualizarParametrosCabecalho refreshes its web-service login
-            // before each send.
+            // The message header, as ConsultarLotesEnviadosForm builds it but for the prestador's and the operadora's
+            // document types, which this form's BuscarTipoIdentificacao gives; AtualizarParametrosCabecalho refreshes its
+            // web-service login before each send.
             parametrosCabecalho = new Dominio.Utils.ConverteToTISS.CabecalhoParametros()
             {
                 NumeroDocumentoContratadoExec = _Globais.PrestadorLogado.sNumeroDocumento,
                 TipoDocumentoContratadoExe = BuscarTipoIdentificacao("PRESTADOR"),
                 NumeroDocumentoOperadora = _Globais.OperadoraAtual.sCodFontePagadora,
-                TipoDocumentoOperadora = FENTETIA.Fendarix.TISS_3_02_00.Comuns.TipoIdentificacao.ENUM_TIPO_IDENTIFICACAO_CPJ,
+                TipoDocumentoOperadora = BuscarTipoIdentificacao("OPERADORA"),
                 SequencialTransacao = "1",
                 LoginWebService = _RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.LOGIN_WEBSERVICE) as string,
                 SenhaWebService = _RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.SENHA_WEBSERVICE) as string,
