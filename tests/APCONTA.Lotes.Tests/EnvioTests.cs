@@ -80,7 +80,7 @@ namespace APCONTA.Lotes.Tests
                         Assert.Contains("<ans:numeroLote>" + lote.iNumeroLote + "</ans:numeroLote>", System.IO.File.ReadAllText(arquivos[0]));
                         // the header names the prestador and the operadora by their document types (CNPJ, Registro ANS here)
                         Assert.Contains("<ans:CNPJ>" + dados.Prestador.sNumeroDocumento + "</ans:CNPJ>", System.IO.File.ReadAllText(arquivos[0]));
-                        Assert.Contains("<ans:registroANS>" + dados.Operadora.sCodFontePagadora + "</ans:registroANS>", System.IO.File.ReadAllText(arquivos[0]));
+                        Assert.Matches("<ans:destino>\\s*<ans:registroANS>" + dados.Operadora.sCodFontePagadora + "</ans:registroANS>", System.IO.File.ReadAllText(arquivos[0]));
                         System.IO.File.Delete(arquivos[0]);
                         // the lote is PENDENTE now: a new search lists it in Consultar Lotes Enviados, not here
                         Esperar(() => BPMasterManter.Using<BPLotes>().List(l => l.iNumeroLote == lote.iNumeroLote && l.sSituacaoLote == "PENDENTE"), 1);

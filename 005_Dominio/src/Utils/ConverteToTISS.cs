@@ -70,7 +70,7 @@ namespace Dominio.Utils
                     SequencialTransacao = numLote.ToString(),
                     TipoIdentificacaoOrigem = parametrosCabecalho.TipoDocumentoContratadoExe,
                     IdentificacaoOrigem = parametrosCabecalho.NumeroDocumentoContratadoExec,
-                    TipoIdentificacaoDestino = TipoIdentificacao.Cnpj,
+                    TipoIdentificacaoDestino = parametrosCabecalho.TipoDocumentoOperadora,
                     IdentificacaoDestino = parametrosCabecalho.NumeroDocumentoOperadora,
                     DataRegistroTransacao = DateTime.Now,
                     HoraRegistroTransacao = DateTime.Now,
