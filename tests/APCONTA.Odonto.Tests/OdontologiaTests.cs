@@ -367,6 +367,36 @@ namespace APCONTA.Odonto.Tests
                 Assert.Equal(15.50m, ((GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00)view.GetRow(0)).cValorProcedimento);
             }
         }
+
+        [Fact]
+        public void Dente_escolhido_na_lista_da_celula_deixa_o_formulario_onde_esta()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                form.ClientSize = new System.Drawing.Size(1276, 653);
+                Application.DoEvents();
+                var layout = Sessao.Campo<DevExpress.XtraLayout.LayoutControl>(form, "_layoutControl");
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl");
+                layout.AutoScrollPosition = new System.Drawing.Point(0, 10000);
+                int rolado = layout.AutoScrollPosition.Y;
+                // each row's Dente/Região "…" opens the teeth's list, and a tooth is picked in it
+                int botao = grade.Columns["colsBtnDenteRegiao"].Index + 1;
+                foreach (int linha in new[] { 0, 1 })
+                {
+                    grade.Focus();
+                    grade.CurrentCell = grade.Rows[linha].Cells[botao];
+                    typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new DataGridViewCellEventArgs(botao, linha) });
+                    var lista = grade.Controls.OfType<ComboBox>().Single();
+                    Application.DoEvents();
+                    lista.SelectedIndex = 1 + linha;
+                    lista.DroppedDown = false;
+                    Application.DoEvents();
+                    Assert.Equal(rolado, layout.AutoScrollPosition.Y);
+                }
+                Assert.Equal(new object[] { "12", "13" }, new[] { 0, 1 }.Select(l => Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").GetRowCellValue(l, "sDenteRegiao")));
+            }
+        }
     }
 
     /// <summary>

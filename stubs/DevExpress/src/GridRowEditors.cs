@@ -97,6 +97,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (closed) return;
                 closed = true;
                 int i = list.SelectedIndex;
+                // the focus goes back to the grid before the list goes: Mono, removing the focused list, focused the form's
+                // first field, and the layout scrolled the form to its top (the grid left the view at each pick)
+                if (list.ContainsFocus) g.Focus();
                 g.Controls.Remove(list);
                 list.Dispose();
                 if (i < 0 || i >= rows.Count) return;
