@@ -90,6 +90,20 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Incluir_deixa_somente_leitura_os_campos_que_o_formulario_fez_assim()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03())
+            {
+                form.Show();
+                form.btnIncluirMaster_ItemClick(null, null);
+                foreach (var campo in new[] { "sCodPrestadorNaOperadora", "cValorTotalProcedimentosTextEdit", "cQuantidadeTotalUSTextEdit", "cValorTotal_GeralTextEdit" })
+                    Assert.True(Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, campo).Properties.ReadOnly, campo);
+                Assert.False(Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNumeroGuiaPrestadorTextEdit").Properties.ReadOnly);
+            }
+        }
+
+        [Fact]
         public void Guia_com_dois_procedimentos_grava_e_imprime()
         {
             using (var caixas = new Caixas())

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using APCONTA_.Utils.Enuns;
 using DevExpress.XtraBars;
@@ -61,10 +62,13 @@ namespace APCONTA_.Utils.RI
             return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(origem, settings), settings);
         }
 
+        /// <summary>Each editor's ReadOnly as the form made it, taken the first time the state is set (the totals, the contratado's code).</summary>
+        static readonly ConditionalWeakTable<BaseEdit, StrongBox<bool>> _somenteLeituraDoForm = new ConditionalWeakTable<BaseEdit, StrongBox<bool>>();
+
         /// <summary>
         /// The toolbar and the layout's editors of a cadastro screen for the given state: INCLUIR and
         /// ALTERAR edit (only Gravar and Cancelar on), PESQUISAR and PRINT show the record read-only
-        /// (Alterar, Excluir and Imprimir need a current record).
+        /// (Alterar, Excluir and Imprimir need a current record). An editor the form made read-only stays so.
         /// </summary>
         public static void _DefineItensHabilitado(DefineItensHabilitados status, BindingSource bs, LayoutControl layout,
             BarButtonItem btnIncluir, BarButtonItem btnAlterar, BarButtonItem btnExcluir, BarButtonItem btnGravar,
@@ -78,7 +82,7 @@ namespace APCONTA_.Utils.RI
                 foreach (Control controle in layout.Controls)
                 {
                     if (controle is BaseEdit)
-                        (controle as BaseEdit).Properties.ReadOnly = !editando;
+                        (controle as BaseEdit).Properties.ReadOnly = !editando || _somenteLeituraDoForm.GetValue((BaseEdit)controle, e => new StrongBox<bool>(e.Properties.ReadOnly)).Value;
                     else if (controle is SimpleButton)
                         controle.Enabled = editando;
                     else if (controle is GridControl)
