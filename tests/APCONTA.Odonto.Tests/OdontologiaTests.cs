@@ -104,6 +104,25 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Cada_legenda_cabe_na_largura_do_seu_campo()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03())
+            {
+                form.Show();
+                var layout = Sessao.Campo<DevExpress.XtraLayout.LayoutControl>(form, "_layoutControl");
+                var abas = Sessao.Campo<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabPrincipal");
+                for (int aba = 0; aba < abas.TabPages.Count; aba++)
+                {
+                    abas.SelectedTabPageIndex = aba;
+                    Application.DoEvents();
+                    foreach (var legenda in layout.Controls.OfType<Label>().Where(l => l.Visible && l.Text.Length > 0))
+                        Assert.True(TextRenderer.MeasureText(legenda.Text, legenda.Font).Width <= legenda.Width, legenda.Text);
+                }
+            }
+        }
+
+        [Fact]
         public void Guia_com_dois_procedimentos_grava_e_imprime()
         {
             using (var caixas = new Caixas())

@@ -20,7 +20,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
         private static readonly object[] UFs = { "AC", "AL", "AM", "AP", "BA", "CE", "DF", "ES", "GO", "MA", "MG", "MS", "MT", "PA", "PB", "PE", "PI", "PR", "RJ", "RN", "RO", "RR", "RS", "SC", "SE", "SP", "TO" };
 
         /// <summary>
-        /// A caption-on-top item of group holding control at (x, y) of the layout control, w wide; the control lies below its
+        /// A caption-on-top item of group holding control at (x, y) of the layout control, w wide (its caption too: w holds the
+        /// caption's whole text in Mono's font, or it shows cut, "16 - Tipo de"); the control lies below its
         /// caption and the room of the groups' titles, as DevExpress places an item under its group's title (at y + 18 the
         /// first row's captions left no room: the "Dados da Guia" title was drawn half above the layout's top).
         /// </summary>
@@ -309,8 +310,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
             Item(this.layoutControlGroup7, this.layoutControlItem18, "Nº Guia na Operadora", this.sNumeroGuiaOperadoraTextEdit, 600, 10, 160);
             Item(this.layoutControlGroup7, this.layoutControlItem14, "Nº do Lote", this.iNumeroLoteTextEdit, 770, 10, 90);
             Item(this.layoutControlGroup7, this.layoutControlItem46, "5 - Data da Autorização", this.dDataAutorizacaoDateEdit, 10, 54, 150);
-            Item(this.layoutControlGroup7, this.layoutControlItem13, "6 - Senha", this.sSenhaAutorizacaoTextEdit, 170, 54, 160);
-            Item(this.layoutControlGroup7, this.layoutControlItem21, "7 - Validade da Senha", this.dDataValidadeSenhaDateEdit, 340, 54, 150);
+            Item(this.layoutControlGroup7, this.layoutControlItem13, "6 - Senha", this.sSenhaAutorizacaoTextEdit, 170, 54, 120);
+            Item(this.layoutControlGroup7, this.layoutControlItem21, "7 - Validade da Senha", this.dDataValidadeSenhaDateEdit, 300, 54, 135);
             this.sRegistroANSTextEdit.Properties.ReadOnly = true;
             this.iNumeroLoteTextEdit.Properties.ReadOnly = true;
             Bind(this.sRegistroANSTextEdit, "sRegistroANS");
@@ -426,10 +427,10 @@ namespace APCONTA_.Forms.TISS_2_02_03
             // tab 2: Contratado and Profissional Executante
             this.layoutControlGroup4.Text = "Contratado / Profissional Executante";
             // the contratado (the logged prestador, filled on Load) stays in sight above the tabs
-            Item(this.layoutControlGroup7, this.layoutControlItem12, "16 - Tipo de Documento", this.sTipoDocumento, 500, 54, 100);
-            Item(this.layoutControlGroup7, this.layoutControlItem24, "17 - Código na Operadora / CNPJ / CPF", this.sCodPrestadorNaOperadora, 610, 54, 200);
-            Item(this.layoutControlGroup7, this.layoutControlItem26, "18 - Nome do Contratado", this.sNomeContratadoExecutante, 820, 54, 250);
-            Item(this.layoutControlGroup7, this.layoutControlItem27, "19 - Código CNES", this.sCodCNES, 1080, 54, 100);
+            Item(this.layoutControlGroup7, this.layoutControlItem12, "16 - Tipo de Documento", this.sTipoDocumento, 445, 54, 145);
+            Item(this.layoutControlGroup7, this.layoutControlItem24, "17 - Código na Operadora / CNPJ / CPF", this.sCodPrestadorNaOperadora, 600, 54, 225);
+            Item(this.layoutControlGroup7, this.layoutControlItem26, "18 - Nome do Contratado", this.sNomeContratadoExecutante, 835, 54, 235);
+            Item(this.layoutControlGroup7, this.layoutControlItem27, "19 - Código CNES", this.sCodCNES, 1080, 54, 110);
             Item(this.layoutControlGroup4, this.layoutControlItem28, "20 - Número no CRO", this.sNumeroConselhoTextEdit, 10, 224, 200);
             Item(this.layoutControlGroup4, this.layoutControlItem3, "21 - UF", this.sUFConselhoSiglaComboBoxEdit, 220, 224, 60);
             Item(this.layoutControlGroup4, this.layoutControlItem25, "22 - Nome do Profissional Executante", this.sNomeProfissionalExecutante, 10, 268, 350);
@@ -489,7 +490,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             this.layoutControlGroup5.Text = "Atendimento";
             Item(this.layoutControlGroup5, this.layoutControlItem10, "26 - Tipo de Atendimento", this.sTipoAtendimento, 10, 180, 250);
             Item(this.layoutControlGroup5, this.layoutControlItem33, "27 - Tipo de Faturamento", this.sTipoFaturamento, 270, 180, 150);
-            Item(this.layoutControlGroup5, this.layoutControlItem32, "28 - Data de Término do Tratamento", this.dDataTerminoTratDateEdit, 430, 180, 200);
+            Item(this.layoutControlGroup5, this.layoutControlItem32, "28 - Data de Término do Tratamento", this.dDataTerminoTratDateEdit, 430, 180, 215);
             Item(this.layoutControlGroup5, this.layoutControlItem34, "29 - Observação", this.memoEdit2, 10, 224, 820, 80);
             Lookup(this.sTipoAtendimento.Properties, this.gridView3, this.DM_TipoAtendimento, "sCodigoTipoAtendimentoOdonto", "sDescricaoTipoAtendimentoOdonto",
                 this.coliTipoAtendimentoOdonto1, this.colsDescAtendimentoOdonto1);
