@@ -90,6 +90,39 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Incluir_deixa_somente_leitura_os_campos_que_o_formulario_fez_assim()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03())
+            {
+                form.Show();
+                form.btnIncluirMaster_ItemClick(null, null);
+                foreach (var campo in new[] { "sCodPrestadorNaOperadora", "cValorTotalProcedimentosTextEdit", "cQuantidadeTotalUSTextEdit", "cValorTotal_GeralTextEdit" })
+                    Assert.True(Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, campo).Properties.ReadOnly, campo);
+                Assert.False(Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNumeroGuiaPrestadorTextEdit").Properties.ReadOnly);
+            }
+        }
+
+        [Fact]
+        public void Cada_legenda_cabe_na_largura_do_seu_campo()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03())
+            {
+                form.Show();
+                var layout = Sessao.Campo<DevExpress.XtraLayout.LayoutControl>(form, "_layoutControl");
+                var abas = Sessao.Campo<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabPrincipal");
+                for (int aba = 0; aba < abas.TabPages.Count; aba++)
+                {
+                    abas.SelectedTabPageIndex = aba;
+                    Application.DoEvents();
+                    foreach (var legenda in layout.Controls.OfType<Label>().Where(l => l.Visible && l.Text.Length > 0))
+                        Assert.True(TextRenderer.MeasureText(legenda.Text, legenda.Font).Width <= legenda.Width, legenda.Text);
+                }
+            }
+        }
+
+        [Fact]
         public void Guia_com_dois_procedimentos_grava_e_imprime()
         {
             using (var caixas = new Caixas())
@@ -365,6 +398,36 @@ namespace APCONTA.Odonto.Tests
                 view.FocusedRowHandle = 0;
                 form.GetType().GetMethod("CodProcedimentosGridLookUpEdit3_Closed", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { lookup, null });
                 Assert.Equal(15.50m, ((GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00)view.GetRow(0)).cValorProcedimento);
+            }
+        }
+
+        [Fact]
+        public void Dente_escolhido_na_lista_da_celula_deixa_o_formulario_onde_esta()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                form.ClientSize = new System.Drawing.Size(1276, 653);
+                Application.DoEvents();
+                var layout = Sessao.Campo<DevExpress.XtraLayout.LayoutControl>(form, "_layoutControl");
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl");
+                layout.AutoScrollPosition = new System.Drawing.Point(0, 10000);
+                int rolado = layout.AutoScrollPosition.Y;
+                // each row's Dente/Região "…" opens the teeth's list, and a tooth is picked in it
+                int botao = grade.Columns["colsBtnDenteRegiao"].Index + 1;
+                foreach (int linha in new[] { 0, 1 })
+                {
+                    grade.Focus();
+                    grade.CurrentCell = grade.Rows[linha].Cells[botao];
+                    typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new DataGridViewCellEventArgs(botao, linha) });
+                    var lista = grade.Controls.OfType<ComboBox>().Single();
+                    Application.DoEvents();
+                    lista.SelectedIndex = 1 + linha;
+                    lista.DroppedDown = false;
+                    Application.DoEvents();
+                    Assert.Equal(rolado, layout.AutoScrollPosition.Y);
+                }
+                Assert.Equal(new object[] { "12", "13" }, new[] { 0, 1 }.Select(l => Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").GetRowCellValue(l, "sDenteRegiao")));
             }
         }
     }
