@@ -162,6 +162,39 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Data_so_em_digitos_num_procedimento_ja_com_codigo_e_tomada_e_um_texto_que_nao_e_data_fica_sem_data()
+        {
+            var cultura = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR");
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = NovaGuia())
+                {
+                    Sessao.Campo<DevExpress.XtraLayout.TabbedControlGroup>(form, "tabPrincipal").SelectedTabPageIndex = 0;
+                    // the row as a Código picked leaves it: in the list, with the date its handlers give
+                    Sessao.Campo<BindingSource>(form, "bsProcedimentos").Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sCodigoProcedimento = "81000030", dDataRealizacao = DateTime.Today });
+                    Application.DoEvents();
+                    var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GOPC_GuiaOdontologia_ProcedimentosGridControl");
+                    var vista = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+                    foreach (var (texto, data) in new[] { ("31122027", (DateTime?)new DateTime(2027, 12, 31)), ("99999999", null) })
+                    {
+                        grade.Focus();
+                        grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Data").Index, 0];
+                        grade.BeginEdit(true);
+                        grade.EditingControl.Text = texto;
+                        grade.NotifyCurrentCellDirty(true);
+                        typeof(DataGridView).GetMethod("ProcessDataGridViewKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grade, new object[] { new KeyEventArgs(Keys.Tab) });
+                        // Tab went on, the cell holding the date typed, or none (the row's check then refuses it)
+                        Assert.NotEqual("Data", grade.CurrentCell.OwningColumn.HeaderText);
+                        Assert.Equal(data, vista.GetRowCellValue(0, "dDataRealizacaoNull"));
+                    }
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = cultura; }
+        }
+
+        [Fact]
         public void Dentista_do_cadastro_aparece_na_lista_de_profissionais()
         {
             // as Cadastro do Profissional stores one: the council in sConselhoSigla

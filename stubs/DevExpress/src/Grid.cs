@@ -934,6 +934,20 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     /// <summary>
+    /// A date cell hands the text typed to its view as it is, which reads it as the date editor does (OnCellValuePushed).
+    /// Mono's cell parses it through the converter of the value it holds, a DateTime's, which refuses digits alone and any
+    /// text that is no date, and its grid then kept the cell in edit with no message: a procedure's Data after its Código
+    /// was picked (the Guia de Odontologia and SP/SADT 2.02.03) took no Tab and no click.
+    /// </summary>
+    class CelulaDeData : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+        {
+            return formattedValue is string ? formattedValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+        }
+    }
+
+    /// <summary>
     /// The table view of a GridControl. Row handle = index in the grid's data list (the new-item row is
     /// GridControl.NewItemRowHandle); values are read and written through the columns' FieldName.
     /// </summary>
@@ -1227,7 +1241,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             else if (look != null || combo != null)
                 dc = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
             else
-                dc = new DataGridViewTextBoxColumn();
+                dc = new DataGridViewTextBoxColumn { CellTemplate = item is RepositoryItemDateEdit ? new CelulaDeData() : new DataGridViewTextBoxCell() };
             dc.Name = string.IsNullOrEmpty(col.Name) ? col.FieldName : col.Name;
             dc.HeaderText = col.OptionsColumn.ShowCaption ? col.GetCaption() : "";
             dc.Width = col.Width > 0 ? col.Width : 75;
@@ -1315,10 +1329,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             object value = e.Value;
             if (value is string && ((string)value).Length == 0) value = null;
             if (value != null && !(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) && !ValueOfLookUpText(HandleOf(e.RowIndex), col, ref value)) return;
-            // digits typed alone into a date cell fill its mask's places, as DevExpress's date editor in a cell ("16122026")
+            // digits typed alone into a date cell fill its mask's places, as DevExpress's date editor in a cell ("16122026");
+            // a text that is no date leaves the cell without one, which the row's check then refuses ("99999999")
             var data = EditorOf(HandleOf(e.RowIndex), col) as RepositoryItemDateEdit;
             DateTime dia;
-            if (data != null && value is string && TextEdit.DigitsInDateMask((string)value, data.Mask.EditMask, out dia)) value = dia;
+            if (data != null && value is string)
+                value = TextEdit.DigitsInDateMask((string)value, data.Mask.EditMask, out dia)
+                    || DateTime.TryParse((string)value, System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out dia) ? (object)dia : null;
             if (HandleOf(e.RowIndex) == GridControl.NewItemRowHandle && _newRow == null) OnNewRowNeeded(sender, null);
             if (HandleOf(e.RowIndex) >= 0 && _dirtyRow != e.RowIndex) GuardaValores(GetRow(HandleOf(e.RowIndex)));
             try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
