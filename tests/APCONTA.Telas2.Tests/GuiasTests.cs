@@ -282,6 +282,26 @@ namespace APCONTA.Telas2.Tests
                 Assert.Equal(new[] { APCONTA_.Utils.RI._RI.Mensagem("MSG02") }, caixas.Textos);
             }
         }
+
+        [Fact]
+        public void Validade_da_carteira_que_nao_e_data_nao_fica_no_campo_deixado()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                form.btnIncluirMaster_ItemClick(null, null);
+                var validade = GuiaConsultaTests.Campo<DevExpress.XtraEditors.DateEdit>(form, "dteDataValidadeCarteira");
+                var texto = validade.Controls.OfType<TextBox>().Single();
+                texto.Focus();
+                texto.Text = "99999999";
+                form.SelectNextControl(texto, true, true, true, true);
+
+                // the field holds no date, and shows none
+                Assert.Null(validade.EditValue);
+                Assert.Equal("", validade.Text);
+            }
+        }
     }
 
     /// <summary>

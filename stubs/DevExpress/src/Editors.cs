@@ -537,6 +537,13 @@ namespace DevExpress.XtraEditors
             return EditValue is DateTime ? EditValue : null;
         }
 
+        /// <summary>
+        /// Left with a text that is no date, the field shows again the date it holds, or nothing when it holds none: as
+        /// DevExpress's date mask, which takes no impossible date, it never shows a date it does not hold ("99999999" in
+        /// an empty Validade da Carteira stayed on the screen while Gravar stored the field empty).
+        /// </summary>
+        protected override void OnInnerValidating() { if (EditValue == null && Inner.Text.Length > 0) ShowValue(null); }
+
         public override object EditValue
         {
             get { return base.EditValue; }
