@@ -267,6 +267,32 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Via_de_acesso_dos_procedimentos_da_guia_de_SPSADT_3_escolhida_com_F4_as_setas_e_Return()
+        {
+            using (new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_3_01_00(null))
+            {
+                form.Show();
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "grvProcedimentos");
+                grade.Focus();
+                grade.CurrentCell = grade[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Via Acesso").Index, 0];
+                var processa = typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                Action<Keys> tecla = k => processa.Invoke(grade, new object[] { new Message(), k });
+                // F4 opens the cell's list, the arrows move its highlight (not the value), Return picks "Mesma Via"
+                tecla(Keys.F4);
+                var lista = (ComboBox)grade.EditingControl;
+                Assert.True(lista.DroppedDown);
+                tecla(Keys.Down);
+                tecla(Keys.Down);
+                Assert.Equal(-1, lista.SelectedIndex);
+                tecla(Keys.Enter);
+                Assert.False(lista.DroppedDown);
+                var vista = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+                Assert.Equal("2", vista.GetRowCellValue(DevExpress.XtraGrid.GridControl.NewItemRowHandle, "sCodigoViaAcesso"));
+            }
+        }
+
+        [Fact]
         public void Data_digitada_so_em_digitos_nos_procedimentos_da_guia_de_SPSADT_3_enche_as_casas_da_mascara()
         {
             using (new Caixas())

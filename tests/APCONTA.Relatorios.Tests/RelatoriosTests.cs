@@ -259,10 +259,13 @@ namespace APCONTA.Relatorios.Tests
                 {
                     form.Show();
                     EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquisarPorProfissional").Checked = true;
-                    // the button beside Filtrar por Profissional opens the hidden look-up's list at 400×300 (PopupFormSize)
+                    // the button beside Filtrar por Profissional opens the hidden look-up's list at 400×300 (PopupFormSize), the
+                    // look-up itself still hidden (not over the UF caption)
                     typeof(FiltroProfissionalBase).GetMethod("btnPesquisar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
-                    var lista = EmissaoDaGuiaTests.Campo<Control>(form, "sNomeProfissionalExecGridLookUpEdit").Controls.OfType<ComboBox>().Single();
+                    var oculto = EmissaoDaGuiaTests.Campo<Control>(form, "sNomeProfissionalExecGridLookUpEdit");
+                    var lista = oculto.Controls.OfType<ComboBox>().Single();
                     Assert.True(lista.DroppedDown);
+                    Assert.False(oculto.Visible);
                     Assert.Equal(400, lista.DropDownWidth);
                     lista.DroppedDown = false;
                 }

@@ -703,16 +703,11 @@ namespace DevExpress.XtraEditors
         {
             var cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Standard };
             cb.SelectedIndexChanged += (s, e) => OnInnerSelectedIndexChanged();
-            cb.DropDownClosed += (s, e) =>
-            {
-                RaiseClosed(PopupCloseMode.Normal);
-                if (_mostradoOculto) { _mostradoOculto = false; Visible = false; }
-            };
+            cb.DropDownClosed += (s, e) => RaiseClosed(PopupCloseMode.Normal);
             cb.SelectionChangeCommitted += (s, e) => { if (cb.SelectedIndex >= 0 && cb.SelectedIndex < _rows.Count) OnRowPicked(cb.SelectedIndex); };
-            cb.DropDown += (s, e) => ApplyPopupFormSize();
+            cb.DropDown += (s, e) => { ApplyPopupFormSize(); if (!Visible) ListaNoLugar(); };
             return cb;
         }
-        bool _mostradoOculto;
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
         protected ComboBox Combo { get { return (ComboBox)Inner; } }
 
@@ -852,11 +847,40 @@ namespace DevExpress.XtraEditors
             // Mono's combo drops an empty list as a line that stays on the screen (no click closes it, and its own
             // button drops none): an empty list is not dropped
             if (Combo.Items.Count == 0) return;
-            // the look-up of a hidden layout item, laid by the screen over another field (the SP/SADT's professional
-            // solicitante), shows there while its list is open
-            if (!Visible && Parent != null && Parent.Visible) { _mostradoOculto = true; Visible = true; BringToFront(); }
+            // a hidden look-up laid by the screen where its list is to open (the SP/SADT's professional solicitante over the
+            // name, the report filters' professional beside UF) opens its list only, as DevExpress's: the look-up itself,
+            // shown while the list was open, covered what lay there (the filters' UF caption)
+            if (!Visible && Parent != null && Parent.Visible && !Combo.IsHandleCreated) { IntPtr criada = Combo.Handle; }
             ApplyPopupFormSize();
-            if (IsHandleCreated) Combo.DroppedDown = true;
+            if (Combo.IsHandleCreated) Combo.DroppedDown = true;
+        }
+
+        /// <summary>
+        /// The list of a hidden look-up drops under the place the look-up was given: Mono places it from the hidden
+        /// combo's own screen position, which it does not know (the list showed at the screen's top left corner).
+        /// </summary>
+        void ListaNoLugar()
+        {
+            Control lista = ListaDoLookUp.Lista(Combo);
+            if (lista != null && Parent != null && Parent.IsHandleCreated) lista.Location = Parent.PointToScreen(new Point(Left, Bottom));
+        }
+
+        /// <summary>The keys of the look-up's list, as DevExpress's (see ListaDoLookUp): F4 or Alt+Down opens it.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (IsPopupOpen)
+            {
+                if (ListaDoLookUp.Tecla(Combo, keyData, EscolheDaLista)) return true;
+            }
+            else if (ListaDoLookUp.Abre(keyData) && Combo.Enabled && !Properties.ReadOnly) { ShowPopup(); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>A row picked with the keyboard, as a click on it: the editor's value, then the pick (a grid look-up's RowClick).</summary>
+        void EscolheDaLista(int linha)
+        {
+            Combo.SelectedIndex = linha;
+            if (linha < _rows.Count) OnRowPicked(linha);
         }
 
         /// <summary>

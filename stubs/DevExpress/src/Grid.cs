@@ -234,6 +234,31 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>
+        /// The keys of a look-up cell's list, as DevExpress's (see ListaDoLookUp): F4 or Alt+Down on the cell opens it (Mono's
+        /// grid took Alt+Down for Down, left the row and validated it), and while it is open the arrows move in it, Return
+        /// picks, Tab picks and goes to the next cell, Esc closes it. The list is the cell's editor, or the one its button
+        /// laid over it; the keyboard stays with the grid when a press opened it.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            ComboBox lista = EditingControl as ComboBox ?? Controls.OfType<ComboBox>().FirstOrDefault(c => c.Focused);
+            if (lista != null && lista.DroppedDown)
+            {
+                // the row picked is the cell's value at once, as DevExpress's popup closing (the look-up's Closed handlers
+                // fill the row: the SP/SADT's Código its Tabela and Descrição)
+                if (ListaDoLookUp.Tecla(lista, keyData, linha => { lista.SelectedIndex = linha; if (lista == EditingControl) CommitEdit(DataGridViewDataErrorContexts.Commit); }))
+                    return true;
+            }
+            else if (ListaDoLookUp.Abre(keyData) && CurrentCell != null && Columns[CurrentCell.ColumnIndex] is DataGridViewComboBoxColumn
+                && (IsCurrentCellInEditMode || BeginEdit(true)) && EditingControl is ComboBox)
+            {
+                ((ComboBox)EditingControl).DroppedDown = true;
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>
         /// Enter or Tab ending a cell's edit: the grid takes the focus first, so that Mono, removing the editor that had
         /// it, does not pass the focus through the form's first control (the screen's layout scrolled to it). Esc too:
         /// cancelling a value the cell refused, Mono left the focus with no control, and the clicks and keys on the grid

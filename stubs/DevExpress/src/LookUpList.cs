@@ -1,0 +1,73 @@
+// Part of the DevExpress stand-in (see Editors.cs and Grid.cs): the keyboard of a look-up's list, for a LookUpEdit on a
+// form and for a look-up cell of a grid, both a combo box of Mono's. As DevExpress's: F4 or Alt+Down opens the list;
+// while it is open the arrows (Page Up/Down, Home, End) move its highlighted row and leave the value as it is, Return
+// (F4, Alt+Up) picks that row and closes the list, Tab picks it and goes on, Esc closes it with no pick. Mono's combo,
+// its list open, chose a row at each arrow (a grid cell posted it at once), its Return and Esc only closed the list, and
+// F4 did nothing.
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace DevExpress.XtraEditors
+{
+    internal static class ListaDoLookUp
+    {
+        // Mono's combo draws its open list as a window of its own, whose highlighted row is the one the mouse is over
+        static readonly FieldInfo CampoLista = typeof(ComboBox).GetField("listbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance);
+
+        /// <summary>The window of the combo's list (null before it is first opened).</summary>
+        internal static Control Lista(ComboBox combo) { return CampoLista == null ? null : CampoLista.GetValue(combo) as Control; }
+
+        /// <summary>F4 or Alt+Down: the key that opens a look-up's list.</summary>
+        internal static bool Abre(Keys keyData) { return keyData == Keys.F4 || keyData == (Keys.Alt | Keys.Down); }
+
+        /// <summary>The highlighted row of the open list (-1: none).</summary>
+        internal static int Destacada(ComboBox combo)
+        {
+            Control lista = Lista(combo);
+            PropertyInfo p = lista == null ? null : lista.GetType().GetProperty("HighlightedIndex");
+            return p == null ? combo.SelectedIndex : (int)p.GetValue(lista, null);
+        }
+
+        /// <summary>Highlights a row of the open list, scrolled into view.</summary>
+        static void Destaca(ComboBox combo, int linha)
+        {
+            Control lista = Lista(combo);
+            Type t = lista == null ? null : lista.GetType();
+            PropertyInfo p = t == null ? null : t.GetProperty("HighlightedIndex");
+            if (p == null) { combo.SelectedIndex = linha; return; }
+            p.SetValue(lista, linha, null);
+            int primeira = (int)t.GetMethod("FirstVisibleItem").Invoke(lista, null), ultima = (int)t.GetMethod("LastVisibleItem").Invoke(lista, null);
+            MethodInfo rola = t.GetMethod("Scroll", new[] { typeof(int) });
+            if (linha < primeira) rola.Invoke(lista, new object[] { linha - primeira });
+            else if (linha >= ultima) rola.Invoke(lista, new object[] { linha - ultima + 1 });
+        }
+
+        /// <summary>
+        /// A key on the combo whose list is open: true when the list took it. Return, F4 and Alt+Up pick the highlighted
+        /// row (<paramref name="escolhe"/>) and close the list; Tab does so too and is not taken (it goes on to the next
+        /// cell or field); Esc closes the list; the arrows, Page Up/Down, Home and End move the highlight.
+        /// </summary>
+        internal static bool Tecla(ComboBox combo, Keys keyData, Action<int> escolhe)
+        {
+            int n = combo.Items.Count, atual = Destacada(combo), pagina = Math.Max(1, combo.MaxDropDownItems - 1), linha;
+            switch (keyData)
+            {
+                case Keys.Up: linha = atual - 1; break;
+                case Keys.Down: linha = atual + 1; break;
+                case Keys.PageUp: linha = atual - pagina; break;
+                case Keys.PageDown: linha = atual < 0 ? pagina - 1 : atual + pagina; break;
+                case Keys.Home: linha = 0; break;
+                case Keys.End: linha = n - 1; break;
+                case Keys.Escape: combo.DroppedDown = false; return true;
+                case Keys.Enter: case Keys.F4: case Keys.Alt | Keys.Up: case Keys.Tab: case Keys.Shift | Keys.Tab:
+                    if (atual >= 0 && atual < n) escolhe(atual);
+                    combo.DroppedDown = false;
+                    return (keyData & Keys.KeyCode) != Keys.Tab;
+                default: return false;
+            }
+            if (n > 0) Destaca(combo, Math.Max(0, Math.Min(n - 1, linha)));
+            return true;
+        }
+    }
+}
