@@ -62,6 +62,38 @@ namespace APCONTA.Basis.Tests
             }
         }
 
+        [Fact]
+        public void Cancelar_numa_guia_nova_termina_sem_aviso_e_deixa_os_campos_vazios()
+        {
+            using (var logado = new Logado(VersaoTISS.TISS_3_02_00))
+            {
+                _Globais.ProcedimentosTUSS = FENTETIA.Fendarix.TISS_3_02_00.Dominios.Procedimento.GetLista();
+                _Globais.Procedimentos_Tabelas_TUSS = BPMasterManter.Using<BPProcedimentos_TUSS_TISS_3_01_00>().List();
+                var procedimento = new TSW_PRC_Procedimentos_TISS_3_02_00 { bSelecionado = true, iControlePRT = logado.Prestador.iControlePRT, nValor = 100m, sCodigoProcedimento = "10101012", sCodigoTabela = "22", sDescricaoProcedimento = "CONSULTA" };
+                BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Insert(procedimento);
+                try
+                {
+                    using (var caixas = new Caixas())
+                    using (var form = new GuiaConsultaForm_TISS_3_01_00(null))
+                    {
+                        form.Show();
+                        // the new guia shows the default procedure; with no guia stored, Cancelar leaves none to show
+                        Assert.Equal("10101012", Editor(form, "lueCodProcedimento").EditValue);
+                        form.btnCancelarMaster_ItemClick(null, null);
+
+                        Assert.Empty(caixas.Textos);
+                        Assert.Null(Editor(form, "lueCodProcedimento").EditValue);
+                        Assert.Equal("", Editor(form, "txtDescricaoProcedimento").Text);
+                        Assert.Equal("", Editor(form, "txtValorProcedimento").Text);
+                    }
+                }
+                finally
+                {
+                    BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Delete(procedimento);
+                }
+            }
+        }
+
         private static void Preencher(GuiaConsultaForm_TISS_3_01_00 form, string beneficiario)
         {
             Editor(form, "txtNumCarteiraBeneficiario").EditValue = "C" + beneficiario.GetHashCode();

@@ -123,8 +123,40 @@ namespace DevExpress.XtraEditors
                 if (b == null || b.PropertyName != "EditValue") return;
                 b.FormattingEnabled = true;
                 if (b.DataSourceNullValue == DBNull.Value) b.DataSourceNullValue = null;
+                Follow(b);
             };
             Size = DefaultEditSize;
+        }
+
+        readonly List<BindingManagerBase> _followed = new List<BindingManagerBase>();
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            foreach (Binding b in DataBindings) Follow(b);
+        }
+
+        /// <summary>
+        /// An editor bound to a list left empty (cleared, its only new item cancelled) shows nothing: Windows' binding then
+        /// pushes null into it, Mono's pushes nothing while its list has no current item, so the editor kept the last
+        /// record's value (Cancelar on a new Guia de Consulta 3.x found its procedure still chosen, and no guia). It is
+        /// emptied without the events of an edit: there is no record for the screen's handlers to read or write.
+        /// </summary>
+        void Follow(Binding b)
+        {
+            BindingManagerBase m = b.PropertyName == "EditValue" ? b.BindingManagerBase : null;
+            if (m == null || _followed.Contains(m)) return;
+            _followed.Add(m);
+            EventHandler vazia = (s, e) =>
+            {
+                if (m.Count > 0 || _editValue == null) return;
+                _editValue = null;
+                ShowValue(null);
+            };
+            m.PositionChanged += vazia;
+            m.CurrentChanged += vazia;
+            var cm = m as CurrencyManager;
+            if (cm != null) cm.ItemChanged += (s, e) => vazia(s, e);
         }
 
         protected virtual Size DefaultEditSize { get { return new Size(100, 20); } }
