@@ -362,8 +362,15 @@ namespace DevExpress.XtraGrid
             {
                 if (gv != null && RowCount != count + (AllowUserToAddRows ? 1 : 0)) gv.CollapseAllDetails();
                 if (ColumnCount == 0) { RowCount = 0; return; }
+                // the current cell on a row that goes (the list emptied under it: a guia's Incluir) is taken off it first and
+                // put back on the rows left: Mono's grid, removing the row of its current cell, moves the cell to the new row,
+                // which then joins the rows (an empty row above the new one)
+                Point celula = CurrentCellAddress;
+                bool sai = celula.Y >= count && RowCount > count + (AllowUserToAddRows ? 1 : 0);
+                if (sai) CurrentCell = null;
                 if (AllowUserToAddRows) { if (RowCount != count + 1) RowCount = count + 1; }
                 else if (RowCount != count) RowCount = count;
+                if (sai && CurrentCell == null && RowCount > 0) CurrentCell = Rows[Math.Min(celula.Y, RowCount - 1)].Cells[celula.X];
                 // Mono keeps the current cell's address of rows that are gone (the key that moves from it then throws
                 // "Parameter name: y", and the typed text goes to the old column): the current cell is set again
                 DataGridViewCell atual = CurrentCell;
