@@ -455,6 +455,27 @@ namespace APCONTA.Honorario.Tests
         }
 
         [Fact]
+        public void Incluir_depois_do_gravar_mostra_a_guia_nova_sem_o_procedimento_da_gravada()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida("HOSPITAL"))
+            {
+                var procedimentos = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GHIP_GuiaHonorarioIndividualProcedimentosGridControl");
+                var codigo = Sessao.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtCodigoProcedimentoAbaProfissionais");
+                form.btnGravar_ItemClick(null, null);
+                procedimentos.CurrentCell = procedimentos[0, 0];
+                Assert.Equal("10101012", codigo.Text);
+
+                form.btnIncluirMaster_ItemClick(null, null);
+                Application.DoEvents();
+                // the procedures grid shows its new row alone, the Profissionais page no procedure
+                Assert.Equal(1, procedimentos.RowCount);
+                Assert.Equal("", codigo.Text);
+                Assert.Equal("", Sessao.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtDescricaoProcedimentoAbaProfissionais").Text);
+            }
+        }
+
+        [Fact]
         public void Guia_de_honorario_3_com_o_grau_escolhido_na_grade_e_impressa_com_seus_valores()
         {
             using (var caixas = new Caixas())

@@ -93,6 +93,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         CarregaGuia(bsGuiaHonorarioIndividual.Current as GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00);
 
                     bsProcedimentos.CurrencyManager.Refresh();
+                    // the Profissionais page follows the procedure shown: the list emptied raises no CurrentChanged (its position
+                    // only goes to -1), so a new guia showed there the procedure of the guia shown before
+                    if (bsProcedimentos.Current == null) bsProcedimentos_CurrentChanged(bsProcedimentos, EventArgs.Empty);
                     TotalizarGuia(Utils.Enuns.TipoTotalizacao.Totalizar_Procedimentos);
                 };
             });
