@@ -150,6 +150,13 @@ namespace APCONTA.Odonto.Tests
                 Assert.Equal(sessao.Prestador.sNomeContratado, gravada.sNomeContratado);
                 Assert.Equal(new[] { "81000030", "85100196" }, gravada.GUIA_GOPC_GuiaOdontologia_Procedimentos.Select(p => p.sCodigoProcedimento).OrderBy(c => c));
                 Assert.Equal(100m, gravada.cValorTotal_Geral);
+                // opened for Alterar from the search screen (first shown read-only): its own fields edited, 17 not
+                using (var alterar = new APCONTA_.Forms.TISS_2_02_03.GuiaOdontologiaForm_TISS_2_02_03(gravada, true))
+                {
+                    alterar.Show();
+                    Assert.True(Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(alterar, "sCodPrestadorNaOperadora").Properties.ReadOnly);
+                    Assert.False(Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(alterar, "sSenhaAutorizacaoTextEdit").Properties.ReadOnly);
+                }
 
                 // the report the DTO names (BindRelatorioGuia), as the form's print button opens it
                 sessao.Prestador.sLogradouro = "RUA " + sessao.Marca; // the logged-in prestador's address, which the form does not fill

@@ -62,7 +62,7 @@ namespace APCONTA_.Utils.RI
             return JsonConvert.DeserializeObject<T>(JsonConvert.SerializeObject(origem, settings), settings);
         }
 
-        /// <summary>Each editor's ReadOnly as the form made it, taken the first time the state is set (the totals, the contratado's code).</summary>
+        /// <summary>Each editor's ReadOnly as the form made it, taken the first time a state is set (the totals, the contratado's code).</summary>
         static readonly ConditionalWeakTable<BaseEdit, StrongBox<bool>> _somenteLeituraDoForm = new ConditionalWeakTable<BaseEdit, StrongBox<bool>>();
 
         /// <summary>
@@ -82,7 +82,10 @@ namespace APCONTA_.Utils.RI
                 foreach (Control controle in layout.Controls)
                 {
                     if (controle is BaseEdit)
-                        (controle as BaseEdit).Properties.ReadOnly = !editando || _somenteLeituraDoForm.GetValue((BaseEdit)controle, e => new StrongBox<bool>(e.Properties.ReadOnly)).Value;
+                    {
+                        bool doForm = _somenteLeituraDoForm.GetValue((BaseEdit)controle, e => new StrongBox<bool>(e.Properties.ReadOnly)).Value;
+                        (controle as BaseEdit).Properties.ReadOnly = !editando || doForm;
+                    }
                     else if (controle is SimpleButton)
                         controle.Enabled = editando;
                     else if (controle is GridControl)
