@@ -261,13 +261,22 @@ namespace APCONTA.Relatorios.Tests
                     EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquisarPorProfissional").Checked = true;
                     // the button beside Filtrar por Profissional opens the hidden look-up's list at 400×300 (PopupFormSize), the
                     // look-up itself still hidden (not over the UF caption)
-                    typeof(FiltroProfissionalBase).GetMethod("btnPesquisar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    Action abre = () => typeof(FiltroProfissionalBase).GetMethod("btnPesquisar_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                    abre();
                     var oculto = EmissaoDaGuiaTests.Campo<Control>(form, "sNomeProfissionalExecGridLookUpEdit");
                     var lista = oculto.Controls.OfType<ComboBox>().Single();
                     Assert.True(lista.DroppedDown);
                     Assert.False(oculto.Visible);
                     Assert.Equal(400, lista.DropDownWidth);
-                    lista.DroppedDown = false;
+                    // Esc, sent to the button in focus, closes the list with no pick (its Closed handler fills nothing), and the
+                    // list opened again closes with its dialog: both left it open on the screen
+                    var esc = Message.Create(EmissaoDaGuiaTests.Campo<Control>(form, "btnPesquisar").Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+                    Assert.True(Application.FilterMessage(ref esc));
+                    Assert.False(lista.DroppedDown);
+                    Assert.Equal("", EmissaoDaGuiaTests.Campo<Control>(form, "sNumeroConselhoExec").Text);
+                    abre();
+                    form.Hide();
+                    Assert.False(lista.DroppedDown);
                 }
             }
             finally { BPMasterManter.Using<BPProfissionais>().Delete(profissional); }

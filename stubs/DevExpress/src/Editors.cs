@@ -742,11 +742,21 @@ namespace DevExpress.XtraEditors
         {
             var cb = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, FlatStyle = FlatStyle.Standard };
             cb.SelectedIndexChanged += (s, e) => OnInnerSelectedIndexChanged();
-            cb.DropDownClosed += (s, e) => RaiseClosed(PopupCloseMode.Normal);
+            cb.DropDownClosed += (s, e) =>
+            {
+                if (_solta != null) { _solta.Dispose(); _solta = null; }
+                RaiseClosed(PopupCloseMode.Normal);
+            };
             cb.SelectionChangeCommitted += (s, e) => { if (cb.SelectedIndex >= 0 && cb.SelectedIndex < _rows.Count) OnRowPicked(cb.SelectedIndex); };
-            cb.DropDown += (s, e) => { ApplyPopupFormSize(); if (!Visible) ListaNoLugar(); };
+            cb.DropDown += (s, e) =>
+            {
+                ApplyPopupFormSize();
+                if (!Visible && _solta == null && Parent != null) { ListaNoLugar(); _solta = new ListaSolta(cb, Parent, EscolheDaLista); }
+            };
             return cb;
         }
+        /// <summary>The open list of the look-up while it is hidden (see ListaSolta).</summary>
+        ListaSolta _solta;
         public new RepositoryItemLookUpEditBase Properties { get { return (RepositoryItemLookUpEditBase)base.Properties; } }
         protected ComboBox Combo { get { return (ComboBox)Inner; } }
 
@@ -933,7 +943,8 @@ namespace DevExpress.XtraEditors
             if (size.Width > 0) Combo.DropDownWidth = Math.Max(size.Width, Combo.Width);
             if (size.Height > 0) Combo.DropDownHeight = size.Height;
         }
-        public override void ClosePopup() { if (IsHandleCreated) Combo.DroppedDown = false; }
+        /// <summary>Closes the list, a hidden look-up's too (the combo's handle made at ShowPopup, not the hidden editor's).</summary>
+        public override void ClosePopup() { if (Combo.IsHandleCreated) Combo.DroppedDown = false; }
         public void RefreshEditValue() { RefreshRows(); }
     }
 

@@ -70,4 +70,56 @@ namespace DevExpress.XtraEditors
             return true;
         }
     }
+
+    /// <summary>
+    /// The open list of a hidden look-up, which a screen opens from a button of its own (the report filters' professional
+    /// beside UF, the SP/SADT's professional solicitante over the name): as DevExpress's popup, the keys are the list's
+    /// (see ListaDoLookUp.Tecla: Esc closes it with no pick), a press outside the list closes it with no pick (a button
+    /// takes no click from it: a second press of the button that opened it closes it), and the list closes when its place
+    /// is hidden (its dialog closed, its guia's tab left). Mono's combo, its list dropped by the code, closed it only at a
+    /// pick or when the combo lost the focus, which a hidden combo never has: the list stayed, over the main window or
+    /// another form; and ClosePopup (the SP/SADT's name left) closed nothing, the hidden editor having no handle.
+    /// </summary>
+    internal sealed class ListaSolta : IMessageFilter, IDisposable
+    {
+        const int WM_KEYDOWN = 0x100, WM_SYSKEYDOWN = 0x104, WM_LBUTTONDOWN = 0x201, WM_RBUTTONDOWN = 0x204, WM_MBUTTONDOWN = 0x207,
+            WM_NCLBUTTONDOWN = 0xA1, WM_NCRBUTTONDOWN = 0xA4, WM_NCMBUTTONDOWN = 0xA7;
+        readonly ComboBox combo;
+        readonly Control lugar;
+        readonly Action<int> escolhe;
+
+        internal ListaSolta(ComboBox combo, Control lugar, Action<int> escolhe)
+        {
+            this.combo = combo;
+            this.lugar = lugar;
+            this.escolhe = escolhe;
+            Application.AddMessageFilter(this);
+            lugar.VisibleChanged += Escondido;
+            lugar.HandleDestroyed += Escondido;
+        }
+
+        void Escondido(object sender, EventArgs e) { if (!lugar.Visible || !lugar.IsHandleCreated || lugar.IsDisposed) combo.DroppedDown = false; }
+
+        public bool PreFilterMessage(ref Message m)
+        {
+            switch (m.Msg)
+            {
+                case WM_KEYDOWN: case WM_SYSKEYDOWN:
+                    return ListaDoLookUp.Tecla(combo, (Keys)(int)m.WParam | Control.ModifierKeys, escolhe);
+                case WM_LBUTTONDOWN: case WM_RBUTTONDOWN: case WM_MBUTTONDOWN: case WM_NCLBUTTONDOWN: case WM_NCRBUTTONDOWN: case WM_NCMBUTTONDOWN:
+                    Control lista = ListaDoLookUp.Lista(combo), alvo = Control.FromHandle(m.HWnd);
+                    if (lista != null && alvo != null && (alvo == lista || lista.Contains(alvo))) return false;
+                    combo.DroppedDown = false;
+                    return true;
+            }
+            return false;
+        }
+
+        public void Dispose()
+        {
+            Application.RemoveMessageFilter(this);
+            lugar.VisibleChanged -= Escondido;
+            lugar.HandleDestroyed -= Escondido;
+        }
+    }
 }
