@@ -312,6 +312,44 @@ namespace APCONTA.Guias3a.Tests
         }
     }
 
+    /// <summary>The Guia de Consulta 3.01.00's procedure look-up, on the same kind of session.</summary>
+    [Collection("sessao")]
+    public class GuiaConsultaTests : IDisposable
+    {
+        private readonly Sessao sessao = new Sessao();
+
+        public void Dispose() { sessao.Dispose(); }
+
+        [Fact]
+        public void Codigo_digitado_na_lista_do_procedimento_da_guia_de_consulta_3_acha_o_seu_e_o_Return_enche_descricao_e_valor()
+        {
+            var procedimentos = new[] { "40301630", "10101012" }.Select(c => new TSW_PRC_Procedimentos_TISS_3_02_00 { iControlePRT = sessao.Prestador.iControlePRT, bSelecionado = true, sCodigoTabela = "22", sCodigoProcedimento = c, sDescricaoProcedimento = "PROC " + c, nValor = 15.5m }).ToList();
+            procedimentos.ForEach(p => BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Insert(p));
+            try
+            {
+                using (new Caixas())
+                using (var form = new GuiaConsultaForm_TISS_3_01_00(null))
+                {
+                    form.Show();
+                    var codigo = Sessao.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "lueCodProcedimento");
+                    var lista = codigo.Controls.OfType<ComboBox>().Single();
+                    var tecla = typeof(Control).GetMethod("ProcessCmdKey", BindingFlags.NonPublic | BindingFlags.Instance);
+                    var caractere = typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance);
+                    // F4 opens the list, the code typed finds its row (each key went to the next row starting with it alone,
+                    // ending on 10101012), Return picks it and the look-up's Closed fills Descrição and Valor
+                    tecla.Invoke(codigo, new object[] { new Message(), Keys.F4 });
+                    foreach (char c in "40301630")
+                        caractere.Invoke(lista, new object[] { Message.Create(lista.Handle, 0x102, (IntPtr)c, IntPtr.Zero) });
+                    tecla.Invoke(codigo, new object[] { new Message(), Keys.Enter });
+                    Assert.Equal("40301630", codigo.EditValue);
+                    Assert.Equal("PROC 40301630", Sessao.Campo<Control>(form, "txtDescricaoProcedimento").Text);
+                    Assert.Equal("15,50", Sessao.Campo<Control>(form, "txtValorProcedimento").Text);
+                }
+            }
+            finally { procedimentos.ForEach(p => BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Delete(p)); }
+        }
+    }
+
     /// <summary>
     /// The Guia de Resumo de Internação 3.01.00 through its own Gravar handler, on the same kind of session.
     /// </summary>

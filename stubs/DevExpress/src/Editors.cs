@@ -925,6 +925,13 @@ namespace DevExpress.XtraEditors
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        /// <summary>A character typed into the look-up finds its row by the text typed (see ListaDoLookUp.Digita).</summary>
+        protected override bool ProcessKeyPreview(ref Message m)
+        {
+            if (m.Msg == 0x102 && m.HWnd == Combo.Handle && (Properties.ReadOnly || ListaDoLookUp.Digita(Combo, (char)(int)m.WParam))) return true;
+            return base.ProcessKeyPreview(ref m);
+        }
+
         /// <summary>A row picked with the keyboard, as a click on it: the editor's value, then the pick (a grid look-up's RowClick).</summary>
         void EscolheDaLista(int linha)
         {

@@ -258,6 +258,14 @@ namespace DevExpress.XtraGrid
             return base.ProcessCmdKey(ref msg, keyData);
         }
 
+        /// <summary>A character typed into a look-up cell's list finds its row by the text typed (see ListaDoLookUp.Digita).</summary>
+        protected override bool ProcessKeyPreview(ref Message m)
+        {
+            ComboBox lista = m.Msg == 0x102 ? Control.FromHandle(m.HWnd) as ComboBox : null;
+            if (lista != null && lista.DropDownStyle == ComboBoxStyle.DropDownList && ListaDoLookUp.Digita(lista, (char)(int)m.WParam)) return true;
+            return base.ProcessKeyPreview(ref m);
+        }
+
         /// <summary>
         /// Enter or Tab ending a cell's edit: the grid takes the focus first, so that Mono, removing the editor that had
         /// it, does not pass the focus through the form's first control (the screen's layout scrolled to it). Esc too:

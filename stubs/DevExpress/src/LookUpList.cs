@@ -3,9 +3,10 @@
 // while it is open the arrows (Page Up/Down, Home, End) move its highlighted row and leave the value as it is, Return
 // (F4, Alt+Up) picks that row and closes the list, Tab picks it and goes on, Esc closes it with no pick. Mono's combo,
 // its list open, chose a row at each arrow (a grid cell posted it at once), its Return and Esc only closed the list, and
-// F4 did nothing.
+// F4 did nothing. The text typed finds its row (Digita); a hidden look-up's open list takes the keys too (ListaSolta).
 using System;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
@@ -67,6 +68,44 @@ namespace DevExpress.XtraEditors
                 default: return false;
             }
             if (n > 0) Destaca(combo, Math.Max(0, Math.Min(n - 1, linha)));
+            return true;
+        }
+
+        /// <summary>The text typed into a combo and the row it found.</summary>
+        sealed class Digitado { internal string Texto = ""; internal int Linha = -1; }
+        static readonly ConditionalWeakTable<ComboBox, Digitado> Digitados = new ConditionalWeakTable<ComboBox, Digitado>();
+
+        /// <summary>
+        /// A character typed into a look-up (a form's field or a grid cell's list), as DevExpress's look-up searches its
+        /// rows: the text typed since the look-up took the focus (or its list closed) finds the first row whose text
+        /// starts with it (case aside), a character that leaves no row is not taken, Backspace takes back the last one.
+        /// The list open, the row found is highlighted (Return or Tab picks it); closed, it is the look-up's row. True
+        /// when the character was taken. Mono's combo went at each character to the next row starting with that
+        /// character alone (40301630 typed into the Guia de Consulta's Cód.Procedimento ended on 10101039).
+        /// </summary>
+        internal static bool Digita(ComboBox combo, char c)
+        {
+            if (c != '\b' && char.IsControl(c)) return false;
+            Digitado d = Digitados.GetValue(combo, cb =>
+            {
+                var novo = new Digitado();
+                cb.GotFocus += (s, e) => novo.Texto = "";
+                cb.DropDownClosed += (s, e) => novo.Texto = "";
+                return novo;
+            });
+            int atual = combo.DroppedDown ? Destacada(combo) : combo.SelectedIndex;
+            // the row moved since (an arrow, a click): the typing starts again
+            if (atual != d.Linha) d.Texto = "";
+            string texto = c == '\b' ? d.Texto.Substring(0, Math.Max(0, d.Texto.Length - 1)) : d.Texto + c;
+            if (texto.Length == 0) { d.Texto = ""; return true; }
+            int linha = -1;
+            for (int i = 0; i < combo.Items.Count && linha < 0; i++)
+                if (combo.GetItemText(combo.Items[i]).StartsWith(texto, StringComparison.CurrentCultureIgnoreCase)) linha = i;
+            if (linha < 0) return true;
+            d.Texto = texto;
+            d.Linha = linha;
+            if (combo.DroppedDown) Destaca(combo, linha);
+            else combo.SelectedIndex = linha;
             return true;
         }
     }
