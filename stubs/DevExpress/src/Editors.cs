@@ -371,12 +371,20 @@ namespace DevExpress.XtraEditors
             {
                 if (string.IsNullOrWhiteSpace(text)) return null;
                 DateTime dt;
-                if (!string.IsNullOrEmpty(Properties.Mask.EditMask) && DateTime.TryParseExact(text, Properties.Mask.EditMask, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
-                if (DigitsInDateMask(text, Properties.Mask.EditMask, out dt)) return dt;
-                if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
-                return text;
+                return TextToDate(text, Properties.Mask.EditMask, out dt) ? (object)dt : text;
             }
             return text;
+        }
+
+        /// <summary>
+        /// The date a text typed under a date mask stands for, as the date fields read it: the mask's exact form, digits
+        /// alone in its places (DigitsInDateMask), or any date of the culture. False when the text is no date.
+        /// </summary>
+        internal static bool TextToDate(string text, string mask, out DateTime dt)
+        {
+            return !string.IsNullOrEmpty(mask) && DateTime.TryParseExact(text, mask, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)
+                || DigitsInDateMask(text, mask, out dt)
+                || DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt);
         }
 
         /// <summary>
@@ -562,10 +570,7 @@ namespace DevExpress.XtraEditors
         {
             if (string.IsNullOrWhiteSpace(text)) return null;
             DateTime dt;
-            string fmt = Properties.Mask.EditMask;
-            if (!string.IsNullOrEmpty(fmt) && DateTime.TryParseExact(text, fmt, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
-            if (DigitsInDateMask(text, fmt, out dt)) return dt;
-            if (DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out dt)) return dt;
+            if (TextToDate(text, Properties.Mask.EditMask, out dt)) return dt;
             return EditValue is DateTime ? EditValue : null;
         }
 

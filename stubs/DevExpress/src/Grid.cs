@@ -1369,13 +1369,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             object value = e.Value;
             if (value is string && ((string)value).Length == 0) value = null;
             if (value != null && !(Grid.Columns[e.ColumnIndex] is DataGridViewComboBoxColumn) && !ValueOfLookUpText(HandleOf(e.RowIndex), col, ref value)) return;
-            // digits typed alone into a date cell fill its mask's places, as DevExpress's date editor in a cell ("16122026");
-            // a text that is no date leaves the cell without one, which the row's check then refuses ("99999999")
+            // a date cell reads its text as the date fields do (digits typed alone fill its mask's places: "16122026"); a text
+            // that is no date leaves the cell without one, which the row's check then refuses ("99999999")
             var data = EditorOf(HandleOf(e.RowIndex), col) as RepositoryItemDateEdit;
             DateTime dia;
             if (data != null && value is string)
-                value = TextEdit.DigitsInDateMask((string)value, data.Mask.EditMask, out dia)
-                    || DateTime.TryParse((string)value, System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out dia) ? (object)dia : null;
+                value = TextEdit.TextToDate((string)value, data.Mask.EditMask, out dia) ? (object)dia : null;
             if (HandleOf(e.RowIndex) == GridControl.NewItemRowHandle && _newRow == null) OnNewRowNeeded(sender, null);
             if (HandleOf(e.RowIndex) >= 0 && _dirtyRow != e.RowIndex) GuardaValores(GetRow(HandleOf(e.RowIndex)));
             try { SetRowCellValue(HandleOf(e.RowIndex), col, value); }
