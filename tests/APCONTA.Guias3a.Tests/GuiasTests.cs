@@ -565,6 +565,24 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_resumo_de_internacao_3_registro_ANS_e_contratado_nao_tomam_digitacao_e_gravam_o_prestador()
+        {
+            var campos = new[] { "txtRegistroANS", "txtTipoDocumentoContratadoExec", "txtNumDocumentoContratadoExec", "txtNomeContratadoExec" };
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                Assert.All(campos, nome => Assert.True(Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, nome).Properties.ReadOnly, nome));
+                form.btnGravar_ItemClick(null, null);
+                var gravada = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Equal(new[] { sessao.Prestador.sTipoDocumento, sessao.Prestador.sNumeroDocumento, sessao.Prestador.sNomeContratado },
+                    new[] { gravada.sTipoDocumentoContratadoExec, gravada.sNumeroDocumentoContratadoExec, gravada.sNomeContratadoExec });
+                form.btnAlterarMaster_ItemClick(null, null);
+                Assert.All(campos, nome => Assert.True(Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, nome).Properties.ReadOnly, nome));
+                Assert.False(Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "txtNomeBeneficiario").Properties.ReadOnly);
+            }
+        }
+
+        [Fact]
         public void Guia_de_resumo_de_internacao_3_de_alta_calcula_o_valor_de_cada_procedimento_e_os_totais()
         {
             using (var caixas = new Caixas())

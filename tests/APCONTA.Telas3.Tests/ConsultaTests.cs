@@ -44,6 +44,9 @@ namespace APCONTA.Telas3.Tests
                     form.Show();
                     var guia = (GUIA_GCS_GuiaConsulta_TISS_3_02_00)Campo<BindingSource>(form, "bsGuiaConsulta").Current;
                     Assert.Equal(operadora.sCodFontePagadora, guia.sRegistroANS);
+                    // the fields the designer tags "1" (filled by the code) take no typing, in Incluir and below in Alterar
+                    var marcados = new[] { "txtRegistroANS_CNPJ", "txtNumLote", "txtTipoDocContratadoExec", "txtNumDocContratadoExec", "txtNomeContratadoExec" };
+                    Assert.All(marcados, nome => Assert.True(Editor(form, nome).Properties.ReadOnly, nome));
 
                     Editor(form, "txtNumCarteiraBeneficiario").EditValue = "C" + marca;
                     Editor(form, "txtNomeBeneficiario").EditValue = "BEN " + marca;
@@ -69,6 +72,13 @@ namespace APCONTA.Telas3.Tests
                     Assert.Equal(operadora.sCodFontePagadora, gravada.sRegistroANS);
                     Assert.Equal("22", gravada.sCodigoTabelaProcedimento);
                     Assert.Equal(100m, gravada.cValorProcedimento);
+                    // opened for Alterar from the search screen: its own fields edited, the tagged ones not
+                    using (var alterar = new GuiaConsultaForm_TISS_3_01_00(gravada, true))
+                    {
+                        alterar.Show();
+                        Assert.All(marcados, nome => Assert.True(Editor(alterar, nome).Properties.ReadOnly, nome));
+                        Assert.False(Editor(alterar, "txtNomeBeneficiario").Properties.ReadOnly);
+                    }
                 }
             }
             finally

@@ -300,6 +300,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Item("26 - CID (3)", Campo(ListaCID(this.gluCID03), "gluCID03", "sCodigoDiagnostico_OP2"), 600, 88, 120),
                 Item("27 - CID (4)", Campo(ListaCID(this.gluCID4), "gluCID4", "sCodigoDiagnostico_OP3"), 720, 88, 120),
                 Item("29 - Motivo de Encerramento", Campo(this.lueCodMotivoSaida, "lueCodMotivoSaida", "sCodigoMotivoSaida"), 840, 88, 240) });
+            // filled by the code (the operadora's Registro ANS, the prestador logged in): tagged "1", as the sibling guias'
+            // designers tag theirs, they take no typing in any state
+            foreach (BaseEdit preenchido in new BaseEdit[] { this.txtRegistroANS, this.txtTipoDocumentoContratadoExec, this.txtNumDocumentoContratadoExec, this.txtNomeContratadoExec })
+                preenchido.Tag = "1";
             this.bteNumCarteiraBeneficiario.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteNumCarteiraBeneficiario_ButtonClick);
             this.bteNumCarteiraBeneficiario.Leave += new System.EventHandler(this.bteNumCarteiraBeneficiario_Leave);
             this.gluCIDPrin.Closed += new DevExpress.XtraEditors.Controls.ClosedEventHandler(this.gluCIDPrin_Closed);

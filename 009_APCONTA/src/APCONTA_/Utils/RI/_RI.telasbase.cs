@@ -68,7 +68,8 @@ namespace APCONTA_.Utils.RI
         /// <summary>
         /// The toolbar and the layout's editors of a cadastro screen for the given state: INCLUIR and
         /// ALTERAR edit (only Gravar and Cancelar on), PESQUISAR and PRINT show the record read-only
-        /// (Alterar, Excluir and Imprimir need a current record). An editor the form made read-only stays so.
+        /// (Alterar, Excluir and Imprimir need a current record). An editor the form made read-only, or tagged "1"
+        /// by the form (the fields the code fills: Registro ANS, Nº do Lote, the contratado), stays so.
         /// </summary>
         public static void _DefineItensHabilitado(DefineItensHabilitados status, BindingSource bs, LayoutControl layout,
             BarButtonItem btnIncluir, BarButtonItem btnAlterar, BarButtonItem btnExcluir, BarButtonItem btnGravar,
@@ -84,7 +85,7 @@ namespace APCONTA_.Utils.RI
                     if (controle is BaseEdit)
                     {
                         bool doForm = _somenteLeituraDoForm.GetValue((BaseEdit)controle, e => new StrongBox<bool>(e.Properties.ReadOnly)).Value;
-                        (controle as BaseEdit).Properties.ReadOnly = !editando || doForm;
+                        (controle as BaseEdit).Properties.ReadOnly = !editando || doForm || "1".Equals(controle.Tag);
                     }
                     else if (controle is SimpleButton)
                         controle.Enabled = editando;
