@@ -442,6 +442,20 @@ namespace APCONTA.Relatorios.Tests
                 Assert.Contains("Quantidade Total de Guias: 2", texto);
             }
         }
+
+        [Fact]
+        public void Lote_de_sp_sadt_2_02_03_escolhido_no_n_de_lote_habilita_filtrar_por_profissional()
+        {
+            sessao.Lote("ABERTO", "GUIA HONORARIO INDIVIDUAL");
+            var sadt = sessao.Lote("ABERTO", "GUIA SADT");
+            using (var form = new FiltroRGuiasDigitalizadasForm())
+            {
+                form.Show();
+                EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquizarPorLote").Checked = true;
+                EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "grdNumeroLote").Text = sadt.iNumeroLote.ToString();
+                Assert.True(EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquisarPorProfissional").Enabled);
+            }
+        }
     }
 
     /// <summary>A prestador/operadora of the test's own, logged in, with TISS 2.02.03 (removed with its guias).</summary>

@@ -476,8 +476,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 					string TipoLote = _loteCurrent.sTipoLote;
 					// The lot type is compared with the guide descriptions of the enum for the
 					// active version.
-					string temptipoguiatissfaturasadt = _Globais.VersaoTiss.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.SPSADT.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToDescription();
-					string temptipoguiatissfaturaconsulta = _Globais.VersaoTiss.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? TipoGuiaTISS.Consulta.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.ToDescription();
+					string temptipoguiatissfaturasadt = _Globais.VersaoTiss.Equals(VersaoTISS.TISS_2_02_03) ? TipoGuiaTISS.SPSADT.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToDescription();
+					string temptipoguiatissfaturaconsulta = _Globais.VersaoTiss.Equals(VersaoTISS.TISS_2_02_03) ? TipoGuiaTISS.Consulta.ToDescription() : TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.ToDescription();
 					// A SADT lot preselects Executante and a Consulta lot preselects Solicitante.
 					// Any other lot type turns off professional filtering and clears its fields.
 					if (TipoLote.Equals(temptipoguiatissfaturasadt) || TipoLote.Equals(temptipoguiatissfaturaconsulta))
