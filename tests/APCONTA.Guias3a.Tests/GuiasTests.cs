@@ -89,6 +89,24 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_SPSADT_3_sem_Cod_CNES_marca_o_campo_dentro_dele()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                var cnes = Sessao.Campo<DevExpress.XtraEditors.TextEdit>(form, "txtCNESContratadoExecutante");
+                cnes.EditValue = null;
+                form.btnGravar_ItemClick(null, null);
+
+                Assert.Equal(new[] { _RI.Mensagem("MSG02") }, caixas.Textos);
+                // the field at the form's right edge shows its mark inside itself, at its right end
+                var marca = cnes.Controls.OfType<PictureBox>().SingleOrDefault(p => p.Visible);
+                Assert.True(marca != null, "no mark inside Cód. CNES");
+                Assert.True(cnes.ClientRectangle.Contains(marca.Bounds) && marca.Right >= cnes.ClientSize.Width - 8, marca.Bounds + " in " + cnes.ClientRectangle);
+            }
+        }
+
+        [Fact]
         public void Duas_guias_de_SPSADT_3_incluidas_no_mesmo_formulario_gravam_e_a_segunda_e_excluida()
         {
             using (var caixas = new Caixas())

@@ -1,9 +1,11 @@
 // Stand-in for DevExpress.XtraEditors.DXErrorProvider (DevExpress 14.1 is not served): validation rules
-// set on controls, checked by Validate() against each control's value, the errors shown with a WinForms
-// ErrorProvider.
+// set on controls, checked by Validate() against each control's value, each refused control marked inside
+// itself, as DevExpress marks it.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors.DXErrorProvider
@@ -78,8 +80,9 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     {
         readonly Dictionary<Control, ValidationRuleBase> _rules = new Dictionary<Control, ValidationRuleBase>();
         readonly List<Control> _invalid = new List<Control>();
-        readonly ErrorProvider _errors = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
-        readonly HashSet<Control> _seguidos = new HashSet<Control>();
+        readonly Dictionary<Control, PictureBox> _marcas = new Dictionary<Control, PictureBox>();
+        // the marks' texts show on a form that is no active top-level window (Mono's ToolTip shows none there by default)
+        readonly ToolTip _dicas = new ToolTip { ShowAlways = true };
 
         public DXValidationProvider() { }
         public DXValidationProvider(IContainer container) : this() { container?.Add(this); }
@@ -122,44 +125,53 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             ValidationRuleBase rule = GetValidationRule(control);
             if (rule == null) return true;
             bool valid = rule.Validate(control, ValueOf(control));
-            if (valid)
-            {
-                _invalid.Remove(control);
-                _errors.SetError(control, "");
-            }
+            if (valid) RemoveControlError(control);
             else
             {
                 if (!_invalid.Contains(control)) _invalid.Add(control);
-                Marcar(control);
-                if (_seguidos.Add(control)) { control.LocationChanged += Recolocar; control.VisibleChanged += (s, e) => Marcar((Control)s); }
+                Marcar(control, rule);
             }
             return valid;
         }
 
         /// <summary>
-        /// An invalid control's icon shows while the control does: DevExpress draws it inside the editor, so the
-        /// field of a hidden tab shows none, where Mono's ErrorProvider left it drawn over the tab shown.
+        /// An invalid control shows its mark as DevExpress draws it: inside the editor, at its right end (before its buttons),
+        /// the rule's text as its tooltip. The mark is the control's own child, laid over the inner control that fills the
+        /// editor, inside its border: it moves and scrolls with the control, hides with it (a field of a hidden tab shows
+        /// none) and covers no other field (WinForms' ErrorProvider drew it outside the control, over the next field, or
+        /// past the layout's right edge where no scroll reached it).
         /// </summary>
-        void Marcar(Control control)
+        void Marcar(Control control, ValidationRuleBase rule)
         {
-            ValidationRuleBase rule = GetValidationRule(control);
-            _errors.SetError(control, rule != null && _invalid.Contains(control) && control.Visible ? rule.ErrorText ?? "" : "");
+            PictureBox marca;
+            if (!_marcas.TryGetValue(control, out marca))
+            {
+                marca = new PictureBox { Size = new Size(16, 16), SizeMode = PictureBoxSizeMode.CenterImage, TabStop = false };
+                _marcas[control] = marca;
+                control.Controls.Add(marca);
+            }
+            Control caixa = control.Controls.Cast<Control>().FirstOrDefault(c => c != marca && c.Dock == DockStyle.Fill);
+            Rectangle area = caixa != null ? caixa.Bounds : control.ClientRectangle;
+            // a list's arrow and a spin's arrows stay uncovered
+            int botoes = caixa is ComboBox || caixa is UpDownBase ? SystemInformation.VerticalScrollBarWidth : 0;
+            marca.Location = new Point(area.Right - 2 - botoes - marca.Width, area.Top + (area.Height - marca.Height) / 2);
+            marca.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            marca.BackColor = (caixa ?? control).BackColor;
+            marca.Image = Icone(rule.ErrorType);
+            marca.BringToFront();
+            _dicas.SetToolTip(marca, rule.ErrorText ?? "");
         }
 
-        /// <summary>
-        /// Mono's scroll of a layout moves an error icon twice (with its control, then as a child of the scrolled
-        /// layout): once the scroll is done, the icon is placed beside its control again.
-        /// </summary>
-        void Recolocar(object sender, EventArgs e)
+        static readonly Dictionary<ErrorType, Image> _icones = new Dictionary<ErrorType, Image>();
+
+        /// <summary>The system's icon of the error type, as small as the ErrorProvider's.</summary>
+        static Image Icone(ErrorType tipo)
         {
-            var control = (Control)sender;
-            if (!_invalid.Contains(control) || !control.IsHandleCreated) return;
-            control.BeginInvoke((Action)(() =>
-            {
-                int espaco = _errors.GetIconPadding(control);
-                _errors.SetIconPadding(control, espaco + 1);
-                _errors.SetIconPadding(control, espaco);
-            }));
+            Image imagem;
+            if (_icones.TryGetValue(tipo, out imagem)) return imagem;
+            Icon icone = tipo == ErrorType.Warning ? SystemIcons.Warning : tipo == ErrorType.Information ? SystemIcons.Information : SystemIcons.Error;
+            using (Bitmap grande = icone.ToBitmap()) imagem = new Bitmap(grande, 14, 14);
+            return _icones[tipo] = imagem;
         }
 
         public IList<Control> GetInvalidControls() { return new List<Control>(_invalid); }
@@ -168,13 +180,23 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         {
             if (control == null) return;
             _invalid.Remove(control);
-            _errors.SetError(control, "");
+            PictureBox marca;
+            if (!_marcas.TryGetValue(control, out marca)) return;
+            _marcas.Remove(control);
+            control.Controls.Remove(marca);
+            marca.Dispose();
         }
 
-        public string GetErrorText(Control control) { return control == null ? "" : _errors.GetError(control); }
-        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) { _errors.SetIconAlignment(control, alignment); }
+        public string GetErrorText(Control control)
+        {
+            ValidationRuleBase rule = GetValidationRule(control);
+            return rule != null && _invalid.Contains(control) ? rule.ErrorText ?? "" : "";
+        }
 
-        protected override void Dispose(bool disposing) { if (disposing) _errors.Dispose(); base.Dispose(disposing); }
+        /// <summary>No screen sets it: the mark stays at the editor's right end, where DevExpress puts it by default.</summary>
+        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) { }
+
+        protected override void Dispose(bool disposing) { if (disposing) _dicas.Dispose(); base.Dispose(disposing); }
     }
 
 }
