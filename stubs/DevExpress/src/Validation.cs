@@ -193,9 +193,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             return rule != null && _invalid.Contains(control) ? rule.ErrorText ?? "" : "";
         }
 
-        /// <summary>No screen sets it: the mark stays at the editor's right end, where DevExpress puts it by default.</summary>
-        public void SetIconAlignment(Control control, ErrorIconAlignment alignment) { }
-
         protected override void Dispose(bool disposing) { if (disposing) _dicas.Dispose(); base.Dispose(disposing); }
     }
 
