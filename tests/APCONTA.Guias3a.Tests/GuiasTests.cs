@@ -89,6 +89,21 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_SPSADT_3_nova_mostra_o_contratado_executante_do_prestador_e_o_grava()
+        {
+            var campos = new[] { "txtTipoDocumentoExec", "txtNumDocumentoContratadoExec", "txtNomeContratadoExecutante" };
+            var prestador = new[] { sessao.Prestador.sTipoDocumento, sessao.Prestador.sNumeroDocumento, sessao.Prestador.sNomeContratado };
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                Assert.Equal(prestador, campos.Select(nome => Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, nome).EditValue as string));
+                form.btnGravar_ItemClick(null, null);
+                var gravada = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                Assert.Equal(prestador, new[] { gravada.sTipoDocumentoContratadoExec, gravada.sNumeroContratadoExec, gravada.sNomeContratadoExec });
+            }
+        }
+
+        [Fact]
         public void Duas_guias_de_SPSADT_3_incluidas_no_mesmo_formulario_gravam_e_a_segunda_e_excluida()
         {
             using (var caixas = new Caixas())

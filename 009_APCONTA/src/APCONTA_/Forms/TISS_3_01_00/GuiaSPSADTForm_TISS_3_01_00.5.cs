@@ -183,6 +183,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
             //Numero da Guia do prestador (limpando campo pra evitar repetir numeros nas guias)
             (bsGuiaSPSADT.Current as GUIA_GSD_GuiaSADT_TISS_3_02_00).sNumeroGuiaPrestador = "";
+            bsGuiaSPSADT.CurrencyManager.Refresh();
 
             IsNewGuia = false;
         }
