@@ -710,6 +710,30 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_resumo_de_internacao_3_data_do_procedimento_so_em_digitos_e_tomada()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaResumoInternacaoForm_TISS_3_01_00(null))
+            {
+                form.Show();
+                var grade = Sessao.Campo<DevExpress.XtraGrid.GridControl>(form, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl");
+                var view = Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+                grade.Focus();
+                // digits alone in the new row's Data, then again in that row, which holds a date, each left with Tab
+                foreach (var data in new[] { DateTime.Today.AddDays(-4), DateTime.Today.AddDays(-2) })
+                {
+                    grade.CurrentCell = grade.Rows[0].Cells[grade.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "Data").Index];
+                    grade.BeginEdit(true);
+                    grade.EditingControl.Text = data.ToString("ddMMyyyy");
+                    Teclar(grade, Keys.Tab);
+                    Assert.NotEqual("Data", grade.CurrentCell.OwningColumn.HeaderText);
+                    Assert.Equal(data, ((GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00)view.GetRow(view.FocusedRowHandle)).dDataProcedimento);
+                }
+                Assert.Empty(caixas.Textos);
+            }
+        }
+
+        [Fact]
         public void Guia_de_resumo_de_internacao_3_cids_escolhidos_na_lista_dos_diagnosticos_um_repetido_e_recusado_e_grava()
         {
             // two diagnoses of the test's own, the rows the CID fields list
