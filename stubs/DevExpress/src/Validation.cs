@@ -187,12 +187,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
             marca.Dispose();
         }
 
-        public string GetErrorText(Control control)
-        {
-            ValidationRuleBase rule = GetValidationRule(control);
-            return rule != null && _invalid.Contains(control) ? rule.ErrorText ?? "" : "";
-        }
-
         protected override void Dispose(bool disposing) { if (disposing) _dicas.Dispose(); base.Dispose(disposing); }
     }
 
