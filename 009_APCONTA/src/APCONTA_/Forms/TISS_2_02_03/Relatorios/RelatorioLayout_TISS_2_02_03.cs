@@ -34,6 +34,23 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
         /// </summary>
         public static void Lista(XtraReport relatorio, string titulo, params string[][] colunas)
         {
+            Bandas(relatorio, titulo, colunas);
+        }
+
+        /// <summary>
+        /// Under each item of a subreport, the list <paramref name="membro"/> that the item holds (a procedure's
+        /// team), with its caption and columns as in <see cref="Lista"/>; nothing is printed for an empty list.
+        /// </summary>
+        public static void SubLista(XtraReport relatorio, string membro, string titulo, params string[][] colunas)
+        {
+            var sublista = new DetailReportBand { DataMember = membro };
+            sublista.BeforePrint += (s, e) => e.Cancel = sublista.RowCount == 0;
+            Bandas(sublista, titulo, colunas);
+            relatorio.Bands.Add(sublista);
+        }
+
+        private static void Bandas(XtraReportBase relatorio, string titulo, string[][] colunas)
+        {
             var cabecalho = new ReportHeaderBand();
             var detalhe = new DetailBand();
             cabecalho.Controls.Add(new XRLabel { Text = titulo, Font = new Font("Tahoma", 8f, FontStyle.Bold), LocationFloat = new PointFloat(0f, 0f), SizeF = new SizeF(750f, 16f) });
