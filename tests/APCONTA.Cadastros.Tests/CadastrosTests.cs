@@ -79,6 +79,28 @@ namespace APCONTA.Cadastros.Tests
         }
 
         [Fact]
+        public void Procedimento_3x_gravado_e_alterado_mostra_e_guarda_NAO_na_autorizacao_previa()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new CadastroProcedimento_TISS_3_01_00())
+            {
+                form.Show();
+                var autorizacao = Campo<DevExpress.XtraEditors.ComboBoxEdit>(form, "sAutorizacaoPreviaComboBoxEdit");
+                Campo<DevExpress.XtraEditors.LookUpEdit>(form, "sCodigoTabelaLookUpEdit").EditValue = "22";
+                Campo<DevExpress.XtraEditors.TextEdit>(form, "sCodigoProcedimentoTextEdit").EditValue = marca;
+                Campo<DevExpress.XtraEditors.TextEdit>(form, "sDescricaoProcedimentoTextEdit").EditValue = "PROC " + marca;
+                form.btnGravar_ItemClick(null, null);
+                // Insert stored NAO (BMProcedimentos_TISS_3_01_00's rule); Alterar with the list's second item stores the same
+                Assert.Equal("NAO", autorizacao.Text);
+                form.btnAlterarMaster_ItemClick(null, null);
+                autorizacao.SelectedIndex = 1;
+                form.btnGravar_ItemClick(null, null);
+                Assert.Equal("NAO", autorizacao.Text);
+            }
+            Assert.Equal("NAO", BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().List(t => t.iControlePRT == prestador.iControlePRT).Single().sAutorizacaoPrevia);
+        }
+
+        [Fact]
         public void Procedimento_2_02_03_gravado_mostra_sua_autorizacao_previa()
         {
             var bp = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BP_DMS.BPProcedimentos>();

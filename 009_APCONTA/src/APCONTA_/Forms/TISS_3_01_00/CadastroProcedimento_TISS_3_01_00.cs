@@ -154,13 +154,14 @@ namespace APCONTA_.Forms
             this.nValorTextEdit.Name = "nValorTextEdit";
             this.nValorTextEdit.DataBindings.Add(new Binding("EditValue", this.bsProcedimento, "nValor", true, DataSourceUpdateMode.OnPropertyChanged));
 
+            // the values the code stores and reads (BMProcedimentos_TISS_3_01_00.Insert, the import): "SIM" and "NAO"
             this.sAutorizacaoPreviaComboBoxEdit.Name = "sAutorizacaoPreviaComboBoxEdit";
             this.sAutorizacaoPreviaComboBoxEdit.DataBindings.Add(new Binding("EditValue", this.bsProcedimento, "sAutorizacaoPrevia", true, DataSourceUpdateMode.OnPropertyChanged));
-            this.sAutorizacaoPreviaComboBoxEdit.Properties.Items.AddRange(new object[] { "SIM", "NÃO" });
+            this.sAutorizacaoPreviaComboBoxEdit.Properties.Items.AddRange(new object[] { "SIM", "NAO" });
 
             this.sFaturamentoLiberadoComboBoxEdit.Name = "sFaturamentoLiberadoComboBoxEdit";
             this.sFaturamentoLiberadoComboBoxEdit.DataBindings.Add(new Binding("EditValue", this.bsProcedimento, "sFaturamentoLiberado", true, DataSourceUpdateMode.OnPropertyChanged));
-            this.sFaturamentoLiberadoComboBoxEdit.Properties.Items.AddRange(new object[] { "SIM", "NÃO" });
+            this.sFaturamentoLiberadoComboBoxEdit.Properties.Items.AddRange(new object[] { "SIM", "NAO" });
 
             this._layoutControl.Dock = DockStyle.Fill;
             this._layoutControl.Name = "_layoutControl";
