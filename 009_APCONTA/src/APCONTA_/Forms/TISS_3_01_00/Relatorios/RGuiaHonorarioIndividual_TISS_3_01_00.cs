@@ -85,7 +85,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         }
     }
 
-    /// <summary>The procedures of the Honorário Individual 3.01.00 report.</summary>
+    /// <summary>The procedures of the Honorário Individual 3.01.00 report, each with its professionals under it.</summary>
     public class RGuiaHonorarioIndividual_Procedimentos_TISS_3_01_00 : XtraReport
     {
         public RGuiaHonorarioIndividual_Procedimentos_TISS_3_01_00(RGuiaHonorarioIndividual_DTO_TISS_3_01_00 guia)
@@ -103,6 +103,14 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                 new[] { "Fator Red./Acresc.", "cPercentualRedAcresc", "{0:n2}" },
                 new[] { "Valor Unitário R$", "cValorUnitario", "{0:n2}" },
                 new[] { "Valor Total R$", "cValorTotal", "{0:n2}" });
+            RelatorioLayout_TISS_2_02_03.SubLista(this, "GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00", "Profissionais",
+                new[] { "30 - Grau Part.", "sGrauPart" },
+                new[] { "31 - Código na Operadora/CPF", "sCodigoContratado" },
+                new[] { "32 - Nome do Profissional", "sNomeProfissional" },
+                new[] { "33 - Conselho Profissional", "sConselhoProfissional" },
+                new[] { "34 - Número no Conselho", "sNumeroConselhoProfissional" },
+                new[] { "35 - UF", "sUF" },
+                new[] { "36 - Código CBO", "sCBO" });
             this.DataSource = guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00;
         }
     }

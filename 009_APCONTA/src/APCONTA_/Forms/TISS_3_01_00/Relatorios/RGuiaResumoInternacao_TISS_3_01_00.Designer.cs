@@ -101,7 +101,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         }
     }
 
-    /// <summary>The procedimentos of the Resumo de Internação 3.01.00 report (existed nowhere; from its caller).</summary>
+    /// <summary>The procedimentos of the Resumo de Internação 3.01.00 report, each with its team under it (existed nowhere; from its caller).</summary>
     public class RGuiaResumoInternacao_Procedimentos_TISS_3_01_00 : XtraReport
     {
         public RGuiaResumoInternacao_Procedimentos_TISS_3_01_00(RGuiaResumoInternacao_DTO_TISS_3_01_00 guia)
@@ -119,6 +119,14 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                 new[] { "Fator Red./Acresc.", "cPercentualRedAcresc", "{0:n2}" },
                 new[] { "Valor Unitário R$", "cValorUnitario", "{0:n2}" },
                 new[] { "Valor Total R$", "cValorTotal", "{0:n2}" });
+            RelatorioLayout_TISS_2_02_03.SubLista(this, "GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe_TISS_3_02_00", "Equipe",
+                new[] { "47 - Grau Part.", "sCodigoGrauParticipacao" },
+                new[] { "48 - Código na Operadora/CPF", "sNumeroDocumento" },
+                new[] { "49 - Nome do Profissional", "sNomeProfissional" },
+                new[] { "50 - Conselho Profissional", "sCodConselho" },
+                new[] { "51 - Número no Conselho", "sNumeroConselho" },
+                new[] { "52 - UF", "sUFConselhoProfissional" },
+                new[] { "53 - Código CBO", "sCodigoCBOS" });
             this.DataSource = guia.GUIA_GRIP_GuiaResumoInternacao_Procedimentos_TISS_3_02_00;
         }
     }

@@ -71,7 +71,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         }
     }
 
-    /// <summary>The procedures of the SP/SADT 3.01.00 report (the subreport existed nowhere; from its caller).</summary>
+    /// <summary>The procedures of the SP/SADT 3.01.00 report, each with its team under it (the subreport existed nowhere; from its caller).</summary>
     public class RGuiaSPSADT_Procedimentos_TISS_3_01_00 : XtraReport
     {
         public RGuiaSPSADT_Procedimentos_TISS_3_01_00(RGuiaSPSADT_DTO_TISS_3_01_00 guia)
@@ -89,6 +89,14 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                 new[] { "Fator Red./Acresc.", "cPercentualRedAcresc", "{0:n2}" },
                 new[] { "Valor Unitário R$", "cValorUnitario", "{0:n2}" },
                 new[] { "Valor Total R$", "cValorTotal", "{0:n2}" });
+            RelatorioLayout_TISS_2_02_03.SubLista(this, "GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00", "Equipe",
+                new[] { "49 - Grau Part.", "sCodigoGrauParticipacao" },
+                new[] { "50 - Código na Operadora/CPF", "sNumeroDocumento" },
+                new[] { "51 - Nome do Profissional", "sNomeProfissional" },
+                new[] { "52 - Conselho Profissional", "sCodConselhoProfissional" },
+                new[] { "53 - Número no Conselho", "sNumeroConselhoProfissional" },
+                new[] { "54 - UF", "sUFConselhoProfissional" },
+                new[] { "55 - Código CBO", "sCodigoCBOS" });
             this.DataSource = guia.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00;
         }
     }
