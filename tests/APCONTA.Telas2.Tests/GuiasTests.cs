@@ -192,6 +192,33 @@ namespace APCONTA.Telas2.Tests
             }
         }
 
+        [Fact]
+        public void Guia_de_SPSADT_imprime_a_equipe_sob_o_seu_procedimento()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                form.btnIncluirMaster_ItemClick(null, null);
+                PreencherEGravar(form);
+                int iControleGSD = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGSD;
+                var guia = BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().FindWithRelationship(g => g.iControleGSD == iControleGSD, g => g.GUIA_GSPC_GuiaSADT_Procedimentos);
+                BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_Equipe_TISS_2_02_03>().Insert(new GUIA_GSPE_GuiaSADT_ProcedimentosEquipe { iControleGSPC = guia.GUIA_GSPC_GuiaSADT_Procedimentos.Single().iControleGSPC,
+                    sCodigoGrauParticipacao = "01", sTipoDocumento = "Conselho", sNomeProfissional = "EQUIPE " + sessao.Marca, sSiglaConselho = "CRM", sNumeroConselho = "4321", sUFConselhoSigla = "RJ", sCodigoCBOS = "225125" });
+                // both print paths: the stored guia (GetRelatorio) and a guia not stored, as the Solicitação's print gives it (GetRelatorioImprimeSADT)
+                foreach (bool gravada in new[] { true, false })
+                    using (var preview = new Form())
+                    {
+                        if (!gravada) guia.iControleGSD = 0;
+                        var linhas = new RGuiaSPSADT_TISS_2_02_03(guia, preview, "Guia de SP/SADT").GetDocumentLines().Select(l => l.Trim()).ToList();
+                        int procedimento = linhas.FindIndex(l => l.Contains(sessao.Procedimento.sDescricaoProcedimento));
+                        Assert.Equal("Equipe", linhas[procedimento + 1]);
+                        Assert.StartsWith("Grau de Participação  Tipo Documento  CPF  Nome Profissional", linhas[procedimento + 2]);
+                        Assert.Equal("01  Conselho  EQUIPE " + sessao.Marca + "  CRM  4321  RJ  225125", linhas[procedimento + 3]);
+                    }
+            }
+        }
+
         /// <summary>The guia on the screen filled with one procedure of the prestador, and Gravar pressed on the toolbar.</summary>
         void PreencherEGravar(GuiaSPSADTForm_TISS_2_02_03 form)
         {
@@ -573,6 +600,30 @@ namespace APCONTA.Telas2.Tests
                     form.btnGravar_ItemClick(null, null);
                 }
                 Assert.Equal(new[] { "ANA", "BRUNO" }, EquipeGravada(guia));
+            }
+        }
+
+        [Fact]
+        public void Guia_de_resumo_de_internacao_imprime_a_equipe_sob_o_seu_procedimento()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var form = new GuiaResumoInternacaoForm_TISS_2_02_03(null))
+                {
+                    form.Show();
+                    Preencher(form);
+                    CabecalhoEquipeMedica(form).PerformClick();
+                    Equipe(form, caixas, "ANA " + sessao.Marca);
+                    form.btnGravar_ItemClick(null, null);
+                }
+                var guia = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
+                using (var preview = new Form())
+                {
+                    var linhas = new RGuiaResumoInternacao_TISS_2_02_03(guia, preview, "Guia de Resumo de Internação").GetDocumentLines().Select(l => l.Trim()).ToList();
+                    int procedimento = linhas.FindIndex(l => l.Contains(sessao.Procedimento.sDescricaoProcedimento));
+                    Assert.Equal("Equipe", linhas[procedimento + 1]);
+                    Assert.Equal("Cirurgião  Conselho  123  ANA " + sessao.Marca + "  CRM  123  SP", linhas[procedimento + 3]);
+                }
             }
         }
 

@@ -134,6 +134,16 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                 new[] { "% Red./Acresc.", "cPercentualRedAcresc", "{0:n2}" },
                 new[] { "Valor Unitário R$", "cValorUnitario", "{0:n2}" },
                 new[] { "Valor Total R$", "cValorTotal", "{0:n2}" });
+            // each procedure's team, as GetRelatorio loads it (grau as its description), under the captions of the form's Equipe Medica
+            RelatorioLayout_TISS_2_02_03.SubLista(this, "GUIA_GRIE_GuiaResumoInternacao_ProcedimentosEquipe", "Equipe",
+                new[] { "Grau de Participação", "sCodigoGrauParticipacao" },
+                new[] { "Tipo Documento", "sTipoDocumento" },
+                new[] { "Número Documento", "sNumeroDocumento" },
+                new[] { "Nome Profissional", "sNomeProfissional" },
+                new[] { "Sigla Conselho", "sSiglaConselho" },
+                new[] { "Número Conselho", "sNumeroConselho" },
+                new[] { "UF", "sUFConselhoSigla" },
+                new[] { "Código CBOS", "sCodigoCBOS" });
             this.DataSource = guia.GUIA_GRIP_GuiaResumoInternacao_Procedimentos;
         }
     }

@@ -128,6 +128,16 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                 new[] { "% Red./Acresc.", "cPercentualRedAcresc", "{0:n2}" },
                 new[] { "Valor Unitário R$", "cValorUnitario", "{0:n2}" },
                 new[] { "Valor Total R$", "cValorTotal", "{0:n2}" });
+            // each procedure's team, as GetRelatorio/GetRelatorioImprimeSADT load it, under the captions of the form's Equipe Médica
+            RelatorioLayout_TISS_2_02_03.SubLista(this, "GUIA_GSPE_GuiaSADT_ProcedimentosEquipe", "Equipe",
+                new[] { "Grau de Participação", "sCodigoGrauParticipacao" },
+                new[] { "Tipo Documento", "sTipoDocumento" },
+                new[] { "CPF", "sCPF" },
+                new[] { "Nome Profissional", "sNomeProfissional" },
+                new[] { "Sigla Conselho", "sSiglaConselho" },
+                new[] { "Nº Conselho", "sNumeroConselho" },
+                new[] { "UF", "sUFConselhoSigla" },
+                new[] { "Cód. CBOS", "sCodigoCBOS" });
             this.DataSource = guia.GUIA_GSPC_GuiaSADT_Procedimentos;
         }
     }
