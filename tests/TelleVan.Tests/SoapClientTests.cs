@@ -155,6 +155,31 @@ namespace TelleVan.Tests
             Assert.Matches("<hash>[0-9a-f]{32}</hash>", pedido);
         }
 
+        /// <summary>
+        /// The final message: ShowMessage hides the label, spaces and bar beside the message box, whose room goes to it
+        /// (a box of about 150 px in the 480 px dialog, the text cut at its right, before).
+        /// </summary>
+        [Fact]
+        public void MensagemFinalOcupaALarguraDaJanela()
+        {
+            var cliente = new WebServiceSOAPclient<ws_solicitacaoStatusAutorizacao, ws_situacaoAutorizacao> { MensagemInicial = "Enviando", TituloTela = "Solicitação" };
+            int largura = 0, janela = 0;
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var tela = Application.OpenForms.OfType<TelaGaugeWebService>().FirstOrDefault(f => f.Visible);
+                if (tela == null) return;
+                timer.Stop();
+                largura = tela.Controls.Find("memoMsg", true)[0].Width;
+                janela = tela.ClientSize.Width;
+                tela.Close();
+            };
+            timer.Start();
+            cliente.ShowMessage("Ocorreu um erro no processo da mensagem de solicitação.");
+
+            Assert.True(largura > janela * 9 / 10, largura + " de " + janela);
+        }
+
         [Fact]
         public void ConexaoRecusadaViraErroDeServidorNaoLocalizadoSemExcecao()
         {

@@ -6,7 +6,8 @@
 // the place of its page headers, is Left). A layout saved while scrolled in the Designer (its root group and controls
 // at negative positions) is shown from its top, and the control scrolls to whatever lies past its edges (a field the
 // keyboard enters, with its caption); Tab goes through the items in the order of their places. A click on an
-// item's caption focuses its control; a hidden item with nothing beside it gives its height to the first grid below it;
+// item's caption focuses its control; a hidden item with nothing beside it gives its height to the first grid below it,
+// and one at the end of its row its width to the items just at its left;
 // a grid reaching past the control's right edge narrows to it (the items at its right moving with its edge), and an item
 // past that edge with room enough at its left in its rows moves into it.
 using System;
@@ -278,6 +279,7 @@ namespace DevExpress.XtraLayout
         SizeF _escala = new SizeF(1f, 1f);
         readonly List<Label> _simpleLabels = new List<Label>();
         readonly Dictionary<Control, Point> _cedido = new Dictionary<Control, Point>();
+        readonly Dictionary<Control, int> _alargado = new Dictionary<Control, int>();
         readonly Dictionary<Control, int> _estreitado = new Dictionary<Control, int>();
         readonly Dictionary<Control, int> _recuado = new Dictionary<Control, int>();
         readonly Dictionary<Control, int> _adiantado = new Dictionary<Control, int>();
@@ -450,11 +452,15 @@ namespace DevExpress.XtraLayout
         /// As DevExpress gives a hidden item's room to the items that can grow: a hidden item with no visible item beside it
         /// gives its height to the first grid below it in its group (the items from there down to the grid's top move up
         /// by as much, the grid grows by as much, what lies below the grid stays). Kept per control (moved up, grown) in
-        /// the Designer's units, so that showing the item again gives the room back.
+        /// the Designer's units, so that showing the item again gives the room back. A hidden item at the end of its row
+        /// (nothing shown at its right) gives its width to the items just at its left (their right edges at its left edge,
+        /// together as tall as it, no MaxSize width), which grow by as much, kept per control as well: TelaGaugeWebService's
+        /// message, the label and spaces at its right hidden, fills the dialog's width.
         /// </summary>
         void GiveHiddenRoom()
         {
             var quer = new Dictionary<Control, Point>();
+            var largo = new Dictionary<Control, int>();
             var vistos = new HashSet<BaseLayoutItem>();
             Marca(_root, vistos);
             Func<BaseLayoutItem, bool> Shown = vistos.Contains;
@@ -478,6 +484,17 @@ namespace DevExpress.XtraLayout
                         quer[ci.Control] = new Point(p.X + oculto.Height, p.Y + (ci == grade ? oculto.Height : 0));
                     }
                 }
+                var direita = itens.ToDictionary(i => i, i => i.Location.X + i.Width);
+                foreach (BaseLayoutItem oculto in itens.Where(i => !Shown(i) && i.Width > 0).OrderBy(i => i.Location.X))
+                {
+                    int topo = oculto.Location.Y, fundo = topo + oculto.Height;
+                    var fila = itens.Where(i => Shown(i) && i.Location.Y < fundo && i.Location.Y + i.Height > topo).ToList();
+                    var lado = fila.Where(i => direita[i] == oculto.Location.X).ToList();
+                    if (lado.Count > 0 && !fila.Any(i => i.Location.X >= oculto.Location.X + oculto.Width) && lado.Sum(i => i.Height) == oculto.Height && lado.All(i => i is LayoutControlItem && i.MaxSize.Width == 0 && i.Location.Y >= topo && i.Location.Y + i.Height <= fundo))
+                        foreach (BaseLayoutItem i in lado) direita[i] = oculto.Location.X + oculto.Width;
+                }
+                foreach (LayoutControlItem ci in itens.OfType<LayoutControlItem>().Where(i => i.Control != null && direita[i] > i.Location.X + i.Width))
+                    largo[ci.Control] = direita[ci] - ci.Location.X - ci.Width;
             }
             Func<int, int> px = v => (int)Math.Round(v * _escala.Height);
             foreach (Control c in quer.Keys.Union(_cedido.Keys).ToList())
@@ -490,6 +507,16 @@ namespace DevExpress.XtraLayout
             }
             _cedido.Clear();
             foreach (var q in quer) _cedido[q.Key] = q.Value;
+            Func<int, int> pw = v => (int)Math.Round(v * _escala.Width);
+            foreach (Control c in largo.Keys.Union(_alargado.Keys).ToList())
+            {
+                int antes, agora;
+                _alargado.TryGetValue(c, out antes);
+                largo.TryGetValue(c, out agora);
+                if (pw(agora) != pw(antes)) c.Width += pw(agora) - pw(antes);
+            }
+            _alargado.Clear();
+            foreach (var l in largo) _alargado[l.Key] = l.Value;
         }
 
         /// <summary>
