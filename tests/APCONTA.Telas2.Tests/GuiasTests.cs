@@ -201,10 +201,13 @@ namespace APCONTA.Telas2.Tests
                 form.Show();
                 form.btnIncluirMaster_ItemClick(null, null);
                 PreencherEGravar(form);
+                // the team row entered on the Equipe Médica page after Alterar, and Gravar
+                form.btnAlterarMaster_ItemClick(null, null);
+                GuiaConsultaTests.Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtbProcedimentos_Equipe").SelectedIndex = 1;
+                GuiaResumoInternacaoTests.Equipe(form, caixas, "EQUIPE " + sessao.Marca);
+                Gravar(form).PerformClick();
                 int iControleGSD = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGSD;
                 var guia = BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().FindWithRelationship(g => g.iControleGSD == iControleGSD, g => g.GUIA_GSPC_GuiaSADT_Procedimentos);
-                BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_Equipe_TISS_2_02_03>().Insert(new GUIA_GSPE_GuiaSADT_ProcedimentosEquipe { iControleGSPC = guia.GUIA_GSPC_GuiaSADT_Procedimentos.Single().iControleGSPC,
-                    sCodigoGrauParticipacao = "01", sTipoDocumento = "Conselho", sNomeProfissional = "EQUIPE " + sessao.Marca, sSiglaConselho = "CRM", sNumeroConselho = "4321", sUFConselhoSigla = "RJ", sCodigoCBOS = "225125" });
                 // both print paths: the stored guia (GetRelatorio) and a guia not stored, as the Solicitação's print gives it (GetRelatorioImprimeSADT)
                 foreach (bool gravada in new[] { true, false })
                     using (var preview = new Form())
@@ -213,8 +216,8 @@ namespace APCONTA.Telas2.Tests
                         var linhas = new RGuiaSPSADT_TISS_2_02_03(guia, preview, "Guia de SP/SADT").GetDocumentLines().Select(l => l.Trim()).ToList();
                         int procedimento = linhas.FindIndex(l => l.Contains(sessao.Procedimento.sDescricaoProcedimento));
                         Assert.Equal("Equipe", linhas[procedimento + 1]);
-                        Assert.StartsWith("Grau de Participação  Tipo Documento  CPF  Nome Profissional", linhas[procedimento + 2]);
-                        Assert.Equal("01  Conselho  EQUIPE " + sessao.Marca + "  CRM  4321  RJ  225125", linhas[procedimento + 3]);
+                        Assert.StartsWith("Grau de Participação  Tipo Documento  Nº Documento  Nome Profissional", linhas[procedimento + 2]);
+                        Assert.Equal("00  Conselho  123  EQUIPE " + sessao.Marca + "  CRM  123  SP", linhas[procedimento + 3]);
                     }
             }
         }
@@ -667,7 +670,7 @@ namespace APCONTA.Telas2.Tests
         }
 
         /// <summary>The procedure's team: a row entered for each professional named, each committed.</summary>
-        static DevExpress.XtraGrid.Views.Grid.GridView Equipe(GuiaResumoInternacaoForm_TISS_2_02_03 form, Caixas caixas, params string[] nomes)
+        internal static DevExpress.XtraGrid.Views.Grid.GridView Equipe(Form form, Caixas caixas, params string[] nomes)
         {
             var equipe = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
             foreach (var nome in nomes)
@@ -679,7 +682,7 @@ namespace APCONTA.Telas2.Tests
         }
 
         /// <summary>A team row entered as the "…" of its professional enters it (a new row, then its fields), the focus in the grid.</summary>
-        static void Escolher(GuiaResumoInternacaoForm_TISS_2_02_03 form, string nome)
+        static void Escolher(Form form, string nome)
         {
             var equipe = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
             equipe.GridControl.Focus();

@@ -8,6 +8,7 @@ namespace Dominio.Models
         public int iControleGSPE { get; set; }
         public int iControleGSPC { get; set; }
         public string sTipoDocumento { get; set; }
+        public string sNumeroDocumento { get; set; }
         public string sNomeProfissional { get; set; }
         public string sSiglaConselho { get; set; }
         public string sNumeroConselho { get; set; }

@@ -132,7 +132,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
             RelatorioLayout_TISS_2_02_03.SubLista(this, "GUIA_GSPE_GuiaSADT_ProcedimentosEquipe", "Equipe",
                 new[] { "Grau de Participação", "sCodigoGrauParticipacao" },
                 new[] { "Tipo Documento", "sTipoDocumento" },
-                new[] { "CPF", "sCPF" },
+                new[] { "Nº Documento", "sNumeroDocumento" },
                 new[] { "Nome Profissional", "sNomeProfissional" },
                 new[] { "Sigla Conselho", "sSiglaConselho" },
                 new[] { "Nº Conselho", "sNumeroConselho" },
