@@ -413,6 +413,8 @@ namespace APCONTA.Guias3a.Tests
                     dDataProcedimento = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo,
                     cQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = 10, cValorTotal = 10
                 });
+            // a quantity typed in the grid's row: Gravar updates that edited row, which totals the guia
+            Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").SetFocusedRowCellValue("cQuantidade", 1m);
             return form;
         }
 

@@ -68,6 +68,8 @@ namespace APCONTA.Honorario.Tests
                     sCodigoTabela = "22", sCodigoProcedimento = sessao.Procedimento.sCodigoProcedimento, sDescricaoProcedimento = sessao.Procedimento.sDescricaoProcedimento,
                     iQuantidade = 1, cPercentualRedAcresc = 1, cValorUnitario = valor, cValorTotal = valor
                 });
+            // a quantity typed in the grid's row: Gravar updates that edited row, which totals the guia
+            Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").SetFocusedRowCellValue("iQuantidade", 1);
         }
 
         [Fact]

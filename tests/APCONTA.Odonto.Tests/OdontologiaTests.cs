@@ -139,6 +139,8 @@ namespace APCONTA.Odonto.Tests
                 var procedimentos = Sessao.Campo<BindingSource>(form, "bsProcedimentos");
                 foreach (var codigo in new[] { "81000030", "85100196" })
                     procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sTipoTabela = "98", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo, dDataRealizacao = DateTime.Today, iQuantidade = 1, cValor = 50, sTipoDenteRegiao = "Dente", sDenteRegiao = "11" });
+                // a quantity typed in the grid's row: Gravar updates that edited row, which totals the guia
+                Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").SetFocusedRowCellValue("iQuantidade", 1);
 
                 form.btnGravar_ItemClick(null, null);
 

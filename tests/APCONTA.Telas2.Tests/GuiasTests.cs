@@ -222,6 +222,26 @@ namespace APCONTA.Telas2.Tests
             }
         }
 
+        [Fact]
+        public void Guia_de_SPSADT_grava_a_linha_da_equipe_ainda_em_edicao_no_Gravar()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
+            {
+                form.Show();
+                form.btnIncluirMaster_ItemClick(null, null);
+                PreencherEGravar(form);
+                // after Alterar, a team row entered on the Equipe Médica page and Gravar pressed with the row still being edited
+                form.btnAlterarMaster_ItemClick(null, null);
+                GuiaConsultaTests.Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtbProcedimentos_Equipe").SelectedIndex = 1;
+                GuiaResumoInternacaoTests.Escolher(form, "EQUIPE " + sessao.Marca);
+                Gravar(form).PerformClick();
+                int iControleGSD = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGSD;
+                int iControleGSPC = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD)).iControleGSPC;
+                Assert.Equal("EQUIPE " + sessao.Marca, Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_Equipe_TISS_2_02_03>().List(e => e.iControleGSPC == iControleGSPC)).sNomeProfissional);
+            }
+        }
+
         /// <summary>The guia on the screen filled with one procedure of the prestador, and Gravar pressed on the toolbar.</summary>
         void PreencherEGravar(GuiaSPSADTForm_TISS_2_02_03 form)
         {
@@ -531,6 +551,8 @@ namespace APCONTA.Telas2.Tests
                     form.Show();
                     Preencher(form);
                     GuiaConsultaTests.Campo<BindingSource>(form, "bsGuiaResumoInternacao_OPM").Add(new GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais { sCodigoTabela = "05", sCodigoProcedimento = "70000001", cQuantidade = 2, cValorUnitario = 250, cValorTotal = 500 });
+                    // its quantity typed in the grid: Gravar updates that edited row, which totals the guia
+                    GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewOrtesesProteses").SetFocusedRowCellValue("cQuantidade", 2m);
                     form.btnGravar_ItemClick(null, null);
                 }
                 var guia = Assert.Single(BPMasterManter.Using<BPGuiaResumoInternacao_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT));
@@ -682,7 +704,7 @@ namespace APCONTA.Telas2.Tests
         }
 
         /// <summary>A team row entered as the "…" of its professional enters it (a new row, then its fields), the focus in the grid.</summary>
-        static void Escolher(Form form, string nome)
+        internal static void Escolher(Form form, string nome)
         {
             var equipe = GuiaConsultaTests.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentosEquipe");
             equipe.GridControl.Focus();

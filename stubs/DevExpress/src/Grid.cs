@@ -1718,6 +1718,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (column == null) return;
             object row = GetRow(rowHandle);
             if (row == null) return;
+            // as DevExpress's, a value set in the focused row makes it the row edited (not while it is validated or updated)
+            if (rowHandle == FocusedRowHandle && !_validando.HasValue) _dirtyRow = IndexOf(rowHandle);
             ListHelper.SetValue(row, column.FieldName, value);
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             if (_update == 0 && Grid != null) Grid.InvalidateRow(Math.Min(IndexOf(rowHandle), Grid.RowCount - 1) < 0 ? 0 : Math.Min(IndexOf(rowHandle), Grid.RowCount - 1));
@@ -1838,7 +1840,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void HideEditor() { if (Grid != null) Grid.CancelEdit(); }
         public void ShowEditor() { if (Grid != null) Grid.BeginEdit(true); }
 
-        /// <summary>Posts the editor and validates the focused row (ValidateRow); RowUpdated when it is valid.</summary>
+        /// <summary>Posts the editor and validates the focused row when it was edited (ValidateRow); RowUpdated when it is valid.</summary>
         public bool UpdateCurrentRow()
         {
             PostEditor();
@@ -1846,7 +1848,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             // there is not validated again (its message showed twice)
             if (Grid != null && Grid.CurrentCell != null && IsOtherRowEdited(Grid.CurrentCell.RowIndex)) return false;
             int h = FocusedRowHandle;
-            if (!IsValidRowHandle(h)) return true;
+            // as DevExpress's, a row nobody edited is not validated nor updated (a guia's Gravar updates each grid's row: the
+            // procedures' RowUpdated, rebinding the team grid, dropped the team row still being edited)
+            if (!IsValidRowHandle(h) || !IsEditedRow(IndexOf(h))) return true;
             if (!RunValidateRow(h)) return false;
             if (h == GridControl.NewItemRowHandle && _newRow != null)
             {
@@ -1856,7 +1860,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (GridControl != null) GridControl.SyncRows();
             }
             _dirtyRow = -1;
-            RowUpdated?.Invoke(this, new RowObjectEventArgs(h, GetRow(h)));
+            _validando = h;
+            try { RowUpdated?.Invoke(this, new RowObjectEventArgs(h, GetRow(h))); }
+            finally { _validando = null; }
             return true;
         }
         public void CancelUpdateCurrentRow() { if (Grid != null) Grid.CancelEdit(); DropNewRow(); }
