@@ -1477,11 +1477,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 FocoNaPosicao();
                 if (Grid != null && Grid.IsHandleCreated) Grid.BeginInvoke((Action)GridControl.SyncRows);
             }
-            // as in DevExpress, the row updated is the focused one while RowUpdated runs (the current cell left it already)
+            RaiseRowUpdated(handle);
+            return true;
+        }
+
+        /// <summary>RowUpdated; as in DevExpress, the row updated is the focused one while it runs (the current cell may have left it).</summary>
+        void RaiseRowUpdated(int handle)
+        {
             _validando = handle;
             try { RowUpdated?.Invoke(this, new RowObjectEventArgs(handle, GetRow(handle))); }
             finally { _validando = null; }
-            return true;
         }
 
         /// <summary>As DevExpress's grid, the focused row is its BindingSource's current one (Mono's grid, in virtual mode, moves
@@ -1860,9 +1865,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (GridControl != null) GridControl.SyncRows();
             }
             _dirtyRow = -1;
-            _validando = h;
-            try { RowUpdated?.Invoke(this, new RowObjectEventArgs(h, GetRow(h))); }
-            finally { _validando = null; }
+            RaiseRowUpdated(h);
             return true;
         }
         public void CancelUpdateCurrentRow() { if (Grid != null) Grid.CancelEdit(); DropNewRow(); }

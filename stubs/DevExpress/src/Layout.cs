@@ -278,8 +278,7 @@ namespace DevExpress.XtraLayout
         int _init;
         SizeF _escala = new SizeF(1f, 1f);
         readonly List<Label> _simpleLabels = new List<Label>();
-        readonly Dictionary<Control, Point> _cedido = new Dictionary<Control, Point>();
-        readonly Dictionary<Control, int> _alargado = new Dictionary<Control, int>();
+        readonly Dictionary<Control, Rectangle> _cedido = new Dictionary<Control, Rectangle>();
         readonly Dictionary<Control, int> _estreitado = new Dictionary<Control, int>();
         readonly Dictionary<Control, int> _recuado = new Dictionary<Control, int>();
         readonly Dictionary<Control, int> _adiantado = new Dictionary<Control, int>();
@@ -459,8 +458,8 @@ namespace DevExpress.XtraLayout
         /// </summary>
         void GiveHiddenRoom()
         {
-            var quer = new Dictionary<Control, Point>();
-            var largo = new Dictionary<Control, int>();
+            // per control, the change of its bounds in the Designer's units (moved up: Y < 0; grown: Width, Height)
+            var quer = new Dictionary<Control, Rectangle>();
             var vistos = new HashSet<BaseLayoutItem>();
             Marca(_root, vistos);
             Func<BaseLayoutItem, bool> Shown = vistos.Contains;
@@ -479,9 +478,9 @@ namespace DevExpress.XtraLayout
                     int limite = AbsoluteLocation(grade).Y;
                     foreach (var ci in abaixo.Where(ci => AbsoluteLocation(ci).Y <= limite))
                     {
-                        Point p;
-                        quer.TryGetValue(ci.Control, out p);
-                        quer[ci.Control] = new Point(p.X + oculto.Height, p.Y + (ci == grade ? oculto.Height : 0));
+                        Rectangle r;
+                        quer.TryGetValue(ci.Control, out r);
+                        quer[ci.Control] = new Rectangle(0, r.Y - oculto.Height, r.Width, r.Height + (ci == grade ? oculto.Height : 0));
                     }
                 }
                 var direita = itens.ToDictionary(i => i, i => i.Location.X + i.Width);
@@ -494,29 +493,23 @@ namespace DevExpress.XtraLayout
                         foreach (BaseLayoutItem i in lado) direita[i] = oculto.Location.X + oculto.Width;
                 }
                 foreach (LayoutControlItem ci in itens.OfType<LayoutControlItem>().Where(i => i.Control != null && direita[i] > i.Location.X + i.Width))
-                    largo[ci.Control] = direita[ci] - ci.Location.X - ci.Width;
+                {
+                    Rectangle r;
+                    quer.TryGetValue(ci.Control, out r);
+                    quer[ci.Control] = new Rectangle(0, r.Y, direita[ci] - ci.Location.X - ci.Width, r.Height);
+                }
             }
-            Func<int, int> px = v => (int)Math.Round(v * _escala.Height);
+            Func<int, int> px = v => (int)Math.Round(v * _escala.Height), pw = v => (int)Math.Round(v * _escala.Width);
             foreach (Control c in quer.Keys.Union(_cedido.Keys).ToList())
             {
-                Point antes, agora;
+                Rectangle antes, agora;
                 _cedido.TryGetValue(c, out antes);
                 quer.TryGetValue(c, out agora);
-                int sobe = px(agora.X) - px(antes.X), cresce = px(agora.Y) - px(antes.Y);
-                if (sobe != 0 || cresce != 0) c.SetBounds(c.Left, c.Top - sobe, c.Width, c.Height + cresce);
+                int move = px(agora.Y) - px(antes.Y), alarga = pw(agora.Width) - pw(antes.Width), cresce = px(agora.Height) - px(antes.Height);
+                if (move != 0 || alarga != 0 || cresce != 0) c.SetBounds(c.Left, c.Top + move, c.Width + alarga, c.Height + cresce);
             }
             _cedido.Clear();
             foreach (var q in quer) _cedido[q.Key] = q.Value;
-            Func<int, int> pw = v => (int)Math.Round(v * _escala.Width);
-            foreach (Control c in largo.Keys.Union(_alargado.Keys).ToList())
-            {
-                int antes, agora;
-                _alargado.TryGetValue(c, out antes);
-                largo.TryGetValue(c, out agora);
-                if (pw(agora) != pw(antes)) c.Width += pw(agora) - pw(antes);
-            }
-            _alargado.Clear();
-            foreach (var l in largo) _alargado[l.Key] = l.Value;
         }
 
         /// <summary>

@@ -140,8 +140,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
             return new GridColumn { Caption = caption, FieldName = campo, Name = "col" + campo };
         }
 
-        /// <summary>A column on a date editor of its grid, as the SP/SADT 3.x's Data columns (dteDataProcedimento): digits typed fill its mask's places.</summary>
-        private static GridColumn Coluna(string caption, string campo, DevExpress.XtraEditors.Repository.RepositoryItemDateEdit data, string nome)
+        /// <summary>A grid's date editor, as the SP/SADT 3.x's Data columns (dteDataProcedimento): digits typed fill its mask's places.</summary>
+        private static DevExpress.XtraEditors.Repository.RepositoryItemDateEdit Data(DevExpress.XtraEditors.Repository.RepositoryItemDateEdit data, string nome)
         {
             data.Name = nome;
             data.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
@@ -149,9 +149,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             data.Mask.EditMask = "dd/MM/yyyy";
             data.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
             data.MinValue = new System.DateTime(1900, 1, 1, 0, 0, 0, 0);
-            var coluna = Coluna(caption, campo);
-            coluna.ColumnEdit = data;
-            return coluna;
+            return data;
         }
 
         /// <summary>A look-up of a TISS domain list (Codigo, Descricao), as the other guias 3.x list theirs.</summary>
@@ -376,7 +374,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             var colCodigoProcedimento = Coluna("Código do Procedimento", "sCodigoProcedimento");
             colCodigoProcedimento.ColumnEdit = this.gluCodProcedimento;
             this.gridViewProcedimentos = Grade(this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl, "gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl", this.bsGuiaResumoInternacao_Procedimentos,
-                this.colSequencialItem, Coluna("Data", "dDataProcedimento", this.dteDataProcedimento, "dteDataProcedimento"), Coluna("Hora Inicial", "sHoraInicioProcedimento"), Coluna("Hora Final", "sHoraFinalProcedimento"),
+                this.colSequencialItem, Coluna("Data", "dDataProcedimento"), Coluna("Hora Inicial", "sHoraInicioProcedimento"), Coluna("Hora Final", "sHoraFinalProcedimento"),
                 Coluna("Tabela", "sCodigoTabela"), colCodigoProcedimento, Coluna("Descrição", "sDescricaoProcedimento"), Coluna("Qtde.", "cQuantidade"),
                 Coluna("Via", "sCodigoViaAcesso"), Coluna("Técnica", "sCodigoTecnicaUtilizada"), Coluna("Fator Red./Acresc.", "cPercentualRedAcresc"),
                 Coluna("Valor Unitário", "cValorUnitario"), Coluna("Valor Total", "cValorTotal"));
@@ -384,7 +382,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // its navigator's "-" removes a procedure, which Gravar deletes with its team, as on the Resumo 2.02.03 and the SP/SADT 3.x
             this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl.UseEmbeddedNavigator = true;
             this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl.RepositoryItems.Add(this.gluCodProcedimento);
-            this.gUIA_GRIP_GuiaResumoInternacao_ProcedimentosGridControl.RepositoryItems.Add(this.dteDataProcedimento);
+            Editores(this.gridViewProcedimentos, "dDataProcedimento", Data(this.dteDataProcedimento, "dteDataProcedimento"));
             this.gridViewProcedimentos.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewProcedimentos_ValidateRow);
             this.gridViewProcedimentos.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewProcedimentos_InvalidRowException);
             this.gridViewProcedimentos.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewProcedimentos_RowUpdated);
@@ -421,14 +419,14 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.colItemRelacionado.FieldName = "iSequencialRelacionado";
             this.colItemRelacionado.Name = "colItemRelacionado";
             this.gridViewOutrasDespesas = Grade(this.gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl, "gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl", this.bsGuiaResumoInternacao_OutrasDespesas,
-                Coluna("CD", "sTipoDespesa"), Coluna("Data", "dDataRealizacao", this.dteDataRealizacaoOutrasDespesas, "dteDataRealizacaoOutrasDespesas"), Coluna("Hora Inicial", "sHoraInicio"), Coluna("Hora Final", "sHoraFinal"),
+                Coluna("CD", "sTipoDespesa"), Coluna("Data", "dDataRealizacao"), Coluna("Hora Inicial", "sHoraInicio"), Coluna("Hora Final", "sHoraFinal"),
                 Coluna("Tabela", "sCodigoTabela"), Coluna("Código", "sCodigoProcedimento"), Coluna("Qtde.", "cQuantidade"), Coluna("Unidade", "sCodUnidadeMedida"),
                 Coluna("Fator Red./Acresc.", "cPercentualRedAcresc"), Coluna("Valor Unitário", "cValorUnitario"), Coluna("Valor Total", "cValorTotal"),
                 Coluna("Descrição", "sDescricaoProcedimento"), this.colItemRelacionado);
             this.gridViewOutrasDespesas.Name = "gridViewOutrasDespesas";
             // its navigator's "-" removes a row, as on the other guias' outras despesas
             this.gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl.UseEmbeddedNavigator = true;
-            this.gUIA_GRID_GuiaResumoInternacao_OutrasDespesasGridControl.RepositoryItems.Add(this.dteDataRealizacaoOutrasDespesas);
+            Editores(this.gridViewOutrasDespesas, "dDataRealizacao", Data(this.dteDataRealizacaoOutrasDespesas, "dteDataRealizacaoOutrasDespesas"));
             this.gridViewOutrasDespesas.ValidateRow += new DevExpress.XtraGrid.Views.Base.ValidateRowEventHandler(this.gridViewOutrasDespesas_ValidateRow);
             this.gridViewOutrasDespesas.InvalidRowException += new DevExpress.XtraGrid.Views.Base.InvalidRowExceptionEventHandler(this.gridViewOutrasDespesas_InvalidRowException);
             this.gridViewOutrasDespesas.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridViewOutrasDespesas_RowUpdated);

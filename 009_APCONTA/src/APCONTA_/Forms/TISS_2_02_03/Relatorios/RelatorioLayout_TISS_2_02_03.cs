@@ -32,24 +32,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
         /// A subreport's bands: a header with the column captions and a detail row bound to each item's fields,
         /// for each { caption, field [, format] }.
         /// </summary>
-        public static void Lista(XtraReport relatorio, string titulo, params string[][] colunas)
-        {
-            Bandas(relatorio, titulo, colunas);
-        }
-
-        /// <summary>
-        /// Under each item of a subreport, the list <paramref name="membro"/> that the item holds (a procedure's
-        /// team), with its caption and columns as in <see cref="Lista"/>; nothing is printed for an empty list.
-        /// </summary>
-        public static void SubLista(XtraReport relatorio, string membro, string titulo, params string[][] colunas)
-        {
-            var sublista = new DetailReportBand { DataMember = membro };
-            sublista.BeforePrint += (s, e) => e.Cancel = sublista.RowCount == 0;
-            Bandas(sublista, titulo, colunas);
-            relatorio.Bands.Add(sublista);
-        }
-
-        private static void Bandas(XtraReportBase relatorio, string titulo, string[][] colunas)
+        public static void Lista(XtraReportBase relatorio, string titulo, params string[][] colunas)
         {
             var cabecalho = new ReportHeaderBand();
             var detalhe = new DetailBand();
@@ -66,6 +49,18 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
             cabecalho.HeightF = 32f;
             detalhe.HeightF = 16f;
             relatorio.Bands.AddRange(new Band[] { cabecalho, detalhe });
+        }
+
+        /// <summary>
+        /// Under each item of a subreport, the list <paramref name="membro"/> that the item holds (a procedure's
+        /// team), with its caption and columns as in <see cref="Lista"/>; nothing is printed for an empty list.
+        /// </summary>
+        public static void SubLista(XtraReport relatorio, string membro, string titulo, params string[][] colunas)
+        {
+            var sublista = new DetailReportBand { DataMember = membro };
+            sublista.BeforePrint += (s, e) => e.Cancel = sublista.RowCount == 0;
+            Lista(sublista, titulo, colunas);
+            relatorio.Bands.Add(sublista);
         }
     }
 }
