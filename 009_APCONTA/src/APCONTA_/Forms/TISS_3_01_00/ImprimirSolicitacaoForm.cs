@@ -309,7 +309,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             guia.sCodigoTabelasDiagnostico = _guia.sNomeTabelaDiagnostico;
             guia.sDescricaoDiagnostico = _guia.sDescricaoDiagnostico;
             guia.sCodigoCaraterAtendimento = _guia.sCodigoCaraterSolicitacao;
-            var APROVADO = StatusSolicitacaoProcedimento.Autorizado.GetHashCode();
+            var APROVADO = StatusSolicitacaoProcedimento_TISS_2_02_03.Autorizado.GetHashCode();
             decimal cValorTotal = default(decimal);
             foreach (var item in _guia.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos.ToList().Where(t => t.iStatusSolicitacaoProc == APROVADO).ToList())
             {

@@ -115,7 +115,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
         private void AtualizaStatusGuia(StatusSolicitacaoProcedimento_TISS_2_02_03 _status)
         {
-            // Any status not listed here leaves the label and buttons unchanged.
+            // Any status not listed here leaves the label and buttons' visibility unchanged; a status shown makes the action buttons usable (SetButtonsDefaults disables them again).
+            btnComplementarGuia.Enabled = btnConsultarStatus.Enabled = btnNovaSolicitacao.Enabled = btnImprimirSolicitacao.Enabled = true;
             switch (_status)
             {
                 case StatusSolicitacaoProcedimento_TISS_2_02_03.Autorizado:

@@ -139,7 +139,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                 foreach (var id in BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().List(g => g.iControlePRT == iControlePRT).Where(g => escolhida(g.iNumeroLote, g.dDataEmissaoGuia)).Select(g => g.iControleGO).ToList())
                 {
                     var g = BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().FindWithRelationship(x => x.iControleGO == id, x => x.GUIA_GOPC_GuiaOdontologia_Procedimentos);
-                    var profissional = new[] { string.Empty, g.sSiglaConselhoProfExec, g.sNumeroConselhoProfExec, g.sUFConselhoProfExec };
+                    var profissional = new[] { g.sNomeProfExec, g.sSiglaConselhoProfExec, g.sNumeroConselhoProfExec, g.sUFConselhoProfExec };
                     if (!DoProfissional(profissional)) continue;
                     foreach (var p in g.GUIA_GOPC_GuiaOdontologia_Procedimentos)
                         Adicionar(profissional, TipoGuiaTISS.Odontologia, g.sNumeroGuiaPrestador, g.iNumeroLote, PROCEDIMENTOS, p.sTipoTabela, p.sCodigoProcedimento, p.sDescricaoProcedimento, p.dDataRealizacao, p.iQuantidade, null, p.cValor);
