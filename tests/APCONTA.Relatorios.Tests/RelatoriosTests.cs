@@ -283,16 +283,32 @@ namespace APCONTA.Relatorios.Tests
         }
 
         [Fact]
-        public void Despesas_medicas_listam_o_codigo_e_a_tabela_do_procedimento_da_guia_de_odontologia()
+        public void Despesas_medicas_listam_cada_guia_de_odontologia_sob_o_seu_profissional_com_o_codigo_e_a_tabela_do_procedimento()
         {
-            var guia = new GUIA_GO_GuiaOdontologia { iControlePRT = sessao.Prestador.iControlePRT, sNomeBeneficiario = "BEN", dDataEmissaoGuia = DateTime.Today };
-            guia.GUIA_GOPC_GuiaOdontologia_Procedimentos.Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sTipoTabela = "98", sCodigoProcedimento = "8" + sessao.Marca.Substring(0, 7), sDescricaoProcedimento = "PROC", dDataRealizacao = DateTime.Today, iQuantidade = 1, cValor = 80m });
-            BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Insert(guia);
+            var guias = new[] { "ANA", "BRUNO" }.Select((nome, i) => new GUIA_GO_GuiaOdontologia
+            {
+                iControlePRT = sessao.Prestador.iControlePRT, sNomeBeneficiario = "BEN", dDataEmissaoGuia = DateTime.Today,
+                sNomeProfExec = "DR " + nome + " " + sessao.Marca, sSiglaConselhoProfExec = "CRO", sNumeroConselhoProfExec = "5555" + i, sUFConselhoProfExec = "SP",
+                GUIA_GOPC_GuiaOdontologia_Procedimentos = { new GUIA_GOPC_GuiaOdontologia_Procedimentos { sTipoTabela = "98", sCodigoProcedimento = "8" + sessao.Marca.Substring(0, 7), sDescricaoProcedimento = "PROC " + nome, dDataRealizacao = DateTime.Today, iQuantidade = 1, cValor = 80m } },
+            }).ToList();
+            guias.ForEach(BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Insert);
+            var sadt = new GUIA_GSD_GuiaSADT { iControlePRT = sessao.Prestador.iControlePRT, sNomeBeneficiario = "BEN", sNomeProfissionalSol = "DR CARLOS " + sessao.Marca, dDataEmissaoGuia = DateTime.Today, dDataAtendimento = DateTime.Today, dDataAutorizacao = DateTime.Today, dValidadeCarteira = DateTime.Today };
+            sadt.GUIA_GSPC_GuiaSADT_Procedimentos.Add(new GUIA_GSPC_GuiaSADT_Procedimentos { sCodigoTabela = "22", sCodigoProcedimento = "40301630", sDescricaoProcedimento = "PROC CARLOS", dDataProcedimento = DateTime.Today, cQuantidade = 1, cValorUnitario = 50m, cValorTotal = 50m });
+            BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Insert(sadt);
             try
             {
-                Assert.Contains("98 | 8" + sessao.Marca.Substring(0, 7) + " | PROC", Imprimir());
+                string relatorio = Imprimir();
+                Assert.Contains("98 | 8" + sessao.Marca.Substring(0, 7) + " | PROC ANA", relatorio);
+                // the row stands under the last "Profissional:" heading above it
+                var linhas = relatorio.Split('\n');
+                foreach (var nome in new[] { "ANA", "BRUNO", "CARLOS" })
+                    Assert.Equal("Profissional: DR " + nome + " " + sessao.Marca, linhas.Take(Array.FindIndex(linhas, l => l.Contains("| PROC " + nome + " |"))).Last(l => l.Trim().StartsWith("Profissional:")).Trim());
             }
-            finally { BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Delete(guia); }
+            finally
+            {
+                guias.ForEach(BPMasterManter.Using<BPGuiaOdontologia_TISS_2_02_03>().Delete);
+                BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().Delete(sadt);
+            }
         }
 
         [Fact]
