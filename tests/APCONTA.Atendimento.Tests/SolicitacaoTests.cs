@@ -117,16 +117,7 @@ namespace APCONTA.Atendimento.Tests
                 {
                     aberta.Show();
                     Application.DoEvents();
-                    Chamar(aberta, "btnComplementarGuia_Click");
-                }
-                using (var complemento = (GuiaSolicitacaoSADTComplementoForm_TISS_2_02_03)sessao.Abas.Documents.Last().Form)
-                {
-                    complemento.Show();
-                    Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(complemento, "lueTipoAtendimento").EditValue = "04";
-                    Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(complemento, "lueTipoSaida").EditValue = "1";
-                    foreach (GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos p in Sessao.Campo<BindingSource>(complemento, "bsProcedimentos").List)
-                        p.com_cValorUnitario = 25m;
-                    Chamar(complemento, "btnGravar_Click");
+                    Complementar(aberta);
                 }
 
                 using (var faturar = new APCONTA_.Forms.FaturarGuiaSolicitacaoForm_TISS_2_02_03(typeof(APCONTA_.DTO.GUIA_GSS_GuiaSolicitacaoSADTDTO_TISS_2_02_03), typeof(GUIA_GSS_GuiaSolicitacaoSADT),
@@ -251,6 +242,85 @@ namespace APCONTA.Atendimento.Tests
                 Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "btnNumeroCarteira").EditValue = "99" + sessao.Numero;
 
                 Assert.Equal("99" + sessao.Numero, Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNumeroCarteiraTextEdit").EditValue);
+            }
+        }
+
+        [Fact]
+        public void Solicitacao_autorizada_e_complementada_imprime_na_guia_de_SADT_seus_procedimentos_e_totais()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSolicitacaoSADTForm_TISS_2_02_03())
+            {
+                form.Show();
+                Application.DoEvents();
+                Preencher(form, "12345" + sessao.Numero);
+                Chamar(form, "btn_Enviar_Click");
+                Assert.True(Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
+                    .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao == "Autorizado").FirstOrDefault()) != null, string.Join(" | ", caixas.Textos));
+                Complementar(form);
+
+                // Imprimir › Guia de SADT (the type its dialog opens with) › Imprimir
+                using (var imprimir = new Timer { Interval = 100 })
+                {
+                    imprimir.Tick += (s, e) =>
+                    {
+                        var dialogo = Application.OpenForms.OfType<APCONTA_.Forms.TISS_3_01_00.ImprimirSolicitacaoForm>().FirstOrDefault(f => f.Visible);
+                        if (dialogo == null) return;
+                        imprimir.Stop();
+                        Chamar(dialogo, "btnImprimir_Click");
+                    };
+                    imprimir.Start();
+                    Chamar(form, "btnImprimirSolicitacao_Click");
+                }
+                var linhas = ((APCONTA_.Forms._Preview)sessao.Abas.Documents.Last().Form).Report.GetDocumentLines();
+                // both authorized procedures: quantity, % red./acresc., unit value, total; and the guia's totals
+                foreach (var codigo in new[] { "10101012", "40301630" })
+                    Assert.Contains(linhas, l => l.EndsWith("  22  " + codigo + "  PROC " + codigo + "  1,00  0,00  25,00  25,00"));
+                Assert.Contains("59 - Total Procedimentos R$:  50,00", linhas);
+                Assert.Contains("65 - Total Geral da Guia R$:  50,00", linhas);
+            }
+        }
+
+        [Fact]
+        public void Nova_solicitacao_enviada_e_autorizada_deixa_usar_Imprimir_Complementar_e_Nova_Solicitacao()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSolicitacaoSADTForm_TISS_2_02_03())
+            {
+                form.Show();
+                Application.DoEvents();
+                Preencher(form, "12345" + sessao.Numero);
+                foreach (int enviadas in new[] { 1, 2 })
+                {
+                    if (enviadas == 2)
+                    {
+                        // Nova Solicitação, replicating the request sent (Sim), and Enviar again
+                        caixas.Resposta = DialogResult.Yes;
+                        Chamar(form, "btnNovaSolicitacao_Click");
+                        caixas.Resposta = DialogResult.OK;
+                    }
+                    Chamar(form, "btn_Enviar_Click");
+                    Assert.True(Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
+                        .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao == "Autorizado").Skip(enviadas - 1).FirstOrDefault()) != null, string.Join(" | ", caixas.Textos));
+                }
+                Assert.Equal("Autorizado", Sessao.Campo<Control>(form, "lblStatusSolicitacao").Text);
+                foreach (var botao in new[] { "btnImprimirSolicitacao", "btnComplementarGuia", "btnNovaSolicitacao" })
+                    Assert.True(Sessao.Campo<Control>(form, botao).Visible && Sessao.Campo<Control>(form, botao).Enabled, botao);
+            }
+        }
+
+        /// <summary>Complementar from the request's screen: Tipo de Atendimento 04, Tipo de Saída 1, R$ 25,00 each procedure; Gravar.</summary>
+        private void Complementar(Form form)
+        {
+            Chamar(form, "btnComplementarGuia_Click");
+            using (var complemento = (GuiaSolicitacaoSADTComplementoForm_TISS_2_02_03)sessao.Abas.Documents.Last().Form)
+            {
+                complemento.Show();
+                Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(complemento, "lueTipoAtendimento").EditValue = "04";
+                Sessao.Campo<DevExpress.XtraEditors.BaseEdit>(complemento, "lueTipoSaida").EditValue = "1";
+                foreach (GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos p in Sessao.Campo<BindingSource>(complemento, "bsProcedimentos").List)
+                    p.com_cValorUnitario = 25m;
+                Chamar(complemento, "btnGravar_Click");
             }
         }
 
@@ -398,11 +468,13 @@ namespace APCONTA.Atendimento.Tests
         }
     }
 
-    /// <summary>Closes the message boxes shown while it lives (answering OK / Yes), keeping their texts.</summary>
+    /// <summary>Closes the message boxes shown while it lives (answering <see cref="Resposta"/>), keeping their texts.</summary>
     internal sealed class Caixas : IDisposable
     {
         private readonly Timer timer = new Timer { Interval = 100 };
         public readonly List<string> Textos = new List<string>();
+        /// <summary>The answer given to every box (a Yes/No question reads Yes only).</summary>
+        public DialogResult Resposta = DialogResult.OK;
 
         public Caixas()
         {
@@ -413,7 +485,7 @@ namespace APCONTA.Atendimento.Tests
                     if (!f.GetType().Name.Contains("MessageBox")) continue;
                     var texto = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     Textos.Add(texto != null ? texto.GetValue(f) as string : f.Text);
-                    f.DialogResult = DialogResult.OK;
+                    f.DialogResult = Resposta;
                     f.Close();
                 }
             };
