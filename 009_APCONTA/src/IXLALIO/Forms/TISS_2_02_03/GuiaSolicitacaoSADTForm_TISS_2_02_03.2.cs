@@ -411,8 +411,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             return newGuia;
         }
         /// <summary>
-        /// Disables the action buttons. AtualizaStatusGuia changes only their visibility, so the
-        /// two settings are separate.
+        /// Disables the action buttons until AtualizaStatusGuia shows the next status.
         /// </summary>
         private void SetButtonsDefaults()
         {
