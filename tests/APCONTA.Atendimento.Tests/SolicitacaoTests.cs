@@ -45,6 +45,8 @@ namespace APCONTA.Atendimento.Tests
                 Assert.Equal("Autorizado", gravada.sStatusSolicitacao);
                 Assert.False(string.IsNullOrEmpty(gravada.sSenhaAutorizacao));
                 Assert.Equal("Autorizado", Sessao.Campo<Control>(form, "lblStatusSolicitacao").Text);
+                // the result page, shown after the status hid Consultar Autorização, keeps it hidden
+                Assert.False(Sessao.Campo<Control>(form, "btnConsultarStatus").Visible);
 
                 // the status asked later: the stored status is read back from the operadora's answer
                 gravada.sStatusSolicitacao = "Com_Pendencia";

@@ -282,6 +282,7 @@ namespace DevExpress.XtraLayout
         readonly Dictionary<Control, int> _estreitado = new Dictionary<Control, int>();
         readonly Dictionary<Control, int> _recuado = new Dictionary<Control, int>();
         readonly Dictionary<Control, int> _adiantado = new Dictionary<Control, int>();
+        readonly Dictionary<Control, bool> _posto = new Dictionary<Control, bool>();
 
         public LayoutControl()
         {
@@ -581,7 +582,12 @@ namespace DevExpress.XtraLayout
             {
                 Control c = ci.Control;
                 if (c.Parent == null) Controls.Add(c);
-                c.Visible = visible;
+                // shown again only when its item comes into view: a control the program hid (Control.Visible) stays hidden
+                // while its item stays shown (the Solicitação 2.02.03's Consultar Autorização, hidden before its page was
+                // first shown, came back when that page's layout was arranged on its handle's creation)
+                bool antes;
+                if (!visible || !_posto.TryGetValue(c, out antes) || !antes) c.Visible = visible;
+                _posto[c] = visible;
                 if (!enabled) c.Enabled = false;
                 PlaceCaption(ci, visible);
                 return;
