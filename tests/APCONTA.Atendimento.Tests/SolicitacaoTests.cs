@@ -256,9 +256,7 @@ namespace APCONTA.Atendimento.Tests
                 form.Show();
                 Application.DoEvents();
                 Preencher(form, "12345" + sessao.Numero);
-                Chamar(form, "btn_Enviar_Click");
-                Assert.True(Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
-                    .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao == "Autorizado").FirstOrDefault()) != null, string.Join(" | ", caixas.Textos));
+                Enviar(form, caixas, 1);
                 Complementar(form);
 
                 // Imprimir › Guia de SADT (the type its dialog opens with) › Imprimir
@@ -301,9 +299,7 @@ namespace APCONTA.Atendimento.Tests
                         Chamar(form, "btnNovaSolicitacao_Click");
                         caixas.Resposta = DialogResult.OK;
                     }
-                    Chamar(form, "btn_Enviar_Click");
-                    Assert.True(Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
-                        .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao == "Autorizado").Skip(enviadas - 1).FirstOrDefault()) != null, string.Join(" | ", caixas.Textos));
+                    Enviar(form, caixas, enviadas);
                 }
                 Assert.Equal("Autorizado", Sessao.Campo<Control>(form, "lblStatusSolicitacao").Text);
                 foreach (var botao in new[] { "btnImprimirSolicitacao", "btnComplementarGuia", "btnNovaSolicitacao" })
@@ -334,12 +330,18 @@ namespace APCONTA.Atendimento.Tests
                 form.Show();
                 Application.DoEvents();
                 Preencher(form, "12345" + sessao.Numero);
-                Chamar(form, "btn_Enviar_Click");
-                var gravada = Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
-                    .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao == "Autorizado").FirstOrDefault());
-                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
-                return gravada;
+                return Enviar(form, caixas, 1);
             }
+        }
+
+        /// <summary>Enviar on the request's screen; waits for the prestador's <paramref name="autorizadas"/>-th authorized request.</summary>
+        private GUIA_GSS_GuiaSolicitacaoSADT Enviar(Form form, Caixas caixas, int autorizadas)
+        {
+            Chamar(form, "btn_Enviar_Click");
+            var gravada = Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>()
+                .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao == "Autorizado").Skip(autorizadas - 1).FirstOrDefault());
+            Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+            return gravada;
         }
 
         internal void Preencher(Form form, string carteira)
