@@ -198,15 +198,8 @@ namespace APCONTA.Telas2.Tests
             using (var caixas = new Caixas())
             using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
             {
-                form.Show();
-                form.btnIncluirMaster_ItemClick(null, null);
-                PreencherEGravar(form);
                 // the team row entered on the Equipe Médica page after Alterar, and Gravar
-                form.btnAlterarMaster_ItemClick(null, null);
-                GuiaConsultaTests.Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtbProcedimentos_Equipe").SelectedIndex = 1;
-                GuiaResumoInternacaoTests.Equipe(form, caixas, "EQUIPE " + sessao.Marca);
-                Gravar(form).PerformClick();
-                int iControleGSD = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGSD;
+                int iControleGSD = GravarComEquipe(form, () => GuiaResumoInternacaoTests.Equipe(form, caixas, "EQUIPE " + sessao.Marca));
                 var guia = BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().FindWithRelationship(g => g.iControleGSD == iControleGSD, g => g.GUIA_GSPC_GuiaSADT_Procedimentos);
                 // both print paths: the stored guia (GetRelatorio) and a guia not stored, as the Solicitação's print gives it (GetRelatorioImprimeSADT)
                 foreach (bool gravada in new[] { true, false })
@@ -228,18 +221,24 @@ namespace APCONTA.Telas2.Tests
             using (var caixas = new Caixas())
             using (var form = new GuiaSPSADTForm_TISS_2_02_03(null))
             {
-                form.Show();
-                form.btnIncluirMaster_ItemClick(null, null);
-                PreencherEGravar(form);
                 // after Alterar, a team row entered on the Equipe Médica page and Gravar pressed with the row still being edited
-                form.btnAlterarMaster_ItemClick(null, null);
-                GuiaConsultaTests.Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtbProcedimentos_Equipe").SelectedIndex = 1;
-                GuiaResumoInternacaoTests.Escolher(form, "EQUIPE " + sessao.Marca);
-                Gravar(form).PerformClick();
-                int iControleGSD = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGSD;
+                int iControleGSD = GravarComEquipe(form, () => GuiaResumoInternacaoTests.Escolher(form, "EQUIPE " + sessao.Marca));
                 int iControleGSPC = Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_2_02_03>().List(p => p.iControleGSD == iControleGSD)).iControleGSPC;
                 Assert.Equal("EQUIPE " + sessao.Marca, Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_Equipe_TISS_2_02_03>().List(e => e.iControleGSPC == iControleGSPC)).sNomeProfissional);
             }
+        }
+
+        /// <summary>A new guia stored with one procedure, then after Alterar its team entered by <paramref name="equipe"/> on the Equipe Médica page and Gravar pressed; the guia's id.</summary>
+        int GravarComEquipe(GuiaSPSADTForm_TISS_2_02_03 form, Action equipe)
+        {
+            form.Show();
+            form.btnIncluirMaster_ItemClick(null, null);
+            PreencherEGravar(form);
+            form.btnAlterarMaster_ItemClick(null, null);
+            GuiaConsultaTests.Campo<DevExpress.XtraTab.XtraTabControl>(form, "xtbProcedimentos_Equipe").SelectedIndex = 1;
+            equipe();
+            Gravar(form).PerformClick();
+            return Assert.Single(BPMasterManter.Using<BPGuiaSPSADT_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT)).iControleGSD;
         }
 
         /// <summary>The guia on the screen filled with one procedure of the prestador, and Gravar pressed on the toolbar.</summary>
