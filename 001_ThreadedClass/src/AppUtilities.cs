@@ -249,7 +249,6 @@ public class _RE
         {
             str = str.Replace(comAcentos[i].ToString(), semAcentos[i].ToString()).Trim();
         }
-        str = "Resultado = " + str;
         return str;
     }
 
