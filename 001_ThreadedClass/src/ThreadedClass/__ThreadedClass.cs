@@ -230,7 +230,7 @@ namespace ThreadedClass
                 else
                 {
                     _numTarefaAtual++;
-                    _numTarefaSeguinte = _numTarefaAtual+1;
+                    _numTarefaSeguinte = _numTarefaAtual;
                 }
 
                 if (_numTarefaAtual == 0)
@@ -239,7 +239,7 @@ namespace ThreadedClass
                 }
                 else
                 {
-                    _numTarefaAnterior = _numTarefaAtual-1;
+                    _numTarefaAnterior = _numTarefaAtual-2;
                 }
             }
             catch (Exception exc)
@@ -301,6 +301,8 @@ namespace ThreadedClass
         {
             try
             {
+                setOrdemNumeroTarefas(1);
+                _numTarefaSeguinte = 1;
                 executarTarefa(1);
             }
             catch (Exception exc)
