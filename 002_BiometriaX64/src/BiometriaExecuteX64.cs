@@ -39,9 +39,9 @@ namespace BiometriaX64
                 }
 
                
-                // CodeBase is a URI, so AbsolutePath turns it into a file path and the skin DLL is
+                // CodeBase is a URI, so LocalPath turns it into a file path and the skin DLL is
                 // looked up beside this assembly.
-                var assemblyFile = new Uri(Assembly.GetExecutingAssembly().CodeBase).AbsolutePath;
+                var assemblyFile = new Uri(Assembly.GetExecutingAssembly().CodeBase).LocalPath;
              
                 API.SetSkinResource(Path.Combine(Path.GetDirectoryName(assemblyFile), "NBSP2Por.dll"));
 
