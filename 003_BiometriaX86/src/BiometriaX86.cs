@@ -11,10 +11,11 @@ namespace BiometriaX86
         /// </summary>
         public bool Start(ref RespostaBiometriaX86 _res, string format)
         {
+            NBioAPI nbioAPI = null;
             try
             {
                 // Inicializa dispositivo Nitgen
-                NBioAPI nbioAPI = new NBioAPI();
+                nbioAPI = new NBioAPI();
                 uint ret;
                 bool matched = false;
                 byte[] template = null;
@@ -57,7 +58,7 @@ namespace BiometriaX86
 
                 NBioAPI.Export nbioExport = new NBioAPI.Export(nbioAPI);
                 // Enum.Parse throws on an unknown format name, and the catch then reports it
-                // without disposing nbioAPI.
+                // and disposes nbioAPI.
                 NBioAPI.Type.MINCONV_DATA_TYPE MAFormat = (NBioAPI.Type.MINCONV_DATA_TYPE)Enum.Parse(typeof(NBioAPI.Type.MINCONV_DATA_TYPE), format);
                 nbioExport.NBioBSPToFDx(hNewFIR, out _standard, MAFormat);
                 // Only the first finger's first template is taken from the export.
@@ -106,6 +107,8 @@ namespace BiometriaX86
             }
             catch (Exception error)
             {
+                if (nbioAPI != null)
+                    nbioAPI.Dispose();
                 _res.Error = error;
                 _res.status = "Error";
                 _res.Value = null;
