@@ -460,6 +460,8 @@ namespace Business.BusinessManager
             int i = 0;
             using (Conexao db = new Conexao())
             {
+                if (filtrosList == null)
+                    return db.Set<GUIA_LTG_LotesGuias>().ToList();
                 StringBuilder sqlQuery = new StringBuilder();
                 object[] valores = new object[filtrosList.Count()];
                 IQueryable<GUIA_LTG_LotesGuias> data = db.Set<GUIA_LTG_LotesGuias>().AsQueryable();
