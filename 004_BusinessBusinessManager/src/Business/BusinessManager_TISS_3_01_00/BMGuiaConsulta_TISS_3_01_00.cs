@@ -82,6 +82,10 @@ namespace Business.BusinessManager_TISS_3_01_00
         public GUIA_GCS_GuiaConsulta_TISS_3_02_00 GetRelatorio(int icontroleGuia = 0)
         {
             GUIA_GCS_GuiaConsulta_TISS_3_02_00 _guiaLoaded = this.FindBy(x => x.iControleGCS == (icontroleGuia));
+            if (_guiaLoaded == null)
+            {
+                throw new ExceptionTratada(_RI.Mensagem("MSG01"));
+            }
             return this.RRelatorio(_guiaLoaded);
         }
 
@@ -117,6 +121,7 @@ namespace Business.BusinessManager_TISS_3_01_00
         public List<GUIA_GCS_GuiaConsulta_TISS_3_02_00> GetFilterResult(List<FilterDTO> filtrosList = null)
         {
             List<GUIA_GCS_GuiaConsulta_TISS_3_02_00> listReturn = null;
+            if (filtrosList == null) filtrosList = new List<FilterDTO>();
             using (var context = new Conexao())
             {
                 int count = 0;
@@ -133,7 +138,7 @@ namespace Business.BusinessManager_TISS_3_01_00
                     {
                         Condicional = " " + filter.Condicional + " ";
                     }
-                    else if (filter.Condicional.ToString().Equals(")"))
+                    else if (")".Equals(filter.Condicional))
                     {
                         Condicional = ")";
                     }
@@ -151,7 +156,7 @@ namespace Business.BusinessManager_TISS_3_01_00
 
                     count++;
                 }
-                listReturn = list.Where(sb.ToString(), Values).ToList();
+                listReturn = sb.Length > 0 ? list.Where(sb.ToString(), Values).ToList() : list.ToList();
             }
             return listReturn;
         }
@@ -193,10 +198,11 @@ namespace Business.BusinessManager_TISS_3_01_00
                             loteschanged = _RI.GeraLoteMigracao(guiasAntigas, prestador, sRegistroANS, "GUIA DE CONSULTA", "iControleGCS");
                         }
                     }
-                    catch (Exception) { }
+                    catch (Exception) { throw; }
 
                     foreach (var guia in listTemp)
                     {
+                        DeleteLote = false;
                         guia.iControlePRT = prestador.iControlePRT;
                         guia.TSW_PRT_Prestadores = null;
                         if (guia.GUIA_LTG_LotesGuias != null && guia.GUIA_LTG_LotesGuias.iControlePRT != prestador.iControlePRT)
@@ -243,6 +249,8 @@ namespace Business.BusinessManager_TISS_3_01_00
                     }
                     _RI.StartEnvioMigracao();
                 }
+                lotesManager.Dispose();
+                manager.Dispose();
             }
         }
     }
