@@ -48,6 +48,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
             {
                 int j = 0;
                 StringBuilder builder = new StringBuilder();
+                filtrosList = filtrosList ?? new List<FilterDTO>();
                 object[] param = new object[filtrosList.Count()];
 
                 IQueryable<GUIA_GCS_GuiaConsulta> query = db.Set<GUIA_GCS_GuiaConsulta>().AsQueryable<GUIA_GCS_GuiaConsulta>();
@@ -63,7 +64,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     {
                         condcional = " " + f.Condicional + " ";
                     }
-                    else if (f.Condicional.ToString().Equals(")")) //Se for o ultimo item e o valor do campo condicional for igual a ')', coloque o caracter
+                    else if (")".Equals(f.Condicional)) //Se for o ultimo item e o valor do campo condicional for igual a ')', coloque o caracter
                     {
                         condcional = ")";
                     }
@@ -80,7 +81,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     }
                     j++;
                 }
-                lTries = query.Where(builder.ToString(), param).ToList<GUIA_GCS_GuiaConsulta>();
+                lTries = builder.Length > 0 ? query.Where(builder.ToString(), param).ToList<GUIA_GCS_GuiaConsulta>() : query.ToList<GUIA_GCS_GuiaConsulta>();
             }
             return lTries;
         }
@@ -337,6 +338,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     }
                     catch (Exception)
                     {
+                        throw;
                     }
 
                     foreach (GUIA_GCS_GuiaConsulta guia in _listGuias)
@@ -399,7 +401,9 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     }
                     _RI.StartEnvioMigracao();
                 }
+                bmGuiaConsulta.Dispose();
             }
+            bmlot.Dispose();
         }
     }
 }
