@@ -314,6 +314,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
             {
                 int i = 0;
                 var query = new StringBuilder();
+                if (filtrosList == null)
+                    return context.Set<GUIA_GHI_GuiaHonorarioIndividual>().ToList();
                 object[] parametros = new object[filtrosList.Count()];
                 var guias = context.Set<GUIA_GHI_GuiaHonorarioIndividual>().AsQueryable<GUIA_GHI_GuiaHonorarioIndividual>();
                 string condicionalFinal = string.Empty;
@@ -327,7 +329,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     {
                         condicionalFinal = " " + item.Condicional + " ";
                     }
-                    else if (item.Condicional.ToString().Equals(")"))
+                    else if (")".Equals(item.Condicional))
                     {
                         condicionalFinal = ")";
                     }
@@ -429,7 +431,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                                 lotesEnviar = _RI.GeraLoteMigracao(guiasLoteID, prestador, sRegistroANS, "GUIA HONORARIO", "iControleGHI");
                             }
                         }
-                        catch (Exception) { }
+                        catch (Exception) { throw; }
 
                         // Edita controles das guias, e percorre a lista a procura de lotes que deverão ser deletados por não possuírem guias | versão
                         foreach (var guia in listaGuiasANSPrestador)
@@ -522,6 +524,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                 }
                 #endregion
             }
+            _bmlote.Dispose();
         }
         #endregion
     }
