@@ -287,6 +287,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         {
             using (var Conexao = new Conexao())
             {
+                if (filtrosList == null)
+                    return Conexao.Set<GUIA_GO_GuiaOdontologia>().ToList();
 
 
                 int i = 0;
@@ -393,10 +395,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     catch (Exception)
                     {
                         //Inexistência de Lote 
+                        if (originalList.Any(t => t.GUIA_LTG_LotesGuias != null))
+                            throw;
                     }
 
                     foreach (var guia in originalList)
                     {
+                        apagarLote = false;
                         guia.iControlePRT = prestador.iControlePRT;
                         guia.TSW_PRT_Prestadores = null;
 
@@ -460,7 +465,11 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     //Inicializar o Refresh de guias
                     Library._RI.StartEnvioMigracao();
                 }
+
+                bmGuiaOdontologia.Dispose();
             }
+
+            bmLotes.Dispose();
         }
     }
 }
