@@ -499,6 +499,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         {
             using (var _ctxResumoInt = new Conexao())
             {
+                if (filtrosList == null) return _ctxResumoInt.GUIA_GRI_GuiaResumoInternacao.ToList();
                 int cnt = 0;
                 var whereClauseCartao = new StringBuilder();
                 var paramsCartao = new object[filtrosList.Count()];
@@ -514,7 +515,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                     }
                     else
                     {
-                        append = filtro.Condicional.ToString().Equals(")") ? ")" : "";
+                        append = ")".Equals(filtro.Condicional) ? ")" : "";
                     }
 
 
@@ -545,9 +546,9 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 
         public void AtualizacaoGuias(string sRegistroANS, string sNumeroDocumento, int icontrolePRT)
         {
-            bool WDeleteLote = false;
             GUIA_LTG_LotesGuias WLote = null;
-            BMLotes _BMLote = new BMLotes();
+            using (BMLotes _BMLote = new BMLotes())
+            {
             List<TSW_PRT_Prestadores> prestadores = null;
             
             
@@ -572,9 +573,10 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         { var lotesZipagem = wMatch.Where(t => t.GUIA_LTG_LotesGuias != null).GroupBy(x => x.iNumeroLote).ToList();
                             if (lotesZipagem != null) Lotes = _RI.GeraLoteMigracao<GUIA_GRI_GuiaResumoInternacao>(lotesZipagem, prestador, sRegistroANS, "GUIA RESUMO DE INTERNACAO", "iControleGRI");
                         }
-                        catch (Exception) { }
+                        catch (Exception) { throw; }
 
                         #region
+                        var lotesExcluir = new List<GUIA_LTG_LotesGuias>();
 
                         foreach (var guia in wMatch)
                         {
@@ -588,7 +590,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                                 int wCount = WLote.GUIA_GRI_GuiaResumoInternacao.Count(t => t.iControleGRI != guia.iControleGRI);
                                 if (WLote.sSituacaoLote.Equals(sTemp) || WLote.sSituacaoLote.Equals("PENDENTE"))
                                 {
-                                    if (wCount == 0) WDeleteLote = true;
+                                    if (wCount == 0) lotesExcluir.Add(WLote);
                                     else { WLote.iQuantidadeGuias = wCount; _BMLote.Update(WLote); }
                                 }
                                 else if (WLote.sSituacaoLote.Equals("ENVIADO") && wCount > 0) { WLote.iQuantidadeGuias = wCount; _BMLote.Update(WLote); }
@@ -597,7 +599,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                             }
                             guiaBM.Update(guia);
                         }
-                        if (WDeleteLote && WLote != null) _BMLote.Delete(WLote);
+                        foreach (var loteExcluir in lotesExcluir) _BMLote.Delete(loteExcluir);
                         #endregion
 
                         if (Lotes  != null && Lotes.Count > 0)
@@ -618,6 +620,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         _RI.StartEnvioMigracao();
                     }
                 }
+            }
             }
 
         }
