@@ -562,6 +562,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
         {
             using (Conexao c = new Conexao())
             {
+                if (filtrosList == null)
+                    return c.Set<GUIA_GSD_GuiaSADT>().ToList();
                 int i = 0;
                 StringBuilder sb = new StringBuilder();
                 object[] parameters = new object[filtrosList.Count()];
@@ -706,7 +708,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 
                         // Only forms that currently belong to a batch are grouped. Their grouping
                         // by old batch number feeds the migration batches. Failures here are
-                        // swallowed, leaving lotes null so the write-back section is skipped.
+                        // passed on before any form is detached from its batch.
                         listaGuia = guias.Where(t => t.GUIA_LTG_LotesGuias != null).ToList();
 
                         List<IGrouping<int?, GUIA_GSD_GuiaSADT>> gruposLote = listaGuia.GroupBy(t => t.iNumeroLote).ToList();
@@ -714,8 +716,8 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         if (gruposLote != null)
                             lotes = _RI.GeraLoteMigracao(gruposLote, prestador, sRegistroANS, "GUIA SP/SADT", "iControleGSD");
                     }
-                    catch (Exception e)
-                    { }
+                    catch (Exception)
+                    { throw; }
 
                     #endregion
 
@@ -769,10 +771,12 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
                         // it linked.
                         bmGuia.Update(guia);
 
-                        // delete and lote are kept across iterations and are never reset. Once
-                        // set, later forms in the loop delete the last loaded batch again.
+                        // delete and lote are reset after each form, so a batch is deleted at
+                        // most once and only for the form that emptied it.
                         if (delete && lote != null)
                             bmlote.Delete(lote);
+                        delete = false;
+                        lote = null;
 
                     }
 
@@ -808,7 +812,9 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03
 
                 }
 
+                bmGuia.Dispose();
             }
+            bmlote.Dispose();
         }
 
     }
