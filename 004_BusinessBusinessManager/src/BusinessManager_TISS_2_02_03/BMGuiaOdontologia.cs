@@ -141,6 +141,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_2_02_03
         {
             using (Conexao db = new Conexao())
             {
+                if (filtrosList == null)
+                    return db.Set<GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00>().ToList();
+
                 int i = 0;
                 StringBuilder query = new StringBuilder();
                 var values = new object[filtrosList.Count()];
