@@ -75,11 +75,10 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                     .Where(x => x.DEMA_ProcedimentosGlosas.Count > 0).ToList();
 
                                 // The code is replaced by its description; a code missing from
-                                // GrauPart.GetLista() makes FirstOrDefault return null and
-                                // Descricao throws.
+                                // GrauPart.GetLista() keeps its original value.
                                 foreach (var proc in guia.DEMA_GuiasProcedimentos)
                                     if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
-                                        proc.sGrauParticipacao = GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                        proc.sGrauParticipacao = GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao))?.Descricao ?? proc.sGrauParticipacao;
                             }
                             // Assigning the filtered list replaces the batch's claim form
                             // collection on the tracked entity.
@@ -100,7 +99,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         foreach (var guia in objAux.DEMA_Protocolos.DEMA_Guias)
                             foreach (var proc in guia.DEMA_GuiasProcedimentos)
                                 if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
-                                    proc.sGrauParticipacao = GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                    proc.sGrauParticipacao = GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao))?.Descricao ?? proc.sGrauParticipacao;
 
                         lstAux.Add(objAux);
                     }
