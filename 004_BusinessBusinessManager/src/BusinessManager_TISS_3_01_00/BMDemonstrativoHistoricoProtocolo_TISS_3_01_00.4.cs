@@ -56,7 +56,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     // Keep only protocols with no denial at any level, and also drop those with
                     // situation "7".
                     var selectAux = select.Where(t =>
-                        !t.sSituacaoProtocolo.Equals("7", StringComparison.InvariantCultureIgnoreCase) &&
+                        t.sSituacaoProtocolo != "7" &&
                         t.DEM_Demonstrativos.sVersaoTISS == versaoTISS &&
                         string.IsNullOrEmpty(t.DEMA_Protocolos.sCodigoGlosa) &&
                         !t.DEMA_Protocolos.DEMA_Guias.Any(guia => guia.DEMA_GuiasGlosas.Count > 0) &&
@@ -90,8 +90,10 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                 {
                                     // This replaces the participation-degree code with its
                                     // description from GrauPart's list, so the field holds text
-                                    // from here on.
-                                    proc.sGrauParticipacao = GrauPart.GetLista().Where(d => d.Codigo.Equals(proc.sGrauParticipacao)).FirstOrDefault().Descricao;
+                                    // from here on when the code is in the list.
+                                    var grau = GrauPart.GetLista().Where(d => d.Codigo.Equals(proc.sGrauParticipacao)).FirstOrDefault();
+                                    if (grau != null)
+                                        proc.sGrauParticipacao = grau.Descricao;
                                 }
                             }
 
