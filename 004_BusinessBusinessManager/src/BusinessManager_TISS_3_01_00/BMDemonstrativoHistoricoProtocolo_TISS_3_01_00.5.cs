@@ -104,10 +104,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                 if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                                 {
                                     // A participation code that has no entry in the GrauPart list
-                                    // makes FirstOrDefault return null, and reading Descricao then
-                                    // throws. Codes are replaced in place, so each entity must
-                                    // pass through here only once per load.
-                                    proc.sGrauParticipacao = FENTETIA.Fendarix.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                    // keeps its original value. Codes are replaced in place, so
+                                    // each entity must pass through here only once per load.
+                                    proc.sGrauParticipacao = FENTETIA.Fendarix.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao))?.Descricao ?? proc.sGrauParticipacao;
                                 }
                             }
                         }
@@ -130,7 +129,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         {
                             if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                             {
-                                proc.sGrauParticipacao = FENTETIA.Fendarix.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                proc.sGrauParticipacao = FENTETIA.Fendarix.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao))?.Descricao ?? proc.sGrauParticipacao;
                             }
                         }
                     }
@@ -153,16 +152,15 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                         foreach (DEMA_Guias guia in demGuias)
                         {
-                            // Here only procedures with denials are kept, even though this branch
-                            // selected protocols for their undenied guias, so those guias can end
-                            // up with no procedures.
-                            guia.DEMA_GuiasProcedimentos = guia.DEMA_GuiasProcedimentos.Where(x => x.DEMA_ProcedimentosGlosas.Count > 0).ToList();
+                            // Here only procedures without denials are kept, matching this branch's
+                            // selection of protocols for their undenied guias.
+                            guia.DEMA_GuiasProcedimentos = guia.DEMA_GuiasProcedimentos.Where(x => x.DEMA_ProcedimentosGlosas.Count == 0).ToList();
 
                             foreach (DEMA_GuiasProcedimentos proc in guia.DEMA_GuiasProcedimentos)
                             {
                                 if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                                 {
-                                    proc.sGrauParticipacao = FENTETIA.Fendarix.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                    proc.sGrauParticipacao = FENTETIA.Fendarix.TISS_3_02_00.Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao))?.Descricao ?? proc.sGrauParticipacao;
                                 }
                             }
                         }
