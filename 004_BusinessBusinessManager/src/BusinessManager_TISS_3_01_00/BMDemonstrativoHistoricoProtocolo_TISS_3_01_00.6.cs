@@ -51,9 +51,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     ).ToList();
 
                 // Runs only when denied protocols are excluded and undenied ones requested; it
-                // drops a whole statement if any of its histories has no protocol denial code and
-                // carries guides or procedure denials.
-                if (!retornarProtocolosComGlosas && retornarProtocolosSemGlosas) listaRetorno = listaRetorno.Where(x => !x.DEMA_HistoricosProtocolos.Any(y => string.IsNullOrEmpty(y.DEMA_Protocolos.sCodigoGlosa) && (y.DEMA_Protocolos.DEMA_Guias.Count > 0 || y.DEMA_Protocolos.DEMA_Guias.Any(w => w.DEMA_GuiasProcedimentos.Any(z => z.DEMA_ProcedimentosGlosas.Count > 0))))).ToList();
+                // keeps a statement only if one of its histories has no protocol denial code and
+                // carries guides, so the protocol filter below still sees every candidate.
+                if (!retornarProtocolosComGlosas && retornarProtocolosSemGlosas) listaRetorno = listaRetorno.Where(x => x.DEMA_HistoricosProtocolos.Any(y => string.IsNullOrEmpty(y.DEMA_Protocolos.sCodigoGlosa) && (y.DEMA_Protocolos.DEMA_Guias.Count > 0 || y.DEMA_Protocolos.DEMA_Guias.Any(w => w.DEMA_GuiasProcedimentos.Any(z => z.DEMA_ProcedimentosGlosas.Count > 0))))).ToList();
 
                 foreach (var demo in listaRetorno.ToList())
                 {
