@@ -104,7 +104,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                                     item.sTipoDebitoCredito = FENTETIA.Fendarix.TISS_3_02_00.Dominios.DebitoCreditoTipo.GetLista().
                                         FirstOrDefault(x => x.Codigo.Equals(item.sTipoDebitoCredito)).Descricao;
 
-                                    item.sIndicador = FENTETIA.Fendarix.TISS_3_02_01.Dominios.DebitoCreditoIndicador.GetLista().
+                                    item.sIndicador = FENTETIA.Fendarix.TISS_3_02_00.Dominios.DebitoCreditoIndicador.GetLista().
                                         FirstOrDefault(x => x.Codigo.Equals(item.sIndicador)).Descricao;
                                     break;
 
