@@ -29,10 +29,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             DEM_Convenios convenio;
             foreach (var DemonstrativoAnalise in demonstrativo.DemonstrativosAnaliseConta)
             {
-                // Registration and document values from the analysis are trimmed before the
-                // lookup, but the insurer created below stores them untrimmed, so padded input can
-                // create a row that this lookup later matches.
-                convenio = BPMasterManter.Using<BPConvenio_TISS_3_01_00>().FindBy(t => t.sRegistroANS.Equals(DemonstrativoAnalise.RegistroANS.Trim()) && t.sNumeroDocumento.Equals(DemonstrativoAnalise.DadoContratado.Trim()));
+                // Registration and document values are compared trimmed on both sides, since the
+                // insurer created below stores them untrimmed.
+                convenio = BPMasterManter.Using<BPConvenio_TISS_3_01_00>().FindBy(t => t.sRegistroANS.Trim().Equals(DemonstrativoAnalise.RegistroANS.Trim()) && t.sNumeroDocumento.Trim().Equals(DemonstrativoAnalise.DadoContratado.Trim()));
                 if (convenio == null)
                 {
                     // A missing insurer is created before the statement because the statement
@@ -207,10 +206,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             BPDemonstrativoProcedimentoGlosas_TISS_3_01_00 bmProcedimentoGlosa = new BPDemonstrativoProcedimentoGlosas_TISS_3_01_00();
             BPDemonstrativoHistoricoProtocolo_TISS_3_01_00 bmHistoricos = new BPDemonstrativoHistoricoProtocolo_TISS_3_01_00();
 
-            // This walks every analysis in the whole response, not just the one that produced the
-            // given statement, so with several analyses each statement records histories for all
-            // of their protocols.
-            foreach (var DemonstrativoAnalise in retorno.DemonstrativosAnaliseConta)
+            // This walks only the analyses of the response that carry the given statement's number.
+            foreach (var DemonstrativoAnalise in retorno.DemonstrativosAnaliseConta.Where(a => a.NumeroDemonstrativo == demonstrativo.sNumeroDemonstrativo))
             {
                 foreach (var protocolo in DemonstrativoAnalise.DadosProtocolo)
                 {
@@ -538,14 +535,14 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     .Include(t => t.DEMP_Protocolos)
                     .Where(t => t.dDataPagamento >= dataInicial && t.dDataPagamento <= dataFinal);
 
-                // One statement is added per payment in the range, so a statement with two
-                // payments in the period appears twice in the result.
+                // A statement is added once, however many of its payments fall in the range.
                 foreach (var pag in pagamentos)
                 {
                     if (!string.IsNullOrEmpty(pag.sFormaPagamento))
                         pag.sFormaPagamento = FENTETIA.Fendarix.TISS_3_02_00.Dominios.FormaPagamento.GetLista().FirstOrDefault(x => x.Codigo.Equals(pag.sFormaPagamento)).Descricao;
 
-                    retorno.Add(pag.DEM_Demonstrativos);
+                    if (!retorno.Contains(pag.DEM_Demonstrativos))
+                        retorno.Add(pag.DEM_Demonstrativos);
                 }
 
                 return retorno;
