@@ -317,8 +317,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 int count = 0;
                 StringBuilder query = new StringBuilder();
-                // filtrosList must not be null even though it defaults to null; one slot is kept
+                // A null filtrosList is taken as no filters; one slot is kept
                 // for each filter, and filter n binds placeholder @n.
+                if (filtrosList == null) filtrosList = new List<FilterDTO>();
                 object[] queryParametros = new object[filtrosList.Count()];
 
                 var guias = db.Set<GUIA_GO_GuiaOdontologia_TISS_3_02_00>()
@@ -357,7 +358,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                 // The text is parsed by System.Linq.Dynamic.Core, with values passed as parameters and
                 // not spliced into the string; field and operator names are still taken as given.
-                return guias.Where(query.ToString(), queryParametros).ToList();
+                return query.Length == 0 ? guias.ToList() : guias.Where(query.ToString(), queryParametros).ToList();
             }
         }
         #endregion
@@ -460,6 +461,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     }
                     catch (Exception)
                     {
+                        bmGuiaOdontologia.Dispose();
+                        bmLotes.Dispose();
+                        throw;
                     }
 
                     foreach (GUIA_GO_GuiaOdontologia_TISS_3_02_00 guia in guias)
@@ -542,7 +546,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     // were built.
                     _RI.StartEnvioMigracao();
                 }
+                bmGuiaOdontologia.Dispose();
             }
+            bmLotes.Dispose();
         }
         #endregion
     }
