@@ -55,6 +55,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 var i = 0;
                 var queryBuilder = new System.Text.StringBuilder();
+                filtrosList = filtrosList ?? new List<FilterDTO>();
                 var filtroArray = new object[filtrosList.Count()];
 
                 var result = X.Set<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00>()
@@ -72,7 +73,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         condicional = " " + filtro.Condicional + " ";
 
                     }
-                    else if (filtro.Condicional.ToString().Equals(")"))
+                    else if (")".Equals(filtro.Condicional))
                     {
                         condicional = ")";
                     }
@@ -91,7 +92,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     i++;
                 }
 
-                var resultado = result.Where(queryBuilder.ToString(), filtroArray).ToList();
+                var resultado = queryBuilder.Length > 0 ? result.Where(queryBuilder.ToString(), filtroArray).ToList() : result.ToList();
                 return resultado;
             }
         }
@@ -172,6 +173,10 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             //Busca a gri
 
             var guia = this.FindBy(x => x.iControleGRI == iControleGRI);
+            if (guia == null)
+            {
+                throw new ExceptionTratada(Library._RI.Mensagem("MSG01"));
+            }
 
             //agora serializamos em dto
             RGuiaResumoInternacao_DTO_TISS_3_01_00 retorno = JsonConvert.DeserializeObject<RGuiaResumoInternacao_DTO_TISS_3_01_00>(JsonConvert.SerializeObject(guia));
@@ -548,7 +553,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                             oMigracao = _RI.GeraLoteMigracao<GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00>(guiasComLote, prestador, sRegistroANS, "GUIA RESUMO DE INTERNACAO", "iControleGRI");
                         }
                         catch (Exception)
-                        { }
+                        {
+                            throw;
+                        }
                     }
 
                     foreach (var guia in listGuias)
@@ -597,6 +604,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         if (lSPTransacao && loteGuia != null)
                         {
                             objLotes.Delete(loteGuia);
+                            lSPTransacao = false;
                         }
 
                     }
@@ -623,6 +631,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     _RI.StartEnvioMigracao();
                 }
 
+                oGuiaResumoInternacao.Dispose();
+                objLotes.Dispose();
                 #endregion
             }
         }
