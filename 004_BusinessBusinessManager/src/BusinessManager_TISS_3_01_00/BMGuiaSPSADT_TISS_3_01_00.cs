@@ -188,6 +188,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
         public RGuiaSPSADT_DTO_TISS_3_01_00 GetRelatorio(int iControleGSD = 0)
         {
             GUIA_GSD_GuiaSADT_TISS_3_02_00 guia = FindBy(x => x.iControleGSD == iControleGSD);
+            if (guia == null)
+                throw new ExceptionTratada(_RI.Mensagem("MSG01"));
 
             RGuiaSPSADT_DTO_TISS_3_01_00 relatorio = JsonConvert.DeserializeObject<RGuiaSPSADT_DTO_TISS_3_01_00>(JsonConvert.SerializeObject(guia));
 
@@ -401,13 +403,18 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 int i = 0;
                 StringBuilder StringSentence = new StringBuilder();
-                var Variables = new object[filtrosList.Count()];
+                var Variables = new object[filtrosList == null ? 0 : filtrosList.Count()];
 
                 // Other expenses, procedures and procedure team members are loaded eagerly,
                 // because the results are returned after this context is disposed.
                 IQueryable<GUIA_GSD_GuiaSADT_TISS_3_02_00> query = _conexao.GUIA_GSD_GuiaSADT_TISS_3_02_00
                     .Include(t => t.GUIA_GSOD_GuiaSADT_OutrasDespesas_TISS_3_02_00).Include(t => t.GUIA_LTG_LotesGuias)
                     .Include(c => c.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.Select(p => p.GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00)).AsQueryable();
+
+                if (filtrosList == null)
+                {
+                    return query.ToList();
+                }
 
                 
                 string Condicional = string.Empty;
@@ -421,7 +428,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     {
                         Condicional = String.Concat(" ", item.Condicional, " ");
                     }
-                    else if (item.Condicional.ToString().Equals(")"))
+                    else if (")".Equals(item.Condicional))
                     {
                         Condicional = ")";
                     }
@@ -680,7 +687,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     }
                     catch (Exception)
                     {
-
+                        throw;
                     }
 
                     foreach (var guia in guiaSPSADTBD)
@@ -770,6 +777,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     // batches are updated.
                     _RI.StartEnvioMigracao();
                 }
+
+                repositorioGuia.Dispose();
+                repositorioLote.Dispose();
                 #endregion
             }
         }
