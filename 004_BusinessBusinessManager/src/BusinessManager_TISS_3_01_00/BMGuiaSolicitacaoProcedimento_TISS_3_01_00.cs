@@ -176,6 +176,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             //Percorre os procedimentos exportando os que estão autorizados
             foreach (var proc in _guia.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00)
             {
+                if (Convert.ToInt32(proc.iQuantidadeAutorizada) <= 0)
+                    continue;
+
                 GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00 procFaturamento = new GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00();
 
                 // Convert on a null value gives 0 (or the minimum date for dDataProcedimento), so
