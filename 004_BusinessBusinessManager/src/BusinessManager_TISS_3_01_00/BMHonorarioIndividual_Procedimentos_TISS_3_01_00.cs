@@ -14,9 +14,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
         public override void Insert(GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00 entity)
         {
-            // A description longer than 150 characters is cut to its first 149; one of exactly 150
+            // A description longer than 150 characters is cut to its first 150; one of exactly 150
             // is kept whole. A null description throws here.
-            entity.sDescricaoProcedimento = entity.sDescricaoProcedimento.Length > 150 ? entity.sDescricaoProcedimento.Substring(0, 149) : entity.sDescricaoProcedimento;
+            entity.sDescricaoProcedimento = entity.sDescricaoProcedimento.Length > 150 ? entity.sDescricaoProcedimento.Substring(0, 150) : entity.sDescricaoProcedimento;
             base.Insert(entity);
         }
     }
