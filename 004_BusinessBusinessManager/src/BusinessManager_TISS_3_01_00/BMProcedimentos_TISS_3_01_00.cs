@@ -50,7 +50,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 // A match in the TUSS table counts as already registered, regardless of contract.
                 if (c.TSW_PRC_Procedimentos_TUSS_TISS_3_02_00.FirstOrDefault(x => x.sCodigoProcedimento.Equals(codigo)
-                    && x.sCodigoProcedimento.Equals(entity.sCodigoTabela)) != null)
+                    && x.sCodigoTabela.Equals(entity.sCodigoTabela)) != null)
                     return true;
 
                 //Retornar "TRUE" se já for existir um procedimento com o mesmo código e dentro do contrato relacionado
