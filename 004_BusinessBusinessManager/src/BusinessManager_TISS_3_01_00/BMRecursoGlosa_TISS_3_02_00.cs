@@ -35,6 +35,11 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                .Include("DEM_Convenios")
                .FirstOrDefault(t => t.iControleRecursoGlosa == ID);
 
+            if (entityDB == null)
+            {
+                return null;
+            }
+
             entityDB.RGS_RecursoGlosa_Guia_TISS_3_02_00 = this.db.Set<RGS_RecursoGlosa_Guia_TISS_3_02_00>()
                  .Include("RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00")
                  .Include("RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00")
@@ -123,6 +128,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     entityDB.sProtocoloRecursado = entity.sProtocoloRecursado;
                     entityDB.sStatusRecurso = entity.sStatusRecurso;
                     entityDB.iControleConvenio = entity.iControleConvenio;
+                    entityDB.sHash = HelperSecurity.GetMd5Hash($"{entityDB.sVersaoTISS}{entityDB.sNumeroLote}{entityDB.sNumeroProtocolo}{entityDB.iControleConvenio}");
 
                     // An empty flag leaves the stored value unchanged. "S" becomes "SIM" and any
                     // other value becomes "NAO".
@@ -153,9 +159,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         //GUIA COMPLETA/HOMOLOGAÇÃO
                         var removeGC = new List<RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00>();
 
-                        // New complete-form entries (id 0) are gathered from every incoming claim
-                        // form, not only from the form matching recursoGuiaDB.
-                        var newGCs = entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.SelectMany(c => c.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00.Where(t => t.iControleGuiaCompleta == 0)).ToList();
+                        // New complete-form entries (id 0) are gathered only from the incoming
+                        // claim form matching recursoGuiaDB.
+                        var newGCs = entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.Where(c => c.iControleGuia == recursoGuiaDB.iControleGuia).SelectMany(c => c.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00.Where(t => t.iControleGuiaCompleta == 0)).ToList();
 
                         foreach (var guiaCompletaDb in recursoGuiaDB.RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00)
                         {
@@ -200,9 +206,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         //GUIA PROCEDIMENTO
                         var removeProc = new List<RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00>();
 
-                        // New procedure entries (id 0) are collected the same way, across all
-                        // incoming claim forms.
-                        var newProcs = entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.SelectMany(c => c.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Where(t => t.iControleProcedimento == 0)).ToList();
+                        // New procedure entries (id 0) are collected the same way, from the
+                        // matching incoming claim form only.
+                        var newProcs = entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.Where(c => c.iControleGuia == recursoGuiaDB.iControleGuia).SelectMany(c => c.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Where(t => t.iControleProcedimento == 0)).ToList();
 
                         foreach (var procedimentoDb in recursoGuiaDB.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00)
                         {
@@ -404,7 +410,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
 
                 // The collection is emptied before the appeal is removed, so nothing still points
                 // from it to the deleted forms.
-                entity.RGS_RecursoGlosa_Guia_TISS_3_02_00.Clear();
+                entity.RGS_RecursoGlosa_Guia_TISS_3_02_00?.Clear();
 
                 this.db.Set<RGS_RecursoGlosa_TISS_3_02_00>().Remove(entity);
                 return db.SaveChanges();
