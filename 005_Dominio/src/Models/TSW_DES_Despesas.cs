@@ -16,15 +16,19 @@ namespace Dominio.Models
             {
                 // The standard's list wins over the stored types; codes match after trimming and
                 // upper-casing, so case and padding differences still match.
+                if (sCodigoTipoDespesa == null)
+                    return string.Empty;
                 if ((from t in OutrasDespesas.GetLista() where t.Codigo.Trim().ToUpper().Equals(sCodigoTipoDespesa.Trim().ToUpper()) select t).FirstOrDefault() == null)
                 {
                     // Stored types match the exact code, without trimming or case folding, and the
                     // whole table is loaded before filtering.
-                    Conexao objConexao = new Conexao();
-                    // An unknown code yields an empty string rather than null.
-                    return objConexao.TSW_TDP_TipoDespesa.ToList().Where(t => t.sCodigoTipoDespesa == sCodigoTipoDespesa).FirstOrDefault() == null
-                        ? string.Empty
-                        : objConexao.TSW_TDP_TipoDespesa.ToList().Where(t => t.sCodigoTipoDespesa == sCodigoTipoDespesa).FirstOrDefault().sDescricaoTipoDespesa;
+                    using (Conexao objConexao = new Conexao())
+                    {
+                        // An unknown code yields an empty string rather than null.
+                        return objConexao.TSW_TDP_TipoDespesa.ToList().Where(t => t.sCodigoTipoDespesa == sCodigoTipoDespesa).FirstOrDefault() == null
+                            ? string.Empty
+                            : objConexao.TSW_TDP_TipoDespesa.ToList().Where(t => t.sCodigoTipoDespesa == sCodigoTipoDespesa).FirstOrDefault().sDescricaoTipoDespesa;
+                    }
                 }
                 else
                 {
