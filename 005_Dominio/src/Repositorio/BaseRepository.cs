@@ -126,7 +126,7 @@ namespace Dominio.Repositorio
             try
             {
                 var entity = Queryable.FirstOrDefault(db.Set<T>().Where(expression));
-                db.Entry(entity).State = EntityState.Detached;
+                if (entity != null) db.Entry(entity).State = EntityState.Detached;
                 return entity;
             }
             catch (Entity.Validation.DbEntityValidationException e)
