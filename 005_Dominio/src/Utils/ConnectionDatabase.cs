@@ -25,7 +25,7 @@ namespace Dominio.Utils
                 var doc = XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
                 var connectionStringsSection = doc.Descendants("connectionStrings").Descendants().Select(p => p);
 
-                string providerConnectionString = string.Empty;
+                string providerConnectionString = null;
                 foreach (var item in connectionStringsSection)
                 {
                     foreach (var att in item.Attributes())
@@ -54,6 +54,9 @@ namespace Dominio.Utils
                 }
 
 
+                if (providerConnectionString == null)
+                    return false;
+
                 // The Conexao entry is also set, through the configuration API, to the new
                 // provider string.
                 var myConfiguration = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
@@ -64,6 +67,8 @@ namespace Dominio.Utils
                
                 // Makes ConfigurationManager reread the section instead of serving cached values.
                 ConfigurationManager.RefreshSection("connectionStrings");
+                // Saved last, so the file keeps Conexao in the EF form (metadata and provider) that
+                // "name=Conexao" needs, not the bare provider string written just above.
                 doc.Save(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
                 return true;
 
