@@ -19,7 +19,7 @@ namespace Dominio.Utils
             string configConnectionStringName = "")
         {
             // Any failure, such as a missing config entry, leaves the context's current connection
-            // as it was.
+            // as it was and is thrown to the caller.
             try
             {
                 // With no name given, the connection string is looked up under the context's class
@@ -67,6 +67,7 @@ namespace Dominio.Utils
             catch (Exception)
             {
                 //Hubo un error se mantiene la conexion del edmx   
+                throw;
             }
 
         }
