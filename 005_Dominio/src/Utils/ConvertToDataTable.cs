@@ -237,6 +237,7 @@ namespace Dominio.Utils
         }
 
         private static DataTable GetSADTOrtesesProtesesMateriais(Object entity) {
+            // Despite the name, this reads the other expenses (GSOD), as GetGuia dispatches them here.
             AddColumn("iControleGSOD");
             AddColumn("iControleGSD");
             AddColumn("sTipoDespesa");
@@ -256,6 +257,8 @@ namespace Dominio.Utils
         }
 
         private static DataTable GetSADTOutrasDespesas(Object entity) {
+            // Despite the name, this reads the orteses, proteses and materials (GSOP), as GetGuia
+            // dispatches them here.
             AddColumn("iControleGSOP");
             AddColumn("iControleGSD");
             AddColumn("sCodigoProcedimento");
@@ -627,9 +630,9 @@ namespace Dominio.Utils
         }
 
         /// <summary>
-        /// Must run after NewRow and before the column loop. The loop then overwrites every column
-        /// with the entity's own property, so provider and payer values only survive where the
-        /// entity has no property of that name, or where GetValue returns a value.
+        /// Must run after NewRow and before the column loop. The loop then overwrites each column
+        /// for which the entity gives a non-null value, so provider and payer values survive where
+        /// the entity has no property of that name or its value is null.
         /// </summary>
         private static void AddPrestadorOperadoraRow() { 
             if (_prestador != null) {
@@ -665,9 +668,8 @@ namespace Dominio.Utils
         }
 
         /// <summary>
-        /// Returns null when T has no property named fieldName. Assigning null to a DataRow column
-        /// then throws ArgumentException, so every column added must either exist on T or be filled
-        /// from provider/payer data.
+        /// Returns null when T has no property named fieldName. The caller skips null values, so
+        /// such columns keep any provider/payer value or stay empty.
         /// </summary>
         private static object GetValue<T>(string fieldName, Object entity) where T : class {
 
@@ -727,7 +729,10 @@ namespace Dominio.Utils
                         // sUFConselhoExec is read from sUFConselhoSiglaExec, so the report gets
                         // the council state under its own column name. Other columns read the
                         // property of the same name.
-                        _row[column] = (column.Equals("sUFConselhoExec")==true ? GetValue<T>("sUFConselhoSiglaExec", item) : GetValue<T>(column, item));
+                        Object valor = (column.Equals("sUFConselhoExec")==true ? GetValue<T>("sUFConselhoSiglaExec", item) : GetValue<T>(column, item));
+                        if (valor != null) {
+                            _row[column] = valor;
+                        }
                     }
                     _dataTable.Rows.Add(_row);
                 }
@@ -743,7 +748,10 @@ namespace Dominio.Utils
                 foreach (DataColumn column_iterator in _dataTable.Columns) {
 
                     column = column_iterator.ColumnName;
-                    _row[column] = (column.Equals("sUFConselhoExec")==true?GetValue<T>("sUFConselhoSiglaExec", entity):GetValue<T>(column, entity));
+                    Object valor = (column.Equals("sUFConselhoExec")==true?GetValue<T>("sUFConselhoSiglaExec", entity):GetValue<T>(column, entity));
+                    if (valor != null) {
+                        _row[column] = valor;
+                    }
                 }
 
                 _dataTable.Rows.Add(_row);
