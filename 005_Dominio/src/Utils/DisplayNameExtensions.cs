@@ -33,13 +33,13 @@ namespace Dominio.Utils
                 PropertyInfo[] members = obj.GetType().GetProperties();
                 Dictionary<string, object[]> returnValue = new Dictionary<string, object[]>();
 
-                string propriedadeOrderBy = string.Empty;
+                string propriedadeOrderBy = members.Where(m => m.GetCustomAttributes(typeof(DefaultOrderByAttribute), true).FirstOrDefault() != null).Select(m => m.Name).FirstOrDefault() ?? string.Empty;
                 if (members != null && members.Length > 0)
                 {
                     foreach (PropertyInfo info in members)
                     {
-                        // Only the first property marked DefaultOrderBy is kept. Entries added
-                        // before that property is reached get an empty sort name.
+                        // Only the first property marked DefaultOrderBy is kept; it is resolved
+                        // before the loop so every entry gets the same sort name.
                         if (string.IsNullOrEmpty(propriedadeOrderBy))
                             propriedadeOrderBy = info.GetCustomAttributes(typeof(DefaultOrderByAttribute), true).FirstOrDefault() != null ? info.Name : string.Empty;
 
