@@ -57,6 +57,17 @@ namespace Dominio.Utils.Extensoes
             // range with Page 0 is still filtered through GetLambda.
             tipoConsulta = (!String.IsNullOrEmpty(_parametros.SearchBy) || !String.IsNullOrEmpty(_parametros.DataInicial)) ? TipoConsulta.BuscaSimples : tipoConsulta;
 
+            // The extra filters are applied before sorting and paging, so every page holds only
+            // matching rows and the Where still becomes part of the SQL.
+            IQueryable<T> source = _dbContext.Set<T>();
+            if (expressionQueries != null && expressionQueries.Count() >= 0)
+            {
+                foreach (var item in expressionQueries)
+                {
+                    source = source.Where(item);
+                }
+            }
+
             switch (tipoConsulta)
             {
                 case TipoConsulta.Paginada:
@@ -68,26 +79,16 @@ namespace Dominio.Utils.Extensoes
                         {
                             // Sorting comes before Skip and Take because LINQ to Entities rejects
                             // Skip on an unordered query.
-                            query = _dbContext.Set<T>().OrderByDescending(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
+                            query = source.OrderByDescending(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
                         }
                         else
                         {
-                            query = _dbContext.Set<T>().OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
+                            query = source.OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
                         }
                     }
                     else
                     {
-                        query = _dbContext.Set<T>().OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
-                    }
-
-                    if (expressionQueries != null && expressionQueries.Count() >= 0)
-                    {
-                        foreach (var item in expressionQueries)
-                        {
-                            // query is typed as IEnumerable. AsQueryable hands back the underlying
-                            // IQueryable, so the Where still becomes part of the SQL.
-                            query = query.AsQueryable().Where(item);
-                        }
+                        query = source.OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
                     }
                     break;
 
@@ -96,24 +97,16 @@ namespace Dominio.Utils.Extensoes
                     {
                         if (_parametros.OrderBySortDirection.ToLower().Equals("descending"))
                         {
-                            query = _dbContext.Set<T>().Where(GetLambda<T>(_parametros)).OrderByDescending(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
+                            query = source.Where(GetLambda<T>(_parametros)).OrderByDescending(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
                         }
                         else
                         {
-                            query = _dbContext.Set<T>().Where(GetLambda<T>(_parametros)).OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
+                            query = source.Where(GetLambda<T>(_parametros)).OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
                         }
                     }
                     else
                     {
-                        query = _dbContext.Set<T>().Where(GetLambda<T>(_parametros)).OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
-                    }
-
-                    if (expressionQueries != null && expressionQueries.Count() >= 0)
-                    {
-                        foreach (var item in expressionQueries)
-                        {
-                            query = query.AsQueryable().Where(item);
-                        }
+                        query = source.Where(GetLambda<T>(_parametros)).OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
                     }
                     break;
 
@@ -122,24 +115,16 @@ namespace Dominio.Utils.Extensoes
                     {
                         if (_parametros.OrderBySortDirection.ToLower().Equals("descending"))
                         {
-                            query = _dbContext.Set<T>().OrderByDescending(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
+                            query = source.OrderByDescending(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
                         }
                         else
                         {
-                            query = _dbContext.Set<T>().OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
+                            query = source.OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
                         }
                     }
                     else
                     {
-                        query = _dbContext.Set<T>().OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
-                    }
-
-                    if (expressionQueries != null && expressionQueries.Count() >= 0)
-                    {
-                        foreach (var item in expressionQueries)
-                        {
-                            query = query.AsQueryable().Where(item);
-                        }
+                        query = source.OrderBy(_parametros.OrderBy).Skip(Convert.ToInt32(skipCount)).Take(Convert.ToInt32(_parametros.PageSize));
                     }
                     break;
                 case TipoConsulta.Ordenada:
@@ -476,9 +461,9 @@ namespace Dominio.Utils.Extensoes
                 lowerTropertyExpression = Expression.GreaterThanOrEqual(parameterToExpression, constantToExression);
 
                 parameterToExpression = Expression.Property(parameterExpression, _parametros.ColumnSearch);
-                // For nullable dates the upper bound is DataFinal exactly as parsed, with no
-                // end-of-day step, so a date-only value means midnight at the start of that day.
-                constantToExression = Expression.Constant(Convert.ToDateTime(_parametros.DataFinal), typeof(DateTime?));
+                // As for non-nullable dates, the upper bound is pushed to 23:59:59 of DataFinal's
+                // day, so the whole final day is included.
+                constantToExression = Expression.Constant(Convert.ToDateTime(Convert.ToDateTime(_parametros.DataFinal).ToShortDateString() + " 23:59:59"), typeof(DateTime?));
                 lowerTropertyExpression2 = Expression.LessThanOrEqual(parameterToExpression, constantToExression);
 
                 lambda = Expression.Lambda<Func<T, bool>>(Expression.And(lowerTropertyExpression, lowerTropertyExpression2), parameterExpression);
