@@ -190,9 +190,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 // the project header. Because DateTime.Now is read twice, the two values can fall
                 // on either side of midnight.
                 cabecalho.identificacaoTransacao.dataRegistroTransacao = DateTime.Now;
-                // ToLongTimeString follows the current culture, so the time format sent depends on
-                // the machine's settings.
-                cabecalho.identificacaoTransacao.horaRegistroTransacao = DateTime.Now.ToLongTimeString();
+                // Written as HH:mm:ss in the invariant culture, whatever the machine's settings.
+                cabecalho.identificacaoTransacao.horaRegistroTransacao = DateTime.Now.ToString("HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
 
                 if (cabecalhoTransacao.FalhaNegocio != null) {
                     // ParseEnum receives the target object and the member path, presumably to
@@ -1017,10 +1016,9 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                     autorizacaoWS.diagnosticoOncologicoRadio.diagnosticoImagem = Util.ParseEnum<dm_diagnosticoImagem>(autorizacaoWS, "diagnosticoOncologicoRadio.diagnosticoImagem", autorizacao.DiagnosticoImagem);
                 }
 
-                // Unlike chemotherapy, the radiotherapy previous-treatments block is created only
-                // when Cirurgia is set. Prior chemotherapy data without a surgery value is not
-                // sent.
-                if (autorizacao.Cirurgia != null) {
+                // As with chemotherapy, the radiotherapy previous-treatments block is created
+                // when at least one of its four fields is set.
+                if (autorizacao.Cirurgia != null || autorizacao.DataCirurgia != null || autorizacao.Quimioterapia != null || autorizacao.DataQuimioterapia != null) {
                     autorizacaoWS.tratamentosAnteriores = new ctm_autorizacaoRadioTratamentosAnteriores();
                     autorizacaoWS.tratamentosAnteriores.cirurgia = autorizacao.Cirurgia;
                     if (autorizacao.DataCirurgia != null) {
@@ -1905,8 +1903,11 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                         procedimento.DescricaoProcedimento = procedimentoWS.procSolic.descricaoProcedimento;
                         // The choice is told apart by its runtime type: a dm_dente value is a
                         // tooth code, and anything else is treated as a region. A null denteRegiao
-                        // or Item throws.
-                        if (procedimentoWS.denteRegiao.Item.GetType() == typeof(dm_dente)) {
+                        // or Item leaves the tooth and region fields unset.
+                        if (procedimentoWS.denteRegiao == null || procedimentoWS.denteRegiao.Item == null) {
+                            // The optional tooth/region element was not sent.
+                        }
+                        else if (procedimentoWS.denteRegiao.Item.GetType() == typeof(dm_dente)) {
                             procedimento.TipoDenteRegiao = DenteRegiao.CodDente;
                             procedimento.DenteRegiao = Util.ReplaceItem(procedimentoWS.denteRegiao.Item);
                         }
@@ -2205,7 +2206,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 }
 
                 // For radiotherapy requests, any one of the four fields is enough to emit the
-                // block, unlike the authorization conversion.
+                // block, as in the authorization conversion.
                 if (solicitacaoRadio.Cirurgia != null || solicitacaoRadio.DataCirurgia != null || solicitacaoRadio.Quimioterapia != null || solicitacaoRadio.DataQuimioterapia != null) {
                     solicitacaoRadioWS.tratamentosAnteriores = new ctm_anexoSolicitacaoRadioTratamentosAnteriores();
                     solicitacaoRadioWS.tratamentosAnteriores.cirurgia = solicitacaoRadio.Cirurgia;
