@@ -23,8 +23,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP
     {
         #region AsyncFunctions
         /// <summary>
-        /// Raised once per failed run from the task body and once more from the continuation, so a
-        /// failure can reach subscribers twice.
+        /// Raised once per run: from the task body when it catches an exception, otherwise from
+        /// the continuation.
         /// </summary>
         public delegate void RequestCompleted(object sender, ServicesArgs args);
         public event RequestCompleted RequestCompletedEvent;
@@ -45,6 +45,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP
         {
             // Cleared first so a result from an earlier call is not reported for this one.
             this.ResponseRequest = null;
+            bool falhou = false;
             try
             {
                 this.taskServicesAsync = new Task(() =>
@@ -72,13 +73,14 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP
 
                         // SendWebServiceAndConvertTO catches its own exceptions and stores them in
                         // erro, so this path mainly covers reflection failures. Errors stored in
-                        // erro still reach the continuation as a success.
+                        // erro are reported by the continuation.
+                        falhou = true;
                         OnRequestCompleted(args);
                     }
                 });
                 Task taskADependent = this.taskServicesAsync;
                 // The continuation runs after the task whether it succeeded or not, and raises the
-                // completion event without HasError.
+                // completion event unless the task body already did.
                 taskADependent.ContinueWith(task =>
                 {
                     try
@@ -86,9 +88,10 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP
                         // The task body catches its own exceptions, so this Wait normally returns
                         // without throwing and the catch below is rarely reached.
                         this.taskServicesAsync.Wait();
+                        if (falhou) return;
                         ServicesArgs args = new ServicesArgs()
                         {
-                            HasError = false,
+                            HasError = this.erro != null,
                             ResponseRequest = null,
                             ExceptionError = null
 
@@ -205,6 +208,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP
             // after the call.
             try
             {
+                this.erro = null;
                 // Narrows the prefix, which also shortens any longer name that contains "ansTISS".
                 // This changes the caller's ParametrosSoap, so a retry with the same object sends
                 // the already-renamed text.
@@ -250,6 +254,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP
                                 _webResponse = null;
                                 _webRequest = null;
                                 _webRequest = CreateWebRequest(parametrosSoap.enderecoWebService, parametrosSoap.proxy, (TissWebService)Enum.Parse(typeof(TissWebService), s), typeof(T).Name);
+                                _webRequest.Timeout = parametrosSoap.TimeOut.HasValue == true ? Convert.ToInt32(parametrosSoap.TimeOut) * 1000 : this.WebServiceTimeOut * 1000;
                                 bytes = _encoding.GetBytes(parametrosSoap.soapXMLEnvio);
                                 _webRequest.ContentLength = bytes.Length;
                                 using (Stream requestStream = _webRequest.GetRequestStream())
@@ -430,9 +435,9 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP
             // A "faultstring" found at index 0 is skipped by the > 0 test.
             if (strRetorno.ToString().IndexOf("faultstring", 0) > 0)
             {
-                // 12 is the length of "faultstring>". The steps that follow cut up to the closing
+                // Starts after the ">" that ends the opening tag. The steps that follow cut up to the closing
                 // tag, leaving only the fault text.
-                retornoFinal = strRetorno.Substring(strRetorno.ToString().IndexOf("faultstring>", 0) + 12);
+                retornoFinal = strRetorno.Substring(strRetorno.IndexOf(">", strRetorno.IndexOf("faultstring", 0)) + 1);
                 retornoFinal = retornoFinal.Substring(0, retornoFinal.IndexOf("faultstring>"));
                 retornoFinal = retornoFinal.Substring(0, retornoFinal.IndexOf("</"));
             }
