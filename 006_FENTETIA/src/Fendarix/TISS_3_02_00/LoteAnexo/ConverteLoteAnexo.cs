@@ -254,7 +254,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteAnexo
                             servicoAutorizado.CodigoRefFabricante = servicoSolicitado.codigoRefFabricante;
                             servicoAutorizado.AutorizacaoFuncionamento = servicoSolicitado.autorizacaoFuncionamento;
                             servicoAutorizado.MotivosNegativa = new List<Comuns.MotivoGlosa>();
-                            foreach (TISS.TISS_3_02_00.ct_motivoGlosa motivo in servicoSolicitado.motivosNegativa)
+                            foreach (TISS.TISS_3_02_00.ct_motivoGlosa motivo in servicoSolicitado.motivosNegativa ?? Enumerable.Empty<TISS.TISS_3_02_00.ct_motivoGlosa>())
                             {
                                 servicoAutorizado.MotivosNegativa.Add(new Comuns.MotivoGlosa()
                                 {
