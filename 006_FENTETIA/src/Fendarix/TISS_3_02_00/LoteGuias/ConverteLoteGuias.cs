@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Serialization;
@@ -253,7 +254,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                                 // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                                 if(tissItem.horaInicial.Length <= 5)
-                                    tissItem.horaInicial = DateTime.Parse(tissItem.horaInicial).ToLongTimeString();
+                                    tissItem.horaInicial = DateTime.Parse(tissItem.horaInicial, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                             }
 
                             if (item.HoraFinal != null)
@@ -263,7 +264,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                                 // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                                 if (tissItem.horaFinal.Length <= 5)
-                                    tissItem.horaFinal = DateTime.Parse(tissItem.horaFinal).ToLongTimeString();
+                                    tissItem.horaFinal = DateTime.Parse(tissItem.horaFinal, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                             }
 
                             tissItem.procedimento = new Enums.ct_procedimentoDados();
@@ -359,7 +360,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                                 // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                                 if (tissItem.servicosExecutados.horaInicial.Length <= 5)
-                                    tissItem.servicosExecutados.horaInicial = DateTime.Parse(tissItem.servicosExecutados.horaInicial).ToLongTimeString();
+                                    tissItem.servicosExecutados.horaInicial = DateTime.Parse(tissItem.servicosExecutados.horaInicial, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                             }
 
                             if (item.HoraFinal != null)
@@ -369,7 +370,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                                 // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                                 if (tissItem.servicosExecutados.horaFinal.Length <= 5)
-                                    tissItem.servicosExecutados.horaFinal = DateTime.Parse(tissItem.servicosExecutados.horaFinal).ToLongTimeString();
+                                    tissItem.servicosExecutados.horaFinal = DateTime.Parse(tissItem.servicosExecutados.horaFinal, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                             }
 
                             tissItem.servicosExecutados.codigoTabela = Util.ParseEnum<Enums.dm_tabela>(tissItem, "servicosExecutados.codigoTabela", item.CodigoTabela);
@@ -678,7 +679,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                             // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                             if (procedimentoRealizadoTiss.horaInicial.Length <= 5)
-                                procedimentoRealizadoTiss.horaInicial = DateTime.Parse(procedimentoRealizadoTiss.horaInicial).ToLongTimeString();
+                                procedimentoRealizadoTiss.horaInicial = DateTime.Parse(procedimentoRealizadoTiss.horaInicial, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                         }
 
                         if (procedimentoRealizado.HoraFinal != null)
@@ -688,7 +689,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                             // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                             if (procedimentoRealizadoTiss.horaFinal.Length <= 5)
-                                procedimentoRealizadoTiss.horaFinal = DateTime.Parse(procedimentoRealizadoTiss.horaFinal).ToLongTimeString();
+                                procedimentoRealizadoTiss.horaFinal = DateTime.Parse(procedimentoRealizadoTiss.horaFinal, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                         }
 
                         procedimentoRealizadoTiss.procedimento = new Enums.ct_procedimentoDados();
@@ -854,14 +855,14 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
                     guiaTiss.dadosInternacao.horaInicioFaturamento = guia.HoraInicioFaturamento;
                     // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                     if (guiaTiss.dadosInternacao.horaInicioFaturamento.Length <= 5)
-                        guiaTiss.dadosInternacao.horaInicioFaturamento = DateTime.Parse(guiaTiss.dadosInternacao.horaInicioFaturamento).ToLongTimeString();
+                        guiaTiss.dadosInternacao.horaInicioFaturamento = DateTime.Parse(guiaTiss.dadosInternacao.horaInicioFaturamento, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
 
                     guiaTiss.dadosInternacao.dataFinalFaturamento = guia.DataFinalFaturamento;
 
                     guiaTiss.dadosInternacao.horaFinalFaturamento = guia.HoraFinalFaturamento;
                     // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                     if (guiaTiss.dadosInternacao.horaFinalFaturamento.Length <= 5)
-                        guiaTiss.dadosInternacao.horaFinalFaturamento = DateTime.Parse(guiaTiss.dadosInternacao.horaFinalFaturamento).ToLongTimeString();
+                        guiaTiss.dadosInternacao.horaFinalFaturamento = DateTime.Parse(guiaTiss.dadosInternacao.horaFinalFaturamento, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
 
                     guiaTiss.dadosInternacao.tipoInternacao = Util.ParseEnum<Enums.dm_tipoInternacao>(guiaTiss, "dadosInternacao.tipoInternacao", guia.TipoInternacao);
                     guiaTiss.dadosInternacao.regimeInternacao = Util.ParseEnum<Enums.dm_regimeInternacao>(guiaTiss, "dadosInternacao.regimeInternacao", guia.RegimeInternacao);
@@ -929,7 +930,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                                 // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                                 if (tissItem.horaInicial.Length <= 5)
-                                    tissItem.horaInicial = DateTime.Parse(tissItem.horaInicial).ToLongTimeString();
+                                    tissItem.horaInicial = DateTime.Parse(tissItem.horaInicial, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                             }
 
                             if (item.HoraFinal != null)
@@ -939,7 +940,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                                 // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                                 if (tissItem.horaFinal.Length <= 5)
-                                    tissItem.horaFinal = DateTime.Parse(tissItem.horaFinal).ToLongTimeString();
+                                    tissItem.horaFinal = DateTime.Parse(tissItem.horaFinal, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                             }
 
                             tissItem.procedimento = new Enums.ct_procedimentoDados();
@@ -1070,7 +1071,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                                 // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                                 if (tissItem.servicosExecutados.horaInicial.Length <= 5)
-                                    tissItem.servicosExecutados.horaInicial = DateTime.Parse(tissItem.servicosExecutados.horaInicial).ToLongTimeString();
+                                    tissItem.servicosExecutados.horaInicial = DateTime.Parse(tissItem.servicosExecutados.horaInicial, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                             }
 
                             if (item.HoraFinal != null)
@@ -1080,7 +1081,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                                 // no formato aaaa-mm-ddThh:mm:ss, caso seja HH:mm, ajustar conforme padrão.
                                 if (tissItem.servicosExecutados.horaFinal.Length <= 5)
-                                    tissItem.servicosExecutados.horaFinal = DateTime.Parse(tissItem.servicosExecutados.horaFinal).ToLongTimeString();
+                                    tissItem.servicosExecutados.horaFinal = DateTime.Parse(tissItem.servicosExecutados.horaFinal, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                             }
 
                             tissItem.servicosExecutados.codigoTabela = Util.ParseEnum<Enums.dm_tabela>(tissItem, "servicosExecutados.codigoTabela", item.CodigoTabela);
@@ -2600,9 +2601,10 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
 
                     tmp.NomeProfSolic = item.dadosProfissionaisResponsaveis.nomeProfSolic;
                     tmp.CroSolic = item.dadosProfissionaisResponsaveis.croSolic;
-                    // ufSolic is copied without checking ufSolicSpecified, so an absent UF comes
-                    // back as the enum's default member. cbosSolic below is guarded.
-                    tmp.UfSolic = Util.ReplaceItem(item.dadosProfissionaisResponsaveis.ufSolic);
+                    // ufSolic is copied only when ufSolicSpecified is set, so an absent UF stays
+                    // null. cbosSolic below is guarded the same way.
+                    if (item.dadosProfissionaisResponsaveis.ufSolicSpecified)
+                        tmp.UfSolic = Util.ReplaceItem(item.dadosProfissionaisResponsaveis.ufSolic);
 
                     if (item.dadosProfissionaisResponsaveis.cbosSolicSpecified)
                         tmp.CbosSolic = Util.ReplaceItem(item.dadosProfissionaisResponsaveis.cbosSolic);
@@ -2614,7 +2616,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.LoteGuias
                     tmp.CnesExec = item.dadosProfissionaisResponsaveis.cnesExec;
                     tmp.NomeProfExec2 = item.dadosProfissionaisResponsaveis.nomeProfExec2;
                     tmp.CroExec2 = item.dadosProfissionaisResponsaveis.croExec2;
-                    tmp.UfExec2 = Util.ReplaceItem(item.dadosProfissionaisResponsaveis.ufExec2);
+                    if (item.dadosProfissionaisResponsaveis.ufExec2Specified)
+                        tmp.UfExec2 = Util.ReplaceItem(item.dadosProfissionaisResponsaveis.ufExec2);
 
                     tmp.CbosExec2 = Util.ReplaceItem(item.dadosProfissionaisResponsaveis.cbosExec2);
 
