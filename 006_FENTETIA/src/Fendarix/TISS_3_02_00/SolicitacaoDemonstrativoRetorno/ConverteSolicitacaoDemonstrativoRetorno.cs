@@ -1313,7 +1313,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno
                     demonstrativoWs.dadosPrestador.CNES = demonstrativoFendarix.CNES;
 
                     demonstrativoWs.dadosConta = new List<TISS.TISS_3_02_00.ctm_demonstrativoAnaliseContaDadosProtocolo>();
-                    foreach (DadoProtocolo dadosProtocolo in demonstrativoFendarix.DadosProtocolo)
+                    foreach (DadoProtocolo dadosProtocolo in demonstrativoFendarix.DadosProtocolo ?? new List<DadoProtocolo>())
                     {
                         TISS.TISS_3_02_00.ctm_demonstrativoAnaliseContaDadosProtocolo novoDadosProtocolo =
                             new TISS.TISS_3_02_00.ctm_demonstrativoAnaliseContaDadosProtocolo();
