@@ -171,24 +171,28 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusProtocolo
                             {
                                 procedimento.FatorReducaoAcrescimo = procWS.fatorReducaoAcrescimo;
                             }
-                            // Requires glosasProcedimento to be present on every procedure. The
-                            // list is created only when there are reasons, so MotivoGlosa stays
-                            // null for a procedure without denials. The loop below runs only when
-                            // the list exists.
-                            if (procWS.glosasProcedimento.motivoGlosa.Count > 0)
+                            // glosasProcedimento is absent for a procedure without denials, and
+                            // MotivoGlosa and ValorGlosaProcedimento then stay unset. The list is
+                            // created only when there are reasons, so MotivoGlosa stays null for a
+                            // procedure without denials. The loop below runs only when the list
+                            // exists.
+                            if (procWS.glosasProcedimento != null)
                             {
-                                procedimento.MotivoGlosa = new List<MotivoGlosa>();
+                                if (procWS.glosasProcedimento.motivoGlosa.Count > 0)
+                                {
+                                    procedimento.MotivoGlosa = new List<MotivoGlosa>();
+                                }
+                                foreach (ct_motivoGlosa glosa in procWS.glosasProcedimento.motivoGlosa)
+                                {
+                                    procedimento.MotivoGlosa.Add(
+                                        new MotivoGlosa()
+                                        {
+                                            CodigoGlosa = Util.ReplaceItem(glosa.codigoGlosa),
+                                            DescricaoGlosa = glosa.descricaoGlosa
+                                        });
+                                }
+                                procedimento.ValorGlosaProcedimento = procWS.glosasProcedimento.valorGlosaProcedimento;
                             }
-                            foreach (ct_motivoGlosa glosa in procWS.glosasProcedimento.motivoGlosa)
-                            {
-                                procedimento.MotivoGlosa.Add(
-                                    new MotivoGlosa()
-                                    {
-                                        CodigoGlosa = Util.ReplaceItem(glosa.codigoGlosa),
-                                        DescricaoGlosa = glosa.descricaoGlosa
-                                    });
-                            }
-                            procedimento.ValorGlosaProcedimento = procWS.glosasProcedimento.valorGlosaProcedimento;
                             guiaMedicaSaida.ProcedimentosRealizados.Add(procedimento);
                         }
                     }
@@ -262,6 +266,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusProtocolo
                             // Whether the value is a tooth or a region is known only from the
                             // runtime type of the choice item. The kind is recorded so the reverse
                             // conversion at line 692 can parse it back into the right enum.
+                            if (procWS.denteRegiao != null)
+                            {
                             if (procWS.denteRegiao.Item.GetType() == typeof(dm_dente))
                             {
                                 procedimento.TipoDenteRegiao = DenteRegiao.CodDente;
@@ -271,6 +277,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusProtocolo
                                 procedimento.TipoDenteRegiao = DenteRegiao.CodRegiao;
                             }
                             procedimento.DenteRegiao = Util.ReplaceItem(procWS.denteRegiao.Item);
+                            }
                             procedimento.DenteFace = procWS.denteFace;                            
                             // qtdProc is a string in the WS type and Int16 in the model. Line 705
                             // converts it back with ToString.
@@ -292,22 +299,25 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusProtocolo
                                 procedimento.Autorizado = procWS.autorizado.ToString();
                             }
                             procedimento.DataRealizacao = procWS.dataRealizacao;
-                            // Same rule as for medical procedures: glosasProcedimento must be
-                            // present, and MotivoGlosa stays null when there are no reasons.
-                            if (procWS.glosasProcedimento.motivoGlosa.Count > 0)
+                            // Same rule as for medical procedures: an absent glosasProcedimento is
+                            // skipped, and MotivoGlosa stays null when there are no reasons.
+                            if (procWS.glosasProcedimento != null)
                             {
-                                procedimento.MotivoGlosa = new List<MotivoGlosa>();
+                                if (procWS.glosasProcedimento.motivoGlosa.Count > 0)
+                                {
+                                    procedimento.MotivoGlosa = new List<MotivoGlosa>();
+                                }
+                                foreach (ct_motivoGlosa glosa in procWS.glosasProcedimento.motivoGlosa)
+                                {
+                                    procedimento.MotivoGlosa.Add(
+                                        new MotivoGlosa()
+                                                {
+                                                    CodigoGlosa = Util.ReplaceItem(glosa.codigoGlosa),
+                                                    DescricaoGlosa = glosa.descricaoGlosa
+                                                });
+                                }
+                                procedimento.ValorGlosaProcedimento = procWS.glosasProcedimento.valorGlosaProcedimento;
                             }
-                            foreach (ct_motivoGlosa glosa in procWS.glosasProcedimento.motivoGlosa)
-                            {
-                                procedimento.MotivoGlosa.Add(
-                                    new MotivoGlosa()
-                                            {
-                                                CodigoGlosa = Util.ReplaceItem(glosa.codigoGlosa),
-                                                DescricaoGlosa = glosa.descricaoGlosa
-                                            });
-                            }
-                            procedimento.ValorGlosaProcedimento = procWS.glosasProcedimento.valorGlosaProcedimento;
 
                             guiaOdonto.ProcedimentosRealizados.Add(procedimento);
                         }
