@@ -301,9 +301,9 @@ namespace FENTETIA.Fendarix.TISS_3_02_00
         {
             try
             {
-                // ChangeType works on the current culture, so decimal and date text is read with
-                // local separators. A null value fails for value types.
-                return (T)Convert.ChangeType(valor, typeof(T));
+                // ChangeType works on the invariant culture, so decimal and date text is read with
+                // culture-neutral separators. A null value fails for value types.
+                return (T)Convert.ChangeType(valor, typeof(T), System.Globalization.CultureInfo.InvariantCulture);
             }
             catch
             {
