@@ -69,7 +69,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Comuns
                 if (autorizacao.DiagnosticoImagem != null){ autorizacaoWS.diagnosticoOncologicoRadio.diagnosticoImagemSpecified = true; autorizacaoWS.diagnosticoOncologicoRadio.diagnosticoImagem = Util.ParseEnum<TTISS.dm_diagnosticoImagem>(autorizacaoWS, "diagnosticoOncologicoRadio.diagnosticoImagem", autorizacao.DiagnosticoImagem); }
 
                 //tratamentosAnteriores
-                if (autorizacao.Cirurgia != null)
+                if (autorizacao.Cirurgia != null || autorizacao.Quimioterapia != null)
                 {
                     autorizacaoWS.tratamentosAnteriores = new TTISS.ctm_autorizacaoRadioTratamentosAnteriores();
                     autorizacaoWS.tratamentosAnteriores.cirurgia = autorizacao.Cirurgia;
