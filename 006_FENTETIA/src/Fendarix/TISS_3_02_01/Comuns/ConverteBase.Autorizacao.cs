@@ -288,8 +288,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Comuns
                         // The tooth-or-region choice is told apart by the runtime type of Item: a
                         // dm_dente value becomes a tooth code through ReplaceItem, and any other
                         // value is treated as a region and copied with ToString. A missing
-                        // denteRegiao or a null Item throws and fails the conversion.
-                        if (procs.denteRegiao.Item.GetType() == typeof(dm_dente))
+                        // denteRegiao or a null Item leaves the tooth and region fields unset.
+                        if (procs.denteRegiao == null || procs.denteRegiao.Item == null)
+                        {
+                            // The optional tooth/region element was not sent.
+                        }
+                        else if (procs.denteRegiao.Item.GetType() == typeof(dm_dente))
                         {
                             p.TipoDenteRegiao = DenteRegiao.CodDente;
                             p.DenteRegiao = Util.ReplaceItem(procs.denteRegiao.Item);
