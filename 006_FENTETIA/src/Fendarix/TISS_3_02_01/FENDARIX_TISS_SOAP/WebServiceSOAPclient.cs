@@ -71,7 +71,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP {
         /// <summary>
         /// Runs SendWebServiceAndConvertTO on a background task, found by reflection. Failures
         /// inside the task raise the event with HasError set, and the continuation raises it again
-        /// with HasError false, so a listener can be called twice for one request.
+        /// with HasError telling whether erro is set, so a listener can be called twice for one
+        /// request.
         /// </summary>
         public void SendWebServiceAndConvertToAsync<T>(ParametrosSoap parametrosSoap) where T : class {
             ResponseRequest = null;
@@ -104,7 +105,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP {
                         // throwing here.
                         taskServicesAsync.Wait();
                         var serviceArgs = new ServicesArgs {
-                            HasError = false,
+                            HasError = erro != null,
                             ResponseRequest = null,
                             ExceptionError =null
                         };
@@ -143,6 +144,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP {
         /// </summary>
         public void SendWebServiceAndConvertTO<T>(ParametrosSoap parametrosSoap, ref T recebimento) where T : class {
             try {
+                erro = null;
 
                 // The "ansTISS" prefix used while building the envelope goes back to "ans" before
                 // sending.
@@ -190,6 +192,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP {
                             _webRequest = null;
                             _webRequest = CreateWebRequest(parametrosSoap.enderecoWebService, parametrosSoap.proxy,
                                                            (TissWebService)Enum.Parse(typeof(TissWebService), item), typeof(T).Name);
+                            _webRequest.Timeout = Convert.ToInt32((parametrosSoap.TimeOut != null ? Convert.ToInt32(parametrosSoap.TimeOut) * 1000 : WebServiceTimeOut * 1000));
 
                             xmlDocument = _encoding.GetBytes(parametrosSoap.soapXMLEnvio);
                             _webRequest.ContentLength = xmlDocument.Length;
@@ -375,9 +378,9 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP {
             // The "> 0" test misses a "faultstring" at position 0, which is unlikely because of
             // the leading tag.
             if (strRetorno.ToString().IndexOf("faultstring", 0) > 0) {
-                // 12 is the length of "faultstring>". The first slice starts at the fault text,
+                // The first slice starts after the ">" that ends the opening faultstring tag,
                 // and the second cuts at the closing tag.
-                strMensagem = strRetorno.Substring(strRetorno.ToString().IndexOf("faultstring>", 0) + 12);
+                strMensagem = strRetorno.Substring(strRetorno.IndexOf(">", strRetorno.IndexOf("faultstring", 0)) + 1);
                 strMensagem = strMensagem.Substring(0, strMensagem.IndexOf("faultstring>"));
                 strMensagem = strMensagem.Substring(0, strMensagem.IndexOf("</"));
             }
