@@ -154,20 +154,23 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusProtocolo
                             if (itemProcedimento.fatorReducaoAcrescimoSpecified)
                                 procedimentoFendarix.FatorReducaoAcrescimo = itemProcedimento.fatorReducaoAcrescimo;
                             // The list is created only when there are denial reasons, so with an
-                            // empty list MotivoGlosa stays null. glosasProcedimento itself must be
-                            // non-null, or this line throws.
-                            if (itemProcedimento.glosasProcedimento.motivoGlosa.Count > 0)
-                                procedimentoFendarix.MotivoGlosa = new List<MotivoGlosa>();
-
-                            foreach (ct_motivoGlosa itemGlosa in itemProcedimento.glosasProcedimento.motivoGlosa)
+                            // empty list MotivoGlosa stays null. When glosasProcedimento is absent,
+                            // MotivoGlosa and ValorGlosaProcedimento stay unset.
+                            if (itemProcedimento.glosasProcedimento != null)
                             {
-                                procedimentoFendarix.MotivoGlosa.Add(new MotivoGlosa()
+                                if (itemProcedimento.glosasProcedimento.motivoGlosa.Count > 0)
+                                    procedimentoFendarix.MotivoGlosa = new List<MotivoGlosa>();
+
+                                foreach (ct_motivoGlosa itemGlosa in itemProcedimento.glosasProcedimento.motivoGlosa)
                                 {
-                                    CodigoGlosa = Infra.Util.ReplaceItem(itemGlosa.codigoGlosa),
-                                    DescricaoGlosa = itemGlosa.descricaoGlosa
-                                });
+                                    procedimentoFendarix.MotivoGlosa.Add(new MotivoGlosa()
+                                    {
+                                        CodigoGlosa = Infra.Util.ReplaceItem(itemGlosa.codigoGlosa),
+                                        DescricaoGlosa = itemGlosa.descricaoGlosa
+                                    });
+                                }
+                                procedimentoFendarix.ValorGlosaProcedimento = itemProcedimento.glosasProcedimento.valorGlosaProcedimento;
                             }
-                            procedimentoFendarix.ValorGlosaProcedimento = itemProcedimento.glosasProcedimento.valorGlosaProcedimento;
                             guiaMedicaFendarix.ProcedimentosRealizados.Add(procedimentoFendarix);
                         }
                     }
@@ -235,12 +238,15 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusProtocolo
                             procedimentoFendarix.DescricaoProcedimento = itemProcedimento.procedimento.descricaoProcedimento;
                             // The dente/região choice is told apart by the CLR type of Item,
                             // dm_dente versus anything else, because the schema choice has no
-                            // element-name field here. denteRegiao must be present.
-                            if (itemProcedimento.denteRegiao.Item.GetType() == typeof(dm_dente))
-                                procedimentoFendarix.TipoDenteRegiao = DenteRegiao.CodDente;
-                            else
-                                procedimentoFendarix.TipoDenteRegiao = DenteRegiao.CodRegiao;
-                            procedimentoFendarix.DenteRegiao = Infra.Util.ReplaceItem(itemProcedimento.denteRegiao.Item);
+                            // element-name field here. An absent denteRegiao is skipped.
+                            if (itemProcedimento.denteRegiao != null)
+                            {
+                                if (itemProcedimento.denteRegiao.Item.GetType() == typeof(dm_dente))
+                                    procedimentoFendarix.TipoDenteRegiao = DenteRegiao.CodDente;
+                                else
+                                    procedimentoFendarix.TipoDenteRegiao = DenteRegiao.CodRegiao;
+                                procedimentoFendarix.DenteRegiao = Infra.Util.ReplaceItem(itemProcedimento.denteRegiao.Item);
+                            }
                             procedimentoFendarix.DenteFace = itemProcedimento.denteFace;
                             // qtdProc arrives as a string and is parsed to Int16; a value outside
                             // Int16 range or a non-numeric value fails through Util.Parse.
@@ -254,17 +260,20 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusProtocolo
                             if (itemProcedimento.autorizadoSpecified)
                                 procedimentoFendarix.Autorizado = itemProcedimento.autorizado.ToString();
                             procedimentoFendarix.DataRealizacao = itemProcedimento.dataRealizacao;
-                            if (itemProcedimento.glosasProcedimento.motivoGlosa.Count > 0)
-                                procedimentoFendarix.MotivoGlosa = new List<MotivoGlosa>();
-                            foreach (ct_motivoGlosa itemGlosa in itemProcedimento.glosasProcedimento.motivoGlosa)
+                            if (itemProcedimento.glosasProcedimento != null)
                             {
-                                procedimentoFendarix.MotivoGlosa.Add(new MotivoGlosa()
+                                if (itemProcedimento.glosasProcedimento.motivoGlosa.Count > 0)
+                                    procedimentoFendarix.MotivoGlosa = new List<MotivoGlosa>();
+                                foreach (ct_motivoGlosa itemGlosa in itemProcedimento.glosasProcedimento.motivoGlosa)
                                 {
-                                    CodigoGlosa = Infra.Util.ReplaceItem(itemGlosa.codigoGlosa),
-                                    DescricaoGlosa = itemGlosa.descricaoGlosa
-                                });
+                                    procedimentoFendarix.MotivoGlosa.Add(new MotivoGlosa()
+                                    {
+                                        CodigoGlosa = Infra.Util.ReplaceItem(itemGlosa.codigoGlosa),
+                                        DescricaoGlosa = itemGlosa.descricaoGlosa
+                                    });
+                                }
+                                procedimentoFendarix.ValorGlosaProcedimento = itemProcedimento.glosasProcedimento.valorGlosaProcedimento;
                             }
-                            procedimentoFendarix.ValorGlosaProcedimento = itemProcedimento.glosasProcedimento.valorGlosaProcedimento;
                             guiaOdontoFendarix.ProcedimentosRealizados.Add(procedimentoFendarix);
                         }
                     }
@@ -749,8 +758,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoStatusProtocolo
                                     procedimentoOdontoWS.procedimento.codigoTabela = Infra.Util.ParseEnum<dm_tabela>(procedimentoOdontoWS, "procedimento.codigoTabela", itemProcedimento.CodigoTabela);
                                     procedimentoOdontoWS.procedimento.codigoProcedimento = itemProcedimento.CodigoProcedimento;
                                     procedimentoOdontoWS.procedimento.descricaoProcedimento = itemProcedimento.DescricaoProcedimento;
-                                    // When DenteRegiao is null, denteRegiao stays unset, while the
-                                    // reverse conversion dereferences it unconditionally.
+                                    // When DenteRegiao is null, denteRegiao stays unset, and the
+                                    // reverse conversion then skips it.
                                     if (itemProcedimento.DenteRegiao != null)
                                     {
                                         procedimentoOdontoWS.denteRegiao = new ct_procedimentoExecutadoOdontoDenteRegiao();
