@@ -233,7 +233,7 @@ namespace GerapWeb_RI
                 // apagando sring junto ao método de validação
                 strRetorno = "";
 
-                byte[] byteArray = Encoding.ASCII.GetBytes(xml_doc);
+                byte[] byteArray = Encoding.UTF8.GetBytes(xml_doc);
                 Stream stream = new MemoryStream(byteArray);
 
                 // Validador de XML xsd
@@ -248,7 +248,7 @@ namespace GerapWeb_RI
                 //Adicionando manipulador de eventos para o StringBuilder
                 settings.ValidationEventHandler += new ValidationEventHandler(ValidationCallBack);
 
-                XmlReader reader = XmlReader.Create(stream, settings);
+                XmlReader reader = XmlReader.Create(new StreamReader(stream, Encoding.UTF8), settings);
                 while (reader.Read()) { }
                 reader.Close();
 
@@ -299,7 +299,7 @@ namespace GerapWeb_RI
             }
             else
             {
-                strRetorno = args.Message.ToString() + ",\nErro na Linha:" + args.Exception.LineNumber.ToString();
+                strRetorno += args.Message.ToString() + ",\nErro na Linha:" + args.Exception.LineNumber.ToString() + "\n";
             }
         }
 
@@ -474,7 +474,12 @@ namespace GerapWeb_RI
                     ms.Position = 0;
                     using (GZipStream zip = new GZipStream(ms, CompressionMode.Decompress))
                     {
-                        zip.Read(buffer, 0, buffer.Length);
+                        int total = 0;
+                        int lidos;
+                        while (total < buffer.Length && (lidos = zip.Read(buffer, total, buffer.Length - total)) > 0)
+                        {
+                            total += lidos;
+                        }
                     }
 
                     return Encoding.UTF8.GetString(buffer);
