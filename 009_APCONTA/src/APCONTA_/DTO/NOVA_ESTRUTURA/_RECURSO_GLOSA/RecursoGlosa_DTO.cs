@@ -38,11 +38,13 @@ namespace APCONTA_.DTO.NOVA_ESTRUTURA._RECURSO_GLOSA
             // event args.
             var form = new APCONTA_.Forms.TISS_3_01_00.RecursoGlosaForm(APCONTA_.Utils.RI._RI.Clonar<RecursoGlosa_DTO>(Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID((GridRecursoGlosa_DTO as RGS_RecursoGlosa_TISS_3_02_00).iControleRecursoGlosa)));
             form.btnImprimir_Click(null, null);
+            form.Dispose();
             }),
             new Func<Form>(() => new Forms.TISS_3_01_00.RecursoGlosaFormV2(APCONTA_.Utils.RI._RI.Clonar<RecursoGlosa_DTO>(Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID((GridRecursoGlosa_DTO as RGS_RecursoGlosa_TISS_3_02_00).iControleRecursoGlosa)))),
             new Action(() => {
             var form = new APCONTA_.Forms.TISS_3_01_00.RecursoGlosaForm(APCONTA_.Utils.RI._RI.Clonar<RecursoGlosa_DTO>(Business.BusinessProcess.BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID((GridRecursoGlosa_DTO as RGS_RecursoGlosa_TISS_3_02_00).iControleRecursoGlosa)));
             form.btnExcluir_Click(null, null);
+            form.Dispose();
             })){ INIT(); }
 
         /// <summary>
