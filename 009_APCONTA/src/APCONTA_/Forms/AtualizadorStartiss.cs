@@ -51,7 +51,7 @@ namespace APCONTA_.Forms
 
                 if (vg_proxy_ativo.Equals("SIM"))
                 {
-                    proxy = new WebProxy();
+                    proxy = new WebProxy(Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.PortaProxy) as string));
                     CredentialCache _credentialCache = new CredentialCache();
                     NetworkCredential _netWorkCred = new NetworkCredential();
                     _netWorkCred.UserName = Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.ProxyUsuario) as string;
