@@ -108,7 +108,7 @@ namespace APCONTA_.Forms
                         }
 
                         // The file manager is opened only if at least one lot was written. It
-                        // selects the first entry of arrs.
+                        // selects the first written entry of arrs.
                         if (cont > 0)
                         {
 
@@ -123,7 +123,7 @@ namespace APCONTA_.Forms
                             {
                                 // Doubled backslashes in the stored path are collapsed, so
                                 // explorer receives a normal Windows path after /select.
-                                string argument = @"/select," + String.Format("{0}", arrs[0].Replace("\\\\", "\\"));
+                                string argument = @"/select," + String.Format("{0}", arrs.First(a => a != null).Replace("\\\\", "\\"));
                                 System.Diagnostics.Process.Start("explorer.exe", argument);
                             }
                         }
@@ -214,7 +214,7 @@ namespace APCONTA_.Forms
                             exp = "/Select,\"" + exp + "\"";
                             if (Directory.Exists(DiretorioPath))
                             {
-                                string argument = @"/select," + String.Format("{0}", arrs[0].Replace("\\\\", "\\"));
+                                string argument = @"/select," + String.Format("{0}", arrs.First(a => a != null).Replace("\\\\", "\\"));
                                 System.Diagnostics.Process.Start("explorer.exe", argument);
                             }
                         }
