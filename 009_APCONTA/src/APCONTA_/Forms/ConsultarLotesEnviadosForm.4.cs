@@ -139,7 +139,7 @@ namespace APCONTA_.Forms
 				_erro = new FENTETIA.Fendarix.TISS_3_02_00.Comuns.ErroTiss(ex, "Erro ao serializar objeto, tente novamente, se o erro persistir entre em contato com a operadora.");
 				protocoloRecebimento = null;
 			}
-			return null;
+			return protocoloRecebimento;
 
 		}
 
