@@ -120,10 +120,11 @@ namespace APCONTA_.Forms
 
             if (_grid.InvokeRequired)
             {
-                Control.CheckForIllegalCrossThreadCalls = false;
-
-                _grid.Refresh();
-                _grid.RefreshDataSource();
+                _grid.Invoke(new MethodInvoker(() =>
+                {
+                    _grid.Refresh();
+                    _grid.RefreshDataSource();
+                }));
                 return;
             }
             _grid.Refresh();
