@@ -222,7 +222,8 @@ namespace APCONTA_.Forms
 
                 if (listaSelecionada != null && listaSelecionada.Count > 0)
                 {
-                    FolderBrowserDialog fbd = new FolderBrowserDialog();
+                    using (FolderBrowserDialog fbd = new FolderBrowserDialog())
+                    {
 
 
                     fbd.Description = "Escolha onde salvar o ARQUIVO";
@@ -235,6 +236,7 @@ namespace APCONTA_.Forms
                         return;
                     }
                     DiretorioPath = fbd.SelectedPath;
+                    }
 
                     GerarArquivoLotes(listaSelecionada);
                 }
