@@ -96,7 +96,7 @@ namespace APCONTA_.Forms
                 // exists.
                 if (quantidadeLotesGerados > 0 && Directory.Exists(DiretorioPath))
                 {
-                    XtraMessageBox.Show("Lote(s) gerado(s) com sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    XtraMessageBox.Show("Lote(s) gerado(s) com sucesso!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     Process.Start(DiretorioPath);
                 }
             }
