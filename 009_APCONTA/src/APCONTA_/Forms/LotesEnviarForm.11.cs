@@ -58,9 +58,9 @@ namespace APCONTA_.Forms
                     // non-numeric port makes Convert.ToInt32 throw, which lands in the catch below
                     // as a connection error.
                     credCache.Add("http://" + _RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string), "Basic", netCred);
-                    // The WebProxy is created without an address, so only the credentials are set
-                    // here; the proxy location itself comes from the cache key.
-                    _parametros.proxy =  new System.Net.WebProxy
+                    // The WebProxy is created with the proxy host and port, and its credentials
+                    // come from the cache above.
+                    _parametros.proxy =  new System.Net.WebProxy(_RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string))
                     {
                         Credentials = credCache
                     };
@@ -175,7 +175,7 @@ namespace APCONTA_.Forms
                             _RI.GetParametro(TipoInformacaoParametro.DominioRede) as string);
 
                     credCache.Add("http://" + _RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string), "Basic", netCred);
-                    _parametros.proxy = new System.Net.WebProxy
+                    _parametros.proxy = new System.Net.WebProxy(_RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string))
                     {
                         Credentials = credCache
                     };
@@ -192,9 +192,10 @@ namespace APCONTA_.Forms
                 var webServiceTISSclient = Activator.CreateInstance(genericBaseClassTO.MakeGenericType(typeClassArgs));
                 var parametrosSoap = Activator.CreateInstance(_RI.BuscarClassPorVersaoTiss("ParametrosSoap"));
 
-                // Only the endpoint and the SOAP body are copied into the versioned parameters;
-                // proxy and tissWebService set above are not passed on to this client.
+                // The endpoint, the SOAP body and the proxy are copied into the versioned
+                // parameters; tissWebService set above is not passed on to this client.
                 parametrosSoap.GetType().GetProperty("enderecoWebService").SetValue(parametrosSoap, _parametros.enderecoWebService, null);
+                parametrosSoap.GetType().GetProperty("proxy")?.SetValue(parametrosSoap, _parametros.proxy, null);
                 parametrosSoap.GetType().GetProperty("soapXMLEnvio").SetValue(parametrosSoap, _parametros.soapXMLEnvio, null);
 
                 Type classProtocoloRecebimento = _RI.BuscarClassPorVersaoTiss("ProtocoloRecebimento");
@@ -278,7 +279,7 @@ namespace APCONTA_.Forms
                             _RI.GetParametro(TipoInformacaoParametro.DominioRede) as string);
 
                     credCache.Add("http://" + _RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string), "Basic", netCred);
-                    proxy = new System.Net.WebProxy
+                    proxy = new System.Net.WebProxy(_RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string))
                     {
                         Credentials = credCache
                     };
@@ -354,14 +355,15 @@ namespace APCONTA_.Forms
 
         public void ChangeCurrentItemGridSelecionados(DevExpress.XtraGrid.GridControl _grid, object[] values)
         {
-            // When called from a worker thread, cross-thread checks are turned off for the whole
-            // process instead of marshalling to the UI thread, and the data source is refreshed as
-            // well.
+            // When called from a worker thread, the refresh is marshalled to the UI thread, and
+            // the data source is refreshed as well.
             if (_grid.InvokeRequired)
             {
-                Control.CheckForIllegalCrossThreadCalls = false;
-                _grid.Refresh();
-                _grid.RefreshDataSource();
+                _grid.BeginInvoke(new MethodInvoker(() =>
+                {
+                    _grid.Refresh();
+                    _grid.RefreshDataSource();
+                }));
             }
             else
             {
