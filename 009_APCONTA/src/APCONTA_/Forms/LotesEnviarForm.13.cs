@@ -577,9 +577,9 @@ namespace APCONTA_.Forms
                 string sTipoDoc = _Guia.GetType() == typeof(GUIA_GHI_GuiaHonorarioIndividual) ? "sTipoDocumentoExec" : "sTipoDocumento";
                 string sNumDoc = _Guia.GetType() == typeof(GUIA_GHI_GuiaHonorarioIndividual) ? "sNumeroDocumentoExec" : "sNumeroDocumento";
 
-                // The match is case-sensitive, unlike the ToUpper variant at line 527. Any value
-                // other than exactly "CPF" or "CNPJ" is sent as the provider's code at the payer.
-                switch (_Guia.GetType().GetProperty(sTipoDoc).GetValue(_Guia, null).ToString())
+                // The match ignores case, like the ToUpper variant at line 527. Any value
+                // other than "CPF" or "CNPJ" is sent as the provider's code at the payer.
+                switch (_Guia.GetType().GetProperty(sTipoDoc).GetValue(_Guia, null).ToString().ToUpper())
                 {
                     case "CPF":
                         origem.ItemElementName = ItemChoiceType.CPF;
