@@ -158,29 +158,30 @@ namespace APCONTA_.Forms
                                             }
                                             else
                                             {
-                                                historico += $"Mensagem Erro{Environment.NewLine}{erroTiss.Descricao}{Environment.NewLine}{erroTiss.Message}";
+                                                historico += $"Mensagem Erro{Environment.NewLine}{erroTiss?.Descricao}{Environment.NewLine}{erroTiss?.Message}";
                                                 AtualizaGridStatusThreadSafety(lote.iNumeroLote, historico, StatusEnvioLote.ERRO.ToDescription(), string.Empty);
                                             }
 
-                                            // In this path the progress finish, grid refresh and
-                                            // control restore run after each batch, not once at
-                                            // the end.
-                                            this.progressWebService.Invoke(this.myMarqueProgress, new object[] { true, "Processo Finalizado." });
-                                            AtualizaGridLotes();
-                                            webAsyn.SetItemVisible(this.grvMasterPesquisa, true);
-                                            webAsyn.SetItemVisible(btnPesquisarGuia, true);
-                                            webAsyn.SetItemVisible(btnCancelarLotes, true);
-                                            webAsyn.SetItemVisible(btnGerarArquivoLotes, true);
                                             // Refreshes the selected-batches view after each batch
                                             // so totals follow the new statuses.
                                             changeGridLotesSelecionados(this.grvLotesSelecionados, null);
                                         }
+
+                                        // In this path the progress finish, grid refresh and
+                                        // control restore run once, after the last batch.
+                                        this.progressWebService.Invoke(this.myMarqueProgress, new object[] { true, "Processo Finalizado." });
+                                        AtualizaGridLotes();
+                                        webAsyn.SetItemVisible(this.grvMasterPesquisa, true);
+                                        webAsyn.SetItemVisible(btnPesquisarGuia, true);
+                                        webAsyn.SetItemVisible(btnCancelarLotes, true);
+                                        webAsyn.SetItemVisible(btnGerarArquivoLotes, true);
                                     }
                                     catch (Exception EX_Envia_Lote_Trans)
                                     {
                                         // Any exception stops the loop. Batches handled before it
                                         // keep the status already written, and later ones are not
                                         // sent.
+                                        this.progressWebService.Invoke(this.myMarqueProgress, new object[] { true, "Processo Finalizado." });
                                         AtualizaGridLotes();
                                         webAsyn.SetItemVisible(this.grvMasterPesquisa, true);
                                         webAsyn.SetItemVisible(btnPesquisarGuia, true);
@@ -432,7 +433,7 @@ namespace APCONTA_.Forms
 
                     // Runs after every path, including the blocked one and after a catch, so the
                     // controls always come back. In the 2.02.03 path this repeats work already
-                    // done inside the loop.
+                    // done after the loop.
                     AtualizaGridLotes();
                     webAsyn.SetItemVisible(this.grvMasterPesquisa, true);
                     webAsyn.SetItemVisible(btnPesquisarGuia, true);
