@@ -162,16 +162,18 @@ namespace APCONTA_.Forms
 
                     if (lotesSelecionados != null && lotesSelecionados.Count > 0)
                     {
-                        var caixaDialogo = new System.Windows.Forms.FolderBrowserDialog();
-                        caixaDialogo.Description = "Escolha onde salvar o ARQUIVO";
-                        caixaDialogo.SelectedPath = "C:\\";
+                        using (var caixaDialogo = new System.Windows.Forms.FolderBrowserDialog())
+                        {
+                            caixaDialogo.Description = "Escolha onde salvar o ARQUIVO";
+                            caixaDialogo.SelectedPath = "C:\\";
 
-                        // Cancelling the dialog leaves DiretorioPath unchanged and writes no
-                        // files.
-                        if (caixaDialogo.ShowDialog(this).ToString().Equals("Cancel"))
-                            return;
+                            // Cancelling the dialog leaves DiretorioPath unchanged and writes no
+                            // files.
+                            if (caixaDialogo.ShowDialog(this).ToString().Equals("Cancel"))
+                                return;
 
-                        this.DiretorioPath = caixaDialogo.SelectedPath;
+                            this.DiretorioPath = caixaDialogo.SelectedPath;
+                        }
 
                         GerarArquivoLotes(lotesSelecionados);
                     }
