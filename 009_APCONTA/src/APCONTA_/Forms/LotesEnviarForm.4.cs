@@ -72,19 +72,21 @@ namespace APCONTA_.Forms
 
                     if (listaItensSelecionados != null && listaItensSelecionados.Count > 0)
                     {
-                        FolderBrowserDialog fbd = new FolderBrowserDialog();
-                        fbd.Description = "Escolha onde salvar o ARQUIVO";
-                        fbd.SelectedPath = @"C:\";
-                        var result = fbd.ShowDialog(this);
-
-                        // The dialog result is compared as text, so only the Cancel result stops
-                        // here.
-                        if (result.ToString() == "Cancel")
+                        using (FolderBrowserDialog fbd = new FolderBrowserDialog())
                         {
-                            return;
-                        }
+                            fbd.Description = "Escolha onde salvar o ARQUIVO";
+                            fbd.SelectedPath = @"C:\";
+                            var result = fbd.ShowDialog(this);
 
-                        DiretorioPath = fbd.SelectedPath;
+                            // The dialog result is compared as text, so only the Cancel result stops
+                            // here.
+                            if (result.ToString() == "Cancel")
+                            {
+                                return;
+                            }
+
+                            DiretorioPath = fbd.SelectedPath;
+                        }
                         GerarXmlWebServiceLotes(listaItensSelecionados);
                     }
                     else
