@@ -195,19 +195,12 @@ namespace APCONTA_.Forms
                                     catch (Exception ex)
                                     {
                                         // An exception in one batch is shown on that batch's grid
-                                        // row with the accumulated message. The grid and controls
-                                        // are then restored, but the loop goes on to the next
-                                        // batch, which can briefly show the controls again during
-                                        // the run.
-                                        progressWebService.Invoke(myMarqueProgress, true, "Processo Finalizado.");
+                                        // row with the accumulated message. The grid is then
+                                        // refreshed, and the controls stay hidden while the loop
+                                        // goes on to the next batch.
                                         this.AtualizaGridStatusThreadSafety(lote.iNumeroLote, mensagemPopup + ex.Message, EnumExtensions.ToDescription(StatusEnvioLote.ERRO));
 
                                         AtualizaGridLotes();
-
-                                        webAsyn.SetItemVisible(grvMasterPesquisa, true);
-                                        webAsyn.SetItemVisible(btnPesquisarGuia, true);
-                                        webAsyn.SetItemVisible(btnCancelarLotes, true);
-                                        webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
                                     }
                                     // Stays outside the try so a thrown batch still advances i.
                                     // That keeps each arquivosSalvos slot aligned with its batch.
@@ -254,6 +247,8 @@ namespace APCONTA_.Forms
                             AtualizaGridLotes();
                             webAsyn.SetItemVisible(grvMasterPesquisa, true);
                             webAsyn.SetItemVisible(btnPesquisarGuia, true);
+                            webAsyn.SetItemVisible(btnCancelarLotes, true);
+                            webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
                         }
 
                         break;
@@ -369,14 +364,9 @@ namespace APCONTA_.Forms
                                     }
                                     catch (Exception ex)
                                     {
-                                        progressWebService.Invoke(myMarqueProgress, true, "Processo Finalizado.");
                                         this.AtualizaGridStatusThreadSafety(lote.iNumeroLote, mensagemPopup + ex.Message, EnumExtensions.ToDescription(StatusEnvioLote.ERRO));
 
                                         AtualizaGridLotes();
-                                        webAsyn.SetItemVisible(grvMasterPesquisa, true);
-                                        webAsyn.SetItemVisible(btnPesquisarGuia, true);
-                                        webAsyn.SetItemVisible(btnCancelarLotes, true);
-                                        webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
                                     }
                                     // i advances even when the batch threw, so the array slots
                                     // stay aligned with the batches.
@@ -415,6 +405,8 @@ namespace APCONTA_.Forms
                             AtualizaGridLotes();
                             webAsyn.SetItemVisible(grvMasterPesquisa, true);
                             webAsyn.SetItemVisible(btnPesquisarGuia, true);
+                            webAsyn.SetItemVisible(btnCancelarLotes, true);
+                            webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
                         }
 
                         break;
@@ -519,14 +511,9 @@ namespace APCONTA_.Forms
                                     }
                                     catch (Exception ex)
                                     {
-                                        progressWebService.Invoke(myMarqueProgress, true, "Processo Finalizado.");
                                         this.AtualizaGridStatusThreadSafety(lote.iNumeroLote, mensagemPopup + ex.Message, EnumExtensions.ToDescription(StatusEnvioLote.ERRO));
 
                                         AtualizaGridLotes();
-                                        webAsyn.SetItemVisible(grvMasterPesquisa, true);
-                                        webAsyn.SetItemVisible(btnPesquisarGuia, true);
-                                        webAsyn.SetItemVisible(btnCancelarLotes, true);
-                                        webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
                                     }
                                     // Advanced outside the try so failed batches keep their slot
                                     // in arquivosSalvos.
@@ -567,6 +554,8 @@ namespace APCONTA_.Forms
                             AtualizaGridLotes();
                             webAsyn.SetItemVisible(grvMasterPesquisa, true);
                             webAsyn.SetItemVisible(btnPesquisarGuia, true);
+                            webAsyn.SetItemVisible(btnCancelarLotes, true);
+                            webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
                         }
                         break;
                 }
