@@ -96,7 +96,7 @@ namespace APCONTA_.Forms
             {
                 _erro = null;
 
-                // An error from building the XML is not checked before sending. The send call
+                // An error from building the XML stops the lot before sending. The send call
                 // receives _erro by ref, so the check that follows sees whatever state it leaves.
                 if (TipoConversao.Cliente == tipoConversao)
                 {
@@ -104,6 +104,11 @@ namespace APCONTA_.Forms
                     {
                         soapXMLEnvio = GetXMLEnvioGuiaSPSADT_TISS_3_01_00(_numLote, tipoConversao, ref _erro),
                     };
+
+                    if (_erro != null)
+                    {
+                        return null;
+                    }
 
                     EnviaWebServiceLoteGuias(parametrosSoap, ref retorno, ref _erro);
                     if (_erro != null)
@@ -142,6 +147,11 @@ namespace APCONTA_.Forms
                     {
                         soapXMLEnvio = GetXMLEnvioGuiaSPSADTGenerico(_numLote, tipoConversao, ref _erro),
                     };
+
+                    if (_erro != null)
+                    {
+                        return null;
+                    }
 
                     EnviaWebServiceLoteGuiasGenerico(parametrosSoap, ref retorno, ref _erro);
                     if (_erro != null)
