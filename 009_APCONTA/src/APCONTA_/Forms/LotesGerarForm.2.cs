@@ -174,7 +174,7 @@ namespace APCONTA_.Forms
                             }
                         }
 
-                        if (!exibeMensagem)
+                        if (!exibeMensagem && inseriu)
                         {
                             lstNumeroLote.Add(lote.iNumeroLote.ToString());
                             // dic must hold every lot type that can reach this point, or the
