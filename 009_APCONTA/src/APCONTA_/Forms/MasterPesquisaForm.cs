@@ -153,6 +153,7 @@ namespace APCONTA_.Forms
                 // guide. Outside report mode, printing is disabled whatever _PrintEnable says.
                 if (isRelatorio == true)
                 {
+                    IsRelatorio = true;
                     lcgRelatorio.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.OnlyInRuntime;
                     lcgInformacoes.Visibility = lciBtnCadastrar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     btnVisualizarGuia.Enabled = false;
@@ -586,7 +587,7 @@ namespace APCONTA_.Forms
 
         private void btnExcluir_Click(object sender, EventArgs e)
         {
-            Excuir();
+            Tratamento.ExecuteWithTryCath(() => Excuir());
         }
 
         /// <summary>
@@ -611,7 +612,7 @@ namespace APCONTA_.Forms
         private void btnImportarSiclim_Click(object sender, EventArgs e)
         {
             ExecuteWithTryCatch(() =>{
-                ImportarGuiasParametros Parametros = new ImportarGuiasParametros();
+                using (ImportarGuiasParametros Parametros = new ImportarGuiasParametros())
             // The search reruns after the dialog closes, whatever its result.
             Parametros.ShowDialog();
             btnPesquisarGuia_Click(null, null);
@@ -954,6 +955,7 @@ namespace APCONTA_.Forms
 
                 objeto.GetType().GetMethods()
                     .Where(tmp => tmp.Name.Equals("btnExcluirMaster_ItemClick")).FirstOrDefault().Invoke(objeto, new object[] { null, null });
+                if (objeto is IDisposable) ((IDisposable)objeto).Dispose();
 
                 
 
