@@ -140,7 +140,8 @@ namespace APCONTA_.Forms
         /// <summary>
         /// Runs at most once per logged-in provider. The marker row "CORRIGE_LOTES" holds the
         /// provider's iControlePRT as its value, and its presence, compared case-insensitively,
-        /// blocks every later run.
+        /// blocks every later run. A failed run stores its error under the value "NAO", so it is
+        /// tried again at the next start.
         /// </summary>
         private void CorrigiLotesPrestadores()
         {
@@ -160,7 +161,7 @@ namespace APCONTA_.Forms
                         foreach (var Lote in BPMasterManter.Using<BPLotes>().List(t => t.dDataGeracao > dataBusca && t.iControlePRT == _Globais.PrestadorLogado.iControlePRT))
                         {
                             VersaoTISS versaoTISS;
-                            if (Enum.TryParse<VersaoTISS>(lstVersaoTISS.FirstOrDefault(t => t.Description.Equals(Lote.sVersaoTISS)).Value, out versaoTISS))
+                            if (Enum.TryParse<VersaoTISS>(lstVersaoTISS.FirstOrDefault(t => t.Description.Equals(Lote.sVersaoTISS))?.Value, out versaoTISS))
                             {
                                 switch (versaoTISS)
                                 {
@@ -204,7 +205,7 @@ namespace APCONTA_.Forms
 
                 param = new TSW_PRG_ParametrosGerais();
                 param.sNomeParametro = "CORRIGE_LOTES";
-                param.sValorParametro = iControle;
+                param.sValorParametro = "NAO";
                 param.sVisivel = "NAO";
                 param.sDescricaoParametro = sErro;
                 BPMasterManter.Using<BPParamentrosGerais>().Insert(param);
@@ -222,7 +223,7 @@ namespace APCONTA_.Forms
             EnumItemDTO tipoLote = lstTipoLote.FirstOrDefault(t => t.Description.Equals(Lote.sTipoLote));
             TipoGuiaTISS tipoGuiaTISS;
             TipoGuiaTISS? tipoGuiaTISSCorreto = null;
-            if (Enum.TryParse<TipoGuiaTISS>(tipoLote.Value, out tipoGuiaTISS))
+            if (Enum.TryParse<TipoGuiaTISS>(tipoLote?.Value, out tipoGuiaTISS))
             {
                 // All five claim tables are loaded up front so that each candidate type can be
                 // tested for linked claims.
