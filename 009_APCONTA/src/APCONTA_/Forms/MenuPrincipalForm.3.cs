@@ -370,8 +370,8 @@ namespace APCONTA_.Forms
 
                         // Blocking is lifted only when the matching row exists and its description
                         // is exactly "FINALIZADO". A missing row, or any other description, keeps
-                        // BloquearTelas true. A row whose sDescricaoParametro is null throws here.
-                        if (param != null && param.sDescricaoParametro.Equals("FINALIZADO"))
+                        // BloquearTelas true. A row whose sDescricaoParametro is null keeps it true.
+                        if (param != null && "FINALIZADO".Equals(param.sDescricaoParametro))
                         {
                             BloquearTelas = false;
                         }
