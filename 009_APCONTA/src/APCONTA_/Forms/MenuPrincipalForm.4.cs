@@ -370,7 +370,7 @@ namespace APCONTA_.Forms
                         _Globais.progressBackup.Close();
                         _Globais.progressBackup = null;
                         this.Enabled = true;
-                        this.TopMost = true;
+                        this.TopMost = false;
                         System.Windows.Forms.MessageBox.Show("A restauração do AP_CONTA foi cancelada", "AP_CONTA - Restauração do Backup", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         return null;
                     }
@@ -414,7 +414,7 @@ namespace APCONTA_.Forms
             if (MessageBox.Show("É importante a realização do backup antes de qualquer restauração. Deseja realizar o Backup?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 realizaBackUp();
-                _Globais.vg_restaurarBackupAposBackupRealizado = true;
+                _Globais.vg_restaurarBackupAposBackupRealizado = !this.Enabled;
             }
             else
                 IniciarRestauracaoBackup();
@@ -681,7 +681,7 @@ namespace APCONTA_.Forms
             if (MessageBox.Show("É importante a realização do backup antes de qualquer restauração. Deseja realizar o Backup?", "Atenção", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
                 realizaBackUp();
-                _Globais.vg_restaurarBackupAposBackupRealizado = true;
+                _Globais.vg_restaurarBackupAposBackupRealizado = !this.Enabled;
             }
             else
             {
