@@ -503,9 +503,14 @@ namespace APCONTA_.Forms
                         break;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 /*erro*/
+                // Without the parameters the service tab stays hidden and the statements stay available.
+                rbpAtendimento.Visible = false;
+                if (_Globais.VersaoTiss == VersaoTISS.TISS_3_01_00)
+                    rpgDemonstrativos.Visible = true;
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
