@@ -25,8 +25,8 @@ namespace APCONTA_.Forms
 
         /// <summary>
         /// Runs only for the Garvimex insurer and at most once per provider, recorded by a hidden
-        /// GUIAS_CORRIGIDAS_GARVIMEX parameter row. Exceptions are absorbed here and also inside
-        /// ExecuteWithTryCath.
+        /// GUIAS_CORRIGIDAS_GARVIMEX parameter row. A failed correction is shown to the user; other
+        /// exceptions are absorbed here and also inside ExecuteWithTryCath.
         /// </summary>
         private void CorrigiGuiasPrestadores()
         {
@@ -68,7 +68,10 @@ namespace APCONTA_.Forms
                                 param.sDescricaoParametro = "Corrigi possiveis falhas de OPERADORA X PRESTADOR.";
                                 BPMasterManter.Using<BPParamentrosGerais>().Insert(param);
                             }
-                            catch (Exception) { }
+                            catch (Exception ex)
+                            {
+                                MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                            }
                         }
                     }
                     else
@@ -112,8 +115,8 @@ namespace APCONTA_.Forms
         /// <summary>
         /// Runs once per provider, only under standard 3.02.00 for the Peltaria insurer. It copies
         /// the five 3.02.00 addresses from the application config into the parameters, then records
-        /// URL_PELTARIA_TISS_3_02_00. Any exception is absorbed, and in that case no marker is
-        /// written.
+        /// URL_PELTARIA_TISS_3_02_00. Any exception is shown to the user, and in that case no
+        /// marker is written.
         /// </summary>
         private void HabilitaEnderecosPeltaRia_TISS_3_02_00()
         {
@@ -157,7 +160,10 @@ namespace APCONTA_.Forms
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
         }
 
         string ParametroHttps(string param)
