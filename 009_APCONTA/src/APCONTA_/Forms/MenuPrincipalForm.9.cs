@@ -27,8 +27,8 @@ namespace APCONTA_.Forms
         /// <summary>
         /// Writes one import parameter for the logged-in provider and the given TISS version. A
         /// provider-level row for that version takes precedence; only when none exists is the value
-        /// written through the system parameter grid instead. Any exception is swallowed, so a
-        /// failed save leaves no trace for the caller.
+        /// written through the system parameter grid instead. Any exception is shown to the user
+        /// in a message box and is not passed on to the caller.
         /// </summary>
         private void GravaInformacaoParametro(TipoInformacaoParametro tipoParametro, string valorParametro, VersaoTISS versao)
         {
@@ -76,7 +76,7 @@ namespace APCONTA_.Forms
                     }
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.Message); }
         }
         #endregion
         #region manipulação de eventos
@@ -135,11 +135,12 @@ namespace APCONTA_.Forms
                 string.IsNullOrEmpty(prestador.sUF.ToString()) || string.IsNullOrEmpty(prestador.sEmail) ||
                 string.IsNullOrEmpty(prestador.sTelefone))
             {
-                var form = new ComplementarPrestador();
+                using (var form = new ComplementarPrestador())
+                {
+                    form.ShowDialog();
 
-                form.ShowDialog();
-
-                return form.OK;
+                    return form.OK;
+                }
             }
             else
             {
@@ -158,7 +159,7 @@ namespace APCONTA_.Forms
                 #region NOVA CHAMADA DE ATUALIZAÇÃO
                 // Only one updater window exists at a time; a second click restores and focuses
                 // the open one.
-                if (formAtualizar == null)
+                if (formAtualizar == null || formAtualizar.IsDisposed)
                 {
                     formAtualizar = new AtualizadorStartiss();
                     formAtualizar.StartPosition = FormStartPosition.CenterScreen;
