@@ -419,8 +419,9 @@ namespace APCONTA_.Forms
 
                 return true;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                XtraMessageBox.Show("Erro ao atualizar login/senha do webservice.\nDetalhes:" + ex.Message);
                 return false;
             }
         }
