@@ -369,6 +369,12 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                             isValid = false;
                         }
                         else isValid = _validationProvider.Validate() && isValid;
+
+                        if (isValid && profissionalCurrent == null && _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()))
+                        {
+                            MessageBox.Show("Selecione um profissional", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            isValid = false;
+                        }
                     }
                 }
 
@@ -506,7 +512,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                 bool isValid = false;
 
                 // Dates before 1 Jan 1754 are rejected, although the editors' MinValue allows
-                // 1753. A rejected editor is reset to the final date's value.
+                // 1753. A rejected start date is reset to the final date's value, and a rejected
+                // final date to the current date and time.
                 if (origin != null && origin.DateTime >= new DateTime(1754, 1, 1))
                 {
                     isValid = true;
@@ -523,7 +530,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 
                 if (!isValid)
                 {
-                    origin.EditValue = dtDataFinal.DateTime;
+                    origin.EditValue = origin == dtDataFinal ? DateTime.Now : dtDataFinal.DateTime;
                     // The form leaves the topmost state while the message is shown. Afterwards it
                     // is always made topmost, whatever it was before.
                     TopMost = false;
