@@ -155,17 +155,25 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 bsGuiaOdontologia.Position = 0;
                 bsGuiaOdontologia.DataSource = _guiaOdontologia;
 
-                // A guide with no rows leaves the grids' existing DataSource in place.
+                // A guide with no rows gives the grids a new empty list.
                 if (_guiaOdontologia.GUIA_GOPC_GuiaOdontologia_Procedimentos != null && _guiaOdontologia.GUIA_GOPC_GuiaOdontologia_Procedimentos.Count > 0)
                 {
                     // ToList gives the grid its own list, and btnGravar later assigns that list
                     // back to the guide.
                     bsProcedimentos.DataSource = _guiaOdontologia.GUIA_GOPC_GuiaOdontologia_Procedimentos.ToList();
                 }
+                else
+                {
+                    bsProcedimentos.DataSource = new System.Collections.Generic.List<GUIA_GOPC_GuiaOdontologia_Procedimentos>();
+                }
 
                 if (_guiaOdontologia.GUIA_GOOD_GuiaOdontologia_OutrasDespesas != null && _guiaOdontologia.GUIA_GOOD_GuiaOdontologia_OutrasDespesas.Count > 0)
                 {
                     bsOutrasDespesas.DataSource = _guiaOdontologia.GUIA_GOOD_GuiaOdontologia_OutrasDespesas.ToList();
+                }
+                else
+                {
+                    bsOutrasDespesas.DataSource = new System.Collections.Generic.List<GUIA_GOOD_GuiaOdontologia_OutrasDespesas>();
                 }
             }
             
