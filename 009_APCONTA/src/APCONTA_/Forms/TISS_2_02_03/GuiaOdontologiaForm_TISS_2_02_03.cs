@@ -417,17 +417,17 @@ namespace APCONTA_.Forms.TISS_2_02_03
             {
                 string msg = "O valor dos campos totais excedeu a quantidade máxima de dígitos permitido na norma TISS, " +
                              "portanto, não foi possível totalizar os valores nesta guia.";
-                // The asterisk icon and this note present the limit as informational, but the
-                // caller still receives false.
+                // The asterisk icon and this note present the limit as informational, and the
+                // caller still receives true.
                 string obs = "\n\nOBS: Os campos totalizadores não são obrigatórios para o envio da guia.";
                 XtraMessageBox.Show(msg + obs,
                                     "AP_Conta - Campos totais inválidos",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
 
-                // Returning false stops the save even though the message says the totals are
-                // optional. The user must correct the values before the guia can be saved.
-                return false;
+                // Returning true lets the save continue, as the message says the totals are
+                // optional.
+                return true;
             }
 
             return true;
