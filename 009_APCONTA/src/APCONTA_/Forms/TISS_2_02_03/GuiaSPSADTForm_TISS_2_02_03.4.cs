@@ -128,7 +128,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                     var conselho = profissIDE != null ? profissIDE.sIdentificacaoConselhoSigla : ProfissionaisPopupForm.ProfissionalSelecionado.sConselhoSigla;
                     // The council is matched either by the acronym "CRM" or by the code "6", since
                     // either form can be stored.
-                    if (conselho.Equals("CRM") || conselho.Equals("6"))
+                    if (conselho != null && (conselho.Equals("CRM") || conselho.Equals("6")))
                     {
                         gridViewProcedimentosEquipe.SetRowCellValue(gridViewProcedimentosEquipe.FocusedRowHandle, "sNumeroConselho", ProfissionaisPopupForm.ProfissionalSelecionado.sNumeroConselho);
                         gridViewProcedimentosEquipe.SetRowCellValue(gridViewProcedimentosEquipe.FocusedRowHandle, "sTipoDocumento", "Conselho");
@@ -386,15 +386,15 @@ namespace APCONTA_.Forms.TISS_2_02_03
                                     string.Empty;
 
                         // While the document type is "Conselho", the document number is kept equal
-                        // to the council number, and the flag is read by the ShowingEditor handler
-                        // to block manual edits of that cell.
+                        // to the council number, and the ShowingEditor handler blocks manual edits
+                        // of that cell.
                         CancelConselho = true;
                         if (documento != conselho)
                         {
                             // This write raises CellValueChanged again; the second pass finds both
                             // values equal and stops, so the equality check is what ends the
                             // recursion.
-                            gridViewProcedimentosEquipe.SetRowCellValue(e.RowHandle, "sNumeroDocumento", gridViewProcedimentosEquipe.GetRowCellValue(e.RowHandle, "sNumeroConselho").ToString().Trim());
+                            gridViewProcedimentosEquipe.SetRowCellValue(e.RowHandle, "sNumeroDocumento", Convert.ToString(gridViewProcedimentosEquipe.GetRowCellValue(e.RowHandle, "sNumeroConselho")).Trim());
                         }                            
                     }
                     else
@@ -423,9 +423,9 @@ namespace APCONTA_.Forms.TISS_2_02_03
             try
             {
                 var _grw = sender as GridView;
-                // The flag holds whatever the last CellValueChanged left, not necessarily the
-                // focused row's state.
-                if (_grw.FocusedColumn.FieldName == "sNumeroDocumento" && CancelConselho)
+                // The focused row's own document type decides whether the document number is
+                // blocked.
+                if (_grw.FocusedColumn.FieldName == "sNumeroDocumento" && Convert.ToString(_grw.GetRowCellValue(_grw.FocusedRowHandle, "sTipoDocumento")).Trim().ToUpper() == "CONSELHO")
                     e.Cancel = true;
             }
             catch (Exception _ex)
