@@ -225,6 +225,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             this.txtNumConselhoProfissionalSolicitante.Location = new System.Drawing.Point(635, -243);
             this.txtNumConselhoProfissionalSolicitante.Name = "txtNumConselhoProfissionalSolicitante";
             this.txtNumConselhoProfissionalSolicitante.Properties.Mask.EditMask = "[A-Za-z0-9]+";
+            this.txtNumConselhoProfissionalSolicitante.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.txtNumConselhoProfissionalSolicitante.Properties.MaxLength = 15;
             this.txtNumConselhoProfissionalSolicitante.Size = new System.Drawing.Size(184, 20);
             this.txtNumConselhoProfissionalSolicitante.StyleController = this.lcPrincipalGuiaSPSADT;
