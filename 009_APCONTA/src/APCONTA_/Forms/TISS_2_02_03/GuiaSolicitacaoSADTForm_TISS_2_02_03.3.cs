@@ -326,7 +326,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
                     CT_enderecoSolicitante.numero = (string)_Guia.GetType().GetProperty("sNumeroSol").GetValue(_Guia);
 
-                    var sComplementoSol = (string)_Guia.GetType().GetProperty("sLogradouroSol").GetValue(_Guia);
+                    var sComplementoSol = (string)_Guia.GetType().GetProperty("sComplementoSol").GetValue(_Guia);
                     if (!string.IsNullOrEmpty(sComplementoSol)) { CT_enderecoSolicitante.complemento = sComplementoSol; }
 
                     var codigoIBGESol = (string)_Guia.GetType().GetProperty("sCodigoIBGESol").GetValue(_Guia);
@@ -715,7 +715,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 cabecalhoTransacao.destino = cabecalhoTransacaoDestino_operadoraSolicitacaoSolicitacao(_Guia);
 
                 cabecalhoTransacao.versaoPadrao = st_versao.Item20203;
-                cabecalhoTransacao.identificacaoSoftwareGerador = CT_identificacaoSoftwareGerador(nomeAplicativo, versaoAplicativo, fabricanteAplicativo);
+                cabecalhoTransacao.identificacaoSoftwareGerador = CT_identificacaoSoftwareGerador(fabricanteAplicativo, nomeAplicativo, versaoAplicativo);
             }
             catch (Exception ex)
             {
