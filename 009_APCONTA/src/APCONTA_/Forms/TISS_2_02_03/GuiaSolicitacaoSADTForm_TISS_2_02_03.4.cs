@@ -136,7 +136,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 ct_cabecalhoTransacao.destino = CT_cabecalhoTransacaoDestino_operadoraSolicitacao(_Guia);
                 // The version field is fixed for every request built here, whatever _Guia holds.
                 ct_cabecalhoTransacao.versaoPadrao = WS_TISSV2_02_03.st_versao.Item20203;
-                ct_cabecalhoTransacao.identificacaoSoftwareGerador = CT_identificacaoSoftwareGerador(nomeAplicativo, versaoAplicativo, fabricanteAplicativo);
+                ct_cabecalhoTransacao.identificacaoSoftwareGerador = CT_identificacaoSoftwareGerador(fabricanteAplicativo, nomeAplicativo, versaoAplicativo);
 
             }
             catch (Exception ex)
