@@ -348,7 +348,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             this.txtNumeroCNS.Name = "txtNumeroCNS";
             this.txtNumeroCNS.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
             this.txtNumeroCNS.Properties.Appearance.Options.UseBackColor = true;
-            this.txtNumeroCNS.Properties.Mask.EditMask = "[0-9a-zA-Z]{0,11}";
+            this.txtNumeroCNS.Properties.Mask.EditMask = "[0-9a-zA-Z]{0,15}";
             this.txtNumeroCNS.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.txtNumeroCNS.Properties.MaxLength = 20;
             this.txtNumeroCNS.Size = new System.Drawing.Size(147, 20);
@@ -527,7 +527,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             this.txtNumeroConselhoProfissional.Name = "txtNumeroConselhoProfissional";
             this.txtNumeroConselhoProfissional.Properties.Mask.EditMask = "[0-9a-zA-Z]{0,15}";
             this.txtNumeroConselhoProfissional.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtNumeroConselhoProfissional.Properties.MaxLength = 10;
+            this.txtNumeroConselhoProfissional.Properties.MaxLength = 15;
             this.txtNumeroConselhoProfissional.Size = new System.Drawing.Size(124, 20);
             this.txtNumeroConselhoProfissional.StyleController = this.layoutControl2;
             this.txtNumeroConselhoProfissional.TabIndex = 17;
