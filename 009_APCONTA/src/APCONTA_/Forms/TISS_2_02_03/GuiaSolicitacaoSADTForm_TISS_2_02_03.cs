@@ -278,6 +278,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 GUIA_GSS_GuiaSolicitacaoSADT gss = BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>().FindWithRelationship(t => t.iControleGSS == ID, n => n.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos);
                 ImprimirSolicitacaoForm imp = new ImprimirSolicitacaoForm(gss, gss.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos.Count);
                 imp.ShowDialog();
+                imp.Dispose();
 
                 // The saved focus target is used once and then cleared, so a later print does not
                 // jump back to the old tab.
@@ -326,6 +327,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                     WS_TISSV2_02_03.tissSolicitaStatusAutorizacao.ws_solicitacaoStatusAutorizacao objeto = ObjetoStatusAutorizacao(guiaSolicitacao, Application.ProductName, Application.ProductVersion, "Exemplar Sistemas S.A.");
 
                     CredentialCache MyCredentialCache = null;
+                    Uri enderecoProxy = null;
                     // Credentials are built only when the proxy is enabled. Otherwise the WebProxy
                     // below gets a null credential cache.
                     if (_Globais.vg_proxy_ativo.Equals("SIM"))
@@ -338,7 +340,10 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
                         // The proxy port parameter must hold an integer string, because
                         // Convert.ToInt32 throws on anything else. A null port gives 0.
-                        MyCredentialCache.Add($"http://{_RI.GetParametro(TipoInformacaoParametro.EnderecoHostProxy)?.ToString()}", Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string), "Basic", MyNetworkCredential);
+                        string hostProxy = _RI.GetParametro(TipoInformacaoParametro.EnderecoHostProxy)?.ToString();
+                        int portaProxy = Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string);
+                        MyCredentialCache.Add(hostProxy, portaProxy, "Basic", MyNetworkCredential);
+                        enderecoProxy = new Uri($"http://{hostProxy}:{portaProxy}");
                     }
 
                     _clientWS_StatusAutorizacao = new TelleVan.WebServiceSOAPclient<WS_TISSV2_02_03.tissSolicitaStatusAutorizacao.ws_solicitacaoStatusAutorizacao, WS_TISSV2_02_03.tissSolicitaStatusAutorizacao.ws_situacaoAutorizacao>();
@@ -349,6 +354,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                     _clientWS_StatusAutorizacao.EnviaWebServiceSOAP_Completed += new TelleVan.WebServiceSOAPclient<ws_solicitacaoStatusAutorizacao, ws_situacaoAutorizacao>.EnviaWebServiceSOAP_CompletedEventHandler(_clientWS_StatusAutorizacao_EnviaWebServiceSOAP_Completed);
                     _clientWS_StatusAutorizacao.Proxy = new WebProxy()
                     {
+                        Address = enderecoProxy,
                         Credentials = MyCredentialCache,
                     };
                     _clientWS_StatusAutorizacao.Url = webService;
