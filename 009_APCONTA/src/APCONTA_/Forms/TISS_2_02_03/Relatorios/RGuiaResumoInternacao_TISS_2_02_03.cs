@@ -302,7 +302,10 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                     RGuiaResumoInternacao_Procedimentos.ReportSource = new RGuiaResumoInternacao_Procedimentos_TISS_2_02_03(guiaResumoInternacaoDto);
 
                 if (guiaResumoInternacaoDto.GUIA_GRIO_GuiaResumoInternacao_OrtesesProtesesMateriais.Count > 0)
+                {
+                    this.table_totalOPM.Visible = true;
                     RGuiaResumoInternacao_OPM.ReportSource = new RGuiaResumoInternacao_OPM_TISS_2_02_03(guiaResumoInternacaoDto);
+                }
 
                 if (guiaResumoInternacaoDto.GUIA_GRID_GuiaResumoInternacao_OutrasDespesas.Count > 0)
                     RGuiaResumoInternacao_OutrasDespesas.ReportSource = new RGuiaResumoInternacao_OutrasDespesas_TISS_2_02_03(guiaResumoInternacaoDto);
