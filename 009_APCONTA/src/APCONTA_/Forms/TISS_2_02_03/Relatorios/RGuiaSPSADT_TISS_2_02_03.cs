@@ -248,7 +248,7 @@ namespace APCONTA_.Forms.TISS_2_02_03.Relatorios
                     // This chooses between the two DTO builders. The zero case does not call
                     // InitializeComponent here because Start calls it itself, and calling it twice
                     // would run the designer setup twice.
-                    if (_bsGuiaSPSADT.iControleGSD != 0)
+                    if (_bsGuiaSPSADT == null || _bsGuiaSPSADT.iControleGSD != 0)
                     {
                         // This must come before every use of procedimentos, procedimentosOPM,
                         // outrasDespesas, table_totalOPM and bsGuiaSPSADT, because those fields
