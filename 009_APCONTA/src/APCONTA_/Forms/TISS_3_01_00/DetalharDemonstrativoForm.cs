@@ -47,9 +47,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 bsDemonstrativo.DataSource = historico.DEM_Demonstrativos;
                 bsProtocolos.DataSource = historico;
                 bsGuias.DataSource = historico.DEMA_Protocolos.DEMA_Guias;
-                // This copy of the guide list is what the batched appeal slices by index when it
-                // totals each batch's denied value.
-                ListaGuias = historico.DEMA_Protocolos.DEMA_Guias.ToList();
+                // This list holds the guides the appeal includes, in the same order, and is what
+                // the batched appeal slices by index when it totals each batch's denied value.
+                ListaGuias = historico.DEMA_Protocolos.DEMA_Guias.Where(t =>
+                    t.DEMA_GuiasGlosas.Any() || t.DEMA_GuiasProcedimentos.Any(p => p.DEMA_ProcedimentosGlosas.Any()))
+                    .ToList();
 
                 // The protocol number is added to the designer's title, so the title shows both.
                 Text += " Protocolo: " + historico.sNumeroProtocolo;
@@ -230,7 +232,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         decimal? valorGlosa = 0;
                         foreach(DEMA_Guias guia in listaGuiaTabela[index])
                         {
-                            valorGlosa = valorGlosa + guia.nValorGlosaGuia;
+                            valorGlosa = valorGlosa + (guia.nValorGlosaGuia ?? 0);
                         }
 
                         r.cValorTotalRecursado = valorGlosa.Value;
