@@ -453,7 +453,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             ExecuteWithTryCatch(() =>
             {
                 // The check runs only for CNPJ. A CPF number typed here is not checked when the
-                // field loses focus, and its rule is removed instead.
+                // field loses focus, and its rule is kept for the provider to report.
                 if (cbTipoDocumentoLocalContratado.Text.ToUpper().Equals("CNPJ"))
                 {
                     // An empty field skips the message. The empty value is left for the
@@ -470,7 +470,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     else
                         vpHonorarioIndividual.SetValidationRule(txtNumDocumentoLocalContratado, null);
                 }
-                else
+                else if (!cbTipoDocumentoLocalContratado.Text.ToUpper().Equals("CPF"))
                     vpHonorarioIndividual.SetValidationRule(txtNumDocumentoLocalContratado, null);
             });
 
