@@ -296,7 +296,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.repositoryItemSpinEdit2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] { new DevExpress.XtraEditors.Controls.EditorButton() });
             this.repositoryItemSpinEdit2.Mask.EditMask = "\\d{1,8},\\d{0,4}";
             this.repositoryItemSpinEdit2.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.repositoryItemSpinEdit2.MaxLength = 3;
+            this.repositoryItemSpinEdit2.MaxLength = 13;
             this.repositoryItemSpinEdit2.MaxValue = new decimal(new int[] {
             99999999,
             0,
