@@ -126,6 +126,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                     //----------------------------COMPARACAO DAS DATAS------------------------//
 
+                    e.ErrorText = "A Data do procedimento não contem um valor válido, ou não foi preenchido corretamente.";
+                    e.Valid = false;
+
                     var iControlePRT = APCONTA_.Utils.RI._Globais.PrestadorLogado.iControlePRT;
                     // The check reads the provider's setting by the enum name, so renaming the
                     // enum member breaks the lookup. A missing setting is treated the same as
@@ -136,7 +139,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                     // The comparison is case-insensitive only through ToUpper. Any value other
                     // than "FALSE", including an empty one, skips the future-date check entirely.
-                    if (PrestadoresParametros != null && PrestadoresParametros.sValorParametro.ToUpper().Equals("FALSE"))
+                    if (PrestadoresParametros != null && (PrestadoresParametros.sValorParametro ?? string.Empty).ToUpper().Equals("FALSE"))
                     {
 
                         // The cell has already been checked as non-empty, but DateTime.Parse still
