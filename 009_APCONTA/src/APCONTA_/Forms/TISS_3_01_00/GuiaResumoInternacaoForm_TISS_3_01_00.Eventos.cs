@@ -312,18 +312,21 @@ namespace APCONTA_.Forms.TISS_3_01_00
         {
             ExecuteWithTryCatch(() =>
             {
-                // An empty text skips the check entirely, so clearing the field here does not
-                // remove the old code from lstCIDS slot 1.
+                // An empty text skips the check and frees lstCIDS slot 1, so its old code can be
+                // chosen in another slot.
                 if (!string.IsNullOrEmpty(gluCIDPrin.Text))
                 {
                     if (!AddListCID(gluCIDPrin.Text, 1))
                     {
                         XtraMessageBox.Show($"O CID. {gluCIDPrin.Text} já está selecionado.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                        // Clearing the text does not touch lstCIDS, because AddListCID made no
-                        // change on a duplicate.
+                        // AddListCID made no change on a duplicate, so slot 1 is freed here along
+                        // with the text.
                         gluCIDPrin.Text = string.Empty;
+                        lstCIDS[1] = string.Empty;
                     }
                 }
+                else
+                    lstCIDS[1] = string.Empty;
             });
         }
 
@@ -340,8 +343,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     {
                         XtraMessageBox.Show($"O CID. {gluCID02.Text} já está selecionado.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         gluCID02.Text = string.Empty;
+                        lstCIDS[2] = string.Empty;
                     }
                 }
+                else
+                    lstCIDS[2] = string.Empty;
             });
         }
 
@@ -358,8 +364,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     {
                         XtraMessageBox.Show($"O CID. {gluCID03.Text} já está selecionado.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         gluCID03.Text = string.Empty;
+                        lstCIDS[3] = string.Empty;
                     }
                 }
+                else
+                    lstCIDS[3] = string.Empty;
             });
         }
 
@@ -376,8 +385,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     {
                         XtraMessageBox.Show($"O CID. {gluCID4.Text} já está selecionado.", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         gluCID4.Text = string.Empty;
+                        lstCIDS[4] = string.Empty;
                     }
                 }
+                else
+                    lstCIDS[4] = string.Empty;
             });
         }
 
@@ -386,15 +398,15 @@ namespace APCONTA_.Forms.TISS_3_01_00
         #region Eventos Grid DN
 
         /// <summary>
-        /// Rejects a row whose declaration number cell holds an empty string.
+        /// Rejects a row whose declaration number cell is missing or holds an empty string.
         /// </summary>
         private void gridViewDN_ValidateRow(object sender, ValidateRowEventArgs e)
         {
             ExecuteWithTryCatch(() =>
             {
-                // Only an existing empty value fails the row. A null cell passes this check and
-                // gets its column error cleared, so a new row with no number is accepted.
-                if (gridViewDN.GetRowCellValue(e.RowHandle, "sNumeroDN") != null && string.IsNullOrEmpty(gridViewDN.GetRowCellValue(e.RowHandle, "sNumeroDN").ToString()))
+                // A null cell or an empty value fails the row, so a new row with no number is
+                // not accepted.
+                if (gridViewDN.GetRowCellValue(e.RowHandle, "sNumeroDN") == null || string.IsNullOrEmpty(gridViewDN.GetRowCellValue(e.RowHandle, "sNumeroDN").ToString()))
                 {
                     DevExpress.XtraGrid.Columns.GridColumn column = gridViewDN.Columns["sNumeroDN"];
                     gridViewDN.SetColumnError(column, @"O número da declaração não contem um valor válido, ou não foi preenchido corretamente.", DevExpress.XtraEditors.DXErrorProvider.ErrorType.Critical);
