@@ -377,8 +377,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 // load
                 List<TSW_PRF_Profissionais> lista = TSW_Profissionais.List as List<TSW_PRF_Profissionais>;
                 // create and show
-                ProfissionaisPopupForm popup = new ProfissionaisPopupForm(ref lista);
-                popup.ShowDialog();
+                using (ProfissionaisPopupForm popup = new ProfissionaisPopupForm(ref lista))
+                    popup.ShowDialog();
                 // verifica se foi selecionado
                 if (ProfissionaisPopupForm.ProfissionalSelecionado != null)
                 {
@@ -422,13 +422,17 @@ namespace APCONTA_.Forms.TISS_3_01_00
         private void cbTipoDocumentoProcedimentoEquipe_EditValueChanged(object sender, EventArgs e)
         {
             // The document type chosen in the team grid reloads the number from the registered
-            // profissional. The profissional is found by the name in the focused row, which must
-            // not be null because ToString is called on it.
+            // profissional. The profissional is found by the name in the focused row; a row
+            // with no name is left as it is.
             string tpDocSelec = (sender as BaseEdit).Text;
             //Obter a gridView Procedimentos Equipe
             GridView gridViewProcEquipe = ((GridView)gridViewProcedimentosEquipe);
 
-            Dominio.Models.TSW_PRF_Profissionais eProfissional = Business.BusinessProcess.BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().BuscarProfissional(gridViewProcEquipe.GetFocusedRowCellValue("sNomeProfissional").ToString());
+            object nomeProfissional = gridViewProcEquipe.GetFocusedRowCellValue("sNomeProfissional");
+            if (nomeProfissional == null)
+                return;
+
+            Dominio.Models.TSW_PRF_Profissionais eProfissional = Business.BusinessProcess.BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().BuscarProfissional(nomeProfissional.ToString());
 
             if (eProfissional != null)
             {
