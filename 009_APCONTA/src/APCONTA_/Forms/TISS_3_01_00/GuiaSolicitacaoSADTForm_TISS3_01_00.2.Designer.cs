@@ -190,7 +190,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.txtBeneficiarioCNS.Name = "txtBeneficiarioCNS";
             this.txtBeneficiarioCNS.Properties.Appearance.BackColor = System.Drawing.SystemColors.Info;
             this.txtBeneficiarioCNS.Properties.Appearance.Options.UseBackColor = true;
-            this.txtBeneficiarioCNS.Properties.Mask.EditMask = "[0-9a-zA-Z]{0,11}";
+            this.txtBeneficiarioCNS.Properties.Mask.EditMask = "[0-9a-zA-Z]{0,15}";
             this.txtBeneficiarioCNS.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
             this.txtBeneficiarioCNS.Properties.MaxLength = 20;
             this.txtBeneficiarioCNS.Size = new System.Drawing.Size(179, 20);
@@ -359,7 +359,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             this.txtNumConselhoProfissionalSol.Name = "txtNumConselhoProfissionalSol";
             this.txtNumConselhoProfissionalSol.Properties.Mask.EditMask = "[0-9a-zA-Z]{0,15}";
             this.txtNumConselhoProfissionalSol.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
-            this.txtNumConselhoProfissionalSol.Properties.MaxLength = 10;
+            this.txtNumConselhoProfissionalSol.Properties.MaxLength = 15;
             this.txtNumConselhoProfissionalSol.Size = new System.Drawing.Size(124, 20);
             this.txtNumConselhoProfissionalSol.StyleController = this.layoutControl2;
             this.txtNumConselhoProfissionalSol.TabIndex = 17;
