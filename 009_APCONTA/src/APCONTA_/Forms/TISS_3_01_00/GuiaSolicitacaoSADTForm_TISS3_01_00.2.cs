@@ -85,6 +85,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
 						frmPedidoElegibilidade.StartPosition = FormStartPosition.CenterScreen;
 						frmPedidoElegibilidade.ShowDialog();
+						frmPedidoElegibilidade.Dispose();
 					}
 					else
 					{
@@ -422,7 +423,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 							nwc           // credential which is store in the cache
 						);
 
-						parametrosSoap.proxy = new WebProxy()
+						parametrosSoap.proxy = new WebProxy(_RI.GetParametro(TipoInformacaoParametro.WebServiceProxyEndereco) as string, Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.WebServiceProxyPorta) as string))
 						{
 							Credentials = credentialCache
 						};
@@ -446,6 +447,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
 					obj_ParametrosSoap.GetType().GetProperty("enderecoWebService").SetValue(obj_ParametrosSoap, parametrosSoap.enderecoWebService, null);
 					obj_ParametrosSoap.GetType().GetProperty("soapXMLEnvio").SetValue(obj_ParametrosSoap, parametrosSoap.soapXMLEnvio, null);
+					if (parametrosSoap.proxy != null)
+						obj_ParametrosSoap.GetType().GetProperty("proxy").SetValue(obj_ParametrosSoap, parametrosSoap.proxy, null);
 
 					Type AutorizacaoProcedimento = _RI.BuscarClassPorVersaoTiss("AutorizacaoProcedimento");
 
