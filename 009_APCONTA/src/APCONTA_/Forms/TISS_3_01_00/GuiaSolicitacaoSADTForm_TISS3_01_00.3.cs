@@ -220,10 +220,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                     _guia.dDataAutorizacao = autorizacao.AutorizacaoServico.DataAutorizacao;
                                     _guia.dDataValidadeSenha = autorizacao.AutorizacaoServico.DataValidadeSenha;
                                     webAsyn.SetTextEdit(txtSenhaAutorizacao, autorizacao.AutorizacaoServico.Senha);
-                                    // DataValidadeSenha must have a value whenever a password is
-                                    // returned. Otherwise this line throws before the guide is
-                                    // saved, and the catch below reports the error.
-                                    webAsyn.SetTextEdit(txtValidadeSenha, autorizacao.AutorizacaoServico.DataValidadeSenha.Value.ToShortDateString());
+                                    // DataValidadeSenha is optional. Without it the validity field
+                                    // is left empty.
+                                    webAsyn.SetTextEdit(txtValidadeSenha, autorizacao.AutorizacaoServico.DataValidadeSenha.HasValue ? autorizacao.AutorizacaoServico.DataValidadeSenha.Value.ToShortDateString() : String.Empty);
 
                                     // A full Update is used here because the password, the dates
                                     // and the operator number changed along with the status.
@@ -451,9 +450,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                     _guia.dDataAutorizacao = autorizacao.AutorizacaoServico.DataAutorizacao;
                                     _guia.dDataValidadeSenha = autorizacao.AutorizacaoServico.DataValidadeSenha;
                                     webAsyn.SetTextEdit(txtSenhaAutorizacao, autorizacao.AutorizacaoServico.Senha);
-                                    // A password without a validity date throws here before the
-                                    // guide Update, and the catch below reports it.
-                                    webAsyn.SetTextEdit(txtValidadeSenha, autorizacao.AutorizacaoServico.DataValidadeSenha.Value.ToShortDateString());
+                                    // A password without a validity date leaves the validity
+                                    // field empty.
+                                    webAsyn.SetTextEdit(txtValidadeSenha, autorizacao.AutorizacaoServico.DataValidadeSenha.HasValue ? autorizacao.AutorizacaoServico.DataValidadeSenha.Value.ToShortDateString() : String.Empty);
 
                                     BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().Update(_guia);
 
