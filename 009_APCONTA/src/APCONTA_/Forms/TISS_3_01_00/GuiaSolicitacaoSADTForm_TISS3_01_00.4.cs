@@ -227,11 +227,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                         _guia.dDataAutorizacao = autorizacao.AutorizacaoServico.DataAutorizacao;
                                         _guia.dDataValidadeSenha = autorizacao.AutorizacaoServico.DataValidadeSenha;
                                         webAsyn.SetTextEdit(txtSenhaAutorizacao, autorizacao.AutorizacaoServico.Senha);
-                                        // DataValidadeSenha.Value throws if the reply has a
-                                        // password but no validity date. That exception goes to
-                                        // the inner catch and turns the guide into the error
-                                        // state.
-                                        webAsyn.SetTextEdit(txtValidadeSenha, autorizacao.AutorizacaoServico.DataValidadeSenha.Value.ToShortDateString());
+                                        // The validity date is optional, so the field is left
+                                        // empty when the reply carries a password without it.
+                                        webAsyn.SetTextEdit(txtValidadeSenha, autorizacao.AutorizacaoServico.DataValidadeSenha.HasValue ? autorizacao.AutorizacaoServico.DataValidadeSenha.Value.ToShortDateString() : string.Empty);
                                         // Saves the whole guide here, because the password, dates
                                         // and number changed along with the status.
                                         BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().Update(_guia);
