@@ -103,6 +103,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     // dialog is open reaches this form.
                     sgs.RespostaEvent += TratamentoRespostaSolicitacao;
                     sgs.ShowDialog();
+                    sgs.Dispose();
                 });
             }
         }
