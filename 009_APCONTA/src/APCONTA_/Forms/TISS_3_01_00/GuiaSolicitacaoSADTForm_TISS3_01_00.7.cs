@@ -141,7 +141,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 chaveProxy.Add("http://" + _RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(),
                     Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string), "Basic", credenciaisProxy);
 
-                _parametros30200.proxy = new WebProxy
+                _parametros30200.proxy = new WebProxy(_RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(),
+                    Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string))
                 {
                     Credentials = chaveProxy
                 };
