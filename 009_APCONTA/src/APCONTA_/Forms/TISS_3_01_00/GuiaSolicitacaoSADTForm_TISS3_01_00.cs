@@ -311,6 +311,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 // on the line above.
                 ImprimirSolicitacaoForm form = new ImprimirSolicitacaoForm(guia, guia.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00.Count);
                 form.ShowDialog();
+                form.Dispose();
 
                 // The print screen may set a tab to return to. It is focused once and then
                 // cleared, so a later print does not reuse it.
@@ -381,7 +382,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     // configured proxy host and port.
                     MyCredentialCache.Add(uri, porta, "Basic", MyNetworkCredentials);
 
-                    parametrosEnvio.proxy = new WebProxy() { Credentials = MyCredentialCache };
+                    parametrosEnvio.proxy = new WebProxy(uri + ":" + porta) { Credentials = MyCredentialCache };
                 }
 
                 // The endpoint comes from the URLWEBSERVICE_STATUS parameter and replaces the
@@ -400,11 +401,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 var soapclient = Activator.CreateInstance(typeClassWebServiceSOAPClient.MakeGenericType(typesConvert));
                 
                 // The version-specific ParametrosSoap is filled by reflection from the local
-                // parametrosEnvio. Only the address and the XML are copied, so the proxy set on
-                // parametrosEnvio is not passed on here.
+                // parametrosEnvio. The address, the XML and the proxy are copied.
                 object parametrosSoap = Activator.CreateInstance(_RI.BuscarClassPorVersaoTiss("ParametrosSoap"));
                 parametrosSoap.GetType().GetProperty("enderecoWebService").SetValue(parametrosSoap, parametrosEnvio.enderecoWebService, null);
                 parametrosSoap.GetType().GetProperty("soapXMLEnvio").SetValue(parametrosSoap, parametrosEnvio.soapXMLEnvio, null);
+                parametrosSoap.GetType().GetProperty("proxy").SetValue(parametrosSoap, parametrosEnvio.proxy, null);
 
                 Type typeSituacaoAutorizacao = _RI.BuscarClassPorVersaoTiss("SituacaoAutorizacao");
                 object situacao = Activator.CreateInstance(typeSituacaoAutorizacao);
