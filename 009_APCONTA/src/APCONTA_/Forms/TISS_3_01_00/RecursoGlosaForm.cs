@@ -205,11 +205,15 @@ namespace APCONTA_.Forms.TISS_3_01_00
                             case TipoRecurso.PROTOCOLO_GUIA:
                                 {
                                     valido = this.vpRecursoProtocolo.Validate();
-                                    // A protocol-level appeal carries no per-form entries, so the
-                                    // form binding list is emptied before saving. This happens
-                                    // after the clone, so the clone keeps whatever forms it was
-                                    // copied with.
-                                    this.bsRecursoGlosa_Guias.Clear();
+                                    // A protocol-level appeal carries no per-form entries, so once
+                                    // validation passes the form binding list and the clone's
+                                    // forms are both emptied before saving.
+                                    if (valido)
+                                    {
+                                        this.bsRecursoGlosa_Guias.Clear();
+                                        if (_recursoGlosa.RGS_RecursoGlosa_Guia_TISS_3_02_00 != null)
+                                            _recursoGlosa.RGS_RecursoGlosa_Guia_TISS_3_02_00.Clear();
+                                    }
                                 } break;
                             case TipoRecurso.GUIAS:
                                 {
