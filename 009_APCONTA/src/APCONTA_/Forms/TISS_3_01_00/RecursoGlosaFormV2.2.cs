@@ -19,6 +19,21 @@ namespace APCONTA_.Forms.TISS_3_01_00
 {
     public partial class RecursoGlosaFormV2 : MasterFormManterEntity
     {
+        private static void CopiarParametrosSoap(object origem, object destino)
+        {
+            foreach (var propOrigem in origem.GetType().GetProperties())
+            {
+                var propDestino = destino.GetType().GetProperty(propOrigem.Name);
+                if (!propOrigem.CanRead || propOrigem.GetIndexParameters().Length > 0 || propDestino == null || !propDestino.CanWrite || propDestino.GetIndexParameters().Length > 0)
+                    continue;
+                var valor = propOrigem.GetValue(origem, null);
+                if (valor == null || propDestino.PropertyType.IsInstanceOfType(valor))
+                    propDestino.SetValue(destino, valor, null);
+                else if (propDestino.PropertyType.IsEnum && Enum.IsDefined(propDestino.PropertyType, valor.ToString()))
+                    propDestino.SetValue(destino, Enum.Parse(propDestino.PropertyType, valor.ToString()), null);
+            }
+        }
+
         private bool StatusRecursoGenerico()
         {
             FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap parametrosSoap = new FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils.ParametrosSoap();
@@ -53,11 +68,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Object tpWebServiceboj = Activator.CreateInstance(tpWebService.MakeGenericType(tipos));
 
                 // The version-specific ParametrosSoap is built separately because the client of
-                // that version expects its own type. Only the address and the XML are copied into
-                // it, so the proxy settings and the web service type set on the local parameters
-                // are not carried over.
+                // that version expects its own type. The settings of the local parameters, proxy
+                // and web service type included, are copied into it by property name.
                 Object tpParmSoap = Activator.CreateInstance(Utils.RI._RI.BuscarClassPorVersaoTiss("ParametrosSoap"));
 
+                CopiarParametrosSoap(parametrosSoap, tpParmSoap);
                 tpParmSoap.GetType().GetProperty("enderecoWebService").SetValue(tpParmSoap, parametrosSoap.enderecoWebService, null);
                 tpParmSoap.GetType().GetProperty("soapXMLEnvio").SetValue(tpParmSoap, parametrosSoap.soapXMLEnvio, null);
 
@@ -164,8 +179,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                         // procedure lines.
                                         var _rec = _recursoGlosa.RGS_RecursoGlosa_Guia_TISS_3_02_00.Where(t => t.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Any() && t.sNumeroGuiaPrestador.Equals(itemGuiaProc.NumeroGuiaPrestador, StringComparison.InvariantCultureIgnoreCase)).SelectMany(c => c.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00).ToList().FirstOrDefault(t => t.sCodigoProcedimento.Equals(itemGuiaProc.CodigoProcedimento, StringComparison.InvariantCultureIgnoreCase) && t.sCodigoGlosaItem.Equals(itemGuiaProc.CodGlosa, StringComparison.InvariantCultureIgnoreCase));
 
-                                        _rec.sJustificativaOperadora = itemGuiaProc.JustificativaOperadora;
-                                        _rec.cValorAcatadoOperadora = itemGuiaProc.ValorAcatado;
+                                        if (_rec != null)
+                                        {
+                                            _rec.sJustificativaOperadora = itemGuiaProc.JustificativaOperadora;
+                                            _rec.cValorAcatadoOperadora = itemGuiaProc.ValorAcatado;
+                                        }
                                     }
                                 }
                                 break;
@@ -365,6 +383,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 Object tpParmSoap = Activator.CreateInstance(Utils.RI._RI.BuscarClassPorVersaoTiss("ParametrosSoap"));
 
                 tpParmSoap.GetType().GetProperty("enderecoWebService").SetValue(tpParmSoap, parametrosSoap.enderecoWebService, null);
+                CopiarParametrosSoap(parametrosSoap, tpParmSoap);
                 tpParmSoap.GetType().GetProperty("soapXMLEnvio").SetValue(tpParmSoap, parametrosSoap.soapXMLEnvio, null);
 
                 Type tpTOProtocoloRecursado = Utils.RI._RI.BuscarClassPorVersaoTiss("ProtocoloRecebimentoRecurso");
