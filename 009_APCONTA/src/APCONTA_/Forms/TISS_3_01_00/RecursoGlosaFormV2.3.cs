@@ -171,6 +171,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             double test = Math.Ceiling((double)qtdGuias / 100);
 
             var sucesso = false;
+            var falhou = false;
             string msg = null;
 
             //QUEBRA DE QTD DE REGISTROS PARA NÃO CAUSAR ERRO NA BASE XML
@@ -223,9 +224,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                     sucesso = BusinessProcess.BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().SalvarRecurso(tempRecurso, _Globais.OperadoraAtual.sCodFontePagadora, _Globais.PrestadorLogado.sNumeroDocumento, out msgErro);
 
-                    // msg is overwritten on each pass. Only the message from the last batch
-                    // reaches the caller, and sucesso also reflects only the last batch.
-                    msg = msgErro;
+                    // msg keeps the message of the first failed batch, if any. The result is a
+                    // failure when any batch failed.
+                    if (!falhou)
+                        msg = msgErro;
+                    falhou = falhou || !sucesso;
                 }
             }
             else
@@ -249,15 +252,16 @@ namespace APCONTA_.Forms.TISS_3_01_00
             }
 
             msgErro = msg;
-            return sucesso;
+            return sucesso && !falhou;
         }
 
         public bool SalvarRecursoDireto(List<RGS_RecursoGlosa_TISS_3_02_00> Recurso, out string msgErro)
         {
             var sucesso = false;
+            var falhou = false;
             string msg = null;
 
-            // Each appeal is saved on its own. Like the batched save, only the last appeal's
+            // Each appeal is saved on its own. Like the batched save, the first failure's
             // result and message come back to the caller.
             foreach (var rec in Recurso)
             {
@@ -280,10 +284,12 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 });
                 sucesso = BusinessProcess.BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().SalvarRecurso(rec, _Globais.OperadoraAtual.sCodFontePagadora, _Globais.PrestadorLogado.sNumeroDocumento, out msgErro);
 
-                msg = msgErro;
+                if (!falhou)
+                    msg = msgErro;
+                falhou = falhou || !sucesso;
             }
             msgErro = msg;
-            return sucesso;
+            return sucesso && !falhou;
         }
         #endregion
 
