@@ -165,8 +165,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
         }
 
         /// <summary>
-        /// Rows that have not been saved yet (iControleProcedimento is 0) get dDataInicio set to
-        /// the current date and time whenever the row is updated.
+        /// Rows that have not been saved yet (iControleProcedimento is 0) and have no dDataInicio
+        /// get it set to the current date and time when the row is updated.
         /// </summary>
         private void gridViewProcedimentos_RowUpdated(object sender, DevExpress.XtraGrid.Views.Base.RowObjectEventArgs e)
         {
@@ -177,7 +177,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 var row = sender is GridView ? (sender as GridView).GetFocusedRow() as RecursoGlosa_Guia_Procedimento_DTO : null;
                 if (row != null)
                 {
-                    if (row.iControleProcedimento == 0)
+                    if (row.iControleProcedimento == 0 && row.dDataInicio == default(DateTime))
                     {
                         this.gridViewProcedimentos.SetRowCellValue(this.gridViewProcedimentos.FocusedRowHandle, "dDataInicio", DateTime.Now);
                     }
