@@ -155,7 +155,9 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         /// </summary>
         public RGuiaOdontologia_TISS_3_01_00(GUIA_GO_GuiaOdontologia_TISS_3_02_00 _bsGuia = null, Form container = null, string nomeGuia = "")
         {
-            if (_bsGuia.iControleGO != 0)
+            if (_bsGuia == null)
+                Start(0, container, nomeGuia);
+            else if (_bsGuia.iControleGO != 0)
             {
                 Start(_bsGuia.iControleGO, container, nomeGuia);
             }
@@ -187,7 +189,8 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                 {
                     // The window title is message MSG06 filled with MSG12 plus nomeGuia, the
                     // provider's claim number and the beneficiary name.
-                    container.Text = Utils.RI._RI.Mensagem("MSG06", Utils.RI._RI.Mensagem("MSG12") + nomeGuia, guia.sNumeroGuiaPrestador, guia.sNomeBeneficiario);
+                    if (container != null)
+                        container.Text = Utils.RI._RI.Mensagem("MSG06", Utils.RI._RI.Mensagem("MSG12") + nomeGuia, guia.sNumeroGuiaPrestador, guia.sNomeBeneficiario);
 
                     // This must run before binding, because bound cells show the state fields as
                     // they are at that moment.
@@ -213,17 +216,17 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         /// Each of the three state fields that parses as an integer is replaced with the Termo of
         /// the UF entry whose Codigo matches. The code is compared after reformatting, so "07" is
         /// looked up as "7". Null or non-numeric text, such as an abbreviation already stored, is
-        /// left unchanged.
+        /// left unchanged, and so is a code with no UF entry.
         /// </summary>
         private void CorrigirUF(ref GUIA_GO_GuiaOdontologia_TISS_3_02_00 guia)
         {
             int convert;
             if (int.TryParse(guia.sUFProfissionalExec_Primeiro, out convert))
-                guia.sUFProfissionalExec_Primeiro = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault(t => t.Codigo == convert.ToString()).Termo;
+                guia.sUFProfissionalExec_Primeiro = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault(t => t.Codigo == convert.ToString())?.Termo ?? guia.sUFProfissionalExec_Primeiro;
             if (int.TryParse(guia.sUFProfissionalExec_Segundo, out convert))
-                guia.sUFProfissionalExec_Segundo = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault(t => t.Codigo == convert.ToString()).Termo;
+                guia.sUFProfissionalExec_Segundo = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault(t => t.Codigo == convert.ToString())?.Termo ?? guia.sUFProfissionalExec_Segundo;
             if (int.TryParse(guia.sUFProfissionalSol, out convert))
-                guia.sUFProfissionalSol = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault(t => t.Codigo == convert.ToString()).Termo;
+                guia.sUFProfissionalSol = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault(t => t.Codigo == convert.ToString())?.Termo ?? guia.sUFProfissionalSol;
 
         }
         /// <summary>
@@ -241,7 +244,8 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
 
                 if (guiaLocal != null)
                 {
-                    container.Text = Utils.RI._RI.Mensagem("MSG06", Utils.RI._RI.Mensagem("MSG12") + nomeGuia, guiaLocal.sNumeroGuiaPrestador, guiaLocal.sNomeBeneficiario);
+                    if (container != null)
+                        container.Text = Utils.RI._RI.Mensagem("MSG06", Utils.RI._RI.Mensagem("MSG12") + nomeGuia, guiaLocal.sNumeroGuiaPrestador, guiaLocal.sNomeBeneficiario);
 
                     CorrigirUF(ref guiaLocal);
 
@@ -835,7 +839,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
             xrTableCell10.BackColor = Color.WhiteSmoke;
             xrTableCell10.BorderColor = Color.Silver;
             xrTableCell10.Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
-            xrTableCell10.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "dDataValidadeSenha") });
+            xrTableCell10.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "dDataValidadeSenha", "{0:dd/MM/yyyy}") });
             xrTableCell10.Font = new Font("Verdana", 6.65F);
             xrTableCell10.Name = "xrTableCell10";
             xrTableCell10.Padding = new PaddingInfo(5, 5, 0, 0, 100F);
