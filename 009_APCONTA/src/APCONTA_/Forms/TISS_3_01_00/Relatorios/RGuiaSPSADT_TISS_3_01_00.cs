@@ -186,7 +186,9 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         /// </summary>
         public RGuiaSPSADT_TISS_3_01_00(GUIA_GSD_GuiaSADT_TISS_3_02_00 _bsGuia = null, Form container = null, String nomeGuia = "")
         {
-            if (_bsGuia.iControleGSD == 0)
+            if (_bsGuia == null)
+                Start(0, container, nomeGuia);
+            else if (_bsGuia.iControleGSD == 0)
             {
                 Start(_bsGuia, container, nomeGuia);
             }
@@ -216,7 +218,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                     // The window title combines the message text, the supplied claim name, the
                     // provider's claim number and the patient name.
                     string messagem = _RI.Mensagem(MSG.MSG06, _RI.Mensagem(MSG.MSG12) + nomeGuia, bsTISS_RGuiaSPSADT.sNumeroGuiaPrestador, bsTISS_RGuiaSPSADT.sNomeBeneficiario);
-                    container.Text = messagem;
+                    if (container != null) container.Text = messagem;
 
                     // The logged-in provider is attached before the object is bound, so the bound
                     // fields show it on the first render.
@@ -260,7 +262,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                 if (bsTISS_RGuiaSPSADT != null)
                 {
                     string messagem = _RI.Mensagem(MSG.MSG06, _RI.Mensagem(MSG.MSG12) + nomeGuia, bsTISS_RGuiaSPSADT.sNumeroGuiaPrestador, bsTISS_RGuiaSPSADT.sNomeBeneficiario);
-                    container.Text = messagem;
+                    if (container != null) container.Text = messagem;
 
                     bsTISS_RGuiaSPSADT.AddPrestadorLogadoDTO(_Globais.PrestadorLogado);
 
