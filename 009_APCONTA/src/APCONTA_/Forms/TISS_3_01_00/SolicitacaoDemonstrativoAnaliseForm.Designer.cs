@@ -900,7 +900,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // 
             // cbGuiaProcedimentos
             // 
-            this.cbGuiaProcedimentos.EditValue = "0";
+            this.cbGuiaProcedimentos.EditValue = 0;
             this.cbGuiaProcedimentos.Location = new System.Drawing.Point(549, 62);
             this.cbGuiaProcedimentos.Name = "cbGuiaProcedimentos";
             this.cbGuiaProcedimentos.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
