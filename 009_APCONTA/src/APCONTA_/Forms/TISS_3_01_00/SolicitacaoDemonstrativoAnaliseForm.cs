@@ -177,8 +177,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
             {
                 // Wait rethrows any exception from the search task, wrapped in an
                 // AggregateException, before the grid is touched.
-                t.Wait();
-                AtualizarGrid(list);
+                Tratamento.ExecuteWithTryCath(() =>
+                {
+                    t.Wait();
+                    AtualizarGrid(list);
+                });
                 
                 var _async = new ExecuteAsyncWebForms();
                 _async.ChangeProgressBarStatus(mpConsulta, true, "Finalizado.");
@@ -190,7 +193,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
         private void AtualizarGrid(List<DEMA_HistoricosProtocolos> historicos)
         {
             // This is called from a task continuation on a pool thread, so the binding source is
-            // only updated after marshalling to the UI thread.
+            // only updated after marshalling to the UI thread. A screen closed before its search
+            // ends has no grid left to fill.
+            if (!this.IsHandleCreated)
+                return;
             if (this.InvokeRequired)
             {
                 Action<List<DEMA_HistoricosProtocolos>> _action = new Action<List<DEMA_HistoricosProtocolos>>(AtualizarGrid);
@@ -399,9 +405,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
             var dma = new DemonstrativoAnalise
             {
                 DataSolicitacao = DateTime.Now,
-                DadosPrestador = "12345678909",
+                DadosPrestador = _Globais.PrestadorLogado.sNumeroDocumento,
                    NomeContratado = _Globais.PrestadorLogado.sNomeContratado,
-                TipoDadosPrestador = GetValue<DadosExecutante>("CPF"),
+                TipoDadosPrestador = GetValue<DadosExecutante>(_Globais.PrestadorLogado.sTipoDocumento),
                 Protocolos = (from bind in (bsProtocolosSelecionados.List as IList<Protocolo>) select bind.sNumeroProtocolo).ToList()
             };
             return dma;
@@ -495,8 +501,11 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     _async.ChangeProgressBarStatus(mpConsulta, true, "Finalizado.");
                 }
                 else
+                {
+                    _async.ChangeProgressBarStatus(mpConsulta, true, "Finalizado.");
                     XtraMessageBox.Show("Erro ao realizar consulta demonstrativo de análise." 
                         + "\nDetalhes: " + res.exception.Message);
+                }
             }
         }
 
