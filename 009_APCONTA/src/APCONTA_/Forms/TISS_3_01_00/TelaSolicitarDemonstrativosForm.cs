@@ -275,7 +275,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
 
                 case TipoPeriodo.Competencia:
                     var data = this.dteCompetencia.Text.Split('/');
-                    demonstrativo.Competencia = data[1] + (data[0].Length < 2 ? "0" + data[0] : data[0]);
+                    demonstrativo.Competencia = System.Globalization.CultureInfo.CurrentCulture.Calendar.ToFourDigitYear(int.Parse(data[1])).ToString() + (data[0].Length < 2 ? "0" + data[0] : data[0]);
                     break;
             }
 
@@ -407,6 +407,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
         private void EnviarWebServiceGenerico(string XML) {
             Task tsk = new Task(() => {
                 try {
+                    this.Async.SetItemVisible(this.btnBuscarDemonstrativo, false);
                     DevExpress.Data.CurrencyDataController.DisableThreadingProblemsDetection = true;
                     Async.ChangeProgressBarStatus(this.progressBuscarDemonstrativo, false, "Buscando Demonstrativo.....");
 
@@ -430,6 +431,7 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                     object _parametros = Activator.CreateInstance(APCONTA_.Utils.RI._RI.BuscarClassPorVersaoTiss("ParametrosSoap"));
                     _parametros.GetType().GetProperty("enderecoWebService").SetValue(_parametros, _parametrosSoap.enderecoWebService, null);
                     _parametros.GetType().GetProperty("soapXMLEnvio").SetValue(_parametros, _parametrosSoap.soapXMLEnvio, null);
+                    _parametros.GetType().GetProperty("proxy")?.SetValue(_parametros, _parametrosSoap.proxy, null);
 
                     Type TIPO_DemonstrativoRetorno = APCONTA_.Utils.RI._RI.BuscarClassPorVersaoTiss("DemonstrativoRetorno");
                     
@@ -447,6 +449,8 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                         Async.ChangeProgressBarStatus(this.progressBuscarDemonstrativo, false, "Erro ao realizar consulta.");
                         string msg = (string)erro.GetType().GetProperty("Message").GetValue(erro, null);
                         XtraMessageBox.Show(APCONTA_.Utils.RI._RI.Mensagem("MSG17") + Environment.NewLine + "Detalhes: " + msg);
+                        this.Async.ChangeProgressBarStatus(this.progressBuscarDemonstrativo, true, "");
+                        this.Async.SetItemVisible(this.btnBuscarDemonstrativo, true);
                     } else if (MensagemErro != null) {
                         string erroTISS_Codigo = (string)MensagemErro.GetType().GetProperty("CodigoGlosa").GetValue(MensagemErro, null);
                         string erroTISS_Descricao = (string)MensagemErro.GetType().GetProperty("DescricaoGlosa").GetValue(MensagemErro, null);
@@ -464,6 +468,8 @@ namespace APCONTA_.Forms.TISS_3_01_00 {
                                            MessageBoxButtons.OK,
                                            MessageBoxIcon.Asterisk);
                         }
+                        this.Async.ChangeProgressBarStatus(this.progressBuscarDemonstrativo, true, "");
+                        this.Async.SetItemVisible(this.btnBuscarDemonstrativo, true);
                     } else {
                         Async.ChangeProgressBarStatus(this.progressBuscarDemonstrativo, false, "Persistindo Informações.....");
 
