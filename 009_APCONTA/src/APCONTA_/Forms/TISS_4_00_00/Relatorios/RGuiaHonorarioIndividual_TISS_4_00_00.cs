@@ -119,7 +119,7 @@ namespace APCONTA_.Forms.TISS_4_00_00.Relatorios
         {
             // Only the control id of the passed claim is used. The claim is then reloaded through
             // the same path as the int constructor.
-            this.Start(_bsGuia.iControleGHI, container, nomeGuia);
+            this.Start(_bsGuia?.iControleGHI ?? 0, container, nomeGuia);
         }
 
         private void Start(int iControleGuia = 0, Form container = null, string nomeGuia = "")
@@ -501,7 +501,7 @@ namespace APCONTA_.Forms.TISS_4_00_00.Relatorios
             // 
             xrTableCell24.BorderColor = Color.Silver;
             xrTableCell24.Borders = BorderSide.Left | BorderSide.Right | BorderSide.Bottom;
-            xrTableCell24.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "sTipoDocumentoContratadoExec") });
+            xrTableCell24.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, "sTipoDocumentoLocalContratado") });
             xrTableCell24.Dpi = 100F;
             xrTableCell24.Font = new Font("Verdana", 6.65F);
             xrTableCell24.Multiline = true;
