@@ -154,7 +154,9 @@ namespace APCONTA_.Forms.TISS_4_00_00.Relatorios
         /// </summary>
         public RGuiaOdontologia_TISS_4_00_00( GUIA_GO_GuiaOdontologia_TISS_3_02_00 _bsGuia = null, Form container = null, string nomeGuia = "" )
         {
-            if ( _bsGuia.iControleGO != 0 )
+            if ( _bsGuia == null )
+                Start( 0, container, nomeGuia );
+            else if ( _bsGuia.iControleGO != 0 )
             {
                 Start( _bsGuia.iControleGO, container, nomeGuia );
             }
@@ -180,7 +182,8 @@ namespace APCONTA_.Forms.TISS_4_00_00.Relatorios
                 {
                     // Titles the hosting window from message MSG06, filled with MSG12 plus
                     // nomeGuia, the provider's claim number and the patient name.
-                    container.Text = _RI.Mensagem( "MSG06", _RI.Mensagem( "MSG12" ) + nomeGuia, guia.sNumeroGuiaPrestador, guia.sNomeBeneficiario );
+                    if ( container != null )
+                        container.Text = _RI.Mensagem( "MSG06", _RI.Mensagem( "MSG12" ) + nomeGuia, guia.sNumeroGuiaPrestador, guia.sNomeBeneficiario );
 
                     // Runs before the binding so the bound cells print the converted state values
                     // rather than the numeric codes.
@@ -212,13 +215,13 @@ namespace APCONTA_.Forms.TISS_4_00_00.Relatorios
         {
             int intIdUF;
             if ( int.TryParse( guia.sUFProfissionalExec_Primeiro, out intIdUF ) )
-                guia.sUFProfissionalExec_Primeiro = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault( t => t.Codigo == intIdUF.ToString() ).Termo;
+                guia.sUFProfissionalExec_Primeiro = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault( t => t.Codigo == intIdUF.ToString() )?.Termo ?? guia.sUFProfissionalExec_Primeiro;
 
             if ( int.TryParse( guia.sUFProfissionalExec_Segundo, out intIdUF ) )
-                guia.sUFProfissionalExec_Segundo = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault( t => t.Codigo == intIdUF.ToString() ).Termo;
+                guia.sUFProfissionalExec_Segundo = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault( t => t.Codigo == intIdUF.ToString() )?.Termo ?? guia.sUFProfissionalExec_Segundo;
 
             if ( int.TryParse( guia.sUFProfissionalSol, out intIdUF ) )
-                guia.sUFProfissionalSol = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault( t => t.Codigo == intIdUF.ToString() ).Termo;
+                guia.sUFProfissionalSol = FENTETIA.Fendarix.TISS_3_02_01.Dominios.UF.GetLista().FirstOrDefault( t => t.Codigo == intIdUF.ToString() )?.Termo ?? guia.sUFProfissionalSol;
         }
 
         /// <summary>
@@ -235,7 +238,8 @@ namespace APCONTA_.Forms.TISS_4_00_00.Relatorios
 
                 if ( _guia != null )
                 {
-                    container.Text = _RI.Mensagem( "MSG06", _RI.Mensagem( "MSG12" ) + nomeGuia, _guia.sNumeroGuiaPrestador, _guia.sNomeBeneficiario );
+                    if ( container != null )
+                        container.Text = _RI.Mensagem( "MSG06", _RI.Mensagem( "MSG12" ) + nomeGuia, _guia.sNumeroGuiaPrestador, _guia.sNomeBeneficiario );
 
                     // Runs before the binding so the printed state fields show the converted
                     // values.
