@@ -188,7 +188,9 @@ namespace APCONTA_.Forms.TISS_4_00_00.Relatorios
             // A non-zero iControleGSD means the guide already has a stored record, so it is
             // reloaded by that id. Otherwise the report is built from the in-memory object as it
             // stands.
-            if (_bsGuia.iControleGSD != 0)
+            if (_bsGuia == null)
+                Start(0, container, nomeGuia);
+            else if (_bsGuia.iControleGSD != 0)
                 Start(_bsGuia.iControleGSD, container, nomeGuia);
             else
                 Start(_bsGuia, container, nomeGuia);
