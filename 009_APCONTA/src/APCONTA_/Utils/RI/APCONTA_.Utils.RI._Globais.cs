@@ -682,12 +682,13 @@ namespace APCONTA_.Utils.RI
             {
                 //Se não existir procedimentos selecionados na Tabela 3_02 fazer a cópia da TUSS toda para a lista de retorno
                 lista.AddRange(Procedimentos_Tabelas_TUSS.Where(x => x.sCodigoTabela.Equals("00") || x.sCodigoTabela.Equals("98") || x.sCodigoTabela.Equals("90") || x.sCodigoTabela.Equals("22")).ToList());
+                var listaTUSS = lista.ToList();
 
                 //Percorrer a Tabela 3.0.1 de procedimentos
                 foreach (var procedimento3_02 in listaProcedimento3_02)
                 {
                     //Percorrer o procedimento da TUSS
-                    foreach (var tuss in lista)
+                    foreach (var tuss in listaTUSS)
                     {
                         //Verificar se o procedimento existe na TUSS
                         if (tuss.sCodigoProcedimento == procedimento3_02.sCodigoProcedimento)
@@ -761,12 +762,13 @@ namespace APCONTA_.Utils.RI
             {
                 //Se não existir procedimentos selecionados na Tabela 3_02 fazer a cópia da TUSS toda para a lista de retorno
                 lista.AddRange(Procedimentos_Tabelas_TUSS.Where(x => x.sCodigoTabela.Equals(tabela)).ToList());
+                var listaTUSS = lista.ToList();
 
                 //Percorrer a Tabela 3.0.1 de procedimentos
                 foreach (var procedimento3_02 in listaProcedimento3_02)
                 {
                     //Percorrer o procedimento da TUSS
-                    foreach (var tuss in lista)
+                    foreach (var tuss in listaTUSS)
                     {
                         //Verificar se o procedimento existe na TUSS
                         if (tuss.sCodigoProcedimento == procedimento3_02.sCodigoProcedimento)
