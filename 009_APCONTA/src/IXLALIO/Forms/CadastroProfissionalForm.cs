@@ -213,7 +213,8 @@ namespace APCONTA_.Forms
 						}
 					}
 					// If no identification exists for this version yet, one is built from the
-					// council fields on the master record. The version chosen is 2.02.03 when the
+					// council fields on the master record, or a blank one is added when the master
+					// record has no council acronym. The version chosen is 2.02.03 when the
 					// council code exists in the 2.02.03 council table, and the active version
 					// otherwise.
 					if (!achouIdentificacao && !string.IsNullOrEmpty(_bsProfissional.sConselhoSigla))
@@ -223,6 +224,10 @@ namespace APCONTA_.Forms
 						{
 							bsPRFIdentificacao.DataSource = identificacaoVersao;
 						}
+					}
+					else if (!achouIdentificacao)
+					{
+						bsPRFIdentificacao.AddNew();
 					}
 				}
 				// Start must run after the edit-mode data sources are set, because it binds the
@@ -258,7 +263,7 @@ namespace APCONTA_.Forms
 				identificacao = new TSW_PRI_ProfissionaisIdentificacao();
 				identificacao.sIdentificacaoConselhoSigla = (string.IsNullOrEmpty(sIdentificacaoConselhoSigla) ? _bsProfissional.sConselhoSigla : sIdentificacaoConselhoSigla);
 				identificacao.sIdentificacaoNumeroConselho = (string.IsNullOrEmpty(sIdentificacaoNumeroConselho) ? _bsProfissional.sNumeroConselho : sIdentificacaoNumeroConselho);
-				identificacao.sIdentificacaoUFConselhoSigla = (string.IsNullOrEmpty(sIdentificacaoNumeroConselho) ? _bsProfissional.sUFConselhoSigla : sIdentificacaoUFConselhoSigla);
+				identificacao.sIdentificacaoUFConselhoSigla = (string.IsNullOrEmpty(sIdentificacaoUFConselhoSigla) ? _bsProfissional.sUFConselhoSigla : sIdentificacaoUFConselhoSigla);
 				identificacao.sVersaoTISS = versaoTiss;
 				identificacao.iControlePRF = _bsProfissional.iControlePRF;
 			}
@@ -428,7 +433,7 @@ namespace APCONTA_.Forms
 							CBOSProfissional = null;
 							if (_Globais.VersaoTiss.ToString() == VersaoTISS.TISS_2_02_03.ToString())
 							{
-								CBOSProfissional = GetCBOSProfissional(entity, _Globais._sVersaoTISS, CBOS, _Globais._sVersaoTISS);
+								CBOSProfissional = GetCBOSProfissional(entity, _Globais._sVersaoTISS, CBOS, BusinessProcess.BPMasterManter.Using<BPCBOS>().FindBy((DM_TCB_CBOS t) => t.sCodigoCBOS.Equals(CBOS)).sDescricaoCBOS);
 							}
 							else
 							{
@@ -453,9 +458,9 @@ namespace APCONTA_.Forms
 							CBOSProfissional.sDescricaoCBOS = null;
 							if (_Globais.VersaoTiss.ToString() == VersaoTISS.TISS_2_02_03.ToString())
 							{
-								// The stored row found above is the one updated; on 2.02.03 it keeps the
-								// description of the professional's loaded row (or the one an insert gives).
-								CBOSProfissional.sDescricaoCBOS = GetCBOSProfissional(entity, _Globais._sVersaoTISS, CBOS, _Globais._sVersaoTISS).sDescricaoCBOS;
+								// The stored row found above is the one updated; on 2.02.03 it takes the
+								// description of the new code from the CBOS table.
+								CBOSProfissional.sDescricaoCBOS = BusinessProcess.BPMasterManter.Using<BPCBOS>().FindBy((DM_TCB_CBOS t) => t.sCodigoCBOS.Equals(CBOS)).sDescricaoCBOS;
 							}
 							else
 							{
@@ -510,7 +515,7 @@ namespace APCONTA_.Forms
 					if (identificacaoTISS_2_02_03.iControlePRI == 0)
 					{
 						identificacaoTISS_2_02_03.iControlePRF = entity.iControlePRF;
-						BusinessProcess.BPMasterManter.Using<BPProfissionaisIdentificacao>().Insert(identificacaoVersaoAtual);
+						BusinessProcess.BPMasterManter.Using<BPProfissionaisIdentificacao>().Insert(identificacaoTISS_2_02_03);
 					}
 					if (isNovo)
 					{
