@@ -81,6 +81,9 @@ namespace APCONTA_.Forms
                             enderecoWebService = "http://tiss-homologacao.example:2005/v30100/tissLoteGuias.asmx"
                         };
 
+                        if (_erro != null)
+                            return null;
+
                         EnviaWebServiceLoteGuias(_paramentros, ref xRetorno, ref _erro);
                         // On any error the caller gets null instead of a half-filled receipt and
                         // must read _erro for the cause.
@@ -319,9 +322,11 @@ namespace APCONTA_.Forms
         {
             if (_grid.InvokeRequired)
             {
-                CheckForIllegalCrossThreadCalls = false;
-                _grid.Refresh();
-                _grid.RefreshDataSource();
+                _grid.Invoke(new MethodInvoker(() =>
+                {
+                    _grid.Refresh();
+                    _grid.RefreshDataSource();
+                }));
                 return;
             }
             _grid.Refresh();
