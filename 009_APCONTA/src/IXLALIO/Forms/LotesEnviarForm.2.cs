@@ -217,13 +217,9 @@ namespace APCONTA_.Forms
                                                 }
                                                 catch (Exception ex)
                                                 {
-                                                    // Any exception for one lote shows "Processo
-                                                    // Finalizado." and restores the controls, but the
-                                                    // foreach keeps going with the next lote. The
-                                                    // progress text and the controls can therefore
-                                                    // change again before the loop ends.
-                                                    progressWebService.Invoke(myMarqueProgress, new Object[] { true, "Processo Finalizado." });
-
+                                                    // Any exception for one lote marks that lote ERRO,
+                                                    // and the foreach keeps going with the next lote.
+                                                    // The controls stay hidden until the loop ends.
                                                     AtualizaGridStatusThreadSafety(
                                                             grvLotesSelecionados,
                                                             lote.iNumeroLote,
@@ -231,10 +227,6 @@ namespace APCONTA_.Forms
                                                             StatusEnvioLote.ERRO.ToDescription());
 
                                                     AtualizaGridLotes();
-                                                    webAsyn.SetItemVisible(grvMasterPesquisa, true);
-                                                    webAsyn.SetItemVisible(btnPesquisarGuia, true);
-                                                    webAsyn.SetItemVisible(btnCancelarLotes, true);
-                                                    webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
                                                 }
                                                 // aux is incremented outside the try, so it stays
                                                 // aligned with the lote index even after an
@@ -285,12 +277,17 @@ namespace APCONTA_.Forms
                                     catch (Exception ex)
                                     {
                                         // An exception outside the per-lote handling ends the
-                                        // whole batch. Only the search grid and the search button
-                                        // are made visible again here.
+                                        // whole batch. Every hidden control is made visible again
+                                        // here.
                                         progressWebService.Invoke(myMarqueProgress, new Object[] { true, "Processo Finalizado." });
                                         AtualizaGridLotes();
-                                        webAsyn.SetItemVisible(grvMasterPesquisa, true);
-                                        webAsyn.SetItemVisible(btnPesquisarGuia, true);
+                                        if (webAsyn != null)
+                                        {
+                                            webAsyn.SetItemVisible(grvMasterPesquisa, true);
+                                            webAsyn.SetItemVisible(btnPesquisarGuia, true);
+                                            webAsyn.SetItemVisible(btnCancelarLotes, true);
+                                            webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
+                                        }
                                     }
                                 }
                                 break;
@@ -429,20 +426,15 @@ namespace APCONTA_.Forms
                                                 }
                                                 catch (Exception ex)
                                                 {
-                                                    // A failure in one lote restores the UI and marks
-                                                    // that lote ERRO, and then the loop moves on to the
-                                                    // next lote.
-                                                    progressWebService.Invoke(myMarqueProgress, new Object[] { true, "Processo Finalizado." });
+                                                    // A failure in one lote marks that lote ERRO, and
+                                                    // then the loop moves on to the next lote with the
+                                                    // controls still hidden.
                                                     AtualizaGridStatusThreadSafety(
                                                             grvLotesSelecionados,
                                                             lote.iNumeroLote,
                                                             sLogLote + ex.Message,
                                                             StatusEnvioLote.ERRO.ToDescription());
                                                     AtualizaGridLotes();
-                                                    webAsyn.SetItemVisible(grvMasterPesquisa, true);
-                                                    webAsyn.SetItemVisible(btnPesquisarGuia, true);
-                                                    webAsyn.SetItemVisible(btnCancelarLotes, true);
-                                                    webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
                                                 }
                                                 aux++;
                                             }
@@ -480,12 +472,16 @@ namespace APCONTA_.Forms
                                     }
                                     catch (Exception ex)
                                     {
-                                        // An outer failure restores only the search grid and the
-                                        // search button.
+                                        // An outer failure restores every hidden control.
                                         progressWebService.Invoke(myMarqueProgress, new Object[] { true, "Processo Finalizado." });
                                         AtualizaGridLotes();
-                                        webAsyn.SetItemVisible(grvMasterPesquisa, true);
-                                        webAsyn.SetItemVisible(btnPesquisarGuia, true);
+                                        if (webAsyn != null)
+                                        {
+                                            webAsyn.SetItemVisible(grvMasterPesquisa, true);
+                                            webAsyn.SetItemVisible(btnPesquisarGuia, true);
+                                            webAsyn.SetItemVisible(btnCancelarLotes, true);
+                                            webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
+                                        }
                                     }
                                 }
 
@@ -618,17 +614,12 @@ namespace APCONTA_.Forms
                                                 // The per-lote exception path matches the other
                                                 // branches. The lote shows ERRO with the exception
                                                 // message added to the log.
-                                                progressWebService.Invoke(myMarqueProgress, new Object[] { true, "Processo Finalizado." });
                                                 AtualizaGridStatusThreadSafety(
                                                         grvLotesSelecionados,
                                                         lote.iNumeroLote,
                                                         sLogLote + ex.Message,
                                                         StatusEnvioLote.ERRO.ToDescription());
                                                 AtualizaGridLotes();
-                                                webAsyn.SetItemVisible(grvMasterPesquisa, true);
-                                                webAsyn.SetItemVisible(btnPesquisarGuia, true);
-                                                webAsyn.SetItemVisible(btnCancelarLotes, true);
-                                                webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
                                             }
                                             // Advancing aux outside the try keeps the array slots
                                             // aligned after an exception.
@@ -666,12 +657,16 @@ namespace APCONTA_.Forms
                                 }
                                 catch (Exception ex)
                                 {
-                                    // A failure outside the loop restores only the search grid and
-                                    // the search button.
+                                    // A failure outside the loop restores every hidden control.
                                     progressWebService.Invoke(myMarqueProgress, new Object[] { true, "Processo Finalizado." });
                                     AtualizaGridLotes();
-                                    webAsyn.SetItemVisible(grvMasterPesquisa, true);
-                                    webAsyn.SetItemVisible(btnPesquisarGuia, true);
+                                    if (webAsyn != null)
+                                    {
+                                        webAsyn.SetItemVisible(grvMasterPesquisa, true);
+                                        webAsyn.SetItemVisible(btnPesquisarGuia, true);
+                                        webAsyn.SetItemVisible(btnCancelarLotes, true);
+                                        webAsyn.SetItemVisible(btnEnviaWebServiceLote, true);
+                                    }
                                 }
                                 break;
                         }
