@@ -85,15 +85,15 @@ namespace APCONTA_.Forms
                 var param = Business.BusinessProcess.BPMasterManter.Using<BPParamentrosGerais>().FindBy(t => t.sNomeParametro.Equals("RESETA_GUIAS", StringComparison.InvariantCultureIgnoreCase)
                                                                                                             && t.sValorParametro.Equals(iControleTiss));
                 // When no parameter row matches, FindBy is followed directly by this access with
-                // no null check, so the catch below takes the exception and the method does
-                // nothing.
+                // no null check, so the catch below takes the exception and reports it without
+                // changing the parameter.
                 if (param.sDescricaoParametro.Equals("FINALIZADO"))
                 {
                     return;
                 }
 
                 // The batch type is turned into its stored code through dic; a type that is not a
-                // key throws, and the catch swallows it, so the parameter stays as it was.
+                // key throws, and the catch reports it, so the parameter stays as it was.
                 var tipoLote = dic[lote.sTipoLote];
 
                 // Each batch is stored in the parameter as number, type and guide count joined by
@@ -117,7 +117,7 @@ namespace APCONTA_.Forms
             }
             catch (Exception ex)
             {
-
+                XtraMessageBox.Show("Erro ao atualizar a lista de lotes pendentes: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }      
