@@ -243,7 +243,8 @@ namespace APCONTA_.Forms
                     string proxyAtivo = _RI.GetParametro(TipoInformacaoParametro.PROXY_HABILITA) as string;
                     if (proxyAtivo != null && proxyAtivo == "SIM")
                     {
-                        proxy = new WebProxy();
+                        proxy = new WebProxy(_RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(),
+                            Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string));
                         CredentialCache cache = new CredentialCache();
                         NetworkCredential credencial = new NetworkCredential();
                         credencial.UserName = _RI.GetParametro(TipoInformacaoParametro.ProxyUsuario) as string;
@@ -305,9 +306,9 @@ namespace APCONTA_.Forms
         {
             try
             {
-                if (BPMasterManter.Using<BPParamentrosGerais>().FindBy(t => t.sNomeParametro.Equals("CORRIGE_TIPO_LOTES")) == null)
+                if (BPMasterManter.Using<BPParamentrosGerais>().FindBy(t => t.sNomeParametro.Equals("CORRIGE_TIPO_LOTES") && "SIM".Equals(t.sValorParametro)) == null)
                 {
-                    DateTime dataBusca = Convert.ToDateTime("23/08/2014");
+                    DateTime dataBusca = new DateTime(2014, 8, 23);
                     foreach (GUIA_LTG_LotesGuias lote in BPMasterManter.Using<BPLotes>().List(t => t.dDataGeracao > dataBusca))
                     {
                         bool alterado = false;
@@ -478,7 +479,7 @@ namespace APCONTA_.Forms
 
                     param = new TSW_PRG_ParametrosGerais();
                     param.sNomeParametro = "CORRIGE_LOTES_AFTER";
-                    param.sValorParametro = iControle;
+                    param.sValorParametro = "NAO";
                     param.sVisivel = "NAO";
                     param.sDescricaoParametro = mensagem;
                     BPMasterManter.Using<BPParamentrosGerais>().Insert(param);
