@@ -173,9 +173,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
         {
             //Persiste status da guia
             _Guia.sStatusSolicitacao = status.ToDescription();
-            // This stays at the default DateTime unless the status is Autorizado. Any status other
-            // than Negado that reaches the else branch below stamps procedures with that default
-            // value.
+            // This stays at the default DateTime unless the status is Autorizado, and it is stamped
+            // on procedures only in that case.
             var dataSolicitacao = new DateTime();
 
             int iControleGSS = _Guia.iControleGSS;
@@ -252,8 +251,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
                             _proc.iQtdAutorizada = Convert.ToInt32(procRetornado.quantidadeAutorizada);
 
                             // Under Negado, a matched procedure gets its own glosas, or the
-                            // guide-level default when it has none. Any other status marks it
-                            // Autorizado, whatever the overall status was.
+                            // guide-level default when it has none. Any other status is applied
+                            // as is, and only Autorizado stamps the request date.
                             if (status == StatusSolicitacaoProcedimento_TISS_2_02_03.Negado)
                             {
                                 _proc.iStatusSolicitacaoProc = (int)status;
@@ -286,8 +285,9 @@ namespace APCONTA_.Forms.TISS_2_02_03
                             }
                             else
                             {
-                                _proc.iStatusSolicitacaoProc = (int)StatusSolicitacaoProcedimento_TISS_2_02_03.Autorizado;
-                                _proc.com_dDataProcedimento = dataSolicitacao;
+                                _proc.iStatusSolicitacaoProc = (int)status;
+                                if (status == StatusSolicitacaoProcedimento_TISS_2_02_03.Autorizado)
+                                    _proc.com_dDataProcedimento = dataSolicitacao;
                             }
                             // Each matched procedure is saved once per match, after its status and
                             // glosas are set.
@@ -461,6 +461,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                         }
                     };
                     frmElegibilidade.ShowDialog();
+                    frmElegibilidade.Dispose();
                 }
                 else
                 {
