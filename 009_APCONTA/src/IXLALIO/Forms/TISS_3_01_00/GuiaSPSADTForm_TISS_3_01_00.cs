@@ -66,7 +66,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
                 GUIA_GSD_GuiaSADT_TISS_3_02_00 guia = bsGuiaSPSADT.Current as GUIA_GSD_GuiaSADT_TISS_3_02_00;
 
-                if (guia.sAtendimento == "S")
+                if (guia != null && guia.sAtendimento == "S")
                 {
                     // For a nullable int with no value, ToString returns an empty string, so this
                     // test means the guide has no batch. In that case the whole layout is locked,
@@ -499,7 +499,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 txtDescricaoProcedimentoAbaEquipe.Text = guiaProcedimentoSelecionada.sDescricaoProcedimento;
                 // The team grid is bound to a copy made by ToList. Edits reach the procedure only
                 // through the write-back in the team row-updated handler.
-                bsProcedimento_Equipe.DataSource = guiaProcedimentoSelecionada.GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00.ToList();
+                bsProcedimento_Equipe.DataSource = (guiaProcedimentoSelecionada.GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00 ?? new List<GUIA_GSPE_GuiaSADT_ProcedimentosEquipe_TISS_3_02_00>()).ToList();
             }
             else
             {
