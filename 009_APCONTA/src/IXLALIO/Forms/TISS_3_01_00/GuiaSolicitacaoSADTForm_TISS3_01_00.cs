@@ -360,11 +360,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         // A CODIGO number has no format rule, so the previous CNPJ or CPF rule is
                         // removed. Otherwise it would reject valid codes.
                         vpGuiaSADT.SetValidationRule(txtNumDocumentoContratadoSol, null);
-                        if (txtNumDocumentoContratadoSol.Text.Length != 14)
-                        {
-                            txtNumDocumentoContratadoSol.Text = string.Empty;
-                        }
-                        if (txtNumDocumentoContratadoSol.Text.Length != 20)
+                        if (txtNumDocumentoContratadoSol.Text.Length != 14 && txtNumDocumentoContratadoSol.Text.Length != 20)
                         {
                             txtNumDocumentoContratadoSol.Text = string.Empty;
                         }
