@@ -95,9 +95,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
             Tratamento.ExecuteWithTryCath(() =>
             {
                 var proc = (sender as GridView)?.GetFocusedRow() as RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00;
-                // Only rows not yet saved (iControleProcedimento zero) get today's date, so
-                // editing a stored procedure never overwrites its performed date.
-                if (proc != null && proc.iControleProcedimento == 0) { gridViewProcedimentos.SetRowCellValue(gridViewProcedimentos.FocusedRowHandle, "dDataInicio", DateTime.Now); }
+                // Only rows not yet saved (iControleProcedimento zero) and with no date yet get
+                // today's date, so editing a procedure never overwrites its performed date.
+                if (proc != null && proc.iControleProcedimento == 0 && proc.dDataInicio == default(DateTime)) { gridViewProcedimentos.SetRowCellValue(gridViewProcedimentos.FocusedRowHandle, "dDataInicio", DateTime.Now); }
             });
         }
 
@@ -126,9 +126,9 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 // 0.
                 cc.Add(@"http://" + _RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string), "Basic", nc);
 
-                // The WebProxy is given only the credential cache, with no address set on the
-                // proxy object itself.
-                _parametros.proxy = new WebProxy()
+                // The WebProxy is given the configured address and port along with the
+                // credential cache.
+                _parametros.proxy = new WebProxy(_RI.GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(_RI.GetParametro(TipoInformacaoParametro.PortaProxy) as string))
                 {
                     Credentials = cc
                 };
