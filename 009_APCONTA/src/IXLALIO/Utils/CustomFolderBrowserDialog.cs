@@ -596,11 +596,11 @@ namespace APCONTA_.Utils
                     string[] exts = parts[i].Split(';');
                     foreach (string ext in exts)
                     {
-                        // Only the "*." and "*" characters are removed, so "*.*" leaves "." and
-                        // matches no extension. "*" alone becomes empty and is skipped, so a
-                        // filter made only of "*" shows every file.
-                        string filter = ext.Trim().Replace("*.", "").Replace("*", "");
-                        if (!string.IsNullOrEmpty(filter))
+                        // Only the "*." and "*" characters are removed, so "*.*" and "*"
+                        // become empty and are kept as an entry that matches every file.
+                        string trimmed = ext.Trim();
+                        string filter = trimmed.Replace("*.", "").Replace("*", "");
+                        if (!string.IsNullOrEmpty(trimmed))
                             filters.Add(filter.ToLower());
                     }
                 }
@@ -636,6 +636,8 @@ namespace APCONTA_.Utils
                 _listView.Items.Clear();
                 _comboPath.Text = path;
                 CurrentDirectory = path;
+                SelectedFile = null;
+                _btnOk.Enabled = false;
 
                 try
                 {
