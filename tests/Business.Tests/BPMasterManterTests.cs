@@ -261,6 +261,64 @@ namespace Business.Tests
         }
 
         [Fact]
+        public void AtualizacaoGuias_GuiaQueEsvaziaUmLoteNaoApagaOLoteDaGuiaSeguinte()
+        {
+            var operadoraY = new TSW_OPR_Operadoras { sCodFontePagadora = "Z" + banco.Sufixo.Substring(0, 5), sTipoFontePagadora = "ANS", sNomeOperadora = "Z " + banco.Sufixo, sNumeroDocumento = "Z" + banco.Sufixo };
+            BPMasterManter.Insert(operadoraY);
+            var prestadorY = new TSW_PRT_Prestadores { iControleOPR = operadoraY.iControleOPR, sNumeroDocumento = banco.Prestador.sNumeroDocumento, sTipoDocumento = "CNPJ", sNomeContratado = "Prestador Z", sCPF_CNPJ = banco.Sufixo };
+            BPMasterManter.Insert(prestadorY);
+            var lotes = new List<GUIA_LTG_LotesGuias>();
+            var guias = new List<GUIA_GCS_GuiaConsulta_TISS_3_02_00>();
+            try
+            {
+                // the first guide is alone in its open lot; the second shares an open lot with a guide that stays
+                foreach (var carteira in new[] { "P", "Q", "R" })
+                {
+                    var guia = NovaConsulta_3_01(carteira + banco.Sufixo);
+                    if (carteira != "R") guia.sRegistroANS = operadoraY.sCodFontePagadora;
+                    BPMasterManter.Insert(guia);
+                    guias.Add(guia);
+                    if (carteira != "R")
+                    {
+                        var lote = new GUIA_LTG_LotesGuias { iControlePRT = banco.Prestador.iControlePRT, sTipoLote = "CONSULTA", sVersaoTISS = "3_02_00", iQuantidadeGuias = carteira == "P" ? 1 : 2 };
+                        BPMasterManter.Insert(lote);
+                        lote.sSituacaoLote = SituacaoLoteTISS.ABERTO.ToDescription();
+                        BPMasterManter.UpdateProperty(lote, "sSituacaoLote");
+                        lotes.Add(lote);
+                    }
+                    guia.iNumeroLote = lotes.Last().iNumeroLote;
+                    BPMasterManter.UpdateProperty(guia, "iNumeroLote");
+                }
+
+                BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().AtualizacaoGuias(operadoraY.sCodFontePagadora, prestadorY.sNumeroDocumento, prestadorY.iControlePRT);
+
+                int ficou = guias[2].iControleGCS, loteCompartilhado = lotes[1].iNumeroLote;
+                Assert.Equal(loteCompartilhado, BPMasterManter.Using<BPGuiaConsulta_TISS_3_01_00>().FindBy(t => t.iControleGCS == ficou).iNumeroLote);
+                var lido = BPMasterManter.Using<BPLotes>().FindBy(t => t.iNumeroLote == loteCompartilhado);
+                Assert.NotNull(lido);
+                Assert.Equal(1, lido.iQuantidadeGuias);
+                int esvaziado = lotes[0].iNumeroLote;
+                Assert.Null(BPMasterManter.Using<BPLotes>().FindBy(t => t.iNumeroLote == esvaziado));
+            }
+            finally
+            {
+                int prt = prestadorY.iControlePRT, opr = operadoraY.iControleOPR;
+                var ids = guias.Select(g => g.iControleGCS).ToList();
+                var nums = lotes.Select(l => l.iNumeroLote).ToList();
+                using (Conexao db = new Conexao())
+                {
+                    db.GUIA_GCS_GuiaConsulta_TISS_3_02_00.RemoveRange(db.GUIA_GCS_GuiaConsulta_TISS_3_02_00.Where(t => t.iControlePRT == prt || ids.Contains(t.iControleGCS)));
+                    db.SaveChanges();
+                    db.GUIA_LTG_LotesGuias.RemoveRange(db.GUIA_LTG_LotesGuias.Where(t => t.iControlePRT == prt || nums.Contains(t.iNumeroLote)));
+                    db.TSW_PRT_Prestadores.RemoveRange(db.TSW_PRT_Prestadores.Where(t => t.iControlePRT == prt));
+                    db.SaveChanges();
+                    db.TSW_OPR_Operadoras.RemoveRange(db.TSW_OPR_Operadoras.Where(t => t.iControleOPR == opr));
+                    db.SaveChanges();
+                }
+            }
+        }
+
+        [Fact]
         public void PrestadoresParametros_Insert_GuardaParametroQueOsLeitoresAcham()
         {
             int prt = banco.Prestador.iControlePRT;
