@@ -89,10 +89,9 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                             // Empty codes are left as they are.
                             if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
                             {
-                                // Overwrites the code with its description, so running this twice
-                                // on the same object looks up a description as a code; an unknown
-                                // code throws.
-                                proc.sGrauParticipacao = Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                // Overwrites the code with its description; a code not in the
+                                // list, or a description from an earlier run, is kept as it is.
+                                proc.sGrauParticipacao = Dominios.GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao))?.Descricao ?? proc.sGrauParticipacao;
                             }
                         }
                         
