@@ -182,7 +182,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_3_01_00
                     foreach (DEMA_Guias guia in historico.DEMA_Protocolos.DEMA_Guias)
                         foreach (DEMA_GuiasProcedimentos proc in guia.DEMA_GuiasProcedimentos)
                             if (!string.IsNullOrEmpty(proc.sGrauParticipacao))
-                                proc.sGrauParticipacao = GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao)).Descricao;
+                                proc.sGrauParticipacao = GrauPart.GetLista().FirstOrDefault(x => x.Codigo.Equals(proc.sGrauParticipacao))?.Descricao ?? proc.sGrauParticipacao;
                 }
 
                 return historico;
