@@ -68,6 +68,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
         public RGuiaHonorarioIndividual_DTO_TISS_3_01_00 GetRelatorio(int iControleGHI)
         {
             GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00 guia = FindBy(x => x.iControleGHI == iControleGHI);
+            if (guia == null)
+                throw new ExceptionTratada(Business.Library._RI.Mensagem("MSG01"));
             RGuiaHonorarioIndividual_DTO_TISS_3_01_00 impressaoGuia = JsonConvert.DeserializeObject<RGuiaHonorarioIndividual_DTO_TISS_3_01_00>(JsonConvert.SerializeObject(guia));
             
             if (!string.IsNullOrEmpty(guia.sAtendimentoRN))
@@ -224,6 +226,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
         {
             int iContador = 0;
             StringBuilder sFiltro = new StringBuilder();
+            filtrosList = filtrosList ?? new List<FilterDTO>();
             object[] oValores = new object[filtrosList.Count()];
 
             using (Conexao conn = new Conexao())
@@ -238,7 +241,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                 {
                     condicional = string.Empty;
                     if (!string.IsNullOrEmpty(item.Condicional) && iContador < (filtrosList.Count() - 1)) condicional = " " + item.Condicional + " ";
-                    else if (item.Condicional.ToString().Equals(")")) condicional = ")";
+                    else if (")".Equals(item.Condicional)) condicional = ")";
 
                     if (item.Operador.Equals("=") || (item.Field.Equals("dDataCadastroGuia")))
                     {
@@ -256,8 +259,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                     iContador++;
                 }
 
-                preResult.Where(sFiltro.ToString(), oValores).ToList();
-                return preResult.Where(sFiltro.ToString(), oValores).ToList();
+                return sFiltro.Length > 0 ? preResult.Where(sFiltro.ToString(), oValores).ToList() : preResult.ToList();
             }
         }
 
@@ -303,11 +305,12 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         }
                         catch (Exception)
                         {
-
+                            throw;
                         }
 
                         foreach (var guia in itensGHI)
                         {
+                            hasIssue = false;
                             guia.iControlePRT = prestador.iControlePRT;
                             guia.TSW_PRT_Prestadores = null;
                             //Se o número de lote não for igual mas o lote antigo não pertencer mais ao novo prestador
@@ -368,6 +371,8 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
                         _RI.StartEnvioMigracao();
                     }
 
+                    _bmGHI.Dispose();
+                    _bmLotes.Dispose();
 
                 }
             }
