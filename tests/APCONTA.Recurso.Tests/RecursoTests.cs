@@ -255,6 +255,36 @@ namespace APCONTA.Recurso.Tests
             }
         }
 
+        [Fact]
+        public void Procedimento_incluido_na_primeira_de_duas_guias_do_recurso_gravado_fica_nessa_guia()
+        {
+            Func<string, string, RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00> procedimento = (guia, codigo) => new RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00
+            {
+                dDataInicio = DateTime.Today, dDataFim = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo,
+                sCodigoGlosaItem = "1706", cValorRecursado = 50m, cValorAcatadoOperadora = 0m, sJustificativaPrestador = "Realizado " + guia
+            };
+            var recurso = new RGS_RecursoGlosa_TISS_3_02_00 { sNumeroLote = marca, sNumeroProtocolo = "9" + marca, sObjetivoRecurso = "2", cValorTotalRecursado = 100m, sVersaoTISS = _Globais._sVersaoTISS };
+            foreach (string letra in new[] { "A", "B" })
+            {
+                var guia = new RGS_RecursoGlosa_Guia_TISS_3_02_00 { sNumeroGuiaPrestador = letra + marca, sObjetivoRecurso = "PROCEDIMENTO", sVersaoTISS = _Globais._sVersaoTISS };
+                guia.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Add(procedimento(letra, "40304361"));
+                recurso.RGS_RecursoGlosa_Guia_TISS_3_02_00.Add(guia);
+            }
+            string erro;
+            Assert.True(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().SalvarRecurso(recurso, operadora.sCodFontePagadora, prestador.sNumeroDocumento, out erro), erro);
+
+            // opened again (a copy, as the screen holds it), a procedure added to guia A and saved
+            var aberto = _RI.Clonar<RGS_RecursoGlosa_TISS_3_02_00>(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(recurso.iControleRecursoGlosa));
+            aberto.RGS_RecursoGlosa_Guia_TISS_3_02_00.Single(g => g.sNumeroGuiaPrestador == "A" + marca).RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Add(procedimento("A", "40302040"));
+            Assert.True(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().SalvarRecurso(aberto, operadora.sCodFontePagadora, prestador.sNumeroDocumento, out erro), erro);
+
+            var gravado = BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(recurso.iControleRecursoGlosa);
+            Assert.Equal(new[] { "40302040", "40304361" }, gravado.RGS_RecursoGlosa_Guia_TISS_3_02_00.Single(g => g.sNumeroGuiaPrestador == "A" + marca)
+                .RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Select(p => p.sCodigoProcedimento).OrderBy(c => c));
+            Assert.Equal(new[] { "40304361" }, gravado.RGS_RecursoGlosa_Guia_TISS_3_02_00.Single(g => g.sNumeroGuiaPrestador == "B" + marca)
+                .RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Select(p => p.sCodigoProcedimento));
+        }
+
         /// <summary>The Gravar button of the form's toolbar.</summary>
         private static ToolStripItem Gravar(Control c)
         {
