@@ -78,6 +78,31 @@ namespace APCONTA.Atendimento.Tests
             }
         }
 
+        [Fact]
+        public void Faturar_3x_leva_ao_SP_SADT_so_o_procedimento_autorizado()
+        {
+            int id;
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSolicitacaoSADTForm_TISS3_01_00())
+                id = EnviarAutorizada(caixas, form).iControleGSS;
+            // the second procedure still awaiting the operadora, as a reply without a service of its code leaves it
+            var pendente = BPMasterManter.Using<BPGuiaSolicitacaoSADT_Procedimentos_TISS_3_01_00>().List(p => p.iControleGSS == id).Single(p => p.sCodigoProcedimento == "40301630");
+            pendente.iQuantidadeAutorizada = null;
+            pendente.iStatusSolicitacaoProc = (int)Dominio.Utils.StatusSolicitacaoProcedimento.SolicitadoAnalise;
+            BPMasterManter.Using<BPGuiaSolicitacaoSADT_Procedimentos_TISS_3_01_00>().UpdateProperty(pendente, "iQuantidadeAutorizada", "iStatusSolicitacaoProc");
+
+            // as Faturar Guia de Solicitação sends it (its ConverterEnviarFaturamento): the procedures without glosa reasons
+            var guia = BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().FindBy(t => t.iControleGSS == id);
+            guia.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00 = BPMasterManter.Using<BPGuiaSolicitacaoSADT_Procedimentos_TISS_3_01_00>()
+                .List(t => t.iControleGSS == id && !t.GUIA_GSSPMG_GuiaSolicitacaoSADT_ProcedimentoMotivoGlosa_TISS_3_02_00.Any()).ToList();
+            string numero = BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().ExportarFaturamento(guia, sessao.Prestador.sTipoDocumento);
+
+            int prt = sessao.Prestador.iControlePRT;
+            var sadt = BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().FindWithRelationship(g => g.iControlePRT == prt && g.sNumeroGuiaPrestador == numero,
+                g => g.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00);
+            Assert.Equal(new[] { "10101012" }, sadt.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.Select(p => p.sCodigoProcedimento));
+        }
+
         /// <summary>A request of two procedures filled on the form and sent; the request stored with the operadora's answer; naTela
         /// acts on the screen before it is filled.</summary>
         private GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 EnviarAutorizada(Caixas caixas, GuiaSolicitacaoSADTForm_TISS3_01_00 form, Action naTela = null)

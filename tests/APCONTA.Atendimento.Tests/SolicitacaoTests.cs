@@ -455,6 +455,8 @@ namespace APCONTA.Atendimento.Tests
                     "delete from GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 where iControlePRT = @prt",
                     "delete from GUIA_GSPC_GuiaSADT_Procedimentos where iControleGSD in (select iControleGSD from GUIA_GSD_GuiaSADT where iControlePRT = @prt)",
                     "delete from GUIA_GSD_GuiaSADT where iControlePRT = @prt",
+                    "delete from GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00 where iControleGSD in (select iControleGSD from GUIA_GSD_GuiaSADT_TISS_3_02_00 where iControlePRT = @prt)",
+                    "delete from GUIA_GSD_GuiaSADT_TISS_3_02_00 where iControlePRT = @prt",
                     "delete from TSW_PTP_PrestadoresParametros where iControlePRT = @prt" })
                     using (var comando = new Npgsql.NpgsqlCommand(sql, conexao))
                     {
