@@ -60,7 +60,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03 {
         }
 
         /// <summary>
-        /// Builds a new billing guide from this request, copying its header fields and its
+        /// Builds a new billing guide from this request, copying its header fields and its authorized
         /// procedures and totalling them. The request is then marked "SIM" for export and saved.
         /// The new guide is inserted before the request is updated, so if the update fails the
         /// billing guide already exists. The provider guide number is returned, and a null number
@@ -119,12 +119,15 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03 {
 
             //[TASK #54] [RF02] Exportar para o Faturamento a matriz de resolução da Task
             foreach (GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos proc in _guia.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos) {
+                if (Convert.ToInt32(proc.iQtdAutorizada) <= 0)
+                    continue;
+
                 GUIA_GSPC_GuiaSADT_Procedimentos _procedimento = new GUIA_GSPC_GuiaSADT_Procedimentos();
                 // Missing percentage, quantity and values become zero. A procedure without a date
                 // is given the current time, so it always has one.
                 _procedimento.cPercentualRedAcresc = Convert.ToDecimal((proc.com_cPercentualRedAcresc == null ? 0 : proc.com_cPercentualRedAcresc));
-                // The authorized quantity is billed, not the requested one. A request never
-                // authorized therefore exports a quantity of zero.
+                // The authorized quantity is billed, not the requested one; a procedure without an
+                // authorized quantity is not exported.
                 _procedimento.cQuantidade = Convert.ToInt32((proc.iQtdAutorizada == null ? 0 : proc.iQtdAutorizada));
                 _procedimento.cValorTotal = Convert.ToDecimal((proc.com_cValorTotal == null ? 0 : proc.com_cValorTotal));
                 _procedimento.cValorUnitario = Convert.ToDecimal((proc.com_cValorUnitario == null ? 0 : proc.com_cValorUnitario));
