@@ -89,7 +89,7 @@ namespace APCONTA_.Utils.RI
                     Domain = GetParametro(TipoInformacaoParametro.ProxyDominio) as string,
                 };
                 cc.Add(@"http://" + GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(GetParametro(TipoInformacaoParametro.PortaProxy) as string), "Basic", nc);
-                _parametros.proxy = new WebProxy() { Credentials = cc };
+                _parametros.proxy = new WebProxy(GetParametro(TipoInformacaoParametro.EnderecoProxy)?.ToString(), Convert.ToInt32(GetParametro(TipoInformacaoParametro.PortaProxy) as string)) { Credentials = cc };
             }
         }
     }
