@@ -35,8 +35,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
             ExecuteWithTryCatch(() =>
             {
                 List<TSW_PRF_Profissionais> profissionais = (DM_TSW_Profissionais.List as List<TSW_PRF_Profissionais>);
-                ProfissionaisPopupForm profissionalPopupForm = new ProfissionaisPopupForm(ref profissionais);
-                profissionalPopupForm.ShowDialog();
+                using (ProfissionaisPopupForm profissionalPopupForm = new ProfissionaisPopupForm(ref profissionais))
+                    profissionalPopupForm.ShowDialog();
 
                 if (ProfissionaisPopupForm.ProfissionalSelecionado != null)
                 {
@@ -82,10 +82,12 @@ namespace APCONTA_.Forms.TISS_3_01_00
         {
             string TipoDocumento = (sender as DevExpress.XtraEditors.BaseEdit).Text;
 
-            // The lookup is by name alone, so the row needs a name before the type is changed;
-            // ToString on a null cell value throws here, and the call is not wrapped in
-            // ExecuteWithTryCatch.
-            TSW_PRF_Profissionais profissional = Business.BusinessProcess.BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().BuscarProfissional(grvListaProfissionais.GetFocusedRowCellValue("sNomeProfissional").ToString());
+            // The lookup is by name alone; a row with no name yet is left as it is.
+            object nomeProfissional = grvListaProfissionais.GetFocusedRowCellValue("sNomeProfissional");
+            if (nomeProfissional == null)
+                return;
+
+            TSW_PRF_Profissionais profissional = Business.BusinessProcess.BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().BuscarProfissional(nomeProfissional.ToString());
 
             if (profissional != null)
             {
