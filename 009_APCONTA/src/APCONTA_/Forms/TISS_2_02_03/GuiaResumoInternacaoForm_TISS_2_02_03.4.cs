@@ -148,8 +148,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
             ExecuteWithTryCatch(() =>
             {
                 var listaProfissionais = TSW_Profissionais.List as List<TSW_PRF_Profissionais>;
-                ProfissionaisPopupForm profissionais = new ProfissionaisPopupForm(ref listaProfissionais);
-                profissionais.ShowDialog();
+                using (ProfissionaisPopupForm profissionais = new ProfissionaisPopupForm(ref listaProfissionais))
+                    profissionais.ShowDialog();
 
                 // The choice is read from a static member of the popup class, not from the dialog
                 // instance.
@@ -448,7 +448,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                         // not overwritten.
                         if (iDocumentoDigitado != iValorDoConselho)
                         {
-                            gridViewProcedimentosEquipe.SetRowCellValue(e.RowHandle, "sNumeroDocumento", gridViewProcedimentosEquipe.GetRowCellValue(e.RowHandle, "sNumeroConselho").ToString().Trim());
+                            gridViewProcedimentosEquipe.SetRowCellValue(e.RowHandle, "sNumeroDocumento", Convert.ToString(gridViewProcedimentosEquipe.GetRowCellValue(e.RowHandle, "sNumeroConselho")).Trim());
                         }
                     }
                     else CancelConselho = false;
@@ -461,9 +461,10 @@ namespace APCONTA_.Forms.TISS_2_02_03
         {
             try
             {
-                // Blocks typing a document number while the last changed row is of type CONSELHO,
+                // Blocks typing a document number while the focused row is of type CONSELHO,
                 // because that number is copied from the council number.
-                if ((sender as DevExpress.XtraGrid.Views.Grid.GridView).FocusedColumn.FieldName == "sNumeroDocumento" && CancelConselho)
+                var _grw = sender as DevExpress.XtraGrid.Views.Grid.GridView;
+                if (_grw.FocusedColumn.FieldName == "sNumeroDocumento" && Convert.ToString(_grw.GetRowCellValue(_grw.FocusedRowHandle, "sTipoDocumento")).Trim().ToUpper() == "CONSELHO")
                 {
                     e.Cancel = true;
                 }
