@@ -134,7 +134,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 
           // Only the exact text "false", in any case, or a missing parameter turns on the
           // future-date check. Any other stored value, such as "TRUE", lets future dates through.
-          if (pp != null && pp.sValorParametro.ToUpper().Equals("FALSE"))
+          if (pp != null && (pp.sValorParametro ?? string.Empty).ToUpper().Equals("FALSE"))
           {
              // Only the date part is compared, so a procedure dated today is accepted at any hour.
              // DateTime.Parse uses the current culture, which is the same culture that produced
