@@ -149,7 +149,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                     // Future dates are rejected when the parameter is "FALSE" in any letter case,
                     // or when it is absent (the branch below). Any other stored value skips the
                     // date check, leaving e.Valid as set by the checks above.
-                    if (CadastroDataExecucaoValida != null && CadastroDataExecucaoValida.sValorParametro.ToUpper().Equals("FALSE"))
+                    if (CadastroDataExecucaoValida != null && (CadastroDataExecucaoValida.sValorParametro ?? string.Empty).ToUpper().Equals("FALSE"))
                     {
                         // Only the date parts are compared, so a procedure dated today is accepted
                         // whatever its time. DateTime.Parse reads the cell's text in the current
