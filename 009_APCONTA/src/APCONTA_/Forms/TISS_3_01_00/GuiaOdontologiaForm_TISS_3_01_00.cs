@@ -293,7 +293,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                             // The branch for a missing parameter below repeats this same date test
                             // on purpose. Keep the two in step, or the default behaviour will
                             // differ from the "FALSE" setting.
-                            if (aux != null && aux.sValorParametro.ToUpper().Equals("FALSE"))
+                            if (aux != null && (aux.sValorParametro ?? string.Empty).ToUpper().Equals("FALSE"))
                             {
                                 // The date cell is turned back into text and parsed again, so the
                                 // current culture must read the text the way it was written. Only
