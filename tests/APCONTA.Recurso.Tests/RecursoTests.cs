@@ -233,6 +233,29 @@ namespace APCONTA.Recurso.Tests
         }
 
         [Fact]
+        public void Recurso_de_procedimento_grava_a_data_de_realizacao_escolhida_na_linha_nova()
+        {
+            var guia = new RecursoGlosa_Guia_DTO { sNumeroGuiaPrestador = "A" + marca, sObjetivoRecurso = "PROCEDIMENTO" };
+            var realizado = DateTime.Today.AddDays(-10);
+            using (var caixas = new Caixas())
+            using (var form = new RecursoGuia_ProcedimentoForm(ref guia))
+            {
+                form.Show();
+                // a new row filled with its date of realization, then Gravar
+                var vista = Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos");
+                vista.AddNewRow();
+                var valores = new object[] { "dDataInicio", realizado, "sCodigoProcedimento", "40304361", "sCodigoTabela", "22", "sDescricaoProcedimento", "PROC",
+                    "sCodigoGlosaItem", "1706", "cValorRecursado", 50m, "sJustificativaPrestador", "Realizado" };
+                for (int i = 0; i < valores.Length; i += 2) vista.SetRowCellValue(0, (string)valores[i], valores[i + 1]);
+                vista.UpdateCurrentRow();
+                Gravar(form).PerformClick();
+
+                Assert.True(form.ResultCallback != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal(realizado, guia.RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00.Single().dDataInicio);
+            }
+        }
+
+        [Fact]
         public void Recurso_de_guia_com_o_codigo_da_glosa_aberto_removido_pelo_menos_nao_deixa_linha_nova()
         {
             var guia = new RecursoGlosa_Guia_DTO { sNumeroGuiaPrestador = "A" + marca, sObjetivoRecurso = "GUIA" };
