@@ -42,6 +42,21 @@ namespace APCONTA.Telas3.Tests
                 Assert.Equal("P" + marca, dados.GUIA_GSOD_GuiaSADT_OutrasDespesas_TISS_3_02_00.Single().sCodigoProcedimento);
             }
         }
+
+        [Fact]
+        public void Guia_SPSADT_ainda_nao_gravada_sem_janela_imprime_seus_campos()
+        {
+            string marca = Guid.NewGuid().ToString("N").Substring(0, 10);
+            var guia = new GUIA_GSD_GuiaSADT_TISS_3_02_00 { sNumeroGuiaPrestador = marca, sNomeBeneficiario = "BEN " + marca };
+
+            // no window to retitle: the constructor's default container
+            using (var caixas = new Caixas())
+            using (var relatorio = new RGuiaSPSADT_TISS_3_01_00(guia, null, "Guia SP/SADT"))
+            {
+                var dados = Assert.IsType<RGuiaSPSADT_DTO_TISS_3_01_00>(Assert.IsType<BindingSource>(relatorio.DataSource).DataSource);
+                Assert.Equal(marca, dados.sNumeroGuiaPrestador);
+            }
+        }
     }
 
     internal sealed class Caixas : IDisposable
