@@ -121,6 +121,54 @@ namespace APCONTA.Demonstrativos.Tests
         }
 
         [Fact]
+        public void Recurso_de_mais_de_100_guias_glosadas_grava_a_primeira_parte_com_o_valor_glosado_das_suas_guias()
+        {
+            // a demonstrativo's protocol: a guia without glosa (0,00 glosed), then 101 guias with a glosa of 1,00 each
+            string protocolo = "7" + sessao.Numero;
+            var historico = new DEMA_HistoricosProtocolos { sNumeroLote = sessao.Numero, sNumeroProtocolo = protocolo, DEMA_Protocolos = new DEMA_Protocolos { sNumeroProtocolo = protocolo } };
+            historico.DEMA_Protocolos.DEMA_Guias.Add(new DEMA_Guias { sNumeroGuiaPrestador = "S" + sessao.Numero, nValorInformadoGuia = 10m, nValorLiberadoGuia = 10m, nValorGlosaGuia = 0m });
+            for (int i = 0; i < 101; i++)
+            {
+                var guia = new DEMA_Guias { sNumeroGuiaPrestador = i + "G" + sessao.Numero, nValorInformadoGuia = 1m, nValorGlosaGuia = 1m };
+                guia.DEMA_GuiasGlosas.Add(new DEMA_GuiasGlosas { sCodigoGlosa = "1308" });
+                historico.DEMA_Protocolos.DEMA_Guias.Add(guia);
+            }
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var fechar = new Timer { Interval = 100 })
+                using (var detalhar = new DetalharDemonstrativoForm(historico))
+                {
+                    // Recursar: saved in parts of 100 guias; the first part's recurso opens (a dialog without the main window's tabs)
+                    fechar.Tick += (s, e) => Application.OpenForms.OfType<RecursoGlosaFormV2>().ToList().ForEach(f => f.Close());
+                    fechar.Start();
+                    detalhar.btnRecursarMaster_ItemClick(null, null);
+
+                    // the first part: its 100 guias, glosed 1,00 each (the guia without glosa is in no part)
+                    var primeira = BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().List(r => r.sNumeroProtocolo == protocolo).OrderBy(r => r.iControleRecursoGlosa).FirstOrDefault();
+                    Assert.True(primeira != null, string.Join(" | ", caixas.Textos));
+                    Assert.Equal(100m, primeira.cValorTotalRecursado);
+                }
+            }
+            finally
+            {
+                // the recursos saved here (they hold the prestador's convenio)
+                const string sql = @"
+delete from RGS_RecursoGlosa_GuiaCompleta_TISS_3_02_00 where iControleGuia in (select g.iControleGuia from RGS_RecursoGlosa_Guia_TISS_3_02_00 g join RGS_RecursoGlosa_TISS_3_02_00 r on r.iControleRecursoGlosa = g.iControleRecursoGlosa where r.sNumeroProtocolo = @protocolo);
+delete from RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00 where iControleGuia in (select g.iControleGuia from RGS_RecursoGlosa_Guia_TISS_3_02_00 g join RGS_RecursoGlosa_TISS_3_02_00 r on r.iControleRecursoGlosa = g.iControleRecursoGlosa where r.sNumeroProtocolo = @protocolo);
+delete from RGS_RecursoGlosa_Guia_TISS_3_02_00 where iControleRecursoGlosa in (select iControleRecursoGlosa from RGS_RecursoGlosa_TISS_3_02_00 where sNumeroProtocolo = @protocolo);
+delete from RGS_RecursoGlosa_TISS_3_02_00 where sNumeroProtocolo = @protocolo;";
+                using (var conexao = new Npgsql.NpgsqlConnection("Host=127.0.0.1;Port=5432;Database=apconta;Username=apconta;Password=apconta"))
+                using (var comando = new Npgsql.NpgsqlCommand(sql, conexao))
+                {
+                    conexao.Open();
+                    comando.Parameters.AddWithValue("protocolo", protocolo);
+                    comando.ExecuteNonQuery();
+                }
+            }
+        }
+
+        [Fact]
         public void Demonstrativo_de_analise_de_dois_protocolos_detalha_cada_linha_com_seu_protocolo()
         {
             string[] protocolos = { sessao.EnviarLote(), sessao.EnviarLote() };
