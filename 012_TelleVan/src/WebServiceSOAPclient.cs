@@ -1402,7 +1402,7 @@ namespace TelleVan
             //Consultar se a Excesão veio do Servidor
             if (strRetorno.ToString().IndexOf("faultstring", 0) > 0)
             {
-                strResultado = strRetorno.Substring(strRetorno.ToString().IndexOf("faultstring>", 0) + 12);
+                strResultado = strRetorno.Substring(strRetorno.IndexOf(">", strRetorno.IndexOf("faultstring", 0)) + 1);
                 strResultado = strResultado.Substring(0, strResultado.IndexOf("faultstring>"));
                 strResultado = strResultado.Substring(0, strResultado.IndexOf("</"));
             }
