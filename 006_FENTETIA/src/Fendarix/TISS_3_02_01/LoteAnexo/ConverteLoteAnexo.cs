@@ -239,7 +239,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                             // MotivosNegativa list, empty when there are no reasons.
                             servicoAutorizado.MotivosNegativa = new List<MotivoGlosa>();
 
-                            foreach (var mn in sao.motivosNegativa)
+                            foreach (var mn in sao.motivosNegativa ?? Enumerable.Empty<ct_motivoGlosa>())
                                 servicoAutorizado.MotivosNegativa.Add(new MotivoGlosa()
                                 {
                                     CodigoGlosa = (string)Util.ReplaceItem(mn.codigoGlosa),
