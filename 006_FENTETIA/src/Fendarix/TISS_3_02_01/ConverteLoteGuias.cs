@@ -2,6 +2,7 @@
 
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using FENTETIA.Fendarix.TISS_3_02_01.Comuns;
@@ -257,8 +258,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                 procedimentoTiss.dataExecucao = item.DataExecucao;
 
                                 // Times of five characters or fewer, such as "14:30", are expanded
-                                // through DateTime.Parse and ToLongTimeString. Both use the
-                                // current thread culture. Under pt-BR "14:30" becomes "14:30:00".
+                                // to HH:mm:ss in the invariant culture, so "14:30" becomes
+                                // "14:30:00" whatever the machine's culture.
                                 // Longer strings are passed through unchanged. A short string that
                                 // does not parse throws and fails the batch.
                                 if (item.HoraInicial != null)
@@ -268,7 +269,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                     if (procedimentoTiss.horaInicial.Length <= 5)
                                     {
                                         procedimentoTiss.horaInicial =
-                                            DateTime.Parse(procedimentoTiss.horaInicial).ToLongTimeString();
+                                            DateTime.Parse(procedimentoTiss.horaInicial, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                                     }
                                 }
 
@@ -279,7 +280,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                     if (procedimentoTiss.horaFinal.Length <= 5)
                                     {
                                         procedimentoTiss.horaFinal =
-                                            DateTime.Parse(procedimentoTiss.horaFinal).ToLongTimeString();
+                                            DateTime.Parse(procedimentoTiss.horaFinal, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                                     }
                                 }
 
@@ -397,7 +398,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                     if (despesaTiss.servicosExecutados.horaInicial.Length <= 5)
                                     {
                                         despesaTiss.servicosExecutados.horaInicial =
-                                            DateTime.Parse(despesaTiss.servicosExecutados.horaInicial).ToLongTimeString();
+                                            DateTime.Parse(despesaTiss.servicosExecutados.horaInicial, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                                     }
                                 }
                                 if (item.HoraFinal != null)
@@ -407,7 +408,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                     if (despesaTiss.servicosExecutados.horaFinal.Length <= 5)
                                     {
                                         despesaTiss.servicosExecutados.horaFinal =
-                                            DateTime.Parse(despesaTiss.servicosExecutados.horaFinal).ToLongTimeString();
+                                            DateTime.Parse(despesaTiss.servicosExecutados.horaFinal, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                                     }
                                 }
                                 // Unlike the procedures above, the expense table code is parsed
@@ -691,7 +692,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                 // strings pass through unchanged.
                                 if (procedimentoRealizadoTiss.horaInicial.Length <= 5)
                                 {
-                                    procedimentoRealizadoTiss.horaInicial = DateTime.Parse(procedimentoRealizadoTiss.horaInicial).ToLongTimeString();
+                                    procedimentoRealizadoTiss.horaInicial = DateTime.Parse(procedimentoRealizadoTiss.horaInicial, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                                 }
                             }
 
@@ -701,7 +702,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                 procedimentoRealizadoTiss.horaFinal = procedimentoRealizado.HoraFinal;
                                 if (procedimentoRealizadoTiss.horaFinal.Length <= 5)
                                 {
-                                    procedimentoRealizadoTiss.horaFinal = DateTime.Parse(procedimentoRealizadoTiss.horaFinal).ToLongTimeString();
+                                    procedimentoRealizadoTiss.horaFinal = DateTime.Parse(procedimentoRealizadoTiss.horaFinal, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                                 }
                             }
 
@@ -878,7 +879,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                         // expanded to the culture's long time, for example "07:00:00".
                         if(guia.dadosInternacao.horaInicioFaturamento.Length <= 5)
                         {
-                            guia.dadosInternacao.horaInicioFaturamento = DateTime.Parse(guia.dadosInternacao.horaInicioFaturamento).ToLongTimeString();
+                            guia.dadosInternacao.horaInicioFaturamento = DateTime.Parse(guia.dadosInternacao.horaInicioFaturamento, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                         }
                                                                       
                         guia.dadosInternacao.dataFinalFaturamento = item.DataFinalFaturamento;
@@ -887,7 +888,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                         // Same requirement and expansion for the final billing hour.
                         if (guia.dadosInternacao.horaFinalFaturamento.Length <= 5)
                         {
-                            guia.dadosInternacao.horaFinalFaturamento = DateTime.Parse(guia.dadosInternacao.horaFinalFaturamento).ToLongTimeString();
+                            guia.dadosInternacao.horaFinalFaturamento = DateTime.Parse(guia.dadosInternacao.horaFinalFaturamento, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                         }
 
 
@@ -958,7 +959,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                     procedimentoExecutadoTiss.horaInicial = procedimentoExecutado.HoraInicial;
                                     if (procedimentoExecutadoTiss.horaInicial.Length <= 5)
                                     {
-                                        procedimentoExecutadoTiss.horaInicial = DateTime.Parse(procedimentoExecutadoTiss.horaInicial).ToLongTimeString();
+                                        procedimentoExecutadoTiss.horaInicial = DateTime.Parse(procedimentoExecutadoTiss.horaInicial, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                                     }
                                 }
 
@@ -968,7 +969,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                     procedimentoExecutadoTiss.horaFinal = procedimentoExecutado.HoraFinal;
                                     if (procedimentoExecutadoTiss.horaFinal.Length <= 5)
                                     {
-                                        procedimentoExecutadoTiss.horaFinal = DateTime.Parse(procedimentoExecutadoTiss.horaFinal).ToLongTimeString();
+                                        procedimentoExecutadoTiss.horaFinal = DateTime.Parse(procedimentoExecutadoTiss.horaFinal, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                                     }
                                 }
 
@@ -1120,7 +1121,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                     despesaTiss.servicosExecutados.horaInicial = despesa.HoraInicial;
                                     if (despesaTiss.servicosExecutados.horaInicial.Length <= 5)
                                     {
-                                        despesaTiss.servicosExecutados.horaInicial = DateTime.Parse(despesaTiss.servicosExecutados.horaInicial).ToLongTimeString();
+                                        despesaTiss.servicosExecutados.horaInicial = DateTime.Parse(despesaTiss.servicosExecutados.horaInicial, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                                     }
                                 }
                                 if (despesa.HoraFinal != null)
@@ -1129,7 +1130,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                                     despesaTiss.servicosExecutados.horaFinal = despesa.HoraFinal;
                                     if(despesaTiss.servicosExecutados.horaFinal.Length<=5)
                                     {
-                                        despesaTiss.servicosExecutados.horaFinal = DateTime.Parse(despesaTiss.servicosExecutados.horaFinal).ToLongTimeString();
+                                        despesaTiss.servicosExecutados.horaFinal = DateTime.Parse(despesaTiss.servicosExecutados.horaFinal, CultureInfo.InvariantCulture).ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                                     }
                                 }
                                 // The table code and unit of measure are parsed without null
