@@ -10,6 +10,7 @@ using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP;
 using FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP.Utils;
 using FENTETIA.Fendarix.TISS_3_02_00.LoteGuias;
 using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoDemonstrativoRetorno;
+using FENTETIA.Fendarix.TISS_3_02_00.SolicitacaoStatusProtocolo;
 using FENTETIA.TISS.TISS_3_02_00;
 using Xunit;
 
@@ -182,6 +183,90 @@ namespace FENTETIA.Tests
             Assert.Equal(TipoRecebimentoLote.MensagemErro, protocolo.Retorno);
             Assert.Equal("1308", protocolo.MensagemErro.CodigoGlosa);
             Assert.Equal("GUIA JA APRESENTADA", protocolo.MensagemErro.DescricaoGlosa);
+        }
+
+        [Fact]
+        public void SituacaoProtocolo_ProcedimentoSemGlosa_EhLido()
+        {
+            var xml = "<ans:situacaoProtocoloWS xmlns:ans=\"http://www.ans.gov.br/padroes/tiss/schemas\">" + Cabecalho +
+                "<ans:situacaoProtocolo><ans:situacaoDoProtocolo><ans:identificacaoOperadora>345678</ans:identificacaoOperadora>" +
+                "<ans:dadosPrestador><ans:codigoPrestadorNaOperadora>PREST-0042</ans:codigoPrestadorNaOperadora><ans:nomeContratado>Clinica</ans:nomeContratado></ans:dadosPrestador>" +
+                "<ans:lote><ans:detalheLote><ans:statusProtocolo>3</ans:statusProtocolo><ans:numeroProtocolo>PROT-2026-555</ans:numeroProtocolo>" +
+                "<ans:numeroLote>6601</ans:numeroLote><ans:dataEnvioLote>2026-12-14</ans:dataEnvioLote>" +
+                "<ans:valorTotalLote><ans:valorProcessado>100.00</ans:valorProcessado><ans:valorGlosa>0.00</ans:valorGlosa><ans:valorLiberado>100.00</ans:valorLiberado></ans:valorTotalLote>" +
+                "<ans:guiasTISS><ans:guiasMedicas><ans:guias><ans:numeroGuiaPrestador>CONS-9100</ans:numeroGuiaPrestador>" +
+                "<ans:dadosBeneficiario><ans:numeroCarteira>CART-1</ans:numeroCarteira><ans:atendimentoRN>N</ans:atendimentoRN><ans:nomeBeneficiario>Ana</ans:nomeBeneficiario></ans:dadosBeneficiario>" +
+                "<ans:procedimentosRealizados><ans:dataExecucao>2026-12-01</ans:dataExecucao>" +
+                "<ans:procedimento><ans:codigoTabela>22</ans:codigoTabela><ans:codigoProcedimento>10101012</ans:codigoProcedimento><ans:descricaoProcedimento>CONSULTA</ans:descricaoProcedimento></ans:procedimento>" +
+                "<ans:quantidadeExecutada>1</ans:quantidadeExecutada><ans:valorUnitario>100.00</ans:valorUnitario><ans:valorTotal>100.00</ans:valorTotal></ans:procedimentosRealizados>" +
+                "</ans:guias></ans:guiasMedicas></ans:guiasTISS></ans:detalheLote></ans:lote></ans:situacaoDoProtocolo></ans:situacaoProtocolo>" +
+                "<ans:hash>0</ans:hash></ans:situacaoProtocoloWS>";
+            var resposta = (situacaoProtocoloWS)new System.Xml.Serialization.XmlSerializer(typeof(situacaoProtocoloWS)).Deserialize(new StringReader(xml));
+
+            SituacaoProtocolo situacao;
+            ErroTiss erro;
+            Assert.True(new ConverteSolicitacaoStatusProtocolo().Converter(resposta, out situacao, out erro), erro == null ? "" : erro.ToString());
+
+            var guia = Assert.Single(situacao.SituacaoDoProtocolo.DetalheLote.GuiasMedicas);
+            Assert.Equal("CONS-9100", guia.NumeroGuiaPrestador);
+            var procedimento = Assert.Single(guia.ProcedimentosRealizados);
+            Assert.Equal("10101012", procedimento.CodigoProcedimento);
+            Assert.Null(procedimento.MotivoGlosa);
+        }
+
+        [Fact]
+        public void FalhaSoapComIdioma_TrazOTextoDaFalha()
+        {
+            string url = "http://127.0.0.1:" + PortaLivre() + "/tissLoteGuias/";
+            var listener = new HttpListener();
+            listener.Prefixes.Add(url);
+            listener.Start();
+            // Every attempt (the client retries with each service convention) gets the same SOAP fault.
+            var servidor = Task.Run(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        var ctx = listener.GetContext();
+                        using (var r = new StreamReader(ctx.Request.InputStream)) r.ReadToEnd();
+                        var bytes = Encoding.UTF8.GetBytes("<S:Envelope xmlns:S=\"http://schemas.xmlsoap.org/soap/envelope/\"><S:Body><S:Fault>" +
+                            "<faultcode>S:Server</faultcode><faultstring xml:lang=\"pt-BR\">Lote 6601 ja recebido</faultstring></S:Fault></S:Body></S:Envelope>");
+                        ctx.Response.StatusCode = 500;
+                        ctx.Response.ContentType = "text/xml; charset=utf-8";
+                        ctx.Response.ContentLength64 = bytes.Length;
+                        ctx.Response.KeepAlive = false;
+                        ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                        ctx.Response.Close();
+                    }
+                }
+                catch (Exception)
+                {
+                    // the listener was closed
+                }
+            });
+
+            var cliente = new WebServiceSOAPclient<ConverteLoteGuias, protocoloRecebimentoWS>();
+            ProtocoloRecebimento protocolo = null;
+            try
+            {
+                cliente.SendWebServiceAndConvertTO(new ParametrosSoap
+                {
+                    soapXMLEnvio = "<ans:loteGuiasWS xmlns:ans=\"http://www.ans.gov.br/padroes/tiss/schemas\"/>",
+                    enderecoWebService = url,
+                    tissWebService = TissWebService.StarTiss,
+                    TimeOut = 20
+                }, ref protocolo);
+            }
+            finally
+            {
+                listener.Close();
+                servidor.Wait(5000);
+            }
+
+            Assert.Null(protocolo);
+            Assert.NotNull(cliente.erro);
+            Assert.Contains("Lote 6601 ja recebido", cliente.erro.Message);
         }
 
         [Fact]
