@@ -184,9 +184,9 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Comuns
                 cabecalho.identificacaoTransacao.tipoTransacao = tipoTransacaoMensagem;
                 cabecalho.identificacaoTransacao.sequencialTransacao = cabecalhoTransacao.SequencialTransacao;
                 // The registration date and time are always the moment of conversion, not values
-                // from the source header. ToLongTimeString follows the current culture.
+                // from the source header. The time is written as HH:mm:ss in the invariant culture.
                 cabecalho.identificacaoTransacao.dataRegistroTransacao = DateTime.Now;
-                cabecalho.identificacaoTransacao.horaRegistroTransacao = DateTime.Now.ToLongTimeString();
+                cabecalho.identificacaoTransacao.horaRegistroTransacao = DateTime.Now.ToString("HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
 
                 // falhaNegocio is emitted only when a failure is present. The Specified flag must
                 // be set, otherwise the serializer omits the value.
