@@ -640,7 +640,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 				bool dataValida = false;
 
 				// Dates before 1/1/1754 are rejected even though the editors accept 1753. A
-				// rejected date is replaced with the final date.
+				// rejected start date is replaced with the final date, a rejected final date with
+				// the current date and time.
 				if (data is object && data.DateTime >= new DateTime(1754, 1, 1))
 				{
 					dataValida = true;
@@ -654,7 +655,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 				}
 				if (!dataValida)
 				{
-					data.EditValue = dtDataFinal.DateTime;
+					data.EditValue = data == dtDataFinal ? DateTime.Now : dtDataFinal.DateTime;
 					// The form stops being topmost while the message shows and is left topmost
 					// afterwards.
 					TopMost = false;
