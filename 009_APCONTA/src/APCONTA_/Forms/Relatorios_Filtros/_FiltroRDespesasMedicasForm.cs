@@ -330,6 +330,12 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                         // dates.
                         valida = _validationProvider.Validate() && valida;
                     }
+
+                    if (valida && profissionalCurrent == null && _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()))
+                    {
+                        MessageBox.Show("Selecione um profissional", "Informação", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        valida = false;
+                    }
                 }
 
                 if (valida)
@@ -451,8 +457,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
             {
                 var data = sender as DateEdit;
                 bool _dataValida = false;
-                // Dates before 1 Jan 1754 are rejected and the edited field is set to the final
-                // date.
+                // Dates before 1 Jan 1754 are rejected; a rejected start date is set to the final
+                // date, a rejected final date to the current date and time.
                 if (data != null && data.DateTime >= new DateTime(1754, 1, 1)) _dataValida = true;
                 if (_dataValida)
                 {
@@ -467,7 +473,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                     }
                     return;
                 }
-                data.EditValue = dtDataFinal.DateTime;
+                data.EditValue = data == dtDataFinal ? DateTime.Now : dtDataFinal.DateTime;
                 // The form is TopMost, so it is lowered while the message shows and restored
                 // afterwards.
                 TopMost = false;
