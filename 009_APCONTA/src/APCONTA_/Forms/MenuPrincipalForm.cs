@@ -42,7 +42,7 @@ namespace APCONTA_.Forms
         private void CorrigirLotesAfter_2_02_03()
         {
             string versao = (VersaoTISS.TISS_2_02_03).ToDescription();
-            DateTime dataBusca = Convert.ToDateTime("23/08/2014");
+            DateTime dataBusca = new DateTime(2014, 8, 23);
             List<GUIA_LTG_LotesGuias> lista = BPMasterManter.Using<BPLotes>().List(t => t.dDataGeracao > dataBusca && t.sVersaoTISS.Equals(versao));
             if (lista != null && lista.Count > 0)
             {
@@ -123,7 +123,7 @@ namespace APCONTA_.Forms
         private void CorrigirLotesAfter_3_02_00()
         {
             string versao = (VersaoTISS.TISS_3_02_00).ToDescription();
-            DateTime dataBusca = Convert.ToDateTime("23/08/2014");
+            DateTime dataBusca = new DateTime(2014, 8, 23);
             List<GUIA_LTG_LotesGuias> lista = BPMasterManter.Using<BPLotes>().List(t => t.dDataGeracao > dataBusca && t.sVersaoTISS.Equals(versao));
             if (lista != null && lista.Count > 0)
             {
@@ -266,7 +266,7 @@ namespace APCONTA_.Forms
                     if (parametroReseta == null)
                     {
                         string versaoTiss = (VersaoTISS.TISS_2_02_03).ToDescription();
-                        DateTime dataBusca = Convert.ToDateTime("02/09/2014 22:30:00");
+                        DateTime dataBusca = new DateTime(2014, 9, 2, 22, 30, 0);
                         // Only batches of the logged provider that were sent by web service and
                         // have ENVIADO status are picked up.
                         List<GUIA_LTG_LotesGuias> lotes = BPMasterManter.Using<BPLotes>().List(t => t.dDataEnvio > dataBusca &&
