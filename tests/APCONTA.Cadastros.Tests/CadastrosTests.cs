@@ -145,6 +145,17 @@ namespace APCONTA.Cadastros.Tests
         }
 
         [Fact]
+        public void Dois_procedimentos_do_prestador_com_o_mesmo_codigo_sao_oferecidos_os_dois()
+        {
+            var tabela98 = Procedimento("A" + marca);
+            tabela98.sCodigoTabela = "98";
+            BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Insert(Procedimento("A" + marca));
+            BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Insert(tabela98);
+
+            Assert.Equal(new[] { "22", "98" }, _Globais.GetProcedimentosCompleta().Where(p => p.sCodigoProcedimento == "A" + marca).Select(p => p.sCodigoTabela).OrderBy(t => t).ToArray());
+        }
+
+        [Fact]
         public void No_produto_Odontologia_a_pesquisa_de_profissionais_acha_os_dentistas()
         {
             var dentista = new TSW_PRF_Profissionais { sNomeProfissional = "DENT " + marca, sConselhoSigla = "08", sNumeroConselho = "1", sUFConselhoSigla = "35", sCPF = marca };
@@ -225,6 +236,33 @@ namespace APCONTA.Cadastros.Tests
             var prf = BPMasterManter.Using<BPProfissionais>().List(t => t.sNomeProfissionais.EndsWith(marca)).Single();
             BPMasterManter.Using<BPProfissionais>().Delete(prf);
             Assert.Equal("PRF2 " + marca, prf.sNomeProfissionais);
+        }
+
+        [Fact]
+        public void Profissional_2_02_03_guarda_a_descricao_do_CBOS_ao_incluir_e_ao_alterar()
+        {
+            _Globais.VersaoTiss = VersaoTISS.TISS_2_02_03;
+            using (var caixas = new Caixas())
+            using (var form = new CadastroProfissionalForm())
+            {
+                form.Show();
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNomeProfissionaisTextEdit1").EditValue = "PRF " + marca;
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sCodigoCBOSGridLookUpEdit").EditValue = "2251.25";
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sConselhoSiglaGridLookUpEdit").EditValue = "CRM";
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNumeroConselhoTextEdit").EditValue = "123";
+                Campo<DevExpress.XtraEditors.BaseEdit>(form, "gluUF").EditValue = "SP";
+                form.btnGravar_ItemClick(null, null);
+                form.btnAlterarMaster_ItemClick(null, null);
+                form.btnGravar_ItemClick(null, null);
+            }
+            var prf = BPMasterManter.Using<BPProfissionais>().List(t => t.sNomeProfissionais.EndsWith(marca)).Single();
+            var cbos = BPMasterManter.Using<BPProfissionaisCBOS>().List(t => t.iControlePRF == prf.iControlePRF);
+            foreach (var c in cbos) BPMasterManter.Using<BPProfissionaisCBOS>().Delete(c);
+            foreach (var i in BPMasterManter.Using<BPProfissionaisIdentificacao>().List(t => t.iControlePRF == prf.iControlePRF))
+                BPMasterManter.Using<BPProfissionaisIdentificacao>().Delete(i);
+            BPMasterManter.Using<BPProfissionais>().Delete(prf);
+            // the description of DM_TCB_CBOS's 2251.25, not the TISS version
+            Assert.Equal("Médico clínico", cbos.Single(c => c.sVersaoTISS == "2_02_03").sDescricaoCBOS);
         }
 
         [Fact]
