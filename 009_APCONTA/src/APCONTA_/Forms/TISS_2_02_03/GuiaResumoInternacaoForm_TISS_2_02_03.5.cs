@@ -312,10 +312,10 @@ namespace APCONTA_.Forms.TISS_2_02_03
             {
                 string MessageOne = "O valor dos campos totais excedeu a quantidade máxima de dígitos permitido na norma TISS, portanto, não foi possível totalizar os valores nesta guia.";
                 string MessageTwo = "\n\nOBS: Os campos totalizadores não são obrigatórios para o envio da guia.";
-                // Returning false stops ValidateAllGrids from saving. The message says the totals
-                // are optional, but the claim still cannot be saved until the totals fit.
+                // Returning true lets the save continue, as the message says the totals are
+                // optional.
                 XtraMessageBox.Show(MessageOne + MessageTwo, "AP_Conta - Campos totais inválidos", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return false;
+                return true;
             }
             return true;
         }
