@@ -282,9 +282,9 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 XtraMessageBox.Show(Mensagem + MensagemOBS, "AP_Conta - Campos totais inválidos",
                         MessageBoxButtons.OK, MessageBoxIcon.Information);
 
-                // Returning false here makes ValidateAllGrids cancel the save, even though the
-                // message says the total fields are not required.
-                return false;
+                // Returning true lets the save continue, as the message says the total fields
+                // are not required.
+                return true;
             }
             else
                 return true;
