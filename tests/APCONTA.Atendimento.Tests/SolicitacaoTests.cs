@@ -60,6 +60,29 @@ namespace APCONTA.Atendimento.Tests
         }
 
         [Fact]
+        public void Cabecalhos_da_solicitacao_e_do_status_identificam_o_fabricante_o_aplicativo_e_a_versao()
+        {
+            using (var caixas = new Caixas())
+            using (var form = new GuiaSolicitacaoSADTForm_TISS_2_02_03())
+            {
+                int id = EnviarAutorizada(caixas).iControleGSS;
+                var guia = BPMasterManter.Using<BPGuiaSolicitacaoSADT_TISS_2_02_03>().FindWithRelationship(g => g.iControleGSS == id, g => g.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos);
+                // the request's header, as Enviar builds it for the stored request
+                var software = form.Gera_SolicitacaoProcedimentoSADT(guia, null).cabecalho.identificacaoSoftwareGerador;
+                Version versao;
+                Assert.Equal("Fendarix Software LTDA", software.fabricanteAplicativo);
+                Assert.False(Version.TryParse(software.nomeAplicativo, out versao), software.nomeAplicativo);
+                Assert.True(Version.TryParse(software.versaoAplicativo, out versao), software.versaoAplicativo);
+                // the status request's header, as Consultar Status sends it
+                var status = (WS_TISSV2_02_03.tissSolicitaStatusAutorizacao.ws_solicitacaoStatusAutorizacao)form.GetType().GetMethod("ObjetoStatusAutorizacao", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(form, new object[] { guia, "APCONTA", "1.2.3", "Fabricante " + sessao.Marca });
+                software = status.cabecalho.identificacaoSoftwareGerador;
+                Assert.Equal(new[] { "Fabricante " + sessao.Marca, "APCONTA", "1.2.3" },
+                    new[] { software.fabricanteAplicativo, software.nomeAplicativo, software.versaoAplicativo });
+            }
+        }
+
+        [Fact]
         public void Solicitacao_para_carteira_inelegivel_e_negada_com_o_motivo_da_operadora()
         {
             using (var caixas = new Caixas())
