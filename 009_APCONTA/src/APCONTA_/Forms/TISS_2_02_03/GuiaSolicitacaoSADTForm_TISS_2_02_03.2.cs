@@ -127,7 +127,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                         // and myProxy above are never passed to the client.
                         if (myCache != null)
                         {
-                            _clientWebServiceElegibilidade.Proxy = new WebProxy
+                            _clientWebServiceElegibilidade.Proxy = new WebProxy(RI._RI.GetParametro(TipoInformacaoParametro.URLProxy_TISS)?.ToString(), Convert.ToInt32(RI._RI.GetParametro(TipoInformacaoParametro.PortaProxy_TISS) as string))
                             {
                                 Credentials = myCache
                             };
@@ -245,7 +245,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 
                 if (myCache != null)
                 {
-                    _clientWebServiceSOAP.Proxy = new WebProxy
+                    _clientWebServiceSOAP.Proxy = new WebProxy(RI._RI.GetParametro(TipoInformacaoParametro.URLProxy_TISS)?.ToString(), Convert.ToInt32(RI._RI.GetParametro(TipoInformacaoParametro.PortaProxy_TISS) as string))
                     {
                         Credentials = myCache
                     };
