@@ -141,9 +141,10 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         null) as string),
                     "Basic", myNetworkCredentials);
 
-                // The WebProxy has credentials but no address set here. The cache above supplies
-                // credentials only for the configured host.
-                _parametros.proxy = new WebProxy { Credentials = myCredentialCache };
+                // The WebProxy gets the configured host and port, and the cache above supplies
+                // credentials only for that host.
+                _parametros.proxy = new WebProxy(APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.EnderecoProxy, null)?.ToString(),
+                    Convert.ToInt32(APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.PortaProxy, null) as string)) { Credentials = myCredentialCache };
             }
 
             // Switches to the third tab page (index 2) before the wait dialog opens, so the answer
