@@ -178,6 +178,26 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Guia_de_total_com_mais_de_onze_caracteres_grava_e_so_avisa_que_os_totais_nao_sao_obrigatorios()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                Sessao.Preencher(form, "sNomeBeneficiarioTextEdit", "BEN " + sessao.Marca);
+                Sessao.Campo<BindingSource>(form, "bsProcedimentos").Add(new GUIA_GOPC_GuiaOdontologia_Procedimentos { sTipoTabela = "98", sCodigoProcedimento = "81000030", sDescricaoProcedimento = "PROC", dDataRealizacao = DateTime.Today, iQuantidade = 1, cValor = 123456789.12m, sTipoDenteRegiao = "Dente", sDenteRegiao = "11" });
+                // a quantity typed in the grid's row: Gravar updates that edited row, which totals the guia (12 characters)
+                Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").SetFocusedRowCellValue("iQuantidade", 1);
+
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_2_02_03.BPGuiaOdontologia_TISS_2_02_03>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT).FirstOrDefault();
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal(123456789.12m, gravada.cValorTotal_Geral);
+                Assert.Contains(caixas.Textos, t => t.Contains("Os campos totalizadores não são obrigatórios"));
+            }
+        }
+
+        [Fact]
         public void Dente_e_regiao_escolhidos_nas_listas_vao_para_a_linha_focada()
         {
             using (var caixas = new Caixas())
