@@ -59,6 +59,41 @@ namespace APCONTA.Lotes.Tests
         }
 
         [Fact]
+        public void Com_o_proxy_ativo_o_lote_vai_pelo_proxy_dos_parametros()
+        {
+            using (var servidor = new ServidorTiss())
+            using (var proxy = new Proxy(new Uri(servidor.Url)))
+            // the operadora's address is reached only through the proxy (Mono never sends a loopback address to a proxy)
+            using (var dados = new Dados(new UriBuilder(servidor.Url) { Host = "tiss-operadora.invalid" }.Uri.ToString()))
+            using (new Caixas())
+            {
+                foreach (var p in new[] { new[] { "PROXY_IP", "127.0.0.1" }, new[] { "PROXY_PORT", proxy.Porta.ToString() } })
+                    BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros { iControlePRT = dados.Prestador.iControlePRT, sNomeParametro = p[0], sValorParametro = p[1], sVisivel = "SIM" });
+                var lote = dados.Lote(1);
+                _Globais.vg_proxy_ativo = "SIM";
+                try
+                {
+                    using (var form = new LotesEnviarForm(typeof(GUIA_LTG_LotesGuiasDTO), typeof(GUIA_LTG_LotesGuias), null, false))
+                    {
+                        form.Show();
+                        Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewGuiasTISS").SetRowCellValue(0, "SelecionadoLote", true);
+                        Invocar(form, "btnEnviaWebServiceLote_Click");
+                        var selecionados = (List<APCONTA_.ObjetosBind.LotesSelecionados>)Campo<BindingSource>(form, "bsLoteSelecionado").List;
+                        Esperar(() => selecionados.Where(l => l.Situacao == "ENVIADO" || l.Situacao == "ERRO").ToList(), 1);
+                        var enviado = BPMasterManter.Using<BPLotes>().FindBy(l => l.iNumeroLote == lote.iNumeroLote);
+                        Assert.True("ENVIADO" == enviado.sSituacaoLote, string.Join(" | ", selecionados.Select(l => l.Historico)));
+                        Assert.NotNull(enviado.sNumeroprotocolo);
+                        Assert.True(proxy.Pedidos > 0);
+                    }
+                }
+                finally
+                {
+                    _Globais.vg_proxy_ativo = "NAO";
+                }
+            }
+        }
+
+        [Fact]
         public void Gerar_arquivo_grava_o_XML_TISS_do_lote()
         {
             using (var dados = new Dados(null))
@@ -206,5 +241,61 @@ namespace APCONTA.Lotes.Tests
         }
 
         public void Dispose() { timer.Stop(); timer.Dispose(); }
+    }
+
+    /// <summary>A plain HTTP proxy on 127.0.0.1: every request it is handed goes on to the TISS stand-in, whatever host it names.</summary>
+    internal sealed class Proxy : IDisposable
+    {
+        private static readonly System.Text.Encoding Latin1 = System.Text.Encoding.GetEncoding("iso-8859-1");
+        private readonly System.Net.Sockets.TcpListener ouvinte = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+        public readonly int Porta;
+        public int Pedidos;
+
+        public Proxy(Uri destino)
+        {
+            ouvinte.Start();
+            Porta = ((System.Net.IPEndPoint)ouvinte.LocalEndpoint).Port;
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        var cliente = ouvinte.AcceptTcpClient();
+                        new System.Threading.Thread(() => Atender(cliente, destino)) { IsBackground = true }.Start();
+                    }
+                }
+                catch (System.Net.Sockets.SocketException) { }
+            }) { IsBackground = true }.Start();
+        }
+
+        private void Atender(System.Net.Sockets.TcpClient cliente, Uri destino)
+        {
+            using (cliente)
+            using (var servidor = new System.Net.Sockets.TcpClient(destino.Host, destino.Port))
+            {
+                var entrada = cliente.GetStream();
+                // the request's head up to its blank line, byte by byte: the body stays in the stream
+                var cabeca = new System.Text.StringBuilder();
+                while (!cabeca.ToString().EndsWith("\r\n\r\n"))
+                {
+                    int b = entrada.ReadByte();
+                    if (b < 0) return;
+                    cabeca.Append((char)b);
+                }
+                System.Threading.Interlocked.Increment(ref Pedidos);
+                // "POST http://host:porta/caminho" becomes "POST /caminho", and the Host the stand-in's
+                string texto = System.Text.RegularExpressions.Regex.Replace(cabeca.ToString(), @"^(\S+) http://[^/ ]+", "$1 ");
+                texto = System.Text.RegularExpressions.Regex.Replace(texto, @"(?im)^Host: [^\r\n]*", "Host: " + destino.Authority);
+                var saida = servidor.GetStream();
+                byte[] bytes = Latin1.GetBytes(texto);
+                saida.Write(bytes, 0, bytes.Length);
+                var volta = saida.CopyToAsync(entrada);
+                try { entrada.CopyTo(saida); volta.Wait(); }
+                catch (Exception) { }
+            }
+        }
+
+        public void Dispose() { ouvinte.Stop(); }
     }
 }
