@@ -166,22 +166,12 @@ namespace APCONTA_.Forms
                                             // so totals follow the new statuses.
                                             changeGridLotesSelecionados(this.grvLotesSelecionados, null);
                                         }
-
-                                        // In this path the progress finish, grid refresh and
-                                        // control restore run once, after the last batch.
-                                        this.progressWebService.Invoke(this.myMarqueProgress, new object[] { true, "Processo Finalizado." });
-                                        AtualizaGridLotes();
-                                        webAsyn.SetItemVisible(this.grvMasterPesquisa, true);
-                                        webAsyn.SetItemVisible(btnPesquisarGuia, true);
-                                        webAsyn.SetItemVisible(btnCancelarLotes, true);
-                                        webAsyn.SetItemVisible(btnGerarArquivoLotes, true);
                                     }
                                     catch (Exception EX_Envia_Lote_Trans)
                                     {
                                         // Any exception stops the loop. Batches handled before it
                                         // keep the status already written, and later ones are not
                                         // sent.
-                                        this.progressWebService.Invoke(this.myMarqueProgress, new object[] { true, "Processo Finalizado." });
                                         AtualizaGridLotes();
                                         webAsyn.SetItemVisible(this.grvMasterPesquisa, true);
                                         webAsyn.SetItemVisible(btnPesquisarGuia, true);
@@ -189,6 +179,9 @@ namespace APCONTA_.Forms
                                         webAsyn.SetItemVisible(btnGerarArquivoLotes, true);
                                         XtraMessageBox.Show("Erro inesperado ao enviar faturamento,\nDetalhes: " + EX_Envia_Lote_Trans.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     }
+                                    // As in the 3.x paths, the finish message is shown once, after the last batch or
+                                    // the catch; the controls come back after the switch.
+                                    this.progressWebService.Invoke(this.myMarqueProgress, new object[] { true, "Processo Finalizado." });
                                 }
                                 break;
                             case VersaoTISS.TISS_3_01_00:
@@ -433,7 +426,7 @@ namespace APCONTA_.Forms
 
                     // Runs after every path, including the blocked one and after a catch, so the
                     // controls always come back. In the 2.02.03 path this repeats work already
-                    // done after the loop.
+                    // done in the catch.
                     AtualizaGridLotes();
                     webAsyn.SetItemVisible(this.grvMasterPesquisa, true);
                     webAsyn.SetItemVisible(btnPesquisarGuia, true);
