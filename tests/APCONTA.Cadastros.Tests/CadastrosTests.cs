@@ -215,7 +215,7 @@ namespace APCONTA.Cadastros.Tests
         }
 
         [Fact]
-        public void Profissional_2_02_03_incluido_e_alterado_na_mesma_aba()
+        public void Profissional_2_02_03_incluido_e_alterado_na_mesma_aba_guarda_a_descricao_do_CBOS()
         {
             _Globais.VersaoTiss = VersaoTISS.TISS_2_02_03;
             using (var caixas = new Caixas())
@@ -234,34 +234,13 @@ namespace APCONTA.Cadastros.Tests
             }
             // the second Gravar updates the stored CBOS row (it threw: the tab's professional has no CBOS list loaded)
             var prf = BPMasterManter.Using<BPProfissionais>().List(t => t.sNomeProfissionais.EndsWith(marca)).Single();
-            BPMasterManter.Using<BPProfissionais>().Delete(prf);
-            Assert.Equal("PRF2 " + marca, prf.sNomeProfissionais);
-        }
-
-        [Fact]
-        public void Profissional_2_02_03_guarda_a_descricao_do_CBOS_ao_incluir_e_ao_alterar()
-        {
-            _Globais.VersaoTiss = VersaoTISS.TISS_2_02_03;
-            using (var caixas = new Caixas())
-            using (var form = new CadastroProfissionalForm())
-            {
-                form.Show();
-                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNomeProfissionaisTextEdit1").EditValue = "PRF " + marca;
-                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sCodigoCBOSGridLookUpEdit").EditValue = "2251.25";
-                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sConselhoSiglaGridLookUpEdit").EditValue = "CRM";
-                Campo<DevExpress.XtraEditors.BaseEdit>(form, "sNumeroConselhoTextEdit").EditValue = "123";
-                Campo<DevExpress.XtraEditors.BaseEdit>(form, "gluUF").EditValue = "SP";
-                form.btnGravar_ItemClick(null, null);
-                form.btnAlterarMaster_ItemClick(null, null);
-                form.btnGravar_ItemClick(null, null);
-            }
-            var prf = BPMasterManter.Using<BPProfissionais>().List(t => t.sNomeProfissionais.EndsWith(marca)).Single();
             var cbos = BPMasterManter.Using<BPProfissionaisCBOS>().List(t => t.iControlePRF == prf.iControlePRF);
             foreach (var c in cbos) BPMasterManter.Using<BPProfissionaisCBOS>().Delete(c);
             foreach (var i in BPMasterManter.Using<BPProfissionaisIdentificacao>().List(t => t.iControlePRF == prf.iControlePRF))
                 BPMasterManter.Using<BPProfissionaisIdentificacao>().Delete(i);
             BPMasterManter.Using<BPProfissionais>().Delete(prf);
-            // the description of DM_TCB_CBOS's 2251.25, not the TISS version
+            Assert.Equal("PRF2 " + marca, prf.sNomeProfissionais);
+            // both Gravar store the description of DM_TCB_CBOS's 2251.25, not the TISS version
             Assert.Equal("Médico clínico", cbos.Single(c => c.sVersaoTISS == "2_02_03").sDescricaoCBOS);
         }
 
