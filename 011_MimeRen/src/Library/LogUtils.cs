@@ -30,12 +30,16 @@ namespace MimeRen.Library
 
         #region Properties
 
+        [ThreadStatic]
         private static LOG_EXA_ExcecaoAplicacao _logException;
 
+        [ThreadStatic]
         private static LOG_LTE_LoteExcecao _logLote;
 
+        [ThreadStatic]
         private static Exception _exception;
 
+        [ThreadStatic]
         private static string _pathFile;
 
         private static LOG_PLO_ParametrosLog _parametros;
@@ -46,9 +50,9 @@ namespace MimeRen.Library
 
         #region Methods
         /// <summary>
-        /// The state is held in static fields, so two requests running at the same time can
-        /// overwrite each other's log data. An empty or null logLoteStr gives a null _logLote, and
-        /// building the email subject then throws.
+        /// The state is held in thread-static fields, so each thread keeps its own log data. An
+        /// empty or null logLoteStr gives a null _logLote, and the email subject then omits the
+        /// application code.
         /// </summary>
         public static void CreateLog(string logExceptionStr = "", string logLoteStr = "", Exception exception = null, string pathFile = null)
         {
@@ -61,7 +65,7 @@ namespace MimeRen.Library
             // message. The email is still sent in that case, carrying that message.
             var retorno = SaveLog();
             var emails = GetEmailsLog();
-            var res = Email.Enviar(emails, "Log - CONTROLE_APP(" + _logLote.iControleAPP + ")", retorno.Retorno.ToString(), "", false);
+            var res = Email.Enviar(emails, "Log - CONTROLE_APP(" + (_logLote != null ? Convert.ToString(_logLote.iControleAPP) : "") + ")", retorno.Retorno.ToString(), "", false);
         }
 
         public static ObjetoDeRetorno<string> SaveLog()
@@ -100,10 +104,9 @@ namespace MimeRen.Library
 
                 message.AppendFormat("Erro Secundário {0}", Environment.NewLine);
                 message.AppendLine("--------------------------------------------------------------------");
-                // A null _exception throws here, and the catch below turns that into a failed
-                // return, so no file is written.
-                message.AppendFormat("Tipo      : {0}{1}", _exception.GetType().Name,   Environment.NewLine);
-                message.AppendFormat("Mensagem  : {0}{1}", _exception.Message,          Environment.NewLine);
+                // A null _exception leaves these fields empty.
+                message.AppendFormat("Tipo      : {0}{1}", _exception != null ? _exception.GetType().Name : "",   Environment.NewLine);
+                message.AppendFormat("Mensagem  : {0}{1}", _exception != null ? _exception.Message : "",          Environment.NewLine);
                 message.AppendFormat("Detalhe   : {0}{1}", GetExceptions(_exception),   Environment.NewLine);
                 message.AppendLine("--------------------------------------------------------------------");
 
