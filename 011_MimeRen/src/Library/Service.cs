@@ -8,16 +8,21 @@ namespace MimeRen.Library
         /// <summary>
         /// A single client is shared by all callers of this class.
         /// </summary>
-        private static readonly WCF_Log_ServiceClient instance = new WCF_Log_ServiceClient();
+        private static WCF_Log_ServiceClient instance = new WCF_Log_ServiceClient();
 
 
         public static WCF_Log_ServiceClient GetInstance()
         {
             // A faulted channel cannot be reused in WCF, so a new client is returned instead. That
-            // new client is not stored, so every later call after a fault builds another one.
+            // new client is stored and shared, and the faulted one is aborted.
             if (instance == null || instance.State == CommunicationState.Faulted)
             {
-                return new WCF_Log_ServiceClient();
+                if (instance != null)
+                {
+                    instance.Abort();
+                }
+                instance = new WCF_Log_ServiceClient();
+                return instance;
             }
             else
             {
