@@ -62,6 +62,7 @@ namespace TelleVan
             layoutControlItem_ProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             memoMsg.Text = msg;
             btnFechar.Visible = true;
+            layoutControlItem_botaoFechar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             layoutControlItem_markee.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             mpb_progressoOperacao.Visible = false;
             Height = 140;
