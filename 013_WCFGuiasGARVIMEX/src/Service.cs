@@ -5,6 +5,7 @@ using System.ServiceModel.Description;
 using System.Security.Principal;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
+using System.Diagnostics;
 
 namespace WCF_GuiasGARVIMEX
 {
@@ -55,8 +56,9 @@ namespace WCF_GuiasGARVIMEX
                 WCFClient = new ServiceClient(binding, address);
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Trace.TraceError(ex.ToString());
                 WCFClient = null;
             }
 
@@ -67,9 +69,22 @@ namespace WCF_GuiasGARVIMEX
         {
             try
             {
-                if (ServiceClientWCF() != null)
+                ServiceClient client = ServiceClientWCF();
+                if (client != null)
                 {
-                    return ServiceClientWCF().RegistrarGuiasAlteradas(Guias);
+                    try
+                    {
+                        return client.RegistrarGuiasAlteradas(Guias);
+                    }
+                    finally
+                    {
+                        if (client.State == CommunicationState.Faulted)
+                            client.Abort();
+                        else
+                            try { client.Close(); }
+                            catch (CommunicationException) { client.Abort(); }
+                            catch (TimeoutException) { client.Abort(); }
+                    }
                 }
                 else
                 {
