@@ -175,7 +175,7 @@ namespace WS_TISSV2_02_03 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        [System.Xml.Serialization.XmlElementAttribute("totalGeralProcessado", Order=2)]
         public decimal TotalGeralProcessado {
             get {
                 return this.totalGeralProcessadoField;
@@ -185,7 +185,7 @@ namespace WS_TISSV2_02_03 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("totalGeralGlosa", Order=3)]
         public decimal TotalGeralGlosa {
             get {
                 return this.totalGeralGlosaField;
@@ -205,7 +205,7 @@ namespace WS_TISSV2_02_03 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=4)]
+        [System.Xml.Serialization.XmlElementAttribute("totalGeralLiberado", Order=4)]
         public decimal TotalGeralLiberado {
             get {
                 return this.totalGeralLiberadoField;
@@ -404,7 +404,7 @@ namespace WS_TISSV2_02_03 {
             }
         }
         
-        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        [System.Xml.Serialization.XmlElementAttribute("nomeBeneficiario", Order=3)]
         public string NomeBeneficiario {
             get {
                 return this.nomeBeneficiarioField;
