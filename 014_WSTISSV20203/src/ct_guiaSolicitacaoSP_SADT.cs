@@ -110,7 +110,7 @@ namespace WS_TISSV2_02_03 {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=7)]
+        [System.Xml.Serialization.XmlElementAttribute("diagnostico", IsNullable=true, Order=7)]
         public ct_diagnostico Diagnostico {
             get {
                 return this.diagnosticoField;
