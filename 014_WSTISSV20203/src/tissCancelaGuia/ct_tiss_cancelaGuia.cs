@@ -358,10 +358,8 @@ namespace WS_TISSV2_02_03.tissCancelaGuia
                 // The sequence number comes from the row's control column, so repeated
                 // cancellations of the same row reuse it.
                 r.sequencialTransacao = Linha["iControleGSS"].ToString();
-                // Round-tripping through a "dd/MM/yyyy" string strips the time part;
-                // Convert.ToDateTime parses with the current culture, so a culture with a
-                // different date order can misread or reject it.
-                r.dataRegistroTransacao = System.Convert.ToDateTime(System.DateTime.Now.ToString("dd/MM/yyyy", Valida.FormatoDateTime()).ToString());
+                // Only the date part is kept; the time part is stripped.
+                r.dataRegistroTransacao = System.DateTime.Now.Date;
                 // Now is read a second time here, so around midnight the date and time can belong
                 // to different days.
                 r.horaRegistroTransacao = System.DateTime.Now;
