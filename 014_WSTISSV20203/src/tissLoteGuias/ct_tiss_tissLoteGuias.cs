@@ -1539,10 +1539,9 @@ namespace WS_TISSV2_02_03.tissLoteGuias
 
              try
              {
-                 // The direct (string) cast throws InvalidCastException when the column holds
-                 // DBNull, so these flag columns must contain strings, not nulls. Only the
+                 // A DBNull flag column reads as empty and is skipped. Only the
                  // lowercase text "true" becomes true; anything else non-empty becomes false.
-                 if (!string.IsNullOrEmpty((string)Linha["sEmGestacao"]))
+                 if (!string.IsNullOrEmpty(Linha["sEmGestacao"].ToString()))
                  {
                      if (ct_internacaoObstetrica == null)
                      {
@@ -1552,7 +1551,7 @@ namespace WS_TISSV2_02_03.tissLoteGuias
                      ct_internacaoObstetrica.emGestacao = (Linha["sEmGestacao"].ToString() == "true" ? true : false);
                      ct_internacaoObstetrica.emGestacaoSpecified = true;
                  }
-                 if (!string.IsNullOrEmpty((string)Linha["sAborto"]))
+                 if (!string.IsNullOrEmpty(Linha["sAborto"].ToString()))
                  {
                      if (ct_internacaoObstetrica == null)
                      {
@@ -1561,7 +1560,7 @@ namespace WS_TISSV2_02_03.tissLoteGuias
                      ct_internacaoObstetrica.aborto = (Linha["sAborto"].ToString() == "true" ? true : false);
                      ct_internacaoObstetrica.abortoSpecified = true;
                  }
-                 if (!string.IsNullOrEmpty((string)Linha["sTranstornoMarternoGravidez"]))
+                 if (!string.IsNullOrEmpty(Linha["sTranstornoMarternoGravidez"].ToString()))
                  {
                      if (ct_internacaoObstetrica == null)
                      {
@@ -1570,7 +1569,7 @@ namespace WS_TISSV2_02_03.tissLoteGuias
                      ct_internacaoObstetrica.transtornoMaternoRelGravidez = (Linha["sTranstornoMarternoGravidez"].ToString() == "true" ? true : false);
                      ct_internacaoObstetrica.transtornoMaternoRelGravidezSpecified = true;
                  }
-                 if (!string.IsNullOrEmpty((string)Linha["sComplicacaoPeriodoPuerperio"]))
+                 if (!string.IsNullOrEmpty(Linha["sComplicacaoPeriodoPuerperio"].ToString()))
                  {
                      if (ct_internacaoObstetrica == null)
                      {
@@ -1579,7 +1578,7 @@ namespace WS_TISSV2_02_03.tissLoteGuias
                      ct_internacaoObstetrica.complicacaoPeriodoPuerperio = (Linha["sComplicacaoPeriodoPuerperio"].ToString() == "true" ? true : false);
                      ct_internacaoObstetrica.complicacaoPeriodoPuerperioSpecified = true;
                  }
-                 if (!string.IsNullOrEmpty((string)Linha["sAtendimentoRNSalaParto"]))
+                 if (!string.IsNullOrEmpty(Linha["sAtendimentoRNSalaParto"].ToString()))
                  {
                      if (ct_internacaoObstetrica == null)
                      {
@@ -1588,7 +1587,7 @@ namespace WS_TISSV2_02_03.tissLoteGuias
                      ct_internacaoObstetrica.atendimentoRNSalaParto = (Linha["sAtendimentoRNSalaParto"].ToString() == "true" ? true : false);
                      ct_internacaoObstetrica.atendimentoRNSalaPartoSpecified = true;
                  }
-                 if (!string.IsNullOrEmpty((string)Linha["sComplicacaoNeoNatal"]))
+                 if (!string.IsNullOrEmpty(Linha["sComplicacaoNeoNatal"].ToString()))
                  {
                      if (ct_internacaoObstetrica == null)
                      {
@@ -1597,7 +1596,7 @@ namespace WS_TISSV2_02_03.tissLoteGuias
                      ct_internacaoObstetrica.complicacaoNeonatal = (Linha["sComplicacaoNeoNatal"].ToString() == "true" ? true : false);
                      ct_internacaoObstetrica.complicacaoNeonatalSpecified = true;
                  }
-                 if (!string.IsNullOrEmpty((string)Linha["sBaixoPeso"]))
+                 if (!string.IsNullOrEmpty(Linha["sBaixoPeso"].ToString()))
                  {
                      if (ct_internacaoObstetrica == null)
                      {
@@ -1606,7 +1605,7 @@ namespace WS_TISSV2_02_03.tissLoteGuias
                      ct_internacaoObstetrica.baixoPeso = (Linha["sBaixoPeso"].ToString() == "true" ? true : false);
                      ct_internacaoObstetrica.baixoPesoSpecified = true;
                  }
-                 if (!string.IsNullOrEmpty((string)Linha["sPartoCesareo"]))
+                 if (!string.IsNullOrEmpty(Linha["sPartoCesareo"].ToString()))
                  {
                      if (ct_internacaoObstetrica == null)
                      {
@@ -1615,7 +1614,7 @@ namespace WS_TISSV2_02_03.tissLoteGuias
                      ct_internacaoObstetrica.partoCesareo = (Linha["sPartoCesareo"].ToString() == "true" ? true : false);
                      ct_internacaoObstetrica.partoCesareoSpecified = true;
                  }
-                 if (!string.IsNullOrEmpty((string)Linha["sPartoNormal"]))
+                 if (!string.IsNullOrEmpty(Linha["sPartoNormal"].ToString()))
                  {
                      if (ct_internacaoObstetrica == null)
                      {
@@ -3175,10 +3174,8 @@ namespace WS_TISSV2_02_03.tissLoteGuias
               {
                   ct_identificacaoTransacao.tipoTransacao                       = st_tipoTransacao.ENVIO_LOTE_GUIAS;
                   ct_identificacaoTransacao.sequencialTransacao                 = Linha["iNumeroLote"].ToString();
-                  // Drops the time of day by formatting the date and parsing it back. This assumes
-                  // Valida.FormatoDateTime renders dd/MM/yyyy in a form the current culture can
-                  // parse; the time goes into horaRegistroTransacao.
-                  ct_identificacaoTransacao.dataRegistroTransacao               = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy", Valida.FormatoDateTime()).ToString());
+                  // Today's date without the time of day; the time goes into horaRegistroTransacao.
+                  ct_identificacaoTransacao.dataRegistroTransacao               = DateTime.Today;
                   ct_identificacaoTransacao.horaRegistroTransacao               = DateTime.Now;
               }
               catch (Exception ex)
