@@ -120,9 +120,9 @@ namespace WS_TISSV2_02_03.tissSolicitaStatusAutorizacao
                     {
                         _situacao.statusSolicitacaoSpecified = true;
                         // This keeps the rows in their original state whose Cod_Liberacao is not
-                        // null or equals an empty string. The copied table feeds the approval data
+                        // null and not an empty string. The copied table feeds the approval data
                         // below, so its first row becomes the source of dadosAutorizacao.
-                        DataView dv = new DataView(tbMudanca, "Cod_Liberacao is not null or Cod_Liberacao = ''", "", DataViewRowState.OriginalRows);
+                        DataView dv = new DataView(tbMudanca, "Cod_Liberacao is not null and Cod_Liberacao <> ''", "", DataViewRowState.OriginalRows);
                         tbProcedimento = dv.ToTable();
                         // An empty filtered table means no row has a release code, and the status
                         // is set to denied. Otherwise it is set to approved.
@@ -260,9 +260,20 @@ namespace WS_TISSV2_02_03.tissSolicitaStatusAutorizacao
                 cabecalho.falhaNegocio = null;
 
                 cabecalho.origem = new cabecalhoTransacaoOrigem();
-                cabecalho.origem.ItemElementName = ItemChoiceType1.registroANS;
-                // The reply origin is the request's destination item, always typed as registroANS,
-                // whatever kind the request destination was.
+                switch (objRecebido.cabecalho.destino.ItemElementName)
+                {
+                    case ItemChoiceType2.cnpjPagador:
+                        cabecalho.origem.ItemElementName = ItemChoiceType1.cnpjPagador;
+                        break;
+                    case ItemChoiceType2.codigoPrestadorNaOperadora:
+                        cabecalho.origem.ItemElementName = ItemChoiceType1.codigoPrestadorNaOperadora;
+                        break;
+                    default:
+                        cabecalho.origem.ItemElementName = ItemChoiceType1.registroANS;
+                        break;
+                }
+                // The reply origin is the request's destination item, typed with the same kind as
+                // the request destination.
                 cabecalho.origem.Item = objRecebido.cabecalho.destino.Item;
 
                 cabecalho.destino = new cabecalhoTransacaoDestino();
@@ -452,8 +463,8 @@ namespace WS_TISSV2_02_03.tissSolicitaStatusAutorizacao
                             _StatusAutorizacaoProcedimentoRetorno = (ct_itemSolicitacao)oProc;
                             // The key exists only if the procedure's first row was denied. An
                             // approved procedure has no entry, and a later row with its code
-                            // throws KeyNotFoundException.
-                            _arrayStatusAutorizacaoProcedimentoRetornoGlosa = _arrayStatusAutorizacaoById[idProcedimento];
+                            // is skipped.
+                            _arrayStatusAutorizacaoById.TryGetValue(idProcedimento, out _arrayStatusAutorizacaoProcedimentoRetornoGlosa);
                             break;
                         }
 
@@ -611,11 +622,8 @@ namespace WS_TISSV2_02_03.tissSolicitaStatusAutorizacao
             {
                 _result.tipoTransacao = WS_TISSV2_02_03.st_tipoTransacao.SOLICITA_STATUS_AUTORIZACAO;
                 _result.sequencialTransacao = Linha["sNumeroGuiaPrestador"].ToString();
-                // The current date is formatted with the culture from Valida.FormatoDateTime() and
-                // then parsed back with the current culture. The two must agree on day/month
-                // order, or days above 12 throw and smaller ones are swapped. For example 05/03
-                // could read as May 3.
-                _result.dataRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy", Valida.FormatoDateTime()).ToString());
+                // Today's date, without a text round trip.
+                _result.dataRegistroTransacao = DateTime.Today;
                 // Parsing only "HH:mm" gives today's date at that minute. Seconds are dropped, so
                 // the value is kept to whole minutes.
                 _result.horaRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("HH:mm").ToString());
@@ -642,9 +650,9 @@ namespace WS_TISSV2_02_03.tissSolicitaStatusAutorizacao
             {
                 ct_identificacaoPrestadorExecutante _item = new ct_identificacaoPrestadorExecutante();
 
-                // The document kind is chosen from the payer-type column, not from a provider-type
-                // column. Anything but CPF or CNPJ falls back to the operator's provider code.
-                switch (Linha["sTipoFontePagadora"].ToString())
+                // The document kind is chosen from the performer document type column. Anything
+                // but CPF or CNPJ falls back to the operator's provider code.
+                switch (Linha["sTipoDocumentoExec"].ToString())
                 {
                     case "CPF":
                         _item.ItemElementName = ItemChoiceType.CPF;
@@ -766,7 +774,7 @@ namespace WS_TISSV2_02_03.tissSolicitaStatusAutorizacao
                 _identificacaoSolicitacao.profissionalSolicitante = CT_ContratadoSolicitanteStatusAutorizacao(rowGuiaSolicitacaoSADT);
 
                 // caso tenha enviado carteira
-                if (rowGuiaSolicitacaoSADT["sNumeroCarteira"] != null)
+                if (rowGuiaSolicitacaoSADT["sNumeroCarteira"] != null && rowGuiaSolicitacaoSADT["sNumeroCarteira"] != DBNull.Value)
                 {
                     _identificacaoSolicitacao.identificacaoBeneficiario = CT_beneficiarioStatusAutorizacao(rowGuiaSolicitacaoSADT);
                 }
@@ -857,13 +865,12 @@ namespace WS_TISSV2_02_03.tissSolicitaStatusAutorizacao
 
             try
             {
-                var _res = enderecoContratado["sLogradouroSol"] as string;
+                var _res = enderecoContratado["sCodigoTipoLogradouroSol"] as string;
                 if (!String.IsNullOrEmpty(_res))
                 {
-                    // The enum member name is "Item" followed by the full text of sLogradouroSol.
-                    // That same column is also sent as logradouro, so a street text that is not a
-                    // valid member name throws here.
-                    object obj = Enum.Parse(typeof(st_tipoLogradouro), "Item" + enderecoContratado["sLogradouroSol"].ToString());
+                    // The enum member name is "Item" followed by the street type code, as the
+                    // solicitação's own builders read it; the street text goes in logradouro.
+                    object obj = Enum.Parse(typeof(st_tipoLogradouro), "Item" + _res);
                     _enderecoContratado.tipoLogradouro = (st_tipoLogradouro)obj;
                 }
 
