@@ -47,9 +47,8 @@ namespace WS_TISSV2_02_03.tissSolicitacaoDemonstrativoRetorno
                 r.origem = cabecalhoTransacaoOrigem_prestadorSolicitacao(Linha);
                 r.destino = cabecalhoTransacaoDestino_operadoraSolicitacaoSolicitacao(Linha);
                 r.versaoPadrao = st_versao.Item20203;
-                // The arguments are passed as name, version, manufacturer, but the parameters are
-                // manufacturer, name, version, so each value lands in a different field.
-                r.identificacaoSoftwareGerador = CT_identificacaoSoftwareGerador(nomeAplicativo, versaoAplicativo, fabricanteAplicativo);
+                // The arguments are passed in the parameter order manufacturer, name, version.
+                r.identificacaoSoftwareGerador = CT_identificacaoSoftwareGerador(fabricanteAplicativo, nomeAplicativo, versaoAplicativo);
             }
             catch (System.Exception Erro)
             { throw Erro; }
@@ -66,7 +65,7 @@ namespace WS_TISSV2_02_03.tissSolicitacaoDemonstrativoRetorno
                 // have 18 digits, so the 12 kept digits change only about every 0.1 ms.
                 string strTipoTransacao = DateTime.Now.Ticks.ToString();
                 r.sequencialTransacao = strTipoTransacao.Length > 12 ? strTipoTransacao.Substring(0, 12) : strTipoTransacao;
-                r.dataRegistroTransacao = System.Convert.ToDateTime(System.DateTime.Now.ToString("dd/MM/yyyy", Valida.FormatoDateTime()).ToString());
+                r.dataRegistroTransacao = System.DateTime.Today;
                 // Formatting as "HH:mm" and parsing back drops seconds and takes today's date, so
                 // the time is truncated to the minute.
                 r.horaRegistroTransacao = System.Convert.ToDateTime(System.DateTime.Now.ToString("HH:mm").ToString());
@@ -82,10 +81,8 @@ namespace WS_TISSV2_02_03.tissSolicitacaoDemonstrativoRetorno
             try
             {
                 ct_identificacaoPrestadorExecutante t = new ct_identificacaoPrestadorExecutante();
-                // This match is case-sensitive, while the provider identification below
-                // upper-cases the same column, so "cpf" is sent as CPF there but as a provider
-                // code here.
-                switch (Linha["sTipoDocumento"].ToString())
+                // This match upper-cases the column, as the provider identification below does.
+                switch (Linha["sTipoDocumento"].ToString().ToUpper())
                 {
                     case "CPF":
                         t.ItemElementName = ItemChoiceType.CPF;
@@ -175,12 +172,11 @@ namespace WS_TISSV2_02_03.tissSolicitacaoDemonstrativoRetorno
                     new_ct_solicitacaoDemonstrativoPagamento_r.Items = new object[qtdeDataObrigatoria];
                     new_ct_solicitacaoDemonstrativoPagamento_r.ItemsElementName = new ItemsChoiceType[qtdeDataObrigatoria];
 
-                    // With one date it is always placed as the initial date, even if only the
-                    // final date was supplied.
+                    // With one date it is placed in the field of the date that was supplied.
                     if (qtdeDataObrigatoria == 1)
                     {
-                        new_ct_solicitacaoDemonstrativoPagamento_r.Items[0] = dataInicial;
-                        new_ct_solicitacaoDemonstrativoPagamento_r.ItemsElementName[0] = ItemsChoiceType.dataInicial;
+                        new_ct_solicitacaoDemonstrativoPagamento_r.Items[0] = dataInicial ?? dataFinal;
+                        new_ct_solicitacaoDemonstrativoPagamento_r.ItemsElementName[0] = dataInicial != null ? ItemsChoiceType.dataInicial : ItemsChoiceType.dataFinal;
                     }
                     else if (qtdeDataObrigatoria > 1)
                     {
