@@ -811,9 +811,8 @@ namespace WS_TISSV2_02_03.tissSolicitacaoProcedimento
                 objIdentificacaoTransacao.tipoTransacao = st_tipoTransacao.SOLICITACAO_PROCEDIMENTOS;
                 // The provider guide number doubles as the transaction sequence number.
                 objIdentificacaoTransacao.sequencialTransacao = Linha["sNumeroGuiaPrestador"].ToString();
-                // The date is formatted with Valida's format provider and then parsed back with
-                // the current culture, so the two must agree on day and month order.
-                objIdentificacaoTransacao.dataRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy", Valida.FormatoDateTime()).ToString());
+                // The date is taken directly as today's date, without a text round trip.
+                objIdentificacaoTransacao.dataRegistroTransacao = DateTime.Today;
                 // This keeps only hours and minutes; seconds are dropped. The date part comes from
                 // today.
                 objIdentificacaoTransacao.horaRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("HH:mm").ToString());
@@ -831,9 +830,9 @@ namespace WS_TISSV2_02_03.tissSolicitacaoProcedimento
             {
                 ct_identificacaoPrestadorExecutante obj_ct_identificacaoPrestadorExecutante = new ct_identificacaoPrestadorExecutante();
 
-                // The origin type is chosen from the payer type column, while the number comes
-                // from the performer document.
-                switch (Linha["sTipoFontePagadora"].ToString())
+                // The origin type is chosen from the performer document type column, and the
+                // number comes from the performer document.
+                switch (Linha["sTipoDocumentoExec"].ToString())
                 {
                     case "CPF":
                         obj_ct_identificacaoPrestadorExecutante.ItemElementName = ItemChoiceType.CPF;
@@ -911,7 +910,7 @@ namespace WS_TISSV2_02_03.tissSolicitacaoProcedimento
                 // Batch transactions use the lot number as the sequence, unlike requests, which
                 // use the guide number.
                 objIdentificacaoTransacao.sequencialTransacao = Linha["iNumeroLote"].ToString();
-                objIdentificacaoTransacao.dataRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy", Valida.FormatoDateTime()).ToString());
+                objIdentificacaoTransacao.dataRegistroTransacao = DateTime.Today;
                 objIdentificacaoTransacao.horaRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("HH:mm").ToString());
             }
             catch (Exception ex)
