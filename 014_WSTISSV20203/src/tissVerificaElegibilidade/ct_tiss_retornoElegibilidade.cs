@@ -54,9 +54,9 @@ namespace WS_TISSV2_02_03.tissVerificaElegibilidade
                 if (dadosElegibilidade.dValidadeCarteira != DateTime.MinValue)
                 {
                     ct_b.validadeCarteiraSpecified = true;
-                    // Formatting to dd/MM/yyyy and parsing back removes the time of day. For
+                    // Taking the date part removes the time of day. For
                     // example, 31/12/2025 14:30 becomes 31/12/2025 00:00.
-                    ct_b.validadeCarteira = Convert.ToDateTime(dadosElegibilidade.dValidadeCarteira.ToString("dd/MM/yyyy", Valida.FormatoDateTime()).ToString());
+                    ct_b.validadeCarteira = dadosElegibilidade.dValidadeCarteira.Date;
                 }
               
             }
@@ -130,7 +130,7 @@ namespace WS_TISSV2_02_03.tissVerificaElegibilidade
                 itcab.sequencialTransacao = dadosElegibilidade.iSequencialTransacao.ToString();
                 // Only the date part is kept here. The separate time field below carries the clock
                 // time.
-                itcab.dataRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy", Valida.FormatoDateTime()).ToString());
+                itcab.dataRegistroTransacao = DateTime.Now.Date;
                 itcab.horaRegistroTransacao = DateTime.Now;
             }
             catch (Exception exc)
