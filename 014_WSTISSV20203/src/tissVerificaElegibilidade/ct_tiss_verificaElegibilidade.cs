@@ -81,9 +81,9 @@ namespace WS_TISSV2_02_03.tissVerificaElegibilidade
                 if (dadosElegibilidade.dValidadeCarteira != DateTime.MinValue)
                 {
                     ct_b.validadeCarteiraSpecified = true;
-                    // The format-and-parse round trip removes the time of day, leaving midnight of
+                    // Taking the date part removes the time of day, leaving midnight of
                     // the same date.
-                    ct_b.validadeCarteira = Convert.ToDateTime(dadosElegibilidade.dValidadeCarteira.ToString("dd/MM/yyyy", Valida.FormatoDateTime()).ToString());
+                    ct_b.validadeCarteira = dadosElegibilidade.dValidadeCarteira.Date;
                 }
               
             }
@@ -245,7 +245,7 @@ namespace WS_TISSV2_02_03.tissVerificaElegibilidade
                 // The sequence number is sent as unpadded decimal text.
                 itcab.sequencialTransacao = dadosElegibilidade.iSequencialTransacao.ToString();
                 // Only the date part is kept here. horaRegistroTransacao carries the clock time.
-                itcab.dataRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy", Valida.FormatoDateTime()).ToString());
+                itcab.dataRegistroTransacao = DateTime.Now.Date;
                 itcab.horaRegistroTransacao = DateTime.Now;
             }
             catch (Exception exc)
