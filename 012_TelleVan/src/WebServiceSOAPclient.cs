@@ -64,7 +64,7 @@ namespace TelleVan
         string CreateSoapEnvelope(string tns, string content)
         {
             // Create a complete soap envelope
-            StringBuilder soap = new StringBuilder(_soapEnvelope);
+            StringBuilder soap = new StringBuilder(_soapEnvelope.Replace("TNSSERVICOTISS", tns));
             // The content goes just before the closing Body tag, so it becomes the only child of
             // Body.
             soap.Insert(soap.ToString().IndexOf("</soapenv:Body>"), content);
@@ -81,7 +81,7 @@ namespace TelleVan
             objHTTP.Method = "POST";
             objHTTP.Accept = "*/*";
             objHTTP.Headers.Add("Accept-Language", "pt-br");
-            objHTTP.ContentType = string.Concat("text/xml; charset=", "iso-8859-1"); // também válido: UTF-8
+            objHTTP.ContentType = string.Concat("text/xml; charset=", _encoding.WebName); // também válido: UTF-8
             objHTTP.Headers.Add("encoding", "iso-8859-1"); 
             objHTTP.Headers.Add("Accept-Encoding", "gzip, deflate");
             string _fendaRixApPersonalizado = "AP_CONTA";
@@ -446,7 +446,7 @@ namespace TelleVan
         }
 
         /// <summary>
-        /// This does nothing unless the progress window is enabled and an asynchronous send has
+        /// The progress window is released only when it is enabled and an asynchronous send has
         /// run. From another thread it re-invokes itself on ParentForm's thread, and any failure
         /// there is ignored.
         /// </summary>
@@ -461,6 +461,7 @@ namespace TelleVan
                         ParentForm.Invoke(Dispose_Delegate, true);
                     }
                     catch { }
+                    return;
                 }
                 else
                 {
@@ -480,6 +481,7 @@ namespace TelleVan
                     }
                 }
             }
+            base.Dispose(disposing);
         }
 
         /// <summary>
@@ -753,7 +755,6 @@ namespace TelleVan
                     System.Net.ServicePointManager.ServerCertificateValidationCallback = new System.Net.Security.RemoteCertificateValidationCallback(TrustAllCertificatesCallback);
                     #endregion
                     // Criar o soap envelope
-                    _soapEnvelope = _soapEnvelope.Replace("TNSSERVICOTISS", tns);
                     string mensagemSOAP = SerializeObject<TTissEnvio>(_encoding, objetoTISSenvio, tns, tipoMensagem);
                     mensagemSOAP = FormatarCamposHora(mensagemSOAP);
 
@@ -879,16 +880,22 @@ namespace TelleVan
                                     //se o nó for o Envelope, mova para o primeiro filho
                                     if (xn.Name.Contains("Envelope"))
                                     {
-                                        xn.MoveToFirstChild();
+                                        if (!xn.MoveToFirstChild())
+                                            throw new XmlException("A resposta SOAP não contém o elemento Body.");
                                     }
                                     else if (xn.Name.Contains("Header"))
                                     {
-                                        xn.MoveToNext();
+                                        if (!xn.MoveToNext())
+                                            throw new XmlException("A resposta SOAP não contém o elemento Body.");
                                     }
                                     else if (xn.Name.Contains("Body"))
                                     {
                                         strRetorno = xn.InnerXml;
                                         flgStop = true;
+                                    }
+                                    else
+                                    {
+                                        throw new XmlException("A resposta SOAP não contém o elemento Body.");
                                     }
                                 }
 
@@ -975,9 +982,10 @@ namespace TelleVan
                 ///Os teste realizados a serialização não estava tratando o T, por esse motivo não fazia a troca para hora no formato que deveria ser.
                 string padrao = @"(?<c>[T>]{1,1})(?<h1>[0-5]{1,1})(?<h2>\d{1,1})[:.](?<m1>[0-5]{1,1})(?<m2>\d{1,1})[:.](?<s1>[0-5]{1,1})(?<s2>\d{1,1})[..](?<mmm>\d{1,7})(?:(?<v>[+-]{1,1})(?<h1off>[0-5]{1,1})(?<h2off>\d{1,1})[:.](?<m1off>[0-5]{1,1})(?<m2off>\d{1,1}))?(?<fimT>[<]{1,1})";
                 string horaOriginal = mensagemSOAP;
-                // The current local UTC offset cut to six characters, for example "-03:00:00"
-                // becomes "-03:00". Only an offset equal to this text is stripped from a match.
-                string horaLocalTimeZoneOffset = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now).ToString().Substring(0, 6);
+                // The current local UTC offset, signed, as hours and minutes: for example "-03:00:00"
+                // becomes "-03:00" and zero "+00:00". Only an offset equal to this text is stripped from a match.
+                TimeSpan utcOffset = TimeZone.CurrentTimeZone.GetUtcOffset(DateTime.Now);
+                string horaLocalTimeZoneOffset = (utcOffset < TimeSpan.Zero ? "-" : "+") + utcOffset.ToString().TrimStart('-').Substring(0, 5);
                 Regex rg = new Regex(padrao);
                 MatchCollection matches = rg.Matches(mensagemSOAP);
                 foreach (Match match in matches)
@@ -1134,7 +1142,11 @@ namespace TelleVan
             string result = "";
             if (webResponse is HttpWebResponse)
             {
-                using (StreamReader sr = new StreamReader(this.GetStreamForResponse(webResponse as HttpWebResponse, 5000)))
+                // Read in the charset that the Content-Type declares; with none, or one unknown, as UTF-8.
+                Encoding encoding = Encoding.UTF8;
+                try { if (webResponse.ContentType.ToLower().Contains("charset=")) encoding = Encoding.GetEncoding(((HttpWebResponse)webResponse).CharacterSet.Trim('"')); }
+                catch { }
+                using (StreamReader sr = new StreamReader(this.GetStreamForResponse(webResponse as HttpWebResponse, 5000), encoding))
                 {
                     result = sr.ReadToEnd();
                 }
@@ -1326,16 +1338,16 @@ namespace TelleVan
             try
             {
                 // Without an owner thread there is no dialog to marshal to. The window is created
-                // once here and reused.
+                // here, again after its close button disposed it, and reused.
                 if (OwnerThread == null)
                 {
                     //Instancia a Tela de Gauge para feedback ao usuário.
-                    if (_telaGauge == null)
+                    if (_telaGauge == null || _telaGauge.IsDisposed)
                     {
                         _telaGauge = new TelaGaugeWebService(this.MensagemInicial, this.TituloTela, this);
                         _telaGauge.TopMost = true;
-                        _telaGauge.ShowMessage(mensagem);
                     }
+                    _telaGauge.ShowMessage(mensagem);
                 }
                 else
                 {

@@ -125,7 +125,7 @@ namespace TissServer
 
         static void Escrever(HttpListenerResponse resposta, int status, string contentType, string texto)
         {
-            // Replies go out in UTF-8: both clients read the reply stream as UTF-8 whatever the charset says.
+            // Replies go out in UTF-8, as the charset says: both clients read the reply stream in the declared charset.
             byte[] bytes = Encoding.UTF8.GetBytes(texto);
             resposta.StatusCode = status;
             resposta.ContentType = contentType;
