@@ -551,10 +551,8 @@ namespace APCONTA_.Forms
                 identificacaoTransacao.tipoTransacao = st_tipoTransacao.ENVIO_LOTE_GUIAS;
                 // The batch number serves as the transaction sequential.
                 identificacaoTransacao.sequencialTransacao = _Guia.GetType().GetProperty("iNumeroLote").GetValue(_Guia, null).ToString();
-                // Formatting the date as dd/MM/yyyy and parsing it back removes the time part.
-                // This depends on the current culture reading day first; DateTime.Today would give
-                // the same date.
-                identificacaoTransacao.dataRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy").ToString());
+                // Only the date part is kept; the time goes into horaRegistroTransacao.
+                identificacaoTransacao.dataRegistroTransacao = DateTime.Today;
                 identificacaoTransacao.horaRegistroTransacao = DateTime.Now;
             }
             catch (Exception ex)
