@@ -736,8 +736,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
             {
                 cabecalhoTransacaoIdentificacaoTransacao.tipoTransacao = st_tipoTransacao.SOLICITACAO_PROCEDIMENTOS;
                 cabecalhoTransacaoIdentificacaoTransacao.sequencialTransacao = (string)_Guia.GetType().GetProperty("sNumeroGuiaPrestador").GetValue(_Guia);
-                // Formatting to "dd/MM/yyyy" and parsing back keeps today's date with a zero time.
-                cabecalhoTransacaoIdentificacaoTransacao.dataRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy", APCONTA_.Utils.RI.Validar.FormatoDateTime()).ToString());
+                // Today's date with a zero time.
+                cabecalhoTransacaoIdentificacaoTransacao.dataRegistroTransacao = DateTime.Today;
                 // Formatting to "HH:mm" and parsing back keeps the current hour and minute on
                 // today's date, with the seconds dropped. This parse uses the current culture,
                 // unlike the date line above.
