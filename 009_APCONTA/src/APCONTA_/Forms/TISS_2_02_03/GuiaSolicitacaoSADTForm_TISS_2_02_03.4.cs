@@ -18,7 +18,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
         {
 
             // The origin always identifies the provider. Only the kind of number (CPF, CNPJ or
-            // payer code) changes with sTipoFontePagadora, and the number itself always comes from
+            // payer code) changes with sTipoDocumentoExec, and the number itself always comes from
             // sNumeroDocumentoExec.
             WS_TISSV2_02_03.cabecalhoTransacaoOrigem cabecalhoTransacaoOrigem = new WS_TISSV2_02_03.cabecalhoTransacaoOrigem();
 
@@ -28,7 +28,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
                 // This comparison is case-sensitive, so "cpf" falls to the default branch. A null
                 // type string also reaches default rather than throwing.
-                switch ((string)_Guia.GetType().GetProperty("sTipoFontePagadora").GetValue(_Guia, null))
+                switch ((string)_Guia.GetType().GetProperty("sTipoDocumentoExec").GetValue(_Guia, null))
                 {
                     case "CPF": { ct_identificacaoPrestadorExecutate.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.CPF; break; }
                     case "CNPJ": { ct_identificacaoPrestadorExecutate.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.CNPJ; break; }
@@ -164,9 +164,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
                 // numeroGuiaPrestador below.
                 ct_identificacaoTransacao.sequencialTransacao = (string)_Guia.GetType().GetProperty("sNumeroGuiaPrestador").GetValue(_Guia, null);
 
-                // The format and parse round trip keeps only the date, at midnight. Parsing back
-                // uses the current culture, so that culture must read a day-first date.
-                ct_identificacaoTransacao.dataRegistroTransacao = Convert.ToDateTime(DateTime.Now.ToString("dd/MM/yyyy", Utils.RI.Validar.FormatoDateTime()).ToString());
+                // Only the date is kept, at midnight.
+                ct_identificacaoTransacao.dataRegistroTransacao = DateTime.Today;
 
                 // Only hour and minute survive, so 14:37:52 becomes 14:37:00 with today's date
                 // attached.
@@ -189,10 +188,10 @@ namespace APCONTA_.Forms.TISS_2_02_03
             {
                 WS_TISSV2_02_03.ct_identificacaoPrestadorExecutante ct_identificacaoPrestadorExecutate = new WS_TISSV2_02_03.ct_identificacaoPrestadorExecutante();
 
-                // ToUpper makes the match case-insensitive, but a null sTipoFontePagadora throws
-                // here. Any value other than CPF or CNPJ, including "REGISTRO ANS", marks the
-                // number as the provider's code at the payer.
-                switch (((string)_Guia.GetType().GetProperty("sTipoFontePagadora").GetValue(_Guia, null)).ToUpper())
+                // ToUpper makes the match case-insensitive, but a null sTipoDocumentoExec throws
+                // here. Any value other than CPF or CNPJ marks the number as the provider's code
+                // at the payer.
+                switch (((string)_Guia.GetType().GetProperty("sTipoDocumentoExec").GetValue(_Guia, null)).ToUpper())
                 {
                     case "CPF":
                         {
@@ -400,7 +399,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
             try
             {
-                string tipoLogra = _Guia.GetType().GetProperty("sLogradouroSol").GetValue(_Guia, null) as string;
+                string tipoLogra = _Guia.GetType().GetProperty("sCodigoTipoLogradouroSol").GetValue(_Guia, null) as string;
                 // Null or empty leaves tipoLogradouro as constructed instead of failing the parse.
                 if (!string.IsNullOrEmpty(tipoLogra))
                 {
