@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Text;
 using TelleVan;
 using WS_TISSV2_02_03;
@@ -101,6 +102,53 @@ namespace WSTISS.Tests
             Assert.Equal("12345678", situacao.dadosAutorizacao.senhaAutorizacao);
             Assert.Equal(st_tabela.Item22, situacao.procedimentos[0].identificacaoProcedimentos.tipoTabela);
             Assert.Equal(2m, situacao.procedimentos[0].quantidadeSolicitada);
+        }
+
+        [Fact]
+        public void SituacaoDaAutorizacaoMontadaDasLinhasLevaASenhaComProcedimentoRepetido()
+        {
+            var t = new DataSet().Tables.Add("CE_aol_sp_RecuperaResultadoPedidoAutorizacao");
+            foreach (string c in new[] { "Cod_Liberacao", "NumDocContratadoSol", "TipoDocContratadoSol", "NomeContratadoSol", "NumCNESContratadoSol",
+                "sProcedimento", "sDescricao", "Cod_Tabela", "Cod_Glosa", "Mens_Glosa" })
+                t.Columns.Add(c, typeof(string));
+            t.Columns.Add("Data_Validade", typeof(DateTime));
+            t.Columns.Add("Data_Autorizacao", typeof(DateTime));
+            t.Columns.Add("Quant_Solicitada", typeof(decimal));
+            t.Columns.Add("Quant_Autorizada", typeof(decimal));
+            // The same procedure twice, approved; only the second row holds the password.
+            t.Rows.Add("", "11222333000181", "CNPJ", "CLINICA CENTRAL", "1234567", "40301630", "HEMOGRAMA COMPLETO", "22", "", "", DBNull.Value, DateTime.Today, 1m, 1m);
+            t.Rows.Add("12345678", "11222333000181", "CNPJ", "CLINICA CENTRAL", "1234567", "40301630", "HEMOGRAMA COMPLETO", "22", "", "", DateTime.Today.AddDays(30), DateTime.Today, 1m, 1m);
+            t.AcceptChanges();
+            var pedido = new WS_TISSV2_02_03.tissSolicitaStatusAutorizacao.ws_solicitacaoStatusAutorizacao
+            {
+                cabecalho = new cabecalhoTransacao
+                {
+                    origem = new cabecalhoTransacaoOrigem { Item = "11222333000181", ItemElementName = ItemChoiceType1.codigoPrestadorNaOperadora },
+                    destino = new cabecalhoTransacaoDestino { Item = "123456", ItemElementName = ItemChoiceType2.registroANS }
+                },
+                solicitacaoStatusAutorizacao = new ct_solicitaStatusAutorizacao
+                {
+                    identificacaoAutorizacao = new[] { new ct_solicitaStatusAutorizacaoIdentificacaoSolicitacao
+                        { identificacaoFontePagadora = new ct_cabecalhoSolicitacaoIdentificacaoFontePagadora { Item = "123456" }, numeroGuiaPrestador = "S42" } }
+                }
+            };
+
+            var r = new WS_TISSV2_02_03.tissSolicitaStatusAutorizacao.ct_tiss_situacaoAutorizacao().Gera_ws_situacaoAutorizacao(pedido, t.DataSet);
+
+            ct_situacaoAutorizacaoDadosAutorizacao situacao = r.situacaoAutorizacao[0];
+            Assert.Equal(st_statusSolicitacao.Item1, situacao.statusSolicitacao);
+            Assert.Equal("12345678", situacao.dadosAutorizacao.senhaAutorizacao);
+            Assert.Equal("40301630", situacao.procedimentos.Single().identificacaoProcedimentos.codigo);
+        }
+
+        [Fact]
+        public void DemonstrativoPedidoSoComADataFinalALevaComoDataFinal()
+        {
+            var pedido = new WS_TISSV2_02_03.tissSolicitacaoDemonstrativoRetorno.ct_tiss_solicitacaoDemonstrativoRetorno().Gera_SolicitacaoDemonstrativoRetorno(
+                Linhas.Prestador(), "2", null, null, new DateTime(2026, 12, 5), "APLICATIVO", "1.0", "FABRICANTE");
+
+            Assert.Equal(new DateTime(2026, 12, 5), pedido.solicitacaoDemonstrativoRetorno.Items.Single());
+            Assert.Equal(ItemsChoiceType.dataFinal, pedido.solicitacaoDemonstrativoRetorno.ItemsElementName.Single());
         }
     }
 }
