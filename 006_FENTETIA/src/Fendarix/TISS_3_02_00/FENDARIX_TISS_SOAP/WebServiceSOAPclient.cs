@@ -780,7 +780,11 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP
 
 
                 //Pega a resposta
-                using (StreamReader stm = new StreamReader(this.GetStreamForResponse(webResponse as HttpWebResponse, 5000)))
+                // Read in the charset that the Content-Type declares; with none, or one unknown, as UTF-8.
+                Encoding encoding = Encoding.UTF8;
+                try { if (webResponse.ContentType.ToLower().Contains("charset=")) encoding = Encoding.GetEncoding(((HttpWebResponse)webResponse).CharacterSet.Trim('"')); }
+                catch { }
+                using (StreamReader stm = new StreamReader(this.GetStreamForResponse(webResponse as HttpWebResponse, 5000), encoding))
                 {
                     retorno = stm.ReadToEnd();
                 }
