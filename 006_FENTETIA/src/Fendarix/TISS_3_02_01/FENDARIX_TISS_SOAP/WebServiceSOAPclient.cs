@@ -609,7 +609,11 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP {
             string respostaSoap = "";
 
             if (webResponse is HttpWebResponse) {
-                using (StreamReader sr = new StreamReader(GetStreamForResponse(webResponse as HttpWebResponse))) {
+                // Read in the charset that the Content-Type declares; with none, or one unknown, as UTF-8.
+                Encoding encoding = Encoding.UTF8;
+                try { if (webResponse.ContentType.ToLower().Contains("charset=")) encoding = Encoding.GetEncoding(((HttpWebResponse)webResponse).CharacterSet.Trim('"')); }
+                catch { }
+                using (StreamReader sr = new StreamReader(GetStreamForResponse(webResponse as HttpWebResponse), encoding)) {
                     respostaSoap = sr.ReadToEnd();
                 }
             }
