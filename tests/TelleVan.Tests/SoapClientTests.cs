@@ -51,10 +51,10 @@ namespace TelleVan.Tests
         }
 
         /// <summary>
-        /// The operadora: reads the SOAP request, and answers the situação da autorização whose
-        /// cabeçalho carries the request's sequencial; hands the request text to the test.
+        /// The operadora: reads the SOAP request, and answers (in ISO-8859-1) the situação da autorização whose
+        /// cabeçalho carries the request's sequencial and the given falha; hands the request text to the test.
         /// </summary>
-        static Thread Operadora(HttpListener listener, Action<string> recebido)
+        static Thread Operadora(HttpListener listener, Action<string> recebido, cabecalhoTransacaoFalhaNegocio falha = null)
         {
             var t = new Thread(() =>
             {
@@ -76,7 +76,8 @@ namespace TelleVan.Tests
                             sequencialTransacao = sequencial,
                             dataRegistroTransacao = DateTime.Today,
                             horaRegistroTransacao = DateTime.Now
-                        }
+                        },
+                        falhaNegocio = falha
                     }
                 };
                 var sw = new StringWriter();
@@ -155,6 +156,69 @@ namespace TelleVan.Tests
             Assert.Matches("<hash>[0-9a-f]{32}</hash>", pedido);
         }
 
+        [Fact]
+        public void RespostaEmIso88591MantemOsAcentos()
+        {
+            int port = FreePort();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            Operadora(listener, p => { }, new cabecalhoTransacaoFalhaNegocio { descricaoGlosa = "Guia já autorizada", observacao = "Não é necessário reenviar" });
+            var cliente = new WebServiceSOAPclient<ws_solicitacaoStatusAutorizacao, ws_situacaoAutorizacao>
+            {
+                Url = "http://127.0.0.1:" + port + "/tissSolicitacaoStatusAutorizacao",
+                Tns = Tns,
+                ElementName = "solicitacaoStatusAutorizacao",
+                WebServiceTimeOut = 10
+            };
+
+            cliente.EnviaWebServiceSOAP(Solicitacao("4713"));
+            listener.Stop();
+
+            Assert.False(cliente.HasError, cliente.Retorno_Mensagem.Error?.Message);
+            Assert.Equal("Guia já autorizada", cliente.Retorno_Mensagem.Result.cabecalho.falhaNegocio.descricaoGlosa);
+            Assert.Equal("Não é necessário reenviar", cliente.Retorno_Mensagem.Result.cabecalho.falhaNegocio.observacao);
+        }
+
+        /// <summary>
+        /// An answer in XML but with no SOAP Body (here an error page of the operadora) ends the send with an
+        /// error (the walk to the Body looped for ever, before).
+        /// </summary>
+        [Fact]
+        public void RespostaXmlSemEnvelopeViraErroSemTravar()
+        {
+            int port = FreePort();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                HttpListenerContext ctx = listener.GetContext();
+                using (var r = new StreamReader(ctx.Request.InputStream, Latin1)) r.ReadToEnd();
+                byte[] bytes = Latin1.GetBytes("<erro>Servico em manutencao</erro>");
+                ctx.Response.ContentType = "text/xml; charset=iso-8859-1";
+                ctx.Response.ContentLength64 = bytes.Length;
+                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                ctx.Response.Close();
+            }) { IsBackground = true }.Start();
+            var cliente = new WebServiceSOAPclient<ws_solicitacaoStatusAutorizacao, ws_situacaoAutorizacao>
+            {
+                Url = "http://127.0.0.1:" + port + "/tissSolicitacaoStatusAutorizacao",
+                Tns = Tns,
+                ElementName = "solicitacaoStatusAutorizacao",
+                WebServiceTimeOut = 10
+            };
+
+            var envio = new Thread(() => cliente.EnviaWebServiceSOAP(Solicitacao("4714"))) { IsBackground = true };
+            envio.Start();
+            bool terminou = envio.Join(30000);
+            listener.Stop();
+
+            Assert.True(terminou);
+            Assert.True(cliente.HasError);
+            Assert.Contains("Body", cliente.Retorno_Mensagem.Error.Message);
+        }
+
         /// <summary>
         /// The final message: ShowMessage hides the label, spaces and bar beside the message box, whose room goes to it
         /// (a box of about 150 px in the 480 px dialog, the text cut at its right, before).
@@ -178,6 +242,31 @@ namespace TelleVan.Tests
             cliente.ShowMessage("Ocorreu um erro no processo da mensagem de solicitação.");
 
             Assert.True(largura > janela * 9 / 10, largura + " de " + janela);
+        }
+
+        /// <summary>
+        /// A second final message, after the first window was closed with its button (which disposes it), opens
+        /// a window again (nothing was shown, before).
+        /// </summary>
+        [Fact]
+        public void SegundaMensagemFinalAbreAJanelaDeNovo()
+        {
+            var cliente = new WebServiceSOAPclient<ws_solicitacaoStatusAutorizacao, ws_situacaoAutorizacao> { MensagemInicial = "Enviando", TituloTela = "Solicitação" };
+            var vistas = new System.Collections.Generic.List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var tela = Application.OpenForms.OfType<TelaGaugeWebService>().FirstOrDefault(f => f.Visible);
+                if (tela == null) return;
+                vistas.Add(tela.Controls.Find("memoMsg", true)[0].Text);
+                ((IButtonControl)tela.Controls.Find("btnFechar", true)[0]).PerformClick();
+            };
+            timer.Start();
+            cliente.ShowMessage("Primeira mensagem");
+            cliente.ShowMessage("Segunda mensagem");
+            timer.Stop();
+
+            Assert.Equal(new[] { "Primeira mensagem", "Segunda mensagem" }, vistas);
         }
 
         [Fact]
