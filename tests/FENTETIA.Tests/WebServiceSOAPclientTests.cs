@@ -38,8 +38,8 @@ namespace FENTETIA.Tests
             return porta;
         }
 
-        /// <summary>Serves one request with the given SOAP body and hands back what was posted.</summary>
-        private static Task<string> Operadora(string url, string corpoResposta, Dictionary<string, string> cabecalhos)
+        /// <summary>Serves one request with the given SOAP body (in UTF-8 unless told) and hands back what was posted.</summary>
+        private static Task<string> Operadora(string url, string corpoResposta, Dictionary<string, string> cabecalhos, Encoding codificacao = null)
         {
             var listener = new HttpListener();
             listener.Prefixes.Add(url);
@@ -53,8 +53,9 @@ namespace FENTETIA.Tests
                     using (var r = new StreamReader(ctx.Request.InputStream, Encoding.GetEncoding("ISO-8859-1")))
                         recebido = r.ReadToEnd();
                     cabecalhos["SOAPAction"] = ctx.Request.Headers["SOAPAction"];
-                    var bytes = Encoding.UTF8.GetBytes("<S:Envelope xmlns:S=\"http://schemas.xmlsoap.org/soap/envelope/\"><S:Body>" + corpoResposta + "</S:Body></S:Envelope>");
-                    ctx.Response.ContentType = "text/xml; charset=utf-8";
+                    codificacao = codificacao ?? Encoding.UTF8;
+                    var bytes = codificacao.GetBytes("<S:Envelope xmlns:S=\"http://schemas.xmlsoap.org/soap/envelope/\"><S:Body>" + corpoResposta + "</S:Body></S:Envelope>");
+                    ctx.Response.ContentType = "text/xml; charset=" + codificacao.WebName;
                     ctx.Response.ContentLength64 = bytes.Length;
                     ctx.Response.KeepAlive = false;
                     ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
@@ -166,6 +167,24 @@ namespace FENTETIA.Tests
             var guia = Assert.Single(protocolo.RelacaoGuias);
             Assert.Equal("CONS-9100", guia.NumeroGuiaPrestador);
             Assert.Equal(80m, guia.ValorLiberadoGuia);
+        }
+
+        [Fact]
+        public void RespostaEmIso88591_MantemOsAcentos()
+        {
+            string url = "http://127.0.0.1:" + PortaLivre() + "/tissLoteGuias/";
+            var servidor = Operadora(url,
+                "<ans:protocoloRecebimentoWS xmlns:ans=\"http://www.ans.gov.br/padroes/tiss/schemas\">" + Cabecalho +
+                "<ans:recebimentoLote><ans:mensagemErro><ans:codigoGlosa>1308</ans:codigoGlosa><ans:descricaoGlosa>GUIA JÁ APRESENTADA</ans:descricaoGlosa></ans:mensagemErro></ans:recebimentoLote>" +
+                "<ans:hash>0</ans:hash></ans:protocoloRecebimentoWS>", new Dictionary<string, string>(), Encoding.GetEncoding("ISO-8859-1"));
+
+            var cliente = new WebServiceSOAPclient<ConverteLoteGuias, protocoloRecebimentoWS>();
+            ProtocoloRecebimento protocolo = null;
+            cliente.SendWebServiceAndConvertTO(new ParametrosSoap { soapXMLEnvio = "<pedido/>", enderecoWebService = url, tissWebService = TissWebService.StarTiss, TimeOut = 20 }, ref protocolo);
+            servidor.Wait();
+
+            Assert.True(cliente.erro == null, cliente.erro == null ? "" : cliente.erro.ToString());
+            Assert.Equal("GUIA JÁ APRESENTADA", protocolo.MensagemErro.DescricaoGlosa);
         }
 
         [Fact]
