@@ -2,20 +2,20 @@
 # Starts the program (009 APCONTA_.exe) with what it needs: the PostgreSQL database (db/create.sh
 # creates it when missing), the local TISS web-service stand-in when it is built, then the program
 # under Xvfb. An empty database opens the activation form (no prestador yet); to try the login,
-# load the test data first: bash 009_APCONTA/testdata/carregar.sh  (login teste / senha teste123).
+# load the test data first: bash APCONTA_/testdata/carregar.sh  (login teste / senha teste123).
 # Set DISPLAY to use a running X server instead of xvfb-run.
 set -euo pipefail
 ROOT="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 cd "$ROOT"
 
 bash db/create.sh
-for proj in 009_APCONTA/APCONTA_.csproj stubs/TissServer/TissServer.csproj stubs/ServicoLog/ServicoLog.csproj \
+for proj in APCONTA_/APCONTA_.csproj stubs/TissServer/TissServer.csproj stubs/ServicoLog/ServicoLog.csproj \
             stubs/AtualizadorServidor/AtualizadorServidor.csproj stubs/Explorer/Explorer.csproj; do
   dotnet build -nologo -v q "$proj"
 done
 # Windows Explorer's stand-in, which Gerar arquivo opens (Process.Start("explorer.exe", ...)): Mono looks for
 # explorer.exe in the working directory (then on PATH, where it cannot run a managed one), so it goes beside APCONTA_.exe
-cp stubs/Explorer/bin/Debug/explorer.exe 009_APCONTA/bin/Debug/
+cp stubs/Explorer/bin/Debug/explorer.exe APCONTA_/bin/Debug/
 
 # stand-in servers on 127.0.0.1: the operadora's TISS web service (port 8090,
 # the addresses of the .config and of the prestador's parameters) and the log service of 011
@@ -39,7 +39,7 @@ if [ -f "$ATU" ]; then
 fi
 trap 'for p in "${PIDS[@]:-}"; do [ -n "$p" ] && kill "$p" 2>/dev/null || true; done' EXIT
 
-cd 009_APCONTA/bin/Debug
+cd APCONTA_/bin/Debug
 export MONO_IOMAP=all
 # the program was written for Brazilian Windows: dates and numbers in pt-BR (014's builders parse them so)
 export LANG=pt_BR.UTF-8

@@ -1,15 +1,15 @@
 #!/usr/bin/env bash
 # Creates the PostgreSQL database the program and the tests use (stands in for the SQL Server
 # database "APCONTA"): starts PostgreSQL 15 if it is down (creating the cluster on a new machine),
-# creates role apconta / password apconta and database apconta, and loads 005_Dominio/Database/schema.sql
-# (the tables) and 005_Dominio/Database/dados.sql (the TISS domain rows and the database version).
+# creates role apconta / password apconta and database apconta, and loads Dominio/Database/schema.sql
+# (the tables) and Dominio/Database/dados.sql (the TISS domain rows and the database version).
 # Runs as root (or as postgres), non-interactively. Idempotent: the database is recreated only when it
 # is missing or schema.sql/dados.sql changed since they were loaded (pass --fresh to recreate it anyway).
 set -euo pipefail
 
 HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
-SCHEMA="$HERE/../005_Dominio/Database/schema.sql"
-DATA="$HERE/../005_Dominio/Database/dados.sql"
+SCHEMA="$HERE/../Dominio/Database/schema.sql"
+DATA="$HERE/../Dominio/Database/dados.sql"
 VER=15
 CLUSTER=main
 DB=apconta

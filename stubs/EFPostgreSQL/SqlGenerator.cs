@@ -4,7 +4,7 @@
 // aggregates, set operations, the canonical functions and SqlFunctions.StringConvert, and insert /
 // update / delete with generated keys returned (RETURNING). Every value travels as a parameter.
 // Identifiers are written unquoted (PostgreSQL folds them to lower case), the same convention as
-// 005_Dominio/Database/schema.sql; only PostgreSQL's reserved words are quoted (in lower case).
+// Dominio/Database/schema.sql; only PostgreSQL's reserved words are quoted (in lower case).
 using System;
 using System.Collections.Generic;
 using System.Data.Entity.Core.Common.CommandTrees;

@@ -1,6 +1,6 @@
 // STAND-IN: replaces the NITGEN eNBioBSP SDK .NET wrapper (NITGEN.SDK.NBioBSP.dll) and the fingerprint
 // reader behind it, which is a USB device with Windows-only drivers. Only the members that
-// 002_BiometriaX64 and 003_BiometriaX86 call are here.
+// BiometriaX64 and BiometriaX86 call are here.
 // The "device" is a file: the environment variable NBIOBSP_DEVICE names a file whose bytes are the
 // scanned finger. Without it (or if the file is missing) OpenDevice reports that no device was found.
 // Each Capture reads the file again; VerifyMatchEx matches two captures when their scans are equal;

@@ -382,7 +382,7 @@ delete from RGS_RecursoGlosa_TISS_3_02_00 where sNumeroProtocolo = @protocolo;";
     public class SessaoCollection { }
 
     /// <summary>
-    /// A prestador/operadora of its own logged in on TISS 3.02.00 (the test operadora of 009_APCONTA/testdata), with the demonstrativo and cancelamento addresses
+    /// A prestador/operadora of its own logged in on TISS 3.02.00 (the test operadora of APCONTA_/testdata), with the demonstrativo and cancelamento addresses
     /// pointed at the stand-in; removes its rows afterwards.
     /// </summary>
     internal sealed class Sessao : IDisposable

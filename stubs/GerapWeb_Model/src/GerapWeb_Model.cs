@@ -1,6 +1,6 @@
 // Stand-in for GerapWeb_Model, the message model of the GerapWeb habilitação web service (the reply
 // "retornar_habilitacao_apconta" that carries the prestador and its convênios), which no registry
-// serves. Only the types and members that 009_APCONTA/src/APCONTA_/Utils/RI/Habilitar_AP_Conta.cs
+// serves. Only the types and members that APCONTA_/src/APCONTA_/Utils/RI/Habilitar_AP_Conta.cs
 // (transferencia, Ler_mensagem) reads, written from that caller; Deserialize reads the reply's XML.
 using System;
 using System.IO;

@@ -3,7 +3,7 @@
 # (login teste / senha teste123, or LOGIN=... SENHA=...), as the database holds them after activation.
 # parametros.sql adds the addresses of the other services, diagnosticos.sql a few CID-10 diagnoses. The operadora works in TISS 3.02.00;
 # TISS=2_02_03 switches the prestador's parameters to TISS 2.02.03
-# (and TISS=3_02_00 back): TISS=2_02_03 bash 009_APCONTA/testdata/carregar.sh
+# (and TISS=3_02_00 back): TISS=2_02_03 bash APCONTA_/testdata/carregar.sh
 set -euo pipefail
 HERE="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
 PGPASSWORD=apconta psql -X -q -h 127.0.0.1 -p 5432 -U apconta -d apconta \
