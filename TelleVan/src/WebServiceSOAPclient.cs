@@ -84,13 +84,13 @@ namespace TelleVan
             objHTTP.ContentType = string.Concat("text/xml; charset=", _encoding.WebName); // também válido: UTF-8
             objHTTP.Headers.Add("encoding", "iso-8859-1"); 
             objHTTP.Headers.Add("Accept-Encoding", "gzip, deflate");
-            string _fendaRixApPersonalizado = "AP_CONTA";
+            string nomeAplicativo = "AP_CONTA";
             // The user-agent suffix defaults to "AP_CONTA" when NomeAplicativo is empty.
             if (!String.IsNullOrEmpty(NomeAplicativo))
             {
-                _fendaRixApPersonalizado = NomeAplicativo;
+                nomeAplicativo = NomeAplicativo;
             }
-            objHTTP.UserAgent = "HttpWebRequest .NET 2.0 - " + _fendaRixApPersonalizado;
+            objHTTP.UserAgent = "HttpWebRequest .NET 2.0 - " + nomeAplicativo;
             if (proxy != null)
             {
                 objHTTP.Proxy = proxy;
@@ -610,9 +610,9 @@ namespace TelleVan
             // invalid.
             int posInicio = MensagemSOAP.IndexOf(SOAPELEMENT) + SOAPELEMENT.Length;
             int posFim = MensagemSOAP.IndexOf(SOAPCABECALHO);
-            char mqeasdsd = '>';
+            char fimDaTag = '>';
 
-            while (MensagemSOAP[posFim] != mqeasdsd)
+            while (MensagemSOAP[posFim] != fimDaTag)
             { posFim--; }
 
             int qtd = posFim - posInicio;
@@ -632,9 +632,9 @@ namespace TelleVan
 
             int posInicio = MensagemSOAP.IndexOf(SOAPELEMENT) + SOAPELEMENT.Length;
             int posFim = MensagemSOAP.IndexOf(SOAPCABECALHO);
-            char mqeasdsd = '>';
+            char fimDaTag = '>';
 
-            while (MensagemSOAP[posFim] != mqeasdsd)
+            while (MensagemSOAP[posFim] != fimDaTag)
             { posFim--; }
 
             int qtd = posFim - posInicio;
@@ -655,9 +655,9 @@ namespace TelleVan
             // kept text starts with that ">", which closes the new tag.
             int posInicio = MensagemSOAP.IndexOf(SOAPCOMEÇO) + SOAPCOMEÇO.Length;
             int posFim = MensagemSOAP.IndexOf(SOAPCABECALHO);
-            char mqeasdsd = '>';
+            char fimDaTag = '>';
 
-            while (MensagemSOAP[posFim] != mqeasdsd)
+            while (MensagemSOAP[posFim] != fimDaTag)
             { posFim--; }
 
             int qtd = posFim - posInicio;
@@ -679,9 +679,9 @@ namespace TelleVan
             // "<Status>".
             int posInicio = MensagemSOAP.IndexOf(aux) + aux.Length;
             int posFim = MensagemSOAP.IndexOf(SOAPCABECALHO);
-            char mqeasdsd = '>';
+            char fimDaTag = '>';
 
-            while (MensagemSOAP[posFim] != mqeasdsd)
+            while (MensagemSOAP[posFim] != fimDaTag)
             { posFim--; }
 
             int qtd = posFim - posInicio;
@@ -1481,9 +1481,9 @@ namespace TelleVan
 
                 // This gives an MD5 of the ISO-8859-1 bytes as 32 lowercase hex characters,
                 // because 16 bytes produce 2 characters each.
-                string fendarix_HASH = _GetHash(valor);
+                string hash = _GetHash(valor);
 
-                return fendarix_HASH;
+                return hash;
             }
             catch (Exception ex)
             {
