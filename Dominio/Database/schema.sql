@@ -1900,7 +1900,7 @@ CREATE INDEX ix_80_rgs_recursoglosa_guia_tiss_3_02_00 ON RGS_RecursoGlosa_Guia_T
 ALTER TABLE Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 ADD CONSTRAINT fk_81_fk_guia_gscggc_guiasolicitacaocancelagui FOREIGN KEY (iControleGSCG) REFERENCES Guia_GSCG_GuiaSolicitacaoCancelaGuia_TISS_3_02_00 (iControleGSCG);
 CREATE INDEX ix_81_guia_gscggc_guiasolicitacaocancelaguia_g ON Guia_GSCGGC_GuiaSolicitacaoCancelaGuia_GuiasCanceladas_TISS_3_02_00 (iControleGSCG);
 
--- odonto (issue 23 job 2, Guia de Odontologia 2.02.03): the columns the guia form, its DTO and the lote
+-- odonto (Guia de Odontologia 2.02.03): the columns the guia form, its DTO and the lote
 -- messages read that the first model did not hold (model: Conexao.csdl/ssdl/msl and the entity classes).
 ALTER TABLE GUIA_GO_GuiaOdontologia
     ADD COLUMN sNumeroGuiaOperadora text,
@@ -1944,10 +1944,10 @@ ALTER TABLE GUIA_GOOD_GuiaOdontologia_OutrasDespesas
     ADD COLUMN dHoraInicial timestamp,
     ADD COLUMN dHoraFinal timestamp;
 
--- odonto (issue 16 job 3, Guia de Odontologia 3.01.00): the beneficiary's nome social the form binds (as the Guia de
+-- odonto (Guia de Odontologia 3.01.00): the beneficiary's nome social the form binds (as the Guia de
 -- Consulta 3.x holds it).
 ALTER TABLE GUIA_GO_GuiaOdontologia_TISS_3_02_00 ADD COLUMN sNomeSocial text;
--- recurso (issue 19): a recurso's procedure has no end date nor accepted value until the operadora answers
+-- recurso: a recurso's procedure has no end date nor accepted value until the operadora answers
 -- (RecursoGlosa_Guia_Procedimento_DTO holds both as nullable).
 ALTER TABLE RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00 ALTER COLUMN dDataFim DROP NOT NULL;
 ALTER TABLE RGS_RecursoGlosa_GuiaProcedimentos_TISS_3_02_00 ALTER COLUMN cValorAcatadoOperadora DROP NOT NULL;
