@@ -1,5 +1,5 @@
 // ctm_internacaoResumoGuia and ctm_internacaoResumoGuiaDadosExecutante, copied from the 3.02.00 folder
-// (FENTETIA_TISS.TISS.TISS_3_02_00.ctm_honorarioIndividualGuia.cs) with the namespace renamed: the 3.02.01
+// (ctm_honorarioIndividualGuia.cs) with the namespace renamed: the 3.02.01
 // converters use them and this folder lacked them.
 namespace FENTETIA.TISS.TISS_3_02_01 {
     
