@@ -1,7 +1,8 @@
-// MenuPrincipalForm's designer: the InitializeComponent moved here from MenuPrincipalForm.10.cs,
+// MenuPrincipalForm's designer: the InitializeComponent moved here from MenuPrincipalForm.MenuOutroProduto.cs,
 // the one piece of that file that fits this program's MenuPrincipalForm (every control it creates is a
-// field of IXLALIO/Forms/MenuPrincipalForm.cs, every handler it wires is in MenuPrincipalForm.3-.9).
-// The rest of MenuPrincipalForm.10.cs belongs to another product and stays out of the build.
+// field of MenuPrincipalForm.Inicializacao.cs, every handler it wires is in MenuPrincipalForm.GuiasLotes.cs,
+// .LogoffBackup.cs, .RelatoriosDemonstrativos.cs, .AtualizacaoParametros.cs and .Inicializacao.cs).
+// The rest of MenuPrincipalForm.MenuOutroProduto.cs belongs to another product and stays out of the build.
 // MenuPrincipalForm has no .resx: the images named through its ComponentResourceManager come from the
 // placeholder Properties.Resources.GetObject.
 namespace APCONTA_.Forms {
