@@ -16,7 +16,7 @@ using DominioTISS = FENTETIA.Fendarix.TISS_3_02_00.Comuns.Dominio;
 namespace APCONTA_.Forms.TISS_3_01_00
 {
     /// <summary>
-    /// The fields (from the designer pieces' <c>this.x = new T()</c>: .Designer, .2/.3/.4.Designer and _-_Copia), the
+    /// The fields (from the designer pieces' <c>this.x = new T()</c>: .Designer, .GradesDentesProcedimentosECampos/.LayoutEProfissionais/.EndInit.Designer and .InitializeComponentPart3), the
     /// constructor and the handlers the designer wires that existed nowhere, of the Guia de Odontologia 3.01.00; the
     /// constructor and the toolbar follow the Guia de Consulta 3.01.00, the procedures' lookups and totals the Guia de
     /// Odontologia 2.02.03.
