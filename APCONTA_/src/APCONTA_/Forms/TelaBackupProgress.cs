@@ -6,7 +6,7 @@ namespace APCONTA_.Forms
 {
     /// <summary>
     /// The window shown while a backup or restore runs (written from its callers in
-    /// MenuPrincipalForm.4): the text with ARQUIVO replaced by the file or folder, a running bar; when
+    /// MenuPrincipalForm.LogoffBackup): the text with ARQUIVO replaced by the file or folder, a running bar; when
     /// the task ends, fimBackup tells the user where the backup went and fimRestaura returns the
     /// restored file's name.
     /// </summary>
