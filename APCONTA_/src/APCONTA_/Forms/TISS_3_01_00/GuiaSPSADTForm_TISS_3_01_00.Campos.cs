@@ -4,7 +4,9 @@ using Dominio.Models;
 namespace APCONTA_.Forms.TISS_3_01_00
 {
     /// <summary>
-    /// The fields (from the designer pieces' InitializeComponent, .6/.7/.Designer/.2-.4.Designer) and the constructor
+    /// The fields (from the designer pieces' InitializeComponent: .InitializeComponent, .InitializeComponentPart2, .Designer,
+    /// .OutrasDespesasObservacaoESolicitante.Designer, .CamposELayoutCabecalho.Designer and
+    /// .LayoutAtendimentoTotaisEEndInit.Designer) and the constructor
     /// of the Guia de SP/SADT 3.01.00, which existed nowhere; the constructor follows the Guia de Consulta 3.01.00.
     /// </summary>
     public partial class GuiaSPSADTForm_TISS_3_01_00 : MasterFormManterEntity
