@@ -13,7 +13,6 @@ using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using TelleVan;
-using EXCEPTION = System.Exception;
 using RI = APCONTA_.Utils.RI;
 
 namespace APCONTA_.Forms.TISS_2_02_03
@@ -431,7 +430,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
             WS_TISSV2_02_03.st_statusSolicitacao statusSolicitacao = solicitacao.statusSolicitacao;
 
             if (solicitacao == null || solicitacao.procedimentos == null)
-                throw new EXCEPTION("TISS retornou informações com dados inválidos e incompletos. Se o erro persistir entre em contato com a operadora");
+                throw new Exception("TISS retornou informações com dados inválidos e incompletos. Se o erro persistir entre em contato com a operadora");
 
             //Caso não tenha vindo o status completo, eles devem ser setado baseado no status dos procedimentos
             if (!solicitacao.statusSolicitacaoSpecified)
@@ -495,7 +494,7 @@ namespace APCONTA_.Forms.TISS_2_02_03
                     // An approval without authorisation data is rejected, because there is no
                     // password, date or validity to store.
                     if (dadosAutorizacao == null)
-                        throw new EXCEPTION(
+                        throw new Exception(
                             "TISS retornou informações com dados inválidos e incompletos, os valores de autorização como 'Data', 'Senha' e 'Validade de Senha' não foram retornados. Se o erro persistir entre em contato com a operadora");
                     status = StatusSolicitacaoProcedimento_TISS_2_02_03.Autorizado;
                     break;
