@@ -12,14 +12,14 @@ namespace APCONTA_.Forms.Relatorios_Filtros
     public partial class FiltroRGuiasDigitalizadasForm : FiltroProfissionalBase
     {
         /// <summary>
-        /// Start sets up the base filter form before RemoverFiltro(0) removes its first filter, so
+        /// Start sets up the base filter form before RemoverFiltro(FILTRO_TIPO_DESPESA) removes its first filter, so
         /// the order of the two calls matters.
         /// </summary>
         public FiltroRGuiasDigitalizadasForm()
         {
             InitializeComponent();
             Start();
-            RemoverFiltro(0);
+            RemoverFiltro(FILTRO_TIPO_DESPESA);
         }
 
         public EventHandler<RelatorioEvent> ShowGuia { get; set; }
