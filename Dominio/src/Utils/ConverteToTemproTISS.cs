@@ -96,7 +96,7 @@ namespace Dominio.Utils
                     return retorno.ToList();
                 }
                 metodo = typeof(ConverteToTemproTISS).GetMethods(BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).Where(t => t.Name.Equals("GetGuia") && t.GetParameters().Where(x => x.ParameterType == typeof(TEnvio)).FirstOrDefault() != null).FirstOrDefault();
-                return (object)metodo.Invoke(null, new object[] { guia });
+                return metodo.Invoke(null, new object[] { guia });
             }
             catch (Exception ex)
             {

@@ -40,7 +40,7 @@ namespace WS_TISSV2_02_03.tissSolicitaStatusAutorizacao
 
             // Only the first identification is read. An empty identificacaoAutorizacao array
             // throws IndexOutOfRangeException before any reply is built.
-            ct_solicitaStatusAutorizacaoIdentificacaoSolicitacao _guiaRecebida = ((ct_solicitaStatusAutorizacaoIdentificacaoSolicitacao)(objRecebido.solicitacaoStatusAutorizacao.identificacaoAutorizacao[0]));
+            ct_solicitaStatusAutorizacaoIdentificacaoSolicitacao _guiaRecebida = objRecebido.solicitacaoStatusAutorizacao.identificacaoAutorizacao[0];
 
             try
             {

@@ -115,7 +115,7 @@ namespace WS_TISSV2_02_03.tissVerificaElegibilidade
                         // example, code "x" looks for member "Itemx". A code with no matching
                         // member makes Enum.Parse throw ArgumentException, which propagates to the
                         // caller.
-                        object objSubClass = (object)Enum.Parse(typeof(st_tipoLogradouro), "Item" + dadosElegibilidade.sCodigoTipoLogradouroExec);
+                        object objSubClass = Enum.Parse(typeof(st_tipoLogradouro), "Item" + dadosElegibilidade.sCodigoTipoLogradouroExec);
                         ct_e.tipoLogradouro = (st_tipoLogradouro)objSubClass;
                         objSubClass = null;
 
@@ -143,7 +143,7 @@ namespace WS_TISSV2_02_03.tissVerificaElegibilidade
                         }
                         // The state abbreviation must exactly match an st_UF member name. The
                         // match is case-sensitive, so a lowercase value throws.
-                        object objSubClass2 = (object)Enum.Parse(typeof(st_UF), dadosElegibilidade.sUFExec);
+                        object objSubClass2 = Enum.Parse(typeof(st_UF), dadosElegibilidade.sUFExec);
                         ct_e.codigoUF= (st_UF)objSubClass2;
                         objSubClass2 = null;
                         if (!string.IsNullOrEmpty(dadosElegibilidade.sCEPExec))

@@ -38,7 +38,7 @@ namespace APCONTA_.Forms
                   // Only checked rows count. The result is null when the grid source is not a
                   // batch list, and that case falls through to the "no batches" message.
                   List<GUIA_LTG_LotesGuias> lotesSelecionados = gridViewGuiasTISS.DataSource is List<GUIA_LTG_LotesGuias>
-                      ? (gridViewGuiasTISS.DataSource as List<GUIA_LTG_LotesGuias>).Where(t => (bool)t.SelecionadoLote).ToList()
+                      ? (gridViewGuiasTISS.DataSource as List<GUIA_LTG_LotesGuias>).Where(t => t.SelecionadoLote).ToList()
                       : null;
 
                   if (lotesSelecionados != null && lotesSelecionados.Count > 0)
@@ -80,7 +80,7 @@ namespace APCONTA_.Forms
             Tratamento.ExecuteWithTryCath(() =>
               {
                   List<GUIA_LTG_LotesGuias> lotesSelecionados = gridViewGuiasTISS.DataSource is List<GUIA_LTG_LotesGuias>
-                      ? (gridViewGuiasTISS.DataSource as List<GUIA_LTG_LotesGuias>).Where(t => (bool)t.SelecionadoLote).ToList()
+                      ? (gridViewGuiasTISS.DataSource as List<GUIA_LTG_LotesGuias>).Where(t => t.SelecionadoLote).ToList()
                       : null;
                   if (lotesSelecionados != null && lotesSelecionados.Count > 0)
                   {

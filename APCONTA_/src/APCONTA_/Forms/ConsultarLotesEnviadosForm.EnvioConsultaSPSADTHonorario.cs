@@ -90,9 +90,9 @@ namespace APCONTA_.Forms
 				// receive the same header parameters and batch number, so only the XML layout
 				// changes.
 				if (APCONTA_.Utils.RI._RI.VerificaSeGenerico())
-					retornoXML = (RetornoTISS_DTO)Dominio.Utils.ConverteToTISS.GetXMLGenerico(objTissConvertido, tipoConversao, this.parametrosCabecalho, numLote);
+					retornoXML = Dominio.Utils.ConverteToTISS.GetXMLGenerico(objTissConvertido, tipoConversao, this.parametrosCabecalho, numLote);
 				else
-					retornoXML = (RetornoTISS_DTO)Dominio.Utils.ConverteToTISS.GetXML(objTissConvertido, tipoConversao, this.parametrosCabecalho, numLote);
+					retornoXML = Dominio.Utils.ConverteToTISS.GetXML(objTissConvertido, tipoConversao, this.parametrosCabecalho, numLote);
 
 				// The serializer reports failures in the DTO instead of throwing, so this check is
 				// what turns them into _erro.
@@ -159,9 +159,9 @@ namespace APCONTA_.Forms
 				RetornoTISS_DTO retornoXML = new RetornoTISS_DTO();
 
 				if (APCONTA_.Utils.RI._RI.VerificaSeGenerico())
-					retornoXML = (RetornoTISS_DTO)Dominio.Utils.ConverteToTISS.GetXMLGenerico(objTissConvertido, tipoConversao, this.parametrosCabecalho, numLote);
+					retornoXML = Dominio.Utils.ConverteToTISS.GetXMLGenerico(objTissConvertido, tipoConversao, this.parametrosCabecalho, numLote);
 				else
-					retornoXML = (RetornoTISS_DTO)Dominio.Utils.ConverteToTISS.GetXML(objTissConvertido, tipoConversao, this.parametrosCabecalho, numLote);
+					retornoXML = Dominio.Utils.ConverteToTISS.GetXML(objTissConvertido, tipoConversao, this.parametrosCabecalho, numLote);
 
 				if (retornoXML.erro == null)
 					return retornoXML.conteudoXML;

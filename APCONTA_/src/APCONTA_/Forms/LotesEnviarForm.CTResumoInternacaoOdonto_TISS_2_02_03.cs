@@ -512,11 +512,11 @@ namespace APCONTA_.Forms
         {
             WS_TISSV2_02_03.ct_cabecalhoGuia _CabecalhoGuia = new WS_TISSV2_02_03.ct_cabecalhoGuia();
             _CabecalhoGuia.identificacaoFontePagadora = CT_cabecalhoGuiaIdentificacaoFontePagadora(_Guia);
-            _CabecalhoGuia.dataEmissaoGuia = Convert.ToDateTime(((object)_Guia).GetType().GetProperty("dDataEmissaoGuia").GetValue(_Guia, null));
-            _CabecalhoGuia.numeroGuiaPrestador = ((object)_Guia).GetType().GetProperty("sNumeroGuiaPrestador").GetValue(_Guia, null).ToString();
-            if (((object)_Guia).GetType().GetProperty("sNumeroGuiaOperadora").GetValue(_Guia, null) != null)
+            _CabecalhoGuia.dataEmissaoGuia = Convert.ToDateTime(_Guia.GetType().GetProperty("dDataEmissaoGuia").GetValue(_Guia, null));
+            _CabecalhoGuia.numeroGuiaPrestador = _Guia.GetType().GetProperty("sNumeroGuiaPrestador").GetValue(_Guia, null).ToString();
+            if (_Guia.GetType().GetProperty("sNumeroGuiaOperadora").GetValue(_Guia, null) != null)
             {
-                _CabecalhoGuia.numeroGuiaOperadora = ((object)_Guia).GetType().GetProperty("sNumeroGuiaOperadora").GetValue(_Guia, null).ToString();
+                _CabecalhoGuia.numeroGuiaOperadora = _Guia.GetType().GetProperty("sNumeroGuiaOperadora").GetValue(_Guia, null).ToString();
             }
             return _CabecalhoGuia;
         }
@@ -532,7 +532,7 @@ namespace APCONTA_.Forms
             {
                 _Beneficiario.numeroCarteira = _Guia.GetType().GetProperty("sNumeroCarteira").GetValue(_Guia, null).ToString();
                 _Beneficiario.nomeBeneficiario = _Guia.GetType().GetProperty("sNomeBeneficiario").GetValue(_Guia, null).ToString();
-                _Beneficiario.nomePlano = ((object)_Guia).GetType().GetProperty("sNomePlano").GetValue(_Guia, null).ToString();
+                _Beneficiario.nomePlano = _Guia.GetType().GetProperty("sNomePlano").GetValue(_Guia, null).ToString();
                 // The card validity is written only when its text form is non-empty, and it is
                 // then parsed again from that text.
                 if ((_Guia.GetType().GetProperty("dValidadeCarteira").GetValue(_Guia, null) != null) && (!string.IsNullOrEmpty(_Guia.GetType().GetProperty("dValidadeCarteira").GetValue(_Guia, null).ToString())))
@@ -586,7 +586,7 @@ namespace APCONTA_.Forms
             WS_TISSV2_02_03.ct_identificacaoPrestadorExecutante _IdentificacaoPrestadorExecutante = new WS_TISSV2_02_03.ct_identificacaoPrestadorExecutante();
             try
             {
-                switch (((object)_Guia).GetType().GetProperty("sTipoDocumento").GetValue(_Guia, null).ToString().ToUpper())
+                switch (_Guia.GetType().GetProperty("sTipoDocumento").GetValue(_Guia, null).ToString().ToUpper())
                 {
                     case "CPF":
                         _IdentificacaoPrestadorExecutante.ItemElementName = WS_TISSV2_02_03.ItemChoiceType.CPF;
@@ -600,7 +600,7 @@ namespace APCONTA_.Forms
                 }
                 // The document number is sent unchanged, whatever element was chosen, and it must
                 // not be null.
-                _IdentificacaoPrestadorExecutante.Item = ((object)_Guia).GetType().GetProperty("sNumeroDocumento").GetValue(_Guia, null).ToString();
+                _IdentificacaoPrestadorExecutante.Item = _Guia.GetType().GetProperty("sNumeroDocumento").GetValue(_Guia, null).ToString();
                 return _IdentificacaoPrestadorExecutante;
             }
             catch (Exception ex)

@@ -544,16 +544,16 @@ namespace APCONTA_.Forms
                 NovaGuia.identificacaoGuiaHonorarioIndividual = CT_cabecalhoGuia(_Guia);
                 // Read by reflection and ToString'd, so a form with no main guide number throws a
                 // NullReferenceException, which is rethrown to the caller.
-                NovaGuia.numeroGuiaPrincipal = ((Object)_Guia).GetType().GetProperty("sNumeroGuiaPrincipal").GetValue((Object)_Guia, null).ToString();
+                NovaGuia.numeroGuiaPrincipal = _Guia.GetType().GetProperty("sNumeroGuiaPrincipal").GetValue(_Guia, null).ToString();
 
                 NovaGuia.dadosBeneficiario = CT_beneficiario(_Guia);
                 NovaGuia.contratado = CT_guiaHonorarioIndividualContratado(_Guia);
                 NovaGuia.contratadoExecutante = CT_guiaHonorarioIndividualContratadoExecutante(_Guia);
                 NovaGuia.procedimentosExamesRealizados = CT_guiaHonorarioIndividualProcedimentosExamesRealizados(_Guia, _Guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos);
 
-                if (((Object)_Guia).GetType().GetProperty("mObservacao").GetValue((Object)_Guia, null) != null && !String.IsNullOrEmpty(((Object)_Guia).GetType().GetProperty("mObservacao").GetValue((Object)_Guia, null).ToString()))
+                if (_Guia.GetType().GetProperty("mObservacao").GetValue(_Guia, null) != null && !String.IsNullOrEmpty(_Guia.GetType().GetProperty("mObservacao").GetValue(_Guia, null).ToString()))
                 {
-                    NovaGuia.observacao = ((Object)_Guia).GetType().GetProperty("mObservacao").GetValue((Object)_Guia, null).ToString();
+                    NovaGuia.observacao = _Guia.GetType().GetProperty("mObservacao").GetValue(_Guia, null).ToString();
                 }
             }
             catch (Exception e)

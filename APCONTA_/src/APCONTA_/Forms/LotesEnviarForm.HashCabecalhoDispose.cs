@@ -38,7 +38,7 @@ namespace APCONTA_.Forms
 				// value, or this throws.
 				ct_obitoInternacao result = new ct_obitoInternacao()
 				{
-					CID = (ct_diagnostico)CT_diagnostico(Linha_obito),
+					CID = CT_diagnostico(Linha_obito),
 					numeroDeclaracao = Linha_obito.GetType().GetProperty("sNumeroDeclaracaoObito").GetValue(Linha_obito, null).ToString()
 				};
 

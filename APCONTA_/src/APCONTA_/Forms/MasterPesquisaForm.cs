@@ -735,7 +735,7 @@ namespace APCONTA_.Forms
                 // list is left unchanged.
                 if (_Globais.VersaoTiss != VersaoTISS.TISS_3_01_00)
                 {
-                    ((List<object[]>)parametrosPesquisa.lstDefaultsParameters).Remove(((List<object[]>)parametrosPesquisa.lstDefaultsParameters).FirstOrDefault(t => t[1].Equals("sVersaoTISS")));
+                    parametrosPesquisa.lstDefaultsParameters.Remove(parametrosPesquisa.lstDefaultsParameters.FirstOrDefault(t => t[1].Equals("sVersaoTISS")));
                 }
             }
 

@@ -219,8 +219,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 			switch (_Globais.VersaoTiss)
 			{
 				case VersaoTISS.TISS_2_02_03:
-					chkGuiasSADT.Text = ((TipoGuiaTISS)TipoGuiaTISS.SPSADT).ToDescription();
-					chkGuiasCONSULTA.Text = ((TipoGuiaTISS)TipoGuiaTISS.Consulta).ToDescription();
+					chkGuiasSADT.Text = TipoGuiaTISS.SPSADT.ToDescription();
+					chkGuiasCONSULTA.Text = TipoGuiaTISS.Consulta.ToDescription();
 					chkGuiasHONORARIOINDIVIDUAL.Text = TipoGuiaTISS.HonorarioIndividual.ToDescription();
 					chkGuiasRESUMOINTERNACAO.Text = TipoGuiaTISS.ResumoInternacao.ToDescription();
 					chkGuiasODONTOLOGIA.Text = TipoGuiaTISS.Odontologia.ToDescription();
@@ -254,8 +254,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 					break;
 				case VersaoTISS.TISS_3_01_00:
 				default:
-					chkGuiasSADT.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00).ToDescription();
-					chkGuiasCONSULTA.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToDescription();
+					chkGuiasSADT.Text = TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToDescription();
+					chkGuiasCONSULTA.Text = TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.ToDescription();
 					chkGuiasHONORARIOINDIVIDUAL.Text = TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00.ToDescription();
 					chkGuiasRESUMOINTERNACAO.Text = TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.ToDescription();
 					chkGuiasODONTOLOGIA.Text = TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToDescription();
@@ -269,8 +269,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 						.OrderBy(x => x.Termo).ToList();
 					break;
 				case VersaoTISS.TISS_3_02_00:
-					chkGuiasSADT.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00).ToDescription();
-					chkGuiasCONSULTA.Text = ((TipoGuiaTISS_3_01_00)TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00).ToDescription();
+					chkGuiasSADT.Text = TipoGuiaTISS_3_01_00.GUIA_GSD_GuiaSADT_TISS_3_02_00.ToDescription();
+					chkGuiasCONSULTA.Text = TipoGuiaTISS_3_01_00.GUIA_GCS_GuiaConsulta_TISS_3_02_00.ToDescription();
 					chkGuiasHONORARIOINDIVIDUAL.Text = TipoGuiaTISS_3_01_00.GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00.ToDescription();
 					chkGuiasRESUMOINTERNACAO.Text = TipoGuiaTISS_3_01_00.GUIA_GRI_GuiaResumoInternacao_TISS_3_02_00.ToDescription();
 					chkGuiasODONTOLOGIA.Text = TipoGuiaTISS_3_01_00.GUIA_GO_GuiaOdontologia_TISS_3_02_00.ToDescription();
@@ -287,8 +287,8 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 			#endregion
 			// Executante must match the text compared in cmbTipoProfissional_SelectedIndexChanged.
 			// Any other text, including an empty one, is handled as Solicitante.
-			cmbTipoProfissional.Items.Add(((TipoProfissional)TipoProfissional.Executante).ToDescription());
-			cmbTipoProfissional.Items.Add(((TipoProfissional)TipoProfissional.Solicitante).ToDescription());
+			cmbTipoProfissional.Items.Add(TipoProfissional.Executante.ToDescription());
+			cmbTipoProfissional.Items.Add(TipoProfissional.Solicitante.ToDescription());
 		}
 
 		/// <summary>
@@ -589,7 +589,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 			// Executante keeps only SADT, plus Odontologia outside TISS202. Solicitante keeps
 			// Consulta and Odontologia, plus SADT on TISS202. Honorário Individual and Resumo de
 			// Internação are always unchecked and locked.
-			if (cmbTipoProfissional.Text.Equals(((TipoProfissional)TipoProfissional.Executante).ToDescription()))
+			if (cmbTipoProfissional.Text.Equals(TipoProfissional.Executante.ToDescription()))
 			{
 				switch (_Globais.VersaoTiss)
 				{

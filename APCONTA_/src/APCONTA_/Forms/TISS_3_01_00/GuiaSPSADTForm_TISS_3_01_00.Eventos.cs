@@ -463,7 +463,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                                 // sequences 1, 2 and 3 give 4. If more than one row already holds
                                 // that number, it moves up by one more.
                                 var maior = pq.Select(a => a.iSequencialItem ?? 0).ToList().Max();
-                                sequenciaNovoItem = (int)(maior + 1);
+                                sequenciaNovoItem = maior + 1;
                                 if (pq.Where(a => a.iSequencialItem == sequenciaNovoItem).Count() > 1)
                                     sequenciaNovoItem++;
                                 gridViewProcedimentos.SetRowCellValue(gridViewProcedimentos.FocusedRowHandle, "iSequencialItem", sequenciaNovoItem);

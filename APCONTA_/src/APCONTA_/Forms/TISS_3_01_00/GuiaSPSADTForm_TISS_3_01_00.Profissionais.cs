@@ -426,7 +426,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
             // with no name is left as it is.
             string tpDocSelec = (sender as BaseEdit).Text;
             //Obter a gridView Procedimentos Equipe
-            GridView gridViewProcEquipe = ((GridView)gridViewProcedimentosEquipe);
+            GridView gridViewProcEquipe = gridViewProcedimentosEquipe;
 
             object nomeProfissional = gridViewProcEquipe.GetFocusedRowCellValue("sNomeProfissional");
             if (nomeProfissional == null)
@@ -455,7 +455,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
         private void bteNomeProfissionalEquipe_EditValueChanged(object sender, EventArgs e)
         {
             //Obter a gridView Procedimentos Equipe
-            GridView gridViewProcEquipe = ((GridView)gridViewProcedimentosEquipe);
+            GridView gridViewProcEquipe = gridViewProcedimentosEquipe;
             // The edited name is posted into the focused cell right away, so later handlers that
             // read sNomeProfissional see the new value.
             gridViewProcEquipe.PostEditor();

@@ -608,12 +608,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 // serializer emits it. A null date leaves the element out.
                 if (anexoOpme.DataAutorizacao != null) {
                     anexoWS.dadosAutorizacao.dataAutorizacaoSpecified = true;
-                    anexoWS.dadosAutorizacao.dataAutorizacao = (DateTime)anexoOpme.DataAutorizacao;
+                    anexoWS.dadosAutorizacao.dataAutorizacao = anexoOpme.DataAutorizacao;
                 }
                 anexoWS.dadosAutorizacao.senha = anexoOpme.Senha;
                 if (anexoOpme.DataValidadeSenha != null) {
                     anexoWS.dadosAutorizacao.dataValidadeSenhaSpecified = true;
-                    anexoWS.dadosAutorizacao.dataValidadeSenha = (DateTime)anexoOpme.DataValidadeSenha;
+                    anexoWS.dadosAutorizacao.dataValidadeSenha = anexoOpme.DataValidadeSenha;
                 }
                 anexoWS.dadosBeneficiario = new ct_beneficiarioDados();
                 anexoWS.dadosBeneficiario.numeroCarteira = anexoOpme.NumeroCarteira;
@@ -667,11 +667,11 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                             servicoAutorizado.valorSolicitadoSpecified = true;
                             // The cast is safe only inside the null check above. The Specified
                             // flag makes the serializer emit the value.
-                            servicoAutorizado.valorSolicitado = (decimal)servico.ValorSolicitado;
+                            servicoAutorizado.valorSolicitado = servico.ValorSolicitado;
                         }
                         if (servico.ValorAutorizado != null) {
                             servicoAutorizado.valorAutorizadoSpecified = true;
-                            servicoAutorizado.valorAutorizado = (decimal)servico.ValorAutorizado;
+                            servicoAutorizado.valorAutorizado = servico.ValorAutorizado;
                         }
                         // The manufacturer option is emitted only when the project value is
                         // non-null, and it must parse as dm_opcaoFabricante.
@@ -874,12 +874,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 autorizacaoWS.dadosAutorizacao.numeroGuiaOperadora = autorizacao.NumeroGuiaOperadora;
                 if (autorizacao.DataAutorizacao != null) {
                     autorizacaoWS.dadosAutorizacao.dataAutorizacaoSpecified = true;
-                    autorizacaoWS.dadosAutorizacao.dataAutorizacao = (DateTime)autorizacao.DataAutorizacao;
+                    autorizacaoWS.dadosAutorizacao.dataAutorizacao = autorizacao.DataAutorizacao;
                 }
                 autorizacaoWS.dadosAutorizacao.senha = autorizacao.Senha;
                 if (autorizacao.DataValidadeSenha != null) {
                     autorizacaoWS.dadosAutorizacao.dataValidadeSenhaSpecified = true;
-                    autorizacaoWS.dadosAutorizacao.dataValidadeSenha = (DateTime)autorizacao.DataValidadeSenha;
+                    autorizacaoWS.dadosAutorizacao.dataValidadeSenha = autorizacao.DataValidadeSenha;
                 }
                 autorizacaoWS.numeroCarteira = autorizacao.NumeroCarteira;
                 autorizacaoWS.statusSolicitacao = Util.ParseEnum<dm_statusSolicitacao>(autorizacaoWS, "statusSolicitacao", autorizacao.StatusSolicitacao);
@@ -900,7 +900,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 autorizacaoWS.diagnosticoOncologicoQuimioterapia.diagQuimio = new ct_diagnosticoOncologico();
                 if (autorizacao.DataDiagnostico != null) {
                     autorizacaoWS.diagnosticoOncologicoQuimioterapia.diagQuimio.dataDiagnosticoSpecified = true;
-                    autorizacaoWS.diagnosticoOncologicoQuimioterapia.diagQuimio.dataDiagnostico = (DateTime)autorizacao.DataDiagnostico;
+                    autorizacaoWS.diagnosticoOncologicoQuimioterapia.diagQuimio.dataDiagnostico = autorizacao.DataDiagnostico;
                 }
                 autorizacaoWS.diagnosticoOncologicoQuimioterapia.diagQuimio.diagnosticoCID = autorizacao.DiagnosticoCID;
                 autorizacaoWS.diagnosticoOncologicoQuimioterapia.diagQuimio.estadiamento = Util.ParseEnum<dm_estadiamento>(autorizacaoWS, "diagnosticoOncologicoQuimioterapia.diagQuimio.estadiamento", autorizacao.Estadiamento);
@@ -932,12 +932,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                     autorizacaoWS.tratamentosAnteriores.cirurgia = autorizacao.Cirurgia;
                     if (autorizacao.DataCirurgia != null) {
                         autorizacaoWS.tratamentosAnteriores.datacirurgiaSpecified = true;
-                        autorizacaoWS.tratamentosAnteriores.datacirurgia = (DateTime)autorizacao.DataCirurgia;
+                        autorizacaoWS.tratamentosAnteriores.datacirurgia = autorizacao.DataCirurgia;
                     }
                     autorizacaoWS.tratamentosAnteriores.areaIrradiada = autorizacao.AreaIrradiada;
                     if (autorizacao.DataIrradiacao != null) {
                         autorizacaoWS.tratamentosAnteriores.dataIrradiacaoSpecified = true;
-                        autorizacaoWS.tratamentosAnteriores.dataIrradiacao = (DateTime)autorizacao.DataIrradiacao;
+                        autorizacaoWS.tratamentosAnteriores.dataIrradiacao = autorizacao.DataIrradiacao;
                     }
                 }
                 
@@ -981,12 +981,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 autorizacaoWS.dadosAutorizacao.numeroGuiaOperadora = autorizacao.NumeroGuiaOperadora;
                 if (autorizacao.DataAutorizacao != null) {
                     autorizacaoWS.dadosAutorizacao.dataAutorizacaoSpecified = true;
-                    autorizacaoWS.dadosAutorizacao.dataAutorizacao = (DateTime)autorizacao.DataAutorizacao;
+                    autorizacaoWS.dadosAutorizacao.dataAutorizacao = autorizacao.DataAutorizacao;
                 }
                 autorizacaoWS.dadosAutorizacao.senha = autorizacao.Senha;
                 if (autorizacao.DataValidadeSenha != null) {
                     autorizacaoWS.dadosAutorizacao.dataValidadeSenhaSpecified = true;
-                    autorizacaoWS.dadosAutorizacao.dataValidadeSenha = (DateTime)autorizacao.DataValidadeSenha;
+                    autorizacaoWS.dadosAutorizacao.dataValidadeSenha = autorizacao.DataValidadeSenha;
                 }
                 autorizacaoWS.numeroCarteira = autorizacao.NumeroCarteira;
                 autorizacaoWS.nomeBeneficiario = autorizacao.NomeBeneficiario;
@@ -1003,7 +1003,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 autorizacaoWS.diagnosticoOncologicoRadio.diagRadio = new ct_diagnosticoOncologico();
                 if (autorizacao.DataDiagnostico != null) {
                     autorizacaoWS.diagnosticoOncologicoRadio.diagRadio.dataDiagnosticoSpecified = true;
-                    autorizacaoWS.diagnosticoOncologicoRadio.diagRadio.dataDiagnostico = (DateTime)autorizacao.DataDiagnostico;
+                    autorizacaoWS.diagnosticoOncologicoRadio.diagRadio.dataDiagnostico = autorizacao.DataDiagnostico;
                 }
                 autorizacaoWS.diagnosticoOncologicoRadio.diagRadio.diagnosticoCID = autorizacao.DiagnosticoCID;
                 autorizacaoWS.diagnosticoOncologicoRadio.diagRadio.estadiamento = Util.ParseEnum<dm_estadiamento>(autorizacaoWS, "diagnosticoOncologicoRadio.diagRadio.estadiamento", autorizacao.Estadiamento);
@@ -1023,12 +1023,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                     autorizacaoWS.tratamentosAnteriores.cirurgia = autorizacao.Cirurgia;
                     if (autorizacao.DataCirurgia != null) {
                         autorizacaoWS.tratamentosAnteriores.datacirurgiaSpecified = true;
-                        autorizacaoWS.tratamentosAnteriores.datacirurgia = (DateTime)autorizacao.DataCirurgia;
+                        autorizacaoWS.tratamentosAnteriores.datacirurgia = autorizacao.DataCirurgia;
                     }
                     autorizacaoWS.tratamentosAnteriores.quimioterapia = autorizacao.Quimioterapia;
                     if (autorizacao.DataQuimioterapia != null) {
                         autorizacaoWS.tratamentosAnteriores.dataQuimioterapiaSpecified = true;
-                        autorizacaoWS.tratamentosAnteriores.dataQuimioterapia = (DateTime)autorizacao.DataQuimioterapia;
+                        autorizacaoWS.tratamentosAnteriores.dataQuimioterapia = autorizacao.DataQuimioterapia;
                     }
                 }
 
@@ -1083,12 +1083,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 autorizacaoServico.dadosAutorizacao.numeroGuiaOperadora = autorizacao.NumeroGuiaOperadora;
                 if (autorizacao.DataAutorizacao != null) {
                     autorizacaoServico.dadosAutorizacao.dataAutorizacaoSpecified = true;
-                    autorizacaoServico.dadosAutorizacao.dataAutorizacao = (DateTime)autorizacao.DataAutorizacao;
+                    autorizacaoServico.dadosAutorizacao.dataAutorizacao = autorizacao.DataAutorizacao;
                 }
                 autorizacaoServico.dadosAutorizacao.senha = autorizacao.Senha;
                 if (autorizacao.DataValidadeSenha != null) {
                     autorizacaoServico.dadosAutorizacao.dataValidadeSenhaSpecified = true;
-                    autorizacaoServico.dadosAutorizacao.dataValidadeSenha = (DateTime)autorizacao.DataValidadeSenha;
+                    autorizacaoServico.dadosAutorizacao.dataValidadeSenha = autorizacao.DataValidadeSenha;
                 }
                 autorizacaoServico.dadosBeneficiario = new ct_beneficiarioDados();
                 autorizacaoServico.dadosBeneficiario.numeroCarteira = autorizacao.NumeroCarteira;
@@ -1142,11 +1142,11 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                         servicoAutorizado.quantidadeAutorizada = servico.QuantidadeAutorizada.ToString();
                         if (servico.ValorSolicitado != null) {
                             servicoAutorizado.valorSolicitadoSpecified = true;
-                            servicoAutorizado.valorSolicitado = (decimal)servico.ValorSolicitado;
+                            servicoAutorizado.valorSolicitado = servico.ValorSolicitado;
                         }
                         if (servico.ValorAutorizado != null) {
                             servicoAutorizado.valorAutorizadoSpecified = true;
-                            servicoAutorizado.valorAutorizado = (decimal)servico.ValorAutorizado;
+                            servicoAutorizado.valorAutorizado = servico.ValorAutorizado;
                         }
                         if (servico.OpcaoFabricante != null) {
                             servicoAutorizado.opcaoFabricanteSpecified = true;
@@ -1193,12 +1193,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
 
                 if (autorizacao.DataProvavelAdmissao != null) {
                     autorizacaoWS.dataProvavelAdmissaoSpecified = true;
-                    autorizacaoWS.dataProvavelAdmissao = (DateTime)autorizacao.DataProvavelAdmissao;
+                    autorizacaoWS.dataProvavelAdmissao = autorizacao.DataProvavelAdmissao;
                 }
                 // The daily count is emitted only when it has a value, and it is written as
                 // integer text.
                 if (autorizacao.QtdDiariasAutorizadas != null) {
-                    autorizacaoWS.qtdDiariasAutorizadas = ((int)autorizacao.QtdDiariasAutorizadas).ToString();
+                    autorizacaoWS.qtdDiariasAutorizadas = autorizacao.QtdDiariasAutorizadas.ToString();
                 }
                 // The accommodation type is emitted only when it is set, and then it must parse as
                 // dm_tipoAcomodacao.
@@ -1477,7 +1477,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 autorizacaoWS.dadosAutorizacao.numeroGuiaOperadora = autorizacao.NumeroGuiaOperadora;
                 if (autorizacao.DataAutorizacao != null) {
                     autorizacaoWS.dadosAutorizacao.dataAutorizacaoSpecified = true;
-                    autorizacaoWS.dadosAutorizacao.dataAutorizacao = (DateTime)autorizacao.DataAutorizacao;
+                    autorizacaoWS.dadosAutorizacao.dataAutorizacao = autorizacao.DataAutorizacao;
                 }
                 autorizacaoWS.dadosAutorizacao.senha = autorizacao.Senha;
                 if (autorizacao.DataValidadeSenha != null) {
@@ -1535,11 +1535,11 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                         servicoAutorizado.quantidadeAutorizada = servico.QuantidadeAutorizada.ToString();
                         if (servico.ValorSolicitado != null) {
                             servicoAutorizado.valorSolicitadoSpecified = true;
-                            servicoAutorizado.valorSolicitado = (decimal)servico.ValorSolicitado;
+                            servicoAutorizado.valorSolicitado = servico.ValorSolicitado;
                         }
                         if (servico.ValorAutorizado != null) {
                             servicoAutorizado.valorAutorizadoSpecified = true;
-                            servicoAutorizado.valorAutorizado = (decimal)servico.ValorAutorizado;
+                            servicoAutorizado.valorAutorizado = servico.ValorAutorizado;
                         }
                         if (servico.OpcaoFabricante != null) {
                             servicoAutorizado.opcaoFabricanteSpecified = true;
@@ -1732,12 +1732,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 autorizacaoServico.dadosAutorizacao.numeroGuiaOperadora = autorizacao.NumeroGuiaOperadora;
                 if (autorizacao.DataAutorizacao != null) {
                     autorizacaoServico.dadosAutorizacao.dataAutorizacaoSpecified = true;
-                    autorizacaoServico.dadosAutorizacao.dataAutorizacao = (DateTime)autorizacao.DataAutorizacao;
+                    autorizacaoServico.dadosAutorizacao.dataAutorizacao = autorizacao.DataAutorizacao;
                 }
                 autorizacaoServico.dadosAutorizacao.senha = autorizacao.Senha;
                 if (autorizacao.DataValidadeSenha != null) {
                     autorizacaoServico.dadosAutorizacao.dataValidadeSenhaSpecified = true;
-                    autorizacaoServico.dadosAutorizacao.dataValidadeSenha = (DateTime)autorizacao.DataValidadeSenha;
+                    autorizacaoServico.dadosAutorizacao.dataValidadeSenha = autorizacao.DataValidadeSenha;
                 }
                 autorizacaoServico.dadosBeneficiario = new ct_beneficiarioDados();
                 autorizacaoServico.dadosBeneficiario.numeroCarteira = autorizacao.NumeroCarteira;
@@ -1789,11 +1789,11 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                         servicoAutorizado.quantidadeAutorizada = servico.QuantidadeAutorizada.ToString();
                         if (servico.ValorSolicitado != null) {
                             servicoAutorizado.valorSolicitadoSpecified = true;
-                            servicoAutorizado.valorSolicitado = (decimal)servico.ValorSolicitado;
+                            servicoAutorizado.valorSolicitado = servico.ValorSolicitado;
                         }
                         if (servico.ValorAutorizado != null) {
                             servicoAutorizado.valorAutorizadoSpecified = true;
-                            servicoAutorizado.valorAutorizado = (decimal)servico.ValorAutorizado;
+                            servicoAutorizado.valorAutorizado = servico.ValorAutorizado;
                         }
                         if (servico.OpcaoFabricante != null) {
                             servicoAutorizado.opcaoFabricanteSpecified = true;
@@ -1965,12 +1965,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 autorizacaoWS.dadosAutorizacao.numeroGuiaOperadora = autorizacao.NumeroGuiaOperadora;
                 if (autorizacao.DataAutorizacao != null) {
                     autorizacaoWS.dadosAutorizacao.dataAutorizacaoSpecified = true;
-                    autorizacaoWS.dadosAutorizacao.dataAutorizacao = (DateTime)autorizacao.DataAutorizacao;
+                    autorizacaoWS.dadosAutorizacao.dataAutorizacao = autorizacao.DataAutorizacao;
                 }
                 autorizacaoWS.dadosAutorizacao.senha = autorizacao.Senha;
                 if (autorizacao.DataValidadeSenha != null) {
                     autorizacaoWS.dadosAutorizacao.dataValidadeSenhaSpecified = true;
-                    autorizacaoWS.dadosAutorizacao.dataValidadeSenha = (DateTime)autorizacao.DataValidadeSenha;
+                    autorizacaoWS.dadosAutorizacao.dataValidadeSenha = autorizacao.DataValidadeSenha;
                 }
                 autorizacaoWS.numeroCarteira = autorizacao.NumeroCarteira;
                 autorizacaoWS.nomeBeneficiario = autorizacao.NomeBeneficiario;
@@ -2017,12 +2017,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                         procedimentoWS.qtdProc = procedimento.QtdProc.ToString();
                         if (procedimento.QtdUS != null) {
                             procedimentoWS.qtdUSSpecified = true;
-                            procedimentoWS.qtdUS = (decimal)procedimento.QtdUS;
+                            procedimentoWS.qtdUS = procedimento.QtdUS;
                         }
                         procedimentoWS.valorProc = procedimento.ValorProc;
                         if (procedimento.ValorFranquia != null) {
                             procedimentoWS.valorFranquiaSpecified = true;
-                            procedimentoWS.valorFranquia = (decimal)procedimento.ValorFranquia;
+                            procedimentoWS.valorFranquia = procedimento.ValorFranquia;
                         }
                         // Aut must parse as dm_simNao. A null or unknown value fails the whole
                         // authorization.
@@ -2074,7 +2074,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 solicitacaoQuimioWS.cabecalhoAnexo.senha = solicitacaoQuimio.Senha;
                 if (solicitacaoQuimio.DataAutorizacao != null) {
                     solicitacaoQuimioWS.cabecalhoAnexo.dataAutorizacaoSpecified = true;
-                    solicitacaoQuimioWS.cabecalhoAnexo.dataAutorizacao = (DateTime)solicitacaoQuimio.DataAutorizacao;
+                    solicitacaoQuimioWS.cabecalhoAnexo.dataAutorizacao = solicitacaoQuimio.DataAutorizacao;
                 }
 
                 solicitacaoQuimioWS.dadosBeneficiario.numeroCarteira = solicitacaoQuimio.NumeroCarteira;
@@ -2096,7 +2096,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 solicitacaoQuimioWS.diagnosticoOncologicoQuimioterapia.diagQuimio = new ct_diagnosticoOncologico();
                 if (solicitacaoQuimio.DataDiagnostico != null) {
                     solicitacaoQuimioWS.diagnosticoOncologicoQuimioterapia.diagQuimio.dataDiagnosticoSpecified = true;
-                    solicitacaoQuimioWS.diagnosticoOncologicoQuimioterapia.diagQuimio.dataDiagnostico = (DateTime)solicitacaoQuimio.DataDiagnostico;
+                    solicitacaoQuimioWS.diagnosticoOncologicoQuimioterapia.diagQuimio.dataDiagnostico = solicitacaoQuimio.DataDiagnostico;
                 }
                 solicitacaoQuimioWS.diagnosticoOncologicoQuimioterapia.diagQuimio.diagnosticoCID = solicitacaoQuimio.DiagnosticoCID;
                 solicitacaoQuimioWS.diagnosticoOncologicoQuimioterapia.diagQuimio.estadiamento = Util.ParseEnum<dm_estadiamento>(solicitacaoQuimioWS, "diagnosticoOncologicoQuimioterapia.diagQuimio.estadiamento", solicitacaoQuimio.Estadiamento);
@@ -2129,12 +2129,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                     solicitacaoQuimioWS.tratamentosAnteriores.cirurgia = solicitacaoQuimio.Cirurgia;
                     if (solicitacaoQuimio.DataCirurgia != null) {
                         solicitacaoQuimioWS.tratamentosAnteriores.datacirurgiaSpecified = true;
-                        solicitacaoQuimioWS.tratamentosAnteriores.datacirurgia = (DateTime)solicitacaoQuimio.DataCirurgia;
+                        solicitacaoQuimioWS.tratamentosAnteriores.datacirurgia = solicitacaoQuimio.DataCirurgia;
                     }
                     solicitacaoQuimioWS.tratamentosAnteriores.areaIrradiada = solicitacaoQuimio.AreaIrradiada;
                     if (solicitacaoQuimio.DataIrradiacao != null) {
                         solicitacaoQuimioWS.tratamentosAnteriores.dataIrradiacaoSpecified = true;
-                        solicitacaoQuimioWS.tratamentosAnteriores.dataIrradiacao = (DateTime)solicitacaoQuimio.DataIrradiacao;
+                        solicitacaoQuimioWS.tratamentosAnteriores.dataIrradiacao = solicitacaoQuimio.DataIrradiacao;
                     }
                 }
 
@@ -2172,7 +2172,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 solicitacaoRadioWS.cabecalhoAnexo.senha = solicitacaoRadio.Senha;
                 if (solicitacaoRadio.DataAutorizacao != null) {
                     solicitacaoRadioWS.cabecalhoAnexo.dataAutorizacaoSpecified = true;
-                    solicitacaoRadioWS.cabecalhoAnexo.dataAutorizacao = (DateTime)solicitacaoRadio.DataAutorizacao;
+                    solicitacaoRadioWS.cabecalhoAnexo.dataAutorizacao = solicitacaoRadio.DataAutorizacao;
                 }
 
                 solicitacaoRadioWS.dadosBeneficiario.numeroCarteira = solicitacaoRadio.NumeroCarteira;
@@ -2191,7 +2191,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 solicitacaoRadioWS.diagnosticoOncologicoRadio.diagRadio = new ct_diagnosticoOncologico();
                 if (solicitacaoRadio.DataDiagnostico != null) {
                     solicitacaoRadioWS.diagnosticoOncologicoRadio.diagRadio.dataDiagnosticoSpecified = true;
-                    solicitacaoRadioWS.diagnosticoOncologicoRadio.diagRadio.dataDiagnostico = (DateTime)solicitacaoRadio.DataDiagnostico;
+                    solicitacaoRadioWS.diagnosticoOncologicoRadio.diagRadio.dataDiagnostico = solicitacaoRadio.DataDiagnostico;
                 }
                 solicitacaoRadioWS.diagnosticoOncologicoRadio.diagRadio.diagnosticoCID = solicitacaoRadio.DiagnosticoCID;
                 solicitacaoRadioWS.diagnosticoOncologicoRadio.diagRadio.estadiamento = Util.ParseEnum<dm_estadiamento>(solicitacaoRadioWS, "diagnosticoOncologicoRadio.diagRadio.estadiamento", solicitacaoRadio.Estadiamento);
@@ -2212,12 +2212,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                     solicitacaoRadioWS.tratamentosAnteriores.cirurgia = solicitacaoRadio.Cirurgia;
                     if (solicitacaoRadio.DataCirurgia != null) {
                         solicitacaoRadioWS.tratamentosAnteriores.datacirurgiaSpecified = true;
-                        solicitacaoRadioWS.tratamentosAnteriores.datacirurgia = (DateTime)solicitacaoRadio.DataCirurgia;
+                        solicitacaoRadioWS.tratamentosAnteriores.datacirurgia = solicitacaoRadio.DataCirurgia;
                     }
                     solicitacaoRadioWS.tratamentosAnteriores.quimioterapia = solicitacaoRadio.Quimioterapia;
                     if (solicitacaoRadio.DataQuimioterapia != null) {
                         solicitacaoRadioWS.tratamentosAnteriores.dataQuimioterapiaSpecified = true;
-                        solicitacaoRadioWS.tratamentosAnteriores.dataQuimioterapia = (DateTime)solicitacaoRadio.DataQuimioterapia;
+                        solicitacaoRadioWS.tratamentosAnteriores.dataQuimioterapia = solicitacaoRadio.DataQuimioterapia;
                     }
                 }
                 
@@ -2270,7 +2270,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                 solicitacaoOpmeWS.cabecalhoAnexo.senha = solicitacaoOpme.Senha;
                 if (solicitacaoOpme.DataAutorizacao != null) {
                     solicitacaoOpmeWS.cabecalhoAnexo.dataAutorizacaoSpecified = true;
-                    solicitacaoOpmeWS.cabecalhoAnexo.dataAutorizacao = (DateTime)solicitacaoOpme.DataAutorizacao;
+                    solicitacaoOpmeWS.cabecalhoAnexo.dataAutorizacao = solicitacaoOpme.DataAutorizacao;
                 }
 
                 solicitacaoOpmeWS.dadosBeneficiario.numeroCarteira = solicitacaoOpme.NumeroCarteira;
@@ -2298,7 +2298,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.Comuns
                     opme.quantidadeSolicitada = opmeSolicitada.QuantidadeSolicitada.ToString();
                     if (opmeSolicitada.ValorSolicitado != null) {
                         opme.valorSolicitadoSpecified = true;
-                        opme.valorSolicitado = (decimal)opmeSolicitada.ValorSolicitado;
+                        opme.valorSolicitado = opmeSolicitada.ValorSolicitado;
                     }
                     opme.registroANVISA = opmeSolicitada.RegistroANVISA;
                     opme.codigoRefFabricante = opmeSolicitada.CodigoRefFabricante;

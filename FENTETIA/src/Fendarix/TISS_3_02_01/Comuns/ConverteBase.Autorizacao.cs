@@ -38,13 +38,13 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Comuns
                 if (autorizacao.DataAutorizacao != null)
                 {
                     servico.dadosAutorizacao.dataAutorizacaoSpecified = true;
-                    servico.dadosAutorizacao.dataAutorizacao = (DateTime)autorizacao.DataAutorizacao;
+                    servico.dadosAutorizacao.dataAutorizacao = autorizacao.DataAutorizacao;
                 }
                 servico.dadosAutorizacao.senha = autorizacao.Senha;
                 if (autorizacao.DataValidadeSenha != null)
                 {
                     servico.dadosAutorizacao.dataValidadeSenhaSpecified = true;
-                    servico.dadosAutorizacao.dataValidadeSenha = (DateTime)autorizacao.DataValidadeSenha;
+                    servico.dadosAutorizacao.dataValidadeSenha = autorizacao.DataValidadeSenha;
                 }
 
                 servico.dadosBeneficiario = new ct_beneficiarioDados();
@@ -372,14 +372,14 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Comuns
                 if (autorizacao.DataAutorizacao != null)
                 {
                     autorizacaoWS.dadosAutorizacao.dataAutorizacaoSpecified = true;
-                    autorizacaoWS.dadosAutorizacao.dataAutorizacao = (DateTime)autorizacao.DataAutorizacao;
+                    autorizacaoWS.dadosAutorizacao.dataAutorizacao = autorizacao.DataAutorizacao;
                 }
                 autorizacaoWS.dadosAutorizacao.senha = autorizacao.Senha;
 
                 if (autorizacao.DataValidadeSenha != null)
                 {
                     autorizacaoWS.dadosAutorizacao.dataValidadeSenhaSpecified = true;
-                    autorizacaoWS.dadosAutorizacao.dataValidadeSenha = (DateTime)autorizacao.DataValidadeSenha;
+                    autorizacaoWS.dadosAutorizacao.dataValidadeSenha = autorizacao.DataValidadeSenha;
                 }
                 autorizacaoWS.numeroCarteira = autorizacao.NumeroCarteira;
                 autorizacaoWS.nomeBeneficiario = autorizacao.NomeBeneficiario;
@@ -444,14 +444,14 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.Comuns
                         if (procs.QtdUS != null)
                         {
                             p.qtdUSSpecified = true;
-                            p.qtdUS = (decimal)procs.QtdUS;
+                            p.qtdUS = procs.QtdUS;
                         }
                         p.valorProc = procs.ValorProc;
 
                         if (procs.ValorFranquia != null)
                         {
                             p.valorFranquiaSpecified = true;
-                            p.valorFranquia = (decimal)procs.ValorFranquia;
+                            p.valorFranquia = procs.ValorFranquia;
                         }
                         // Aut must hold a dm_simNao member name, such as the ToString output
                         // stored when reading; any other text throws and fails the conversion.

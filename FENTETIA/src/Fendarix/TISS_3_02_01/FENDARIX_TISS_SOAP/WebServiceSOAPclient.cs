@@ -81,7 +81,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP {
                     try {
                         // SingleOrDefault relies on there being only one public method with this
                         // name; an overload would make it throw.
-                        var method = this.GetType().GetMethods().Where(t => ((System.Reflection.MethodInfo)t).Name.Equals("SendWebServiceAndConvertTO")).SingleOrDefault();
+                        var method = this.GetType().GetMethods().Where(t => t.Name.Equals("SendWebServiceAndConvertTO")).SingleOrDefault();
                         var generic = method.MakeGenericMethod(typeof(T));
                         // The null fills the ref parameter; the converted result only reaches
                         // listeners through ResponseRequest.
@@ -309,7 +309,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP {
             string strMensagem = "";
             if (ex.Response != null) {
 
-                ex_retorno = (WebException)ex;
+                ex_retorno = ex;
                 strRetorno = RetornarResposta(ex_retorno.Response);
 
                 if (ex_retorno.Response is HttpWebResponse) {

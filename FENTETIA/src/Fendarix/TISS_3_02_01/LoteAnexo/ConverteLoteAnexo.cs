@@ -101,7 +101,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
 
                     protocolo.MensagemErro = new MotivoGlosa()
                     {
-                        CodigoGlosa = (string)Util.ReplaceItem(motivoGlosa.codigoGlosa),
+                        CodigoGlosa = Util.ReplaceItem(motivoGlosa.codigoGlosa),
                         DescricaoGlosa = motivoGlosa.descricaoGlosa
                     };
 
@@ -168,7 +168,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                     anexoOPME.NomeBeneficiario = pAnexoOPME.dadosBeneficiario.nomeBeneficiario;
                     anexoOPME.NumeroCNS = pAnexoOPME.dadosBeneficiario.numeroCNS;
                     anexoOPME.IdentificadorBeneficiario = pAnexoOPME.dadosBeneficiario.identificadorBeneficiario;
-                    anexoOPME.StatusSolicitacao = (string)Util.ReplaceItem(pAnexoOPME.statusSolicitacao);
+                    anexoOPME.StatusSolicitacao = Util.ReplaceItem(pAnexoOPME.statusSolicitacao);
 
                     // The list is only created when there is at least one reason, so an empty or
                     // absent set leaves MotivosNegativa null.
@@ -179,7 +179,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                         foreach (var mn in pAnexoOPME.motivosNegativa)
                             anexoOPME.MotivosNegativa.Add(new MotivoGlosa()
                             {
-                                CodigoGlosa = (string)Util.ReplaceItem(mn.codigoGlosa),
+                                CodigoGlosa = Util.ReplaceItem(mn.codigoGlosa),
                                 DescricaoGlosa = mn.descricaoGlosa
                             });
                     }
@@ -215,7 +215,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                         {
                             var servicoAutorizado = new Comuns.ServicoAutorizado();
 
-                            servicoAutorizado.CodigoTabela = (string)Util.ReplaceItem(sao.procedimento.codigoTabela);
+                            servicoAutorizado.CodigoTabela = Util.ReplaceItem(sao.procedimento.codigoTabela);
                             servicoAutorizado.CodigoProcedimento = sao.procedimento.codigoProcedimento;
                             servicoAutorizado.DescricaoProcedimento = sao.procedimento.descricaoProcedimento;
 
@@ -230,7 +230,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                                 servicoAutorizado.ValorAutorizado = sao.valorAutorizado;
 
                             if (sao.opcaoFabricanteSpecified)
-                                servicoAutorizado.OpcaoFabricante = (string)Util.ReplaceItem(sao.opcaoFabricante);
+                                servicoAutorizado.OpcaoFabricante = Util.ReplaceItem(sao.opcaoFabricante);
 
                             servicoAutorizado.RegistroANVISA = sao.registroANVISA;
                             servicoAutorizado.CodigoRefFabricante = sao.codigoRefFabricante;
@@ -242,7 +242,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                             foreach (var mn in sao.motivosNegativa ?? Enumerable.Empty<ct_motivoGlosa>())
                                 servicoAutorizado.MotivosNegativa.Add(new MotivoGlosa()
                                 {
-                                    CodigoGlosa = (string)Util.ReplaceItem(mn.codigoGlosa),
+                                    CodigoGlosa = Util.ReplaceItem(mn.codigoGlosa),
                                     DescricaoGlosa = mn.descricaoGlosa
                                 });
 
@@ -270,7 +270,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                         anexoQuimio.DataValidadeSenha = pAnexoQuimio.dadosAutorizacao.dataValidadeSenha;
 
                     anexoQuimio.NumeroCarteira = pAnexoQuimio.numeroCarteira;
-                    anexoQuimio.StatusSolicitacao = (string)Util.ReplaceItem(pAnexoQuimio.statusSolicitacao);
+                    anexoQuimio.StatusSolicitacao = Util.ReplaceItem(pAnexoQuimio.statusSolicitacao);
                     anexoQuimio.NomeBeneficiario = pAnexoQuimio.nomeBeneficiario;
                     anexoQuimio.NumeroCNS = pAnexoQuimio.numeroCNS;
 
@@ -279,7 +279,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                     anexoQuimio.SuperficieCorporal = pAnexoQuimio.dadosComplementaresBeneficiario.superficieCorporal;
                     // Age arrives as text and is parsed into a byte.
                     anexoQuimio.Idade = Util.Parse<byte>(anexoQuimio, "Idade", pAnexoQuimio.dadosComplementaresBeneficiario.idade);
-                    anexoQuimio.Sexo = (string)Util.ReplaceItem(pAnexoQuimio.dadosComplementaresBeneficiario.sexo);
+                    anexoQuimio.Sexo = Util.ReplaceItem(pAnexoQuimio.dadosComplementaresBeneficiario.sexo);
 
                     anexoQuimio.NomeProfissional = pAnexoQuimio.medicoSolicitante.nomeProfissional;
                     anexoQuimio.TelefoneProfissional = pAnexoQuimio.medicoSolicitante.telefoneProfissional;
@@ -289,12 +289,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                         anexoQuimio.DataDiagnostico = pAnexoQuimio.diagnosticoOncologicoQuimioterapia.diagQuimio.dataDiagnostico;
 
                     anexoQuimio.DiagnosticoCID = pAnexoQuimio.diagnosticoOncologicoQuimioterapia.diagQuimio.diagnosticoCID;
-                    anexoQuimio.Estadiamento = (string)Util.ReplaceItem(pAnexoQuimio.diagnosticoOncologicoQuimioterapia.diagQuimio.estadiamento);
-                    anexoQuimio.Finalidade = (string)Util.ReplaceItem(pAnexoQuimio.diagnosticoOncologicoQuimioterapia.diagQuimio.finalidade);
-                    anexoQuimio.Ecog = (string)Util.ReplaceItem(pAnexoQuimio.diagnosticoOncologicoQuimioterapia.diagQuimio.ecog);
+                    anexoQuimio.Estadiamento = Util.ReplaceItem(pAnexoQuimio.diagnosticoOncologicoQuimioterapia.diagQuimio.estadiamento);
+                    anexoQuimio.Finalidade = Util.ReplaceItem(pAnexoQuimio.diagnosticoOncologicoQuimioterapia.diagQuimio.finalidade);
+                    anexoQuimio.Ecog = Util.ReplaceItem(pAnexoQuimio.diagnosticoOncologicoQuimioterapia.diagQuimio.ecog);
                     anexoQuimio.DiagnosticoHispatologico = pAnexoQuimio.diagnosticoOncologicoQuimioterapia.diagQuimio.diagnosticoHispatologico;
                     anexoQuimio.InfoRelevantes = pAnexoQuimio.diagnosticoOncologicoQuimioterapia.diagQuimio.infoRelevantes;
-                    anexoQuimio.TipoQuimioterapia = (string)Util.ReplaceItem(pAnexoQuimio.diagnosticoOncologicoQuimioterapia.tipoQuimioterapia);
+                    anexoQuimio.TipoQuimioterapia = Util.ReplaceItem(pAnexoQuimio.diagnosticoOncologicoQuimioterapia.tipoQuimioterapia);
                     anexoQuimio.PlanoTerapeutico = pAnexoQuimio.diagnosticoOncologicoQuimioterapia.planoTerapeutico;
 
                     // The drug list is always created, even when empty.
@@ -305,11 +305,11 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                         var drogaSolicitada = new Comuns.DrogaSolicitada();
 
                         drogaSolicitada.DataProvavel = ds.dataProvavel;
-                        drogaSolicitada.CodigoTabela = (string)Util.ReplaceItem(ds.identificacao.codigoTabela);
+                        drogaSolicitada.CodigoTabela = Util.ReplaceItem(ds.identificacao.codigoTabela);
                         drogaSolicitada.CodigoProcedimento = ds.identificacao.codigoProcedimento;
                         drogaSolicitada.DescricaoProcedimento = ds.identificacao.descricaoProcedimento;
                         drogaSolicitada.QtDoses = ds.qtDoses;
-                        drogaSolicitada.ViaAdministracao = (string)Util.ReplaceItem(ds.viaAdministracao);
+                        drogaSolicitada.ViaAdministracao = Util.ReplaceItem(ds.viaAdministracao);
                         drogaSolicitada.Frequencia = Util.Parse<byte>(drogaSolicitada, "Frequencia", ds.frequencia);
 
                         anexoQuimio.DrogasSolicitadas.Add(drogaSolicitada);
@@ -344,7 +344,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                         foreach (var mn in pAnexoQuimio.motivosNegativa)
                             anexoQuimio.MotivosNegativa.Add(new MotivoGlosa()
                             {
-                                CodigoGlosa = (string)Util.ReplaceItem(mn.codigoGlosa),
+                                CodigoGlosa = Util.ReplaceItem(mn.codigoGlosa),
                                 DescricaoGlosa = mn.descricaoGlosa
                             });
                     }
@@ -371,10 +371,10 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                     anexoRadio.NumeroCarteira = pAnexoRadio.numeroCarteira;
                     anexoRadio.NomeBeneficiario = pAnexoRadio.nomeBeneficiario;
                     anexoRadio.NumeroCNS = pAnexoRadio.numeroCNS;
-                    anexoRadio.StatusSolicitacao = (string)Util.ReplaceItem(pAnexoRadio.statusSolicitacao);
+                    anexoRadio.StatusSolicitacao = Util.ReplaceItem(pAnexoRadio.statusSolicitacao);
 
                     anexoRadio.Idade = Util.Parse<byte>(anexoRadio, "Idade", pAnexoRadio.dadosComplementaresBeneficiario.idade);
-                    anexoRadio.Sexo = (string)Util.ReplaceItem(pAnexoRadio.dadosComplementaresBeneficiario.sexo);
+                    anexoRadio.Sexo = Util.ReplaceItem(pAnexoRadio.dadosComplementaresBeneficiario.sexo);
 
                     anexoRadio.NomeProfissional = pAnexoRadio.medicoSolicitante.nomeProfissional;
                     anexoRadio.TelefoneProfissional = pAnexoRadio.medicoSolicitante.telefoneProfissional;
@@ -384,14 +384,14 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                         anexoRadio.DataDiagnostico = pAnexoRadio.diagnosticoOncologicoRadio.diagRadio.dataDiagnostico;
 
                     anexoRadio.DiagnosticoCID = pAnexoRadio.diagnosticoOncologicoRadio.diagRadio.diagnosticoCID;
-                    anexoRadio.Estadiamento = (string)Util.ReplaceItem(pAnexoRadio.diagnosticoOncologicoRadio.diagRadio.estadiamento);
-                    anexoRadio.Finalidade = (string)Util.ReplaceItem(pAnexoRadio.diagnosticoOncologicoRadio.diagRadio.finalidade);
-                    anexoRadio.Ecog = (string)Util.ReplaceItem(pAnexoRadio.diagnosticoOncologicoRadio.diagRadio.ecog);
+                    anexoRadio.Estadiamento = Util.ReplaceItem(pAnexoRadio.diagnosticoOncologicoRadio.diagRadio.estadiamento);
+                    anexoRadio.Finalidade = Util.ReplaceItem(pAnexoRadio.diagnosticoOncologicoRadio.diagRadio.finalidade);
+                    anexoRadio.Ecog = Util.ReplaceItem(pAnexoRadio.diagnosticoOncologicoRadio.diagRadio.ecog);
                     anexoRadio.DiagnosticoHispatologico = pAnexoRadio.diagnosticoOncologicoRadio.diagRadio.diagnosticoHispatologico;
                     anexoRadio.InfoRelevantes = pAnexoRadio.diagnosticoOncologicoRadio.diagRadio.infoRelevantes;
 
                     if (pAnexoRadio.diagnosticoOncologicoRadio.diagnosticoImagemSpecified)
-                        anexoRadio.DiagnosticoImagem = (string)Util.ReplaceItem(pAnexoRadio.diagnosticoOncologicoRadio.diagnosticoImagem);
+                        anexoRadio.DiagnosticoImagem = Util.ReplaceItem(pAnexoRadio.diagnosticoOncologicoRadio.diagnosticoImagem);
 
                     if (pAnexoRadio.tratamentosAnteriores != null)
                     {
@@ -414,7 +414,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                         var procedimentoComplementar = new Comuns.ProcedimentoComplementar();
 
                         procedimentoComplementar.DataProvavel = pc.dataProvavel;
-                        procedimentoComplementar.CodigoTabela = (string)Util.ReplaceItem(pc.identificacao.codigoTabela);
+                        procedimentoComplementar.CodigoTabela = Util.ReplaceItem(pc.identificacao.codigoTabela);
                         procedimentoComplementar.CodigoProcedimento = pc.identificacao.codigoProcedimento;
                         procedimentoComplementar.DescricaoProcedimento = pc.identificacao.descricaoProcedimento;
                         procedimentoComplementar.Quantidade = pc.quantidade;
@@ -438,7 +438,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                         foreach (var mn in pAnexoRadio.motivosNegativa)
                             anexoRadio.MotivosNegativa.Add(new MotivoGlosa()
                             {
-                                CodigoGlosa = (string)Util.ReplaceItem(mn.codigoGlosa),
+                                CodigoGlosa = Util.ReplaceItem(mn.codigoGlosa),
                                 DescricaoGlosa = mn.descricaoGlosa
                             });
                     }
@@ -469,8 +469,8 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                         {
                             var dente = new Dente();
 
-                            dente.CondicaoClinica = (string)Util.ReplaceItem(sc.condicaoClinica);
-                            dente.ElementoDentario = (string)Util.ReplaceItem(sc.elementoDentario);
+                            dente.CondicaoClinica = Util.ReplaceItem(sc.condicaoClinica);
+                            dente.ElementoDentario = Util.ReplaceItem(sc.elementoDentario);
 
                             anexo.Dentes.Add(dente);
                         }
@@ -588,7 +588,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteAnexo
                     var motivoGlosa = new ct_motivoGlosa();
 
                     // CodigoGlosa text is parsed into the dm_tipoGlosa enum.
-                    motivoGlosa.codigoGlosa = (dm_tipoGlosa)Util.ParseEnum<dm_tipoGlosa>(motivoGlosa, "codigoGlosa", protocolo.MensagemErro.CodigoGlosa);
+                    motivoGlosa.codigoGlosa = Util.ParseEnum<dm_tipoGlosa>(motivoGlosa, "codigoGlosa", protocolo.MensagemErro.CodigoGlosa);
                     motivoGlosa.descricaoGlosa = protocolo.MensagemErro.DescricaoGlosa;
 
                     protocoloTiss.loteAnexo.Item = motivoGlosa;

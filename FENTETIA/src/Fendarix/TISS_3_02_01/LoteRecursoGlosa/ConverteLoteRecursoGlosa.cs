@@ -38,7 +38,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                 // ParseEnum receives the target object and the field path so it can report which
                 // field failed. A value outside the enum throws, and the method then returns
                 // false.
-                guiaRecursoTiss.objetoRecurso = (TISS.dm_objetoRecurso)(Infra.Util.ParseEnum<TISS.dm_objetoRecurso>(guiaRecursoTiss, "objetoRecurso", guiaRecurso.ObjetoRecurso));
+                guiaRecursoTiss.objetoRecurso = Infra.Util.ParseEnum<TISS.dm_objetoRecurso>(guiaRecursoTiss, "objetoRecurso", guiaRecurso.ObjetoRecurso);
                 guiaRecursoTiss.dadosContratado = new TISS.ct_contratadoDados();
                 // Only the three DadosExecutante cases are mapped. Any other value leaves
                 // ItemElementName at its default while Item still gets the data.
@@ -62,7 +62,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                 if (guiaRecurso.TipoOpcaoRecurso == TipoOpcaoRecurso.RecursoProtocolo)
                 {
                     TISS.ctm_recursoGlosaOpcaoRecursoRecursoProtocolo recursoProtocolo = new TISS.ctm_recursoGlosaOpcaoRecursoRecursoProtocolo();
-                    recursoProtocolo.codigoGlosaProtocolo = (TISS.dm_tipoGlosa)(Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoProtocolo, "codigoGlosaProtocolo", guiaRecurso.CodigoGlosaProtocolo));
+                    recursoProtocolo.codigoGlosaProtocolo = Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoProtocolo, "codigoGlosaProtocolo", guiaRecurso.CodigoGlosaProtocolo);
                     recursoProtocolo.justificativaProtocolo = guiaRecurso.JustificativaProtocolo;
                     guiaRecursoTiss.opcaoRecurso.Items.Add(recursoProtocolo);
                 }
@@ -85,7 +85,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                             foreach (RecursoGuiaCompleta itemRecursoGuia in itemRecurso.RecursoGuiaCompleta)
                             {
                                 TISS.ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuiaRecursoGuiaCompleta recursoGuiaCompleta = new TISS.ctm_recursoGlosaOpcaoRecursoRecursoGuiaOpcaoRecursoGuiaRecursoGuiaCompleta();
-                                recursoGuiaCompleta.codGlosaGuia = (TISS.dm_tipoGlosa)(Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoGuiaCompleta, "codGlosaGuia", itemRecursoGuia.CodGlosaGuia));
+                                recursoGuiaCompleta.codGlosaGuia = Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoGuiaCompleta, "codGlosaGuia", itemRecursoGuia.CodGlosaGuia);
                                 recursoGuiaCompleta.justificativaGuia = itemRecursoGuia.JustificativaGuia;
                                 recursoGuia.opcaoRecursoGuia.Items.Add(recursoGuiaCompleta);
                             }
@@ -104,7 +104,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                                     itemGuiaRecurso.dataFim = itemGuia.DataFim.Value;
                                 }
                                 itemGuiaRecurso.procRecurso = new TISS.ct_procedimentoDados();
-                                itemGuiaRecurso.procRecurso.codigoTabela = (TISS.dm_tabela)(Infra.Util.ParseEnum<TISS.dm_tabela>(itemGuiaRecurso, "procRecurso.codigoTabela", itemGuia.CodigoTabela));
+                                itemGuiaRecurso.procRecurso.codigoTabela = Infra.Util.ParseEnum<TISS.dm_tabela>(itemGuiaRecurso, "procRecurso.codigoTabela", itemGuia.CodigoTabela);
                                 itemGuiaRecurso.procRecurso.codigoProcedimento = itemGuia.CodigoProcedimento;
                                 itemGuiaRecurso.procRecurso.descricaoProcedimento = itemGuia.DescricaoProcedimento;
                                 // The participation degree is optional. The Specified flag is set
@@ -112,9 +112,9 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                                 if (itemGuia.GrauParticipacao != null)
                                 {
                                     itemGuiaRecurso.grauParticipacaoSpecified = true;
-                                    itemGuiaRecurso.grauParticipacao = (TISS.dm_grauPart)(Infra.Util.ParseEnum<TISS.dm_grauPart>(itemGuiaRecurso, "grauParticipacao", itemGuia.GrauParticipacao));
+                                    itemGuiaRecurso.grauParticipacao = Infra.Util.ParseEnum<TISS.dm_grauPart>(itemGuiaRecurso, "grauParticipacao", itemGuia.GrauParticipacao);
                                 }
-                                itemGuiaRecurso.codGlosaItem = (TISS.dm_tipoGlosa)Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(itemGuiaRecurso, "codGlosaItem", itemGuia.CodGlosaItem);
+                                itemGuiaRecurso.codGlosaItem = Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(itemGuiaRecurso, "codGlosaItem", itemGuia.CodGlosaItem);
                                 itemGuiaRecurso.valorRecursado = itemGuia.ValorRecursado;
                                 itemGuiaRecurso.justificativaItem = itemGuia.JustificativaItem;                                
                                 recursoGuia.opcaoRecursoGuia.Items.Add(itemGuiaRecurso);
@@ -156,7 +156,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                 guiaRecursoTiss.registroANS = guiaRecurso.RegistroANS;
                 guiaRecursoTiss.numeroGuiaRecGlosaPrestador = guiaRecurso.NumeroGuiaRecGlosaPrestador;
                 guiaRecursoTiss.nomeOperadora = guiaRecurso.NomeOperadora;
-                guiaRecursoTiss.objetoRecurso = (TISS.dm_objetoRecurso)(Infra.Util.ParseEnum<TISS.dm_objetoRecurso>(guiaRecursoTiss, "objetoRecurso", guiaRecurso.ObjetoRecurso));
+                guiaRecursoTiss.objetoRecurso = Infra.Util.ParseEnum<TISS.dm_objetoRecurso>(guiaRecursoTiss, "objetoRecurso", guiaRecurso.ObjetoRecurso);
                 guiaRecursoTiss.numeroGuiaRecGlosaOperadora = guiaRecurso.NumeroGuiaRecGlosaOperadora;
                 guiaRecursoTiss.dadosContratado = new TISS.ct_contratadoDados();
                 switch (guiaRecurso.TipoDadosContratado)
@@ -174,7 +174,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                 if (guiaRecurso.TipoOpcaoRecurso == TipoOpcaoRecurso.RecursoProtocolo)
                 {
                     TISS.cto_recursoGlosaOdontoOpcaoRecursoRecursoProtocolo recursoProtocolo = new TISS.cto_recursoGlosaOdontoOpcaoRecursoRecursoProtocolo();
-                    recursoProtocolo.codigoGlosaProtocolo = (TISS.dm_tipoGlosa)(Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoProtocolo, "codigoGlosaProtocolo", guiaRecurso.CodigoGlosaProtocolo));
+                    recursoProtocolo.codigoGlosaProtocolo = Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoProtocolo, "codigoGlosaProtocolo", guiaRecurso.CodigoGlosaProtocolo);
                     recursoProtocolo.justificativaProtocolo = guiaRecurso.JustificativaProtocolo;
                     guiaRecursoTiss.opcaoRecurso.Items.Add(recursoProtocolo);
                 }
@@ -187,7 +187,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                         recursoGuia.numeroGuiaOperadora = itemRecurso.NumeroGuiaOperadora;
                         recursoGuia.senha = itemRecurso.Senha;
                         recursoGuia.nomeBeneficiario = itemRecurso.NomeBeneficiario;
-                        recursoGuia.codGlosaGuia = (TISS.dm_tipoGlosa)(Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoGuia, "codGlosaGuia", itemRecurso.CodGlosaGuia));
+                        recursoGuia.codGlosaGuia = Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoGuia, "codGlosaGuia", itemRecurso.CodGlosaGuia);
                         recursoGuia.justificativaGuia = itemRecurso.JustificativaGuia;
                         // Procedure appeals are optional for a dental guide. A null model list
                         // leaves recursoProcedimento null, not empty.
@@ -209,11 +209,11 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                                     // valid only in the other enum throws.
                                     if (itemRecursoProc.TipoDenteRegiao == TipoDenteRegiao.CodDente)
                                     {
-                                        recursoProc.denteRegiao.Item = (TISS.dm_dente)(Infra.Util.ParseEnum<TISS.dm_dente>(recursoProc, "denteRegiao.Item", itemRecursoProc.DenteRegiao));
+                                        recursoProc.denteRegiao.Item = Infra.Util.ParseEnum<TISS.dm_dente>(recursoProc, "denteRegiao.Item", itemRecursoProc.DenteRegiao);
                                     }
                                     else
                                     {
-                                        recursoProc.denteRegiao.Item = (TISS.dm_regiao)(Infra.Util.ParseEnum<TISS.dm_regiao>(recursoProc, "denteRegiao.Item", itemRecursoProc.DenteRegiao));
+                                        recursoProc.denteRegiao.Item = Infra.Util.ParseEnum<TISS.dm_regiao>(recursoProc, "denteRegiao.Item", itemRecursoProc.DenteRegiao);
                                     }
                                 }
                                 recursoProc.denteFace = itemRecursoProc.DenteFace;
@@ -221,10 +221,10 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                                 // it back to Int32.
                                 recursoProc.quantidade = itemRecursoProc.Quantidade.ToString();
                                 recursoProc.procRecurso = new TISS.ct_procedimentoDados();
-                                recursoProc.procRecurso.codigoTabela = (TISS.dm_tabela)(Infra.Util.ParseEnum<TISS.dm_tabela>(recursoProc, "procRecurso.codigoTabela", itemRecursoProc.CodigoTabela));
+                                recursoProc.procRecurso.codigoTabela = Infra.Util.ParseEnum<TISS.dm_tabela>(recursoProc, "procRecurso.codigoTabela", itemRecursoProc.CodigoTabela);
                                 recursoProc.procRecurso.codigoProcedimento = itemRecursoProc.CodigoProcedimento;
                                 recursoProc.procRecurso.descricaoProcedimento = itemRecursoProc.DescricaoProcedimento;
-                                recursoProc.codGlosaProc = (TISS.dm_tipoGlosa)(Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoProc, "codGlosaProc", itemRecursoProc.CodGlosaProc));
+                                recursoProc.codGlosaProc = Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoProc, "codGlosaProc", itemRecursoProc.CodGlosaProc);
                                 recursoProc.justificativaProc = itemRecursoProc.JustificativaProc;
                                 recursoProc.valorRecursado = itemRecursoProc.ValorRecursado;
                                  
@@ -536,7 +536,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                                 foreach (RecursoGuiaCompleta itemRecurso in guiaRecurso.RecursoGuia)
                                 {
                                     TISS.ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaRecursoGuia recursoGuia = new TISS.ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaRecursoGuia();
-                                    recursoGuia.codGlosaGuia = (TISS.dm_tipoGlosa)(Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoGuia, "codGlosaGuia", itemRecurso.CodGlosaGuia));
+                                    recursoGuia.codGlosaGuia = Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(recursoGuia, "codGlosaGuia", itemRecurso.CodGlosaGuia);
                                     recursoGuia.justificativaGuia = itemRecurso.JustificativaGuia;
 
                                     guiaRecursoTiss.opcaoRecursoGuia.Items.Add(recursoGuia);
@@ -554,19 +554,19 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.LoteRecursoGlosa
                                         itemGuiaRecurso.dataFim = itemGuia.DataFim.Value;
                                     }
                                     itemGuiaRecurso.procRecurso = new TISS.ct_procedimentoDados();
-                                    itemGuiaRecurso.procRecurso.codigoTabela = (TISS.dm_tabela)(Infra.Util.ParseEnum<TISS.dm_tabela>(itemGuiaRecurso, "procRecurso.codigoTabela", itemGuia.CodigoTabela));
+                                    itemGuiaRecurso.procRecurso.codigoTabela = Infra.Util.ParseEnum<TISS.dm_tabela>(itemGuiaRecurso, "procRecurso.codigoTabela", itemGuia.CodigoTabela);
                                     itemGuiaRecurso.procRecurso.codigoProcedimento = itemGuia.CodigoProcedimento;
                                     itemGuiaRecurso.procRecurso.descricaoProcedimento = itemGuia.DescricaoProcedimento;
                                     if (itemGuia.DenteRegiao != null)
                                     {
                                         itemGuiaRecurso.denteRegiao = new TISS.ct_recursoGlosaRecebimentoGuiasRecursoOpcaoRecursoGuiaItensGuiaDenteRegiao();
                                         if (itemGuia.TipoDenteRegiao == TipoDenteRegiao.CodDente)
-                                            itemGuiaRecurso.denteRegiao.Item = (TISS.dm_dente)Infra.Util.ParseEnum<TISS.dm_dente>(itemGuiaRecurso, "denteRegiao", itemGuia.DenteRegiao);
+                                            itemGuiaRecurso.denteRegiao.Item = Infra.Util.ParseEnum<TISS.dm_dente>(itemGuiaRecurso, "denteRegiao", itemGuia.DenteRegiao);
                                         else
-                                            itemGuiaRecurso.denteRegiao.Item = (TISS.dm_regiao)Infra.Util.ParseEnum<TISS.dm_regiao>(itemGuiaRecurso, "denteRegiao", itemGuia.DenteRegiao);
+                                            itemGuiaRecurso.denteRegiao.Item = Infra.Util.ParseEnum<TISS.dm_regiao>(itemGuiaRecurso, "denteRegiao", itemGuia.DenteRegiao);
                                     }
                                     itemGuiaRecurso.denteFace = itemGuia.DenteFace;
-                                    itemGuiaRecurso.codGlosaItem = (TISS.dm_tipoGlosa)Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(itemGuiaRecurso, "codGlosaItem", itemGuia.CodGlosaItem);
+                                    itemGuiaRecurso.codGlosaItem = Infra.Util.ParseEnum<TISS.dm_tipoGlosa>(itemGuiaRecurso, "codGlosaItem", itemGuia.CodGlosaItem);
                                     itemGuiaRecurso.valorRecursado = itemGuia.ValorRecursado;
                                     itemGuiaRecurso.justificativaItem = itemGuia.JustificativaItem;
                                     guiaRecursoTiss.opcaoRecursoGuia.Items.Add(itemGuiaRecurso);

@@ -1394,7 +1394,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno
 								if( relacaoGuia.DataFimFat != null )
 								{
 									relacaoGuiaServer.dataFimFatSpecified = true;
-									relacaoGuiaServer.dataFimFat = (DateTime)relacaoGuia.DataFimFat;
+									relacaoGuiaServer.dataFimFat = relacaoGuia.DataFimFat;
 								}
 								if( relacaoGuia.HoraFimFat != null )
 								{
@@ -1473,7 +1473,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno
 						if( dadosProtocolo.ValorGlosaProtocolo != null )
 						{
 							dadosProtocoloServer.valorGlosaProtocoloSpecified = true;
-							dadosProtocoloServer.valorGlosaProtocolo = (decimal)dadosProtocolo.ValorGlosaProtocolo;
+							dadosProtocoloServer.valorGlosaProtocolo = dadosProtocolo.ValorGlosaProtocolo;
 						}
 						demonstrativoServer.dadosConta.Add( dadosProtocoloServer );
 
@@ -1486,7 +1486,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.SolicitacaoDemonstrativoRetorno
 					if( demonstrativo.ValorGlosaGeral != null )
 					{
 						demonstrativoServer.valorGlosaGeralSpecified = true;
-						demonstrativoServer.valorGlosaGeral = (Decimal)demonstrativo.ValorGlosaGeral;
+						demonstrativoServer.valorGlosaGeral = demonstrativo.ValorGlosaGeral;
 					}
 
 					listaDemonstrativoWS.Add( demonstrativoServer );
