@@ -329,8 +329,7 @@ namespace Business.BusinessManager.BusinessManager_TISS_3_01_00
             {
                 if (item.iControleGRIP != 0)
                 {
-                    var item1 = item;
-                    AtualizarProcedimentos_Equipe_ResumoInternacao(item1);
+                    AtualizarProcedimentos_Equipe_ResumoInternacao(item);
                 }
             }
 

@@ -309,8 +309,7 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP
                     {
                         object obj = Activator.CreateInstance(typeof(TTISSEnvio));
                         object[] parametros = new object[] { tissRetornoGen, null, null };
-                        object[] param = parametros;
-                        object obj_Invoke = convEnvio.Invoke(obj, param);
+                        object obj_Invoke = convEnvio.Invoke(obj, parametros);
                         if ((bool)obj_Invoke)
                         {
 
