@@ -305,36 +305,36 @@ namespace APCONTA_.Forms
         /// </summary>
         private ct_guiaSP_SADTPrestadorExecutanteProfissionalExecutanteCompl CT_guiaSP_SADTPrestadorExecutanteProfissionalExecutanteCompl(object _Guia)
         {
-            ct_guiaSP_SADTPrestadorExecutanteProfissionalExecutanteCompl _opernal = null;
+            ct_guiaSP_SADTPrestadorExecutanteProfissionalExecutanteCompl _profissionalExecutante = null;
             try
             {
                 ct_conselhoProfissional _conselho = CT_conselhoProfissional(_Guia);
                 if (_conselho != null)
                 {
-                    _opernal = new ct_guiaSP_SADTPrestadorExecutanteProfissionalExecutanteCompl();
-                    _opernal.conselhoProfissional = _conselho;
+                    _profissionalExecutante = new ct_guiaSP_SADTPrestadorExecutanteProfissionalExecutanteCompl();
+                    _profissionalExecutante.conselhoProfissional = _conselho;
 
                     if (_Guia.GetType().GetProperty("sSiglaConselhoExec").GetValue(_Guia, null) != null && !string.IsNullOrEmpty(_Guia.GetType().GetProperty("sSiglaConselhoExec").GetValue(_Guia, null).ToString()))
                     {
                         // sNomeProfissionalExec is read without a null check once a council sigla
                         // is present.
-                        _opernal.nomeExecutante = _Guia.GetType().GetProperty("sNomeProfissionalExec").GetValue(_Guia, null).ToString();
+                        _profissionalExecutante.nomeExecutante = _Guia.GetType().GetProperty("sNomeProfissionalExec").GetValue(_Guia, null).ToString();
                         if (_Guia.GetType().GetProperty("sCodigoCBOSExec").GetValue(_Guia, null) != null)
                         {
                             if (!string.IsNullOrEmpty(_Guia.GetType().GetProperty("sCodigoCBOSExec").GetValue(_Guia, null).ToString()))
                             {
 
                                 object _cbos = Enum.Parse(typeof(st_CBOS), Formatar_CBOS(_Guia.GetType().GetProperty("sCodigoCBOSExec").GetValue(_Guia, null).ToString()));
-                                _opernal.codigoCBOS = (st_CBOS)_cbos;
+                                _profissionalExecutante.codigoCBOS = (st_CBOS)_cbos;
                                 _cbos = null;
-                                _opernal.codigoCBOSSpecified = true;
+                                _profissionalExecutante.codigoCBOSSpecified = true;
                             }
                             else
                             {
                                 // A null CBOS leaves the flag at its default, and an empty one
                                 // sets it to false explicitly. Both keep codigoCBOS out of the
                                 // XML.
-                                _opernal.codigoCBOSSpecified = false;
+                                _profissionalExecutante.codigoCBOSSpecified = false;
                             }
                         }
 
@@ -342,14 +342,14 @@ namespace APCONTA_.Forms
                         // skipped, but a padded number is sent untrimmed.
                         if (_Guia.GetType().GetProperty("sNumeroDocumentoExec").GetValue(_Guia, null) != null && !string.IsNullOrEmpty(_Guia.GetType().GetProperty("sNumeroDocumentoExec").GetValue(_Guia, null).ToString().Trim()))
                         {
-                            _opernal.codigoProfissionalCompl = CT_identificacaoProfissionalCompl(_Guia);
+                            _profissionalExecutante.codigoProfissionalCompl = CT_identificacaoProfissionalCompl(_Guia);
                         }
                     }
                 }
 
             }
             catch (Exception ex) { throw ex; }
-            return _opernal;
+            return _profissionalExecutante;
         }
 
         /// <summary>
