@@ -204,9 +204,9 @@ namespace APCONTA_.Forms.TISS_2_02_03
         #region CODIGO PROCEDIMENTO
         private void lueCodProcedimentoOrtesesProteses_Leave(object sender, EventArgs e)
         {
-            DevExpress.XtraEditors.GridLookUpEdit glank2 = sender as DevExpress.XtraEditors.GridLookUpEdit;
+            DevExpress.XtraEditors.GridLookUpEdit gridLookUp = sender as DevExpress.XtraEditors.GridLookUpEdit;
             // Focus can leave without the popup closing, so the same row update is applied here.
-            if (glank2 != null) lueCodProcedimentoOrtesesProteses_Closed(glank2, null);
+            if (gridLookUp != null) lueCodProcedimentoOrtesesProteses_Closed(gridLookUp, null);
         }
         #endregion
 
@@ -214,8 +214,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
         private void gluCodProcedimento_Leave(object sender, EventArgs e)
         {
-            DevExpress.XtraEditors.GridLookUpEdit glank2 = sender as DevExpress.XtraEditors.GridLookUpEdit;
-            if (glank2 != null) gluCodProcedimento_Closed(glank2, null);
+            DevExpress.XtraEditors.GridLookUpEdit gridLookUp = sender as DevExpress.XtraEditors.GridLookUpEdit;
+            if (gridLookUp != null) gluCodProcedimento_Closed(gridLookUp, null);
         }
         #endregion
 
@@ -223,8 +223,8 @@ namespace APCONTA_.Forms.TISS_2_02_03
 
         private void gluCodigoProcedimentoOutrasDespesas_Leave(object sender, EventArgs e)
         {
-            DevExpress.XtraEditors.GridLookUpEdit glank2 = sender as DevExpress.XtraEditors.GridLookUpEdit;
-            if (glank2 != null) gluCodigoProcedimentoOutrasDespesas_Closed(glank2, null);
+            DevExpress.XtraEditors.GridLookUpEdit gridLookUp = sender as DevExpress.XtraEditors.GridLookUpEdit;
+            if (gridLookUp != null) gluCodigoProcedimentoOutrasDespesas_Closed(gridLookUp, null);
         }
         #endregion
 
