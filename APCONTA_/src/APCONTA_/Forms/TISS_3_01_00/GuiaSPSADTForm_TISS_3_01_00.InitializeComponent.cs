@@ -16,7 +16,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
 {
     public partial class GuiaSPSADTForm_TISS_3_01_00 : MasterFormManterEntity
     {
-        #region CP4144
+        #region InitializeComponent
 
         /// <summary>
         /// Creates every control and binding source, then puts them in BeginInit and SuspendLayout

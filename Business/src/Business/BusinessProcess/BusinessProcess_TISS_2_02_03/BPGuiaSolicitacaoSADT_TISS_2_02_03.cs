@@ -75,7 +75,7 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03 {
             _guiaSADT.sNumeroGuiaPrincipal = _guia.sNumeroGuiaPrincipal;
             _guiaSADT.sSenhaAutorizacao = _guia.sSenhaAutorizacao;
 
-            //[TASK #54] [RF02] Se preenchido Senha Autorizacao a Data Autorizacao recebe a Data Hora Solicitação
+            //Se preenchido Senha Autorizacao a Data Autorizacao recebe a Data Hora Solicitação
             if (!String.IsNullOrEmpty(_guiaSADT.sSenhaAutorizacao)) {
                 _guiaSADT.dDataAutorizacao = _guia.dDataHoraSolicitacao;
             }
@@ -111,13 +111,13 @@ namespace Business.BusinessProcess.BusinessProcess_TISS_2_02_03 {
             _guiaSADT.sCodigoTabelasDiagnostico = _guia.sNomeTabelaDiagnostico;
             _guiaSADT.sDescricaoDiagnostico = _guia.sDescricaoDiagnostico;
 
-            //[TASK #54] [RF02] Caráter Exportar para Faturamento Indica o caráter do atendimento da guia.
+            //Caráter Exportar para Faturamento Indica o caráter do atendimento da guia.
             _guiaSADT.sCodigoCaraterAtendimento = _guia.sCodigoCaraterSolicitacao;
 
             // Buscar os procedimentos para vincular a guia de faturamento
             decimal _cvalortotalservico = 0;
 
-            //[TASK #54] [RF02] Exportar para o Faturamento a matriz de resolução da Task
+            //Exportar para o Faturamento a matriz de resolução
             foreach (GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos proc in _guia.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos) {
                 if (Convert.ToInt32(proc.iQtdAutorizada) <= 0)
                     continue;
