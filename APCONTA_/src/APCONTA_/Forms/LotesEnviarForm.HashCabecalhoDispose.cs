@@ -104,19 +104,19 @@ namespace APCONTA_.Forms
 		}
 		public void GravaSolrador(string nomeGuia, int numLote, string xml)
 		{
-			var arquivo = "c:\\SOAP";
+			var diretorio = "c:\\SOAP";
 
-			if (!Directory.Exists(arquivo))
-				Directory.CreateDirectory(arquivo);
+			if (!Directory.Exists(diretorio))
+				Directory.CreateDirectory(diretorio);
 
 			// For example, guide "GUIA" and batch 12 give c:\SOAP\GUIA_12.xml. An existing file
 			// with that name is overwritten.
-			var diretorio = arquivo.ToString() + "\\" + nomeGuia + "_" + numLote.ToString() + ".xml";
+			var arquivo = diretorio.ToString() + "\\" + nomeGuia + "_" + numLote.ToString() + ".xml";
 			var documentoXML = new System.Xml.XmlDocument();
 			// Malformed XML throws here, after the folder exists but before any file is written.
 			documentoXML.LoadXml(xml);
 
-			documentoXML.Save(diretorio);
+			documentoXML.Save(arquivo);
 		}
 		protected override void Dispose(bool disposing)
 		{
