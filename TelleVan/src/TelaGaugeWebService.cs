@@ -111,20 +111,19 @@ namespace TelleVan
             layoutControlItem_markee.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             layoutControlItem_botaoFechar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             layoutControlItem_ProgressBar.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-            // Integer division: a total of 3 gives a step of 33, so three steps reach 99, not 100.
-            // A total above 100 gives a step of 0, and a total of 0 throws DivideByZeroException.
-            progressBarControl.Properties.Step = 100 / total;
+            // One step per item: the bar runs from 0 to total, so the last item fills it.
+            progressBarControl.Properties.Maximum = total;
+            progressBarControl.Properties.Step = 1;
             progressBarControl.Position = 0;
             progressBarControl.Refresh();
         }
 
         /// <summary>
-        /// Forces the bar to 100, because the integer step in ConfigurarProgressBar can stop short
-        /// of it.
+        /// Fills the bar, whatever steps were taken.
         /// </summary>
         public void CompletarProgresso()
         {
-            progressBarControl.Position = 100;
+            progressBarControl.Position = progressBarControl.Properties.Maximum;
         }
 
         #region Código gerado pelo Windows Forms Designer

@@ -269,6 +269,26 @@ namespace TelleVan.Tests
             Assert.Equal(new[] { "Primeira mensagem", "Segunda mensagem" }, vistas);
         }
 
+        /// <summary>
+        /// The step bar, configured for a number of items and advanced once per item, ends full, whatever the count.
+        /// </summary>
+        [Theory]
+        [InlineData(250)]
+        [InlineData(0)]
+        public void BarraDeProgressoChegaAoFimComQualquerTotal(int total)
+        {
+            using (var tela = new TelaGaugeWebService("Enviando", "Envio", null))
+            {
+                var barra = (DevExpress.XtraEditors.ProgressBarControl)tela.Controls.Find("progressBarControl", true)[0];
+                tela.ConfigurarProgressBar(total, "Enviando");
+                for (int i = 0; i < total; i++)
+                    tela.AvancarProgressBar("Guia " + i);
+
+                Assert.Equal(barra.Properties.Maximum, barra.Position);
+                Assert.True(total == 0 || barra.Position > 0);
+            }
+        }
+
         [Fact]
         public void ConexaoRecusadaViraErroDeServidorNaoLocalizadoSemExcecao()
         {
