@@ -165,8 +165,10 @@ namespace MimeRen
                 // handler writes whatever the most recent call stored.
                 _pathFile = pathFile;
                 var proxy = Library.Service.GetInstance();
-                // The handler is attached to the instance returned by the service accessor on
-                // every call, and it runs when the asynchronous send finishes.
+                // The handler is attached once to the instance returned by the service accessor
+                // (removed first, as that instance is shared by every call), and it runs when the
+                // asynchronous send finishes.
+                proxy.RegistrarLogCompleted -= new EventHandler<AsyncCompletedEventArgs>(client_RegistrarLogCompleted);
                 proxy.RegistrarLogCompleted += new EventHandler<AsyncCompletedEventArgs>(client_RegistrarLogCompleted);
                 // This call returns before the send completes. Failures that happen during
                 // transmission are not caught by the catch block below; they arrive in

@@ -101,5 +101,29 @@ namespace MimeRen.Tests
                 Directory.Delete(pastaLog, true);
             }
         }
+
+        /// <summary>
+        /// Each RegistrarLog with the service down writes its error once to the local log, also after earlier calls.
+        /// </summary>
+        [Fact]
+        public void ChamadasSeguidasGravamCadaErroUmaVez()
+        {
+            string pastaLog = PastaTemporaria();
+            try
+            {
+                foreach (string marca in new[] { Guid.NewGuid().ToString("N"), Guid.NewGuid().ToString("N"), Guid.NewGuid().ToString("N") })
+                {
+                    LogProxy.RegistrarLog(new LogError { sNomePrestador = "Prestador " + marca }, ErroLancado("falha " + marca), pastaLog);
+                    Assert.NotNull(Aguardar(() => Directory.GetFiles(pastaLog, "*.txt").Select(File.ReadAllText).FirstOrDefault(t => t.Contains(marca))));
+                    Thread.Sleep(500);
+                    string todos = string.Concat(Directory.GetFiles(pastaLog, "*.txt").Select(File.ReadAllText));
+                    Assert.Single(System.Text.RegularExpressions.Regex.Matches(todos, "Prestador " + marca).Cast<System.Text.RegularExpressions.Match>());
+                }
+            }
+            finally
+            {
+                Directory.Delete(pastaLog, true);
+            }
+        }
     }
 }
