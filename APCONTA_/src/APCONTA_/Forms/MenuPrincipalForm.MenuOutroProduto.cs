@@ -188,7 +188,9 @@ namespace APCONTA_.Forms {
         public MenuPrincipalForm() {
             this.InitializeComponent();
             // ReportProgress is called on a worker that was never started and has no DoWork
-            // handler attached here, so backgroundWorker1_DoWork is not run by this constructor.
+            // handler attached here, so backgroundWorker1_DoWork is not run by this constructor;
+            // InitializeComponent leaves WorkerReportsProgress off, and ReportProgress throws then.
+            this.backgroundWorker1.WorkerReportsProgress = true;
             this.backgroundWorker1.ReportProgress(0);
         }
 
