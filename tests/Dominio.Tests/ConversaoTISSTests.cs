@@ -62,5 +62,24 @@ namespace Dominio.Tests
             Assert.Equal("10101012", doc.SelectSingleNode("//ans:guiaConsulta//ans:codigoProcedimento", ns).InnerText);
             Assert.Equal("120.50", doc.SelectSingleNode("//ans:guiaConsulta//ans:valorProcedimento", ns).InnerText);
         }
+
+        /// <summary>
+        /// The SP/SADT request sent by the Solicitar screen: the requesting professional's council
+        /// code and council number come from their own fields.
+        /// </summary>
+        [Fact]
+        public void Solicitacao_SADT_leva_o_numero_do_conselho_do_solicitante()
+        {
+            var guia = new GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00
+            {
+                sConselhoProfissionalSol = "06",
+                sNumeroConselhoProfissional = "12345",
+                GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00 = new List<GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00>()
+            };
+            var solicitacao = (SolicitacaoSpSadt)ConverteToTemproTISS.Converte<SolicitacaoSpSadt, GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00>(guia);
+
+            Assert.Equal("06", solicitacao.ConselhoProfissional);
+            Assert.Equal("12345", solicitacao.NumeroConselhoProfissional);
+        }
     }
 }

@@ -658,7 +658,7 @@ namespace Dominio.Utils
                     NomeProfissional = !string.IsNullOrEmpty(_Guia.sNomeProfissionalSol) ? _Guia.sNomeProfissionalSol : null,
                     NumeroCarteira = !string.IsNullOrEmpty(_Guia.sNumeroCarteira) ? _Guia.sNumeroCarteira : null,
                     NumeroCNS = !string.IsNullOrEmpty(_Guia.sNumeroCNS) ? _Guia.sNumeroCNS : null,
-                    NumeroConselhoProfissional = !string.IsNullOrEmpty(_Guia.sConselhoProfissionalSol) ? _Guia.sConselhoProfissionalSol : null,
+                    NumeroConselhoProfissional = !string.IsNullOrEmpty(_Guia.sNumeroConselhoProfissional) ? _Guia.sNumeroConselhoProfissional : null,
                     NumeroGuiaPrestador = !string.IsNullOrEmpty(_Guia.sNumeroGuiaPrestador) ? _Guia.sNumeroGuiaPrestador : null,
                     NumeroGuiaPrincipal = !string.IsNullOrEmpty(_Guia.sNumeroGuiaPrincipal) ? _Guia.sNumeroGuiaPrincipal : null,
                     Observacao = !string.IsNullOrEmpty(_Guia.sObservacao) ? _Guia.sObservacao : null,
