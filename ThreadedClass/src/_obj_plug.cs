@@ -766,7 +766,7 @@ public class _obj_plug
             oPlugin.PRT_sCEP = prt.Endereco.CEP;
             oPlugin.PRT_sEmail = prt.Email;
             oPlugin.PRT_sNomeContato = prt.Responsavel.NomeResponsavel;
-            oPlugin.PRT_sDDDContato = prt.Responsavel.EmailResponsavel;
+            oPlugin.PRT_sDDDContato = "";
             oPlugin.PRT_sTelefoneContato = prt.Responsavel.TelefoneResponsavel;
             oPlugin.PRT_sLogin = cnv.Convenio.NumeroDocumento;
             oPlugin.PRT_sSenha = cnv.Convenio.NumeroDocumento;

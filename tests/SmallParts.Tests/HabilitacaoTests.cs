@@ -41,6 +41,8 @@ namespace SmallParts.Tests
             Assert.Equal("300002", lidos[1].OPR_sRegistroANS);
             Assert.Equal("Operadora 2", lidos[1].OPR_sNomeOperadora);
             Assert.Equal("Clínica São José", lidos[1].PRT_sNomeContratado);
+            // The message carries no area code for the contact, so that field stays empty.
+            Assert.Equal("", lidos[1].PRT_sDDDContato);
             Assert.Equal("http://127.0.0.1/tiss/2", lidos[1].Lista_de_Parametros[0].valor);
         }
     }
