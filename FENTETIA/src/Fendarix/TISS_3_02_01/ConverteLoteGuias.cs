@@ -2652,9 +2652,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
 
                         guia.NomeProfSolic = guiaTiss.dadosProfissionaisResponsaveis.nomeProfSolic;
                         guia.CroSolic = guiaTiss.dadosProfissionaisResponsaveis.croSolic;
-                        // ufSolic is converted without checking ufSolicSpecified, so an absent
-                        // state comes back as the enum's default member instead of null.
-                        guia.UfSolic = Util.ReplaceItem(guiaTiss.dadosProfissionaisResponsaveis.ufSolic);
+                        // ufSolic is copied only when ufSolicSpecified is set, so an absent state
+                        // stays null.
+                        if (guiaTiss.dadosProfissionaisResponsaveis.ufSolicSpecified)
+                        {
+                            guia.UfSolic = Util.ReplaceItem(guiaTiss.dadosProfissionaisResponsaveis.ufSolic);
+                        }
 
                         if (guiaTiss.dadosProfissionaisResponsaveis.cbosSolicSpecified)
                         {
