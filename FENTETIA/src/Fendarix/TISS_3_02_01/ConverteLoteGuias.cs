@@ -2671,7 +2671,10 @@ namespace FENTETIA.Fendarix.TISS_3_02_01
                         guia.CnesExec = guiaTiss.dadosProfissionaisResponsaveis.cnesExec;
                         guia.NomeProfExec2 = guiaTiss.dadosProfissionaisResponsaveis.nomeProfExec2;
                         guia.CroExec2 = guiaTiss.dadosProfissionaisResponsaveis.croExec2;
-                        guia.UfExec2 = Util.ReplaceItem(guiaTiss.dadosProfissionaisResponsaveis.ufExec2);
+                        if (guiaTiss.dadosProfissionaisResponsaveis.ufExec2Specified)
+                        {
+                            guia.UfExec2 = Util.ReplaceItem(guiaTiss.dadosProfissionaisResponsaveis.ufExec2);
+                        }
                         guia.CbosExec2 = Util.ReplaceItem(guiaTiss.dadosProfissionaisResponsaveis.cbosExec2);
 
                         guia.ProcedimentosExecutados = new List<ProcedimentoExecutadoGuiasOdonto>();
