@@ -357,6 +357,54 @@ namespace APCONTA.Relatorios.Tests
             }
             finally { bp.Delete(guia); }
         }
+
+        [Fact]
+        public void Despesas_sem_profissional_chegam_aos_relatorios_de_despesas_e_de_guias_digitadas()
+        {
+            using (var janelas = new Janelas())
+            {
+                foreach (var form in new FiltroProfissionalBase[] { new FiltroRDespesasMedicasForm(), new FiltroRGuiasDigitalizadasForm() })
+                    using (form)
+                    {
+                        form.Show();
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquisarPorProfissional").Checked = true;
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkDespesasSemProf").Checked = true;
+                        EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                    }
+                Assert.True(janelas.Relatorios.Count == 2, string.Join(" | ", janelas.Textos));
+                Assert.All(janelas.Relatorios, r => Assert.Contains("Sem profissional", r));
+            }
+        }
+
+        [Fact]
+        public void Despesas_medicas_3_descrevem_a_consulta_sem_crescer_a_tabela_tuss_compartilhada()
+        {
+            _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
+            var procedimento = new TSW_PRC_Procedimentos_TISS_3_02_00 { iControlePRT = sessao.Prestador.iControlePRT, sCodigoTabela = "22", sCodigoProcedimento = "9" + sessao.Marca.Substring(0, 7), sDescricaoProcedimento = "DESC " + sessao.Marca };
+            BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPProcedimentos_TISS_3_01_00>().Insert(procedimento);
+            var guia = new GUIA_GCS_GuiaConsulta_TISS_3_02_00
+            {
+                iControlePRT = sessao.Prestador.iControlePRT, sVersaoTISS = _Globais._sVersaoTISS, sNumeroGuiaPrestador = sessao.Marca.Substring(0, 8), sNomeBeneficiario = "BEN",
+                sNomeProfissionalExec = "MED " + sessao.Marca, sCodigoTabelaProcedimento = "22", sCodigoProcedimento = procedimento.sCodigoProcedimento, cValorProcedimento = 100m,
+                dDataAtendimento = DateTime.Today, dDataCadastroGuia = DateTime.Today,
+            };
+            var bp = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaConsulta_TISS_3_01_00>();
+            bp.Insert(guia);
+            var tuss = _Globais.Procedimentos_Tabelas_TUSS;
+            _Globais.Procedimentos_Tabelas_TUSS = new List<TSW_PRC_Procedimentos_TUSS_TISS_3_02_00>();
+            try
+            {
+                Assert.Contains("DESC " + sessao.Marca, Imprimir());
+                Assert.Contains("DESC " + sessao.Marca, Imprimir());
+                Assert.Empty(_Globais.Procedimentos_Tabelas_TUSS);
+            }
+            finally
+            {
+                _Globais.Procedimentos_Tabelas_TUSS = tuss;
+                bp.Delete(guia);
+                BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPProcedimentos_TISS_3_01_00>().Delete(procedimento);
+            }
+        }
     }
 
     [Collection("sessao")]

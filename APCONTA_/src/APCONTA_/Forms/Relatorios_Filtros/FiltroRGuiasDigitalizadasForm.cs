@@ -112,15 +112,15 @@ namespace APCONTA_.Forms.Relatorios_Filtros
                     
                     FiltroRGuiasDigitalizadas_DTO eFiltro = new FiltroRGuiasDigitalizadas_DTO();
 
-                    // The professional fields are filled only when filtering by a typed
-                    // practitioner. Otherwise bPesquisarProfissional and the council fields keep
-                    // the DTO defaults.
+                    // Both flags are set whenever filtering by practitioner, so 'without
+                    // practitioner' reaches the report. The council fields are filled only for a
+                    // typed practitioner; otherwise they keep the DTO defaults.
                     if (chkPesquisarPorProfissional.Checked == true)
                     {
+                        eFiltro.bProfessionalNaoDigitado = chkDespesasSemProf.Checked;
+                        eFiltro.bPesquisarProfissional = chkPesquisarPorProfissional.Checked;
                         if (chkDespesasSemProf.Checked == false)
                         {
-                            eFiltro.bProfessionalNaoDigitado = chkDespesasSemProf.Checked;
-                            eFiltro.bPesquisarProfissional = chkPesquisarPorProfissional.Checked;
                             // Version 1.03.02 takes the council data from the practitioner picked
                             // in the base form. Every other version reads the two editors, so
                             // their EditValue must not be null when ToString is called.
