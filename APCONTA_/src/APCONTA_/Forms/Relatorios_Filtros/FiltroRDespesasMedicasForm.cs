@@ -121,14 +121,12 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 
                     FiltroRDespesasMedicas_DTO objFiltroRDespesasMedicas_DTO = new FiltroRDespesasMedicas_DTO();
 
+                    // Both flags are set before the branch, so "expenses without professional"
+                    // reaches the report.
+                    objFiltroRDespesasMedicas_DTO.bProfessionalNaoDigitado = chkDespesasSemProf.Checked;
+                    objFiltroRDespesasMedicas_DTO.bPesquisarProfissional = chkPesquisarPorProfissional.Checked;
                     if (chkPesquisarPorProfissional.Checked && !chkDespesasSemProf.Checked)
                     {
-                        // Inside this branch chkDespesasSemProf is always unchecked and
-                        // chkPesquisarPorProfissional always checked, so these two flags are
-                        // always false and true here. When the branch is skipped they keep their
-                        // DTO defaults.
-                        objFiltroRDespesasMedicas_DTO.bProfessionalNaoDigitado = chkDespesasSemProf.Checked;
-                        objFiltroRDespesasMedicas_DTO.bPesquisarProfissional = chkPesquisarPorProfissional.Checked;
                         // This must follow the Validate() call above, which requires these editors
                         // to be non-blank. Otherwise EditValue.ToString() in the default branch
                         // throws on a null value.

@@ -364,12 +364,13 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 
                     var filtro = new FiltroRDespesasMedicas_DTO();
 
-                    // Professional fields go into the DTO only when the filter is on and "without
-                    // professional" is off; otherwise they keep their defaults.
+                    // The two flags always follow their boxes. The professional fields go into the
+                    // DTO only when the filter is on and "without professional" is off; otherwise
+                    // they keep their defaults.
+                    filtro.bProfessionalNaoDigitado = chkDespesasSemProf.Checked;
+                    filtro.bPesquisarProfissional = chkPesquisarPorProfissional.Checked;
                     if ((chkPesquisarPorProfissional.Checked) && (!chkDespesasSemProf.Checked))
                     {
-                        filtro.bProfessionalNaoDigitado = chkDespesasSemProf.Checked;
-                        filtro.bPesquisarProfissional = chkPesquisarPorProfissional.Checked;
                         // On 2.02.03, UF and council come from profissionalCurrent, which only the
                         // search popup sets. Other versions read the lookup's Codigo.
                         filtro.sUFProfissional = _Globais._sVersaoTISS.Equals(VersaoTISS.TISS_2_02_03.ToDescription()) ? profissionalCurrent.sUFConselhoSigla : sUFConselhoSiglaExec.EditValue.ToString();
