@@ -178,6 +178,26 @@ namespace APCONTA.Cadastros.Tests
         }
 
         [Fact]
+        public void No_produto_Odontologia_despesas_sem_profissional_do_filtro_de_relatorio_deixam_as_guias_medicas_desmarcadas()
+        {
+            Assert.True(OPR.IsOdonto);
+            using (var form = new APCONTA_.Forms.Relatorios_Filtros.FiltroRDespesasMedicasForm())
+            {
+                form.Show();
+                Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquisarPorProfissional").Checked = true;
+                foreach (var semProfissional in new[] { true, false })
+                {
+                    Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkDespesasSemProf").Checked = semProfissional;
+                    foreach (var nome in new[] { "chkGuiasCONSULTA", "chkGuiasSADT", "chkGuiasHONORARIOINDIVIDUAL", "chkGuiasRESUMOINTERNACAO" })
+                    {
+                        var caixa = Campo<DevExpress.XtraEditors.CheckEdit>(form, nome);
+                        Assert.False(caixa.Checked || caixa.Enabled, nome + " com Despesas sem Profissional " + semProfissional);
+                    }
+                }
+            }
+        }
+
+        [Fact]
         public void Pesquisas_de_cadastro_do_menu_nao_oferecem_imprimir_mas_alterar_e_excluir()
         {
             // the Ações buttons (Visualizar, Alterar, Imprimir, Excluir) of each search as its menu button opens it; these

@@ -504,6 +504,7 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 			RI.Tratamento.ExecuteWithTryCath(() =>
 			{
 				profissionalNaoDigitado(chkDespesasSemProf.Checked);
+				ConfiguraOdonto();
 			});
 		}
 
