@@ -537,12 +537,12 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         private string GetDescricaoProcedimento(string codigo)
         {
             var jsonSettings = new JsonSerializerSettings { Formatting = Formatting.Indented, ReferenceLoopHandling = ReferenceLoopHandling.Ignore };
-            var result = _Globais.Procedimentos_Tabelas_TUSS;
+            var result = new List<TSW_PRC_Procedimentos_TUSS_TISS_3_02_00>(_Globais.Procedimentos_Tabelas_TUSS);
             var r = JsonConvert.DeserializeObject<List<TSW_PRC_Procedimentos_TUSS_TISS_3_02_00>>(
                 JsonConvert.SerializeObject(BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().List())
                 , jsonSettings);
-            // AddRange appends into the list held by _Globais.Procedimentos_Tabelas_TUSS itself,
-            // so that shared list grows on every call.
+            // AddRange appends into a copy, so the shared _Globais.Procedimentos_Tabelas_TUSS
+            // list is left as it is.
             result.AddRange(r);
             var item = result.Find(x => x.sCodigoProcedimento.Equals(codigo));
             return item == null ? string.Empty : item.sDescricaoProcedimento;
