@@ -400,13 +400,13 @@ namespace APCONTA_.Forms.Relatorios_Filtros
 
                     if (chkPesquisarPorProfissional.Checked)
                     {
+                        // Both flags are set whenever filtering by practitioner, so "despesas sem
+                        // profissionais" reaches the report. When it is checked, no professional
+                        // field is set and the filter keeps its defaults.
+                        filtro.bProfessionalNaoDigitado = chkDespesasSemProf.Checked;
+                        filtro.bPesquisarProfissional = chkPesquisarPorProfissional.Checked;
                         if (!chkDespesasSemProf.Checked)
                         {
-                            // Inside this branch the flag is always false. When "despesas sem
-                            // profissionais" is checked, no professional field is set and the
-                            // filter keeps its defaults.
-                            filtro.bProfessionalNaoDigitado = chkDespesasSemProf.Checked;
-                            filtro.bPesquisarProfissional = chkPesquisarPorProfissional.Checked;
 
                             // 2.02.03 takes UF and council from the professional picked in the
                             // popup, so a pick must have been made. Other versions read the
