@@ -384,6 +384,25 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Guia_de_total_com_mais_de_onze_caracteres_grava_e_so_avisa_que_os_totais_nao_sao_obrigatorios()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                Sessao.Preencher(form, "sNumeroCarteira", "C" + sessao.Marca);
+                // a value typed in the grid's row: Gravar updates that edited row, which totals the guia (12 characters)
+                Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").SetFocusedRowCellValue("cValorProcedimento", 123456789.12m);
+
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaOdontologia_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT).FirstOrDefault();
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+                Assert.Equal(123456839.12m, gravada.cValorTotalProcedimentos);
+                Assert.Contains(caixas.Textos, t => t.Contains("Os campos totalizadores não são obrigatórios"));
+            }
+        }
+
+        [Fact]
         public void Carteira_vazia_nao_grava_e_avisa()
         {
             using (var caixas = new Caixas())

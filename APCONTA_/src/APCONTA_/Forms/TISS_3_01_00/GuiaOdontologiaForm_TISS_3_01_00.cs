@@ -198,13 +198,13 @@ namespace APCONTA_.Forms.TISS_3_01_00
         {
             // The limit is on the formatted text length, so separators and currency symbols count
             // toward the 11 characters. On failure only an information message is shown, and the
-            // caller treats the guide as not savable.
+            // save goes on, as the message says the totals are optional.
             if (cValorTotalProcedimentos.Text.Length > 11 || cValorTotalFranquia.Text.Length > 11 || cQuantidadeTotalUS.Text.Length > 11)
             {
                 string mensagemInformativa = "O valor dos campos totais excedeu a quantidade máxima de dígitos permitido na norma TISS, portanto, não foi possível totalizar os valores nesta guia.";
                 string obs = "\n\nOBS: Os campos totalizadores não são obrigatórios para o envio da guia.";
                 DevExpress.XtraEditors.XtraMessageBox.Show(mensagemInformativa + obs , "AP_Conta - Campos totais inválidos", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
-                return false;
+                return true;
             }
             return true;
         }
