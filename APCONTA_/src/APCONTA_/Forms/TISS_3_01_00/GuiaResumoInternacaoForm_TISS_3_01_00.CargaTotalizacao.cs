@@ -383,9 +383,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 string obs = "\n\nOBS: Os campos totalizadores não são obrigatórios para o envio da guia.";
 
                 XtraMessageBox.Show(message + obs, "AP_Conta - Campos totais inválidos", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
-                // A false result here stops the save the same way a grid error does, because
-                // ValidateAllGrids returns both results combined.
-                return false;
+                // The save goes on: the message says the totals are optional for sending the guide.
+                return true;
             }
 
             return true;
