@@ -89,6 +89,23 @@ namespace APCONTA.Guias3a.Tests
         }
 
         [Fact]
+        public void Guia_de_SPSADT_3_de_total_com_mais_de_onze_caracteres_grava_e_so_avisa_que_os_totais_nao_sao_obrigatorios()
+        {
+            using (var caixas = new Caixas())
+            using (var form = Preenchida(caixas))
+            {
+                Sessao.Campo<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridViewProcedimentos").SetRowCellValue(0, "cValorUnitario", 123456789.12m);
+
+                form.btnGravar_ItemClick(null, null);
+
+                var gravada = BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT);
+                Assert.True(gravada.Count == 1, string.Join(" | ", caixas.Textos));
+                Assert.Equal(123456799.12m, gravada[0].cValorTotal_Geral);
+                Assert.Contains(caixas.Textos, t => t.Contains("Os campos totalizadores não são obrigatórios"));
+            }
+        }
+
+        [Fact]
         public void Guia_de_SPSADT_3_sem_Cod_CNES_marca_o_campo_dentro_dele()
         {
             using (var caixas = new Caixas())

@@ -139,8 +139,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
         }
 
         /// <summary>
-        /// This returns false and shows a message when any total text is longer than 11 characters.
-        /// The decimal separator counts toward that length. The message states that the total
+        /// This shows a message when any total text is longer than 11 characters, and still returns
+        /// true. The decimal separator counts toward that length. The message states that the total
         /// fields are not mandatory for sending the guide.
         /// </summary>
         private bool ValidarTotalizacao()
@@ -152,7 +152,7 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 string _msg = "\n\nOBS: Os campos totalizadores não são obrigatórios para o envio da guia.";
 
                 DevExpress.XtraEditors.XtraMessageBox.Show(msg + _msg, "AP_Conta - Campos totais inválidos", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return false;
+                return true;
             }
 
             return true;
