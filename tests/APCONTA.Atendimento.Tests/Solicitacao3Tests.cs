@@ -51,6 +51,52 @@ namespace APCONTA.Atendimento.Tests
         }
 
         [Fact]
+        public void Solicitacao_3x_enviada_com_a_verificacao_de_bloqueio_em_TISS_4_00_00_mostra_a_resposta()
+        {
+            // the request's address as that send reads it, for 4.00.00: the same stand-in
+            BPMasterManter.Using<BPPrestadoresParametros>().Insert(new TSW_PTP_PrestadoresParametros
+            {
+                iControlePRT = sessao.Prestador.iControlePRT, sNomeParametro = "vg_endereco_ws_prestador_solicitacao", sVersaoTISS = "4_00_00",
+                sValorParametro = (string)APCONTA_.Utils.RI._RI.GetParametro(Dominio.Utils.TipoInformacaoParametro.WebServiceSolicitacaoProcedimento)
+            });
+            // a product whose web-service kind ConfiguracaoServicos knows (StarTiss's) and whose Bloqueio asks no server
+            string produto = Produto("7964BEF73DB3DFF1D63276E18C59DB36");
+            try
+            {
+                using (var caixas = new Caixas())
+                using (var form = new GuiaSolicitacaoSADTForm_TISS3_01_00())
+                {
+                    var gravada = EnviarAutorizada(caixas, form, enviar: () =>
+                    {
+                        // stored and converted as MontaGuiaEnvioTISS does, then sent by VerificaBloqueio on 4.00.00
+                        var guia = (GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00)Sessao.Campo<BindingSource>(form, "bsGuiaSolicitacaoProcedimentos").Current;
+                        guia.GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00 = Sessao.Campo<BindingSource>(form, "bsProcedimentos").List.Cast<GUIA_GSSPC_GuiaSolicitacaoSADT_Procedimentos_TISS_3_02_00>().ToList();
+                        guia.iControlePRT = sessao.Prestador.iControlePRT;
+                        BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>().Insert(guia);
+                        var metodos = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                        var xml = (Dominio.Utils.DTO.RetornoTISS_DTO)typeof(GuiaSolicitacaoSADTForm_TISS3_01_00).GetMethod("MontaObjetoTISS", metodos).Invoke(form, new object[] { guia });
+                        APCONTA_.Utils.RI._Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_4_00_00;
+                        typeof(GuiaSolicitacaoSADTForm_TISS3_01_00).GetMethod("VerificaBloqueio", metodos).Invoke(form, new object[] { xml.conteudoXML });
+                    });
+                    Assert.Equal("Autorizado", gravada.sStatusSolicitacao);
+                    Assert.Equal("Autorizado", Sessao.Campo<Control>(form, "lblStatusSolicitacao").Text);
+                }
+            }
+            finally { Produto(produto); }
+        }
+
+        /// <summary>Puts <paramref name="chave"/> in the tests' IdentificacaoProduto, giving back the one it held (Mono's
+        /// ConfigurationManager reads the appSettings again from the .config it keeps, at each call).</summary>
+        private static string Produto(string chave)
+        {
+            var sistema = typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            var config = (System.Configuration.Configuration)sistema.GetType().GetProperty("Configuration", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(sistema);
+            string antes = config.AppSettings.Settings["IdentificacaoProduto"].Value;
+            config.AppSettings.Settings["IdentificacaoProduto"].Value = chave;
+            return antes;
+        }
+
+        [Fact]
         public void Complementar_3x_exige_a_indicacao_de_acidente_e_a_grava_na_solicitacao()
         {
             using (var caixas = new Caixas())
@@ -104,8 +150,8 @@ namespace APCONTA.Atendimento.Tests
         }
 
         /// <summary>A request of two procedures filled on the form and sent; the request stored with the operadora's answer; naTela
-        /// acts on the screen before it is filled.</summary>
-        private GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 EnviarAutorizada(Caixas caixas, GuiaSolicitacaoSADTForm_TISS3_01_00 form, Action naTela = null)
+        /// acts on the screen before it is filled; enviar, when given, sends in place of the screen's Enviar.</summary>
+        private GUIA_GSS_GuiaSolicitacaoSADT_TISS_3_02_00 EnviarAutorizada(Caixas caixas, GuiaSolicitacaoSADTForm_TISS3_01_00 form, Action naTela = null, Action enviar = null)
         {
             form.Show();
             Application.DoEvents();
@@ -130,7 +176,7 @@ namespace APCONTA.Atendimento.Tests
                 {
                     sCodigoTabela = "22", sCodigoProcedimento = codigo, sDescricaoProcedimento = "PROC " + codigo, iQuantidadeSolicitada = 1
                 });
-            Solicitacao20203Tests.Chamar(form, "btn_EnviarSolicitacaoProcedimentos_Click");
+            if (enviar != null) enviar(); else Solicitacao20203Tests.Chamar(form, "btn_EnviarSolicitacaoProcedimentos_Click");
             var gravada = Solicitacao20203Tests.Esperar(() => BPMasterManter.Using<BPGuiaSolicitacaoProcedimento_TISS_3_01_00>()
                 .List(g => g.iControlePRT == sessao.Prestador.iControlePRT && g.sStatusSolicitacao != null).FirstOrDefault());
             Assert.True(gravada != null, string.Join(" | ", caixas.Textos));

@@ -338,10 +338,14 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         erro = clienteEnvio30200.erro;
 
                     // The choice of handler follows the numeric version, not the case taken above.
-                    // From 30400 up, only the 3.04.00 return object is handed over, and 3.04.01
-                    // and 3.05.00 results reach it through the clones made earlier. Below 30400,
-                    // only the 3.02.00 object is handed over.
-                    if (APCONTA_.Utils.RI._Globais.iVersaoTISS >= 30400)
+                    // From 40000 up, the 4.00.00 return object goes to the 4.00 handler, and the
+                    // 4.00.01 result reaches it through the clone made earlier. From 30400 up, only
+                    // the 3.04.00 return object is handed over, and 3.04.01 and 3.05.00 results
+                    // reach it through the clones made earlier. Below 30400, only the 3.02.00
+                    // object is handed over.
+                    if (APCONTA_.Utils.RI._Globais.iVersaoTISS >= 40000)
+                        TratarRetornoSolicitacaoProcedimento400(retornoEnvio40000, erro, null);
+                    else if (APCONTA_.Utils.RI._Globais.iVersaoTISS >= 30400)
                         TratarRetornoSolicitacaoProcedimento304(retornoEnvio30400, erro, null);
                     else
                         TratarRetornoSolicitacaoProcedimento(retornoEnvio30200, erro, null);
