@@ -120,6 +120,31 @@ namespace APCONTA.Recurso.Tests
         }
 
         [Fact]
+        public void Recurso_da_tela_do_demonstrativo_numa_versao_que_seu_envio_nao_atende_nao_da_sucesso_nem_grava_protocolo()
+        {
+            using (var caixas = new Caixas())
+            {
+                using (var novo = new RecursoGlosaFormV2(Recurso("Procedimento realizado conforme solicitação")))
+                {
+                    novo.Show();
+                    novo.btnGravar_ItemClick(null, null);
+                }
+                var gravado = BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca);
+                var recurso = APCONTA_.Utils.RI._RI.Clonar<RecursoGlosa_DTO>(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().BuscarRecursoPorID(gravado.iControleRecursoGlosa));
+                _Globais.VersaoTiss = VersaoTISS.TISS_3_03_00;
+                _Globais.vg_proxy_ativo = "NAO"; // as the login reads it
+                using (var form = new RecursoGlosaForm(recurso))
+                {
+                    form.Show();
+                    // the send its Enviar runs after the two confirmations
+                    var erro = Assert.Throws<TargetInvocationException>(() => typeof(RecursoGlosaForm).GetMethod("EnviarRecurso", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+                    Assert.Contains("3_03_00", erro.InnerException.Message);
+                }
+                Assert.Null(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca).sProtocoloRecursado);
+            }
+        }
+
+        [Fact]
         public void Recurso_aberto_na_tela_do_demonstrativo_mostra_seus_dados_e_se_exclui()
         {
             using (var caixas = new Caixas())

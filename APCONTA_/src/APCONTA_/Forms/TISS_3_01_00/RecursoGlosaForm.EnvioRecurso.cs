@@ -64,8 +64,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                 var soapComponente = new _Tiss3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<_Tiss3_02_01.LoteRecursoGlosa.ConverteLoteRecursoGlosa, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoRecursoWS>();
 
 
-                // Any version other than these two sends nothing. The checks below then run on the
-                // newly built 3.02.00 protocol object.
+                // Any version other than these two sends nothing, so it is refused before any
+                // protocol number is stored.
                 switch (Utils.RI._Globais.VersaoTiss)
                 {
                     case VersaoTISS.TISS_3_02_00:
@@ -78,13 +78,12 @@ namespace APCONTA_.Forms.TISS_3_01_00
                         soapComponente.SendWebServiceAndConvertTO<_Tiss3_02_01.LoteRecursoGlosa.ProtocoloRecebimentoRecurso>(Utils.RI._RI.Clonar<_Tiss3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(parametrosSoap), ref protocoloRecebimentoRecSetada);
                         break;
                     default:
-                        break;
+                        throw new ExceptionTratada("Erro no envio do Recurso de Glosa. Versão TISS " + Utils.RI._Globais._sVersaoTISS + " não atendida pelo envio.");
                 }
                 
 
                 // This is non-null only when the 3.02.01 branch ran, so it decides which client's
-                // error to read. Under 3.02.00, or any other version, the 3.02.00 client's error
-                // is used.
+                // error to read. Under 3.02.00 the 3.02.00 client's error is used.
                 if (protocoloRecebimentoRecSetada != null)
                 {
                     // The 3.02.01 reply is turned into the 3.02.00 protocol type so the checks and
