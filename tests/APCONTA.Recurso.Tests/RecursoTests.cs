@@ -139,6 +139,9 @@ namespace APCONTA.Recurso.Tests
                     // the send its Enviar runs after the two confirmations
                     var erro = Assert.Throws<TargetInvocationException>(() => typeof(RecursoGlosaForm).GetMethod("EnviarRecurso", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
                     Assert.Contains("3_03_00", erro.InnerException.Message);
+                    // its status query refuses the same version
+                    erro = Assert.Throws<TargetInvocationException>(() => typeof(RecursoGlosaForm).GetMethod("StatusRecurso", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null));
+                    Assert.Contains("3_03_00", erro.InnerException.Message);
                 }
                 Assert.Null(BPMasterManter.Using<BPRecursoGlosa_TISS_3_02_00>().FindBy(r => r.sNumeroLote == marca).sProtocoloRecursado);
             }

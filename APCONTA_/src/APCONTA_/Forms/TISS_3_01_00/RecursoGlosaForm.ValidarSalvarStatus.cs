@@ -171,6 +171,8 @@ namespace APCONTA_.Forms.TISS_3_01_00
                             // parameters are cloned into it rather than passed directly.
                             _soapClient_302.SendWebServiceAndConvertTO(_RI.Clonar<FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.Utils.ParametrosSoap>(_parametros), ref TISSResult_302);
                             break;
+                        default:
+                            throw new ExceptionTratada($"Erro ao consultar status do Recurso de Glosa. Versão TISS {_Globais._sVersaoTISS} não atendida pela consulta.");
                     }
 
                     // erro is reset here so only the web-service outcome below decides failure;
