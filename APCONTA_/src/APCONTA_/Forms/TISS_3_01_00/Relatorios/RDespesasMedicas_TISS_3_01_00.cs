@@ -537,14 +537,13 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         private string GetDescricaoProcedimento(string codigo)
         {
             var jsonSettings = new JsonSerializerSettings { Formatting = Formatting.Indented, ReferenceLoopHandling = ReferenceLoopHandling.Ignore };
-            var result = new List<TSW_PRC_Procedimentos_TUSS_TISS_3_02_00>(_Globais.Procedimentos_Tabelas_TUSS);
             var r = JsonConvert.DeserializeObject<List<TSW_PRC_Procedimentos_TUSS_TISS_3_02_00>>(
                 JsonConvert.SerializeObject(BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().List())
                 , jsonSettings);
-            // AddRange appends into a copy, so the shared _Globais.Procedimentos_Tabelas_TUSS
-            // list is left as it is.
-            result.AddRange(r);
-            var item = result.Find(x => x.sCodigoProcedimento.Equals(codigo));
+            // The shared _Globais.Procedimentos_Tabelas_TUSS list is searched first, then the
+            // database's, each where it stands, so the shared list is left as it is.
+            Predicate<TSW_PRC_Procedimentos_TUSS_TISS_3_02_00> doCodigo = x => x.sCodigoProcedimento.Equals(codigo);
+            var item = _Globais.Procedimentos_Tabelas_TUSS.Find(doCodigo) ?? r.Find(doCodigo);
             return item == null ? string.Empty : item.sDescricaoProcedimento;
         }
         /// <summary>
