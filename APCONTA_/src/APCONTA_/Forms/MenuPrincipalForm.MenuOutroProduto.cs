@@ -636,7 +636,7 @@ namespace APCONTA_.Forms {
                     assistenteVirtual.WindowState = FormWindowState.Maximized;
                     assistenteVirtual.StartPosition = FormStartPosition.CenterScreen;
                     assistenteVirtual.ShowDialog();
-                } else if ((string.IsNullOrEmpty(ps.Id) || !string.IsNullOrEmpty(ps.Id)) || (ps.Operadora == null)) {
+                } else if (string.IsNullOrEmpty(ps.Id) || (ps.Operadora == null)) {
                     ps.Id = Guid.NewGuid().ToString();
                     new ParametrosControl().saveParametro(ps);
                 }
@@ -1096,13 +1096,21 @@ namespace APCONTA_.Forms {
 
             switch (user_level)
             {
-                // Level 1 opens the Faturamento page and three sub-menus, but does not set the
-                // buttons hidden above back to visible.
+                // Level 1 opens the Faturamento page and three sub-menus, and sets the buttons
+                // hidden above back to visible.
                 case 1: // Nivel 1 acesso total.
                     /// Habilita a aba de Faturamento
                     this.rbpFaturamento.CaptionButtonVisible = true;
                     this.rbpFaturamento.Ghost = false;
                     this.rbpFaturamento.Visible = true;
+                    foreach (BarItem item in new BarItem[] {
+                        this.btnSairSistema, this.btnExibirPagInicial, this.btnParametroImportacao, this.btnParametrosSistema, this.btnHabilitarOperadoraPrestador, this.btnExecBackup, this.btnRestaurarBackup, this.btnAtualizarAplicativo,
+                        this.btnCadastroOperadora, this.btnCadastroPrestador, this.btnCadastroProfissional, this.btnCadastroProcedimento, this.btnCadastroOutrasDespesas, this.btnCadastroOPME,
+                        this.btnSolicitarGuiaProcedimento, this.btnConsultarGuiaSolicitacao, this.btnFaturarGuiaSolicitacao, this.btnSolicitarCancelamentoGuia,
+                        this.btnGuiaConsulta, this.btnGuiaSP_SADT, this.btnGuiaHonorario, this.btnGuiaResumoInternacao, this.btnGuiaOdontologia, this.btnGeracaoLotes, this.btnEnvioLotes, this.btnConsultaLotesEnviados,
+                        this.btnDemonstrativoAnaliseConta, this.btnDemonstrativoPagamento, this.btnRecursoGlosa, this.btnSolicitarCancelamento,
+                        this.btnLotesGerados, this.btnEntregaFaturamento, this.btnRelatorioGuiasDigitalizadas, this.btnRelatorioDespesasMedicas, this.btnEstatisticasLotes })
+                        item.Visibility = BarItemVisibility.Always;
 
                     this.barSubC1.Visibility = BarItemVisibility.Always; this.barSubC1.ItemLinks[0].Item.Visibility = BarItemVisibility.Always;
                     this.barSubC2.Visibility = BarItemVisibility.Always; this.barSubC2.ItemLinks[0].Item.Visibility = BarItemVisibility.Always;
@@ -1121,16 +1129,16 @@ namespace APCONTA_.Forms {
 
                     break;
 
-                // Level 2 shows only System Parameters and Enable Operator and Provider;
-                // Faturamento stays hidden.
+                // Level 2 keeps System Parameters and Enable Operator and Provider hidden, as its
+                // rules below say; Faturamento stays hidden.
                 case 2: // Nivel 2 Não envolve atuação sobre os procedimentos do Aplicativo que exigem autorização para modificação 
                     /// Não libera para o usuário o painel referente aos Cadastros
                     /// Não libera para o usuário os procedimentos referente ao painel de Sistema: Parametros do Sistema, Configuração da Opeador e Configuração do Prestador
                     /// Atendimento: Todos os itens serão desativados do Menu, desabilitando qualquer procedimento.
                     /// Faturamento: Todos os itens serão desativados do Menu, desabilitando qualquer procedimento.
                     this.rbpSistema.Ghost = false;
-                    this.btnParametrosSistema.Visibility = BarItemVisibility.Always;
-                    this.btnHabilitarOperadoraPrestador.Visibility = BarItemVisibility.Always;
+                    this.btnParametrosSistema.Visibility = BarItemVisibility.Never;
+                    this.btnHabilitarOperadoraPrestador.Visibility = BarItemVisibility.Never;
                     break;
 
                 // Level 3 shows guide entry, lots, appeals, some registers and the SP/SADT request
