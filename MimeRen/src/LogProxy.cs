@@ -150,20 +150,23 @@ namespace MimeRen
         #region LOG
         /// <summary>
         /// Sends an exception report to the service in the background. If building or starting the
-        /// send throws, the payloads are written to the file at pathFile instead.
+        /// send throws, the payloads built so far (an empty one for any that could not be built)
+        /// are written with that error to the file at pathFile instead.
         /// </summary>
         public static void RegistrarLog(LogError logError, Exception exception, string pathFile)
         {
             try
             {
+                // The payloads and path are kept in static fields because the completion handler
+                // runs later and has no other access to them. A later call overwrites them, so the
+                // handler writes whatever the most recent call stored. They are set for this call
+                // first, so a payload that fails to build leaves an empty one, not a previous call's.
+                _pathFile = pathFile;
+                _logException = _logLote = "{}";
                 // Both payloads are serialized before any service call, so the local-file fallback
                 // receives the same JSON text that would have been sent.
                 _logException = Newtonsoft.Json.JsonConvert.SerializeObject(GetException(logError, exception));
                 _logLote = Newtonsoft.Json.JsonConvert.SerializeObject(GetLote(logError, exception));
-                // The payloads and path are kept in static fields because the completion handler
-                // runs later and has no other access to them. A later call overwrites them, so the
-                // handler writes whatever the most recent call stored.
-                _pathFile = pathFile;
                 var proxy = Library.Service.GetInstance();
                 // The handler is attached once to the instance returned by the service accessor
                 // (removed first, as that instance is shared by every call), and it runs when the

@@ -125,5 +125,32 @@ namespace MimeRen.Tests
                 Directory.Delete(pastaLog, true);
             }
         }
+
+        /// <summary>
+        /// A RegistrarLog whose payloads cannot be built (no LogError) writes its failure to its own folder, without a previous call's data.
+        /// </summary>
+        [Fact]
+        public void ErroAoMontarOLogGravaNaPastaDestaChamada()
+        {
+            string marca = Guid.NewGuid().ToString("N");
+            string pastaAnterior = PastaTemporaria();
+            string pastaLog = PastaTemporaria();
+            try
+            {
+                LogProxy.RegistrarLog(new LogError { sNomePrestador = "Prestador " + marca }, ErroLancado("falha " + marca), pastaAnterior);
+                Assert.NotNull(Aguardar(() => Directory.GetFiles(pastaAnterior, "*.txt").Select(File.ReadAllText).FirstOrDefault(t => t.Contains(marca))));
+
+                LogProxy.RegistrarLog(null, ErroLancado("outra falha"), pastaLog);
+
+                string texto = string.Concat(Directory.GetFiles(pastaLog, "*.txt").Select(File.ReadAllText));
+                Assert.Contains("Tipo      : NullReferenceException", texto);
+                Assert.DoesNotContain(marca, texto);
+            }
+            finally
+            {
+                Directory.Delete(pastaAnterior, true);
+                Directory.Delete(pastaLog, true);
+            }
+        }
     }
 }
