@@ -305,5 +305,24 @@ namespace FENTETIA.Tests
             Assert.NotNull(cliente.erro);
             Assert.Null(protocolo);
         }
+
+        /// <summary>
+        /// A client that builds a second envelope gives a document with one XML declaration, as the first (3.02.00 and 3.02.01 clients).
+        /// </summary>
+        [Fact]
+        public void SegundoEnvelopeDoMesmoCliente_EhXmlValido()
+        {
+            foreach (object cliente in new object[] { new WebServiceSOAPclient<ConverteLoteGuias, protocoloRecebimentoWS>(),
+                new FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP.WebServiceSOAPclient<FENTETIA.Fendarix.TISS_3_02_01.LoteGuias.ConverteLoteGuias, FENTETIA.TISS.TISS_3_02_01.protocoloRecebimentoWS>() })
+            {
+                var criar = cliente.GetType().GetMethod("CreateSoapEnvelope", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                object[] argumentos = { "http://www.ans.gov.br/tissLoteGuias", "<ans:numeroLote>6601</ans:numeroLote>" };
+                string primeiro = (string)criar.Invoke(cliente, argumentos);
+                string segundo = (string)criar.Invoke(cliente, argumentos);
+
+                Assert.Equal(primeiro, segundo);
+                new System.Xml.XmlDocument().LoadXml(segundo);
+            }
+        }
     }
 }

@@ -746,10 +746,9 @@ namespace FENTETIA.Fendarix.TISS_3_02_00.FENDARIX_TISS_SOAP
         /// <returns></returns>
         private string CreateSoapEnvelope(string tns, String content)
         {
-            // Adds the XML declaration to the field itself, so every call puts one more
-            // declaration in front of the envelope.
-            _soapEnvelope = @"<?xml version=""1.0"" encoding=""ISO-8859-1""?>" + _soapEnvelope;
-            StringBuilder _soapRetorno = new StringBuilder(_soapEnvelope);
+            // The XML declaration goes in front of this envelope only; the template field stays
+            // as it is for the next call.
+            StringBuilder _soapRetorno = new StringBuilder(@"<?xml version=""1.0"" encoding=""ISO-8859-1""?>" + _soapEnvelope);
             // The content goes before the placeholder closing tag; the renames below then turn the
             // placeholder into ansTISS.
             _soapRetorno.Insert(_soapRetorno.ToString().IndexOf("</SOAP-ENVTISS:tissloteguias>"), content);

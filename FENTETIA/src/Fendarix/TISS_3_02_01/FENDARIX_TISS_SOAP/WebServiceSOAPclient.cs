@@ -577,12 +577,12 @@ namespace FENTETIA.Fendarix.TISS_3_02_01.FENDARIX_TISS_SOAP {
         /// <summary>
         /// Inserts the content before the closing tissloteguias tag, then renames prefixes. The
         /// order matters: "&lt;ans" becomes "&lt;ansTISS" before SOAP-ENVTISS is mapped to ansTISS.
-        /// Each call prepends another XML declaration to the _soapEnvelope field.
+        /// The XML declaration is put in front of the built envelope; the _soapEnvelope field stays
+        /// as it is.
         /// </summary>
         private String CreateSoapEnvelope(string tns, string content) {
 
-            _soapEnvelope = "<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?>" + _soapEnvelope;
-            StringBuilder soapStringBuilder = new StringBuilder(_soapEnvelope);
+            StringBuilder soapStringBuilder = new StringBuilder("<?xml version=\"1.0\" encoding=\"ISO-8859-1\"?>" + _soapEnvelope);
             soapStringBuilder.Insert(soapStringBuilder.ToString().IndexOf("</SOAP-ENVTISS:"), content);
             soapStringBuilder = soapStringBuilder.Replace("<ans", "<ansTISS");
             soapStringBuilder = soapStringBuilder.Replace("</ans", "</ansTISS");
