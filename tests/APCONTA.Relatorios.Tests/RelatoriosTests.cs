@@ -359,6 +359,44 @@ namespace APCONTA.Relatorios.Tests
         }
 
         [Fact]
+        public void Despesas_medicas_3_filtradas_por_um_profissional_listam_do_honorario_so_as_linhas_desse_profissional()
+        {
+            _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
+            var lote = sessao.Lote("ENVIADO", "Guia de Honorário Individual");
+            var guia = new GUIA_GHI_GuiaHonorarioIndividual_TISS_3_02_00 { iControlePRT = sessao.Prestador.iControlePRT, iNumeroLote = lote.iNumeroLote, sVersaoTISS = _Globais._sVersaoTISS, sNomeBeneficiario = "BEN", dDataCadastroGuia = DateTime.Today, dDataEmissaoGuia = DateTime.Today, dDataInicioFaturamento = DateTime.Today, dDataFimFaturamento = DateTime.Today };
+            guia.GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00.Add(new GUIA_GHIP_GuiaHonorarioIndividualProcedimentos_TISS_3_02_00
+            {
+                dDataExecucao = DateTime.Today, sCodigoTabela = "22", sCodigoProcedimento = "10101039", sDescricaoProcedimento = "PROC", iQuantidade = 1, cValorUnitario = 100m, cValorTotal = 100m,
+                GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 = new[] { "77777", "88888" }.Select(numero =>
+                    new GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00 { sGrauPart = "00", sNomeProfissional = "MED " + numero + " " + sessao.Marca, sConselhoProfissional = "06", sNumeroConselhoProfissional = numero, sUF = "35" }).ToList(),
+            });
+            var bp = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaHonorarioIndividual_TISS_3_01_00>();
+            bp.Insert(guia);
+            try
+            {
+                using (var janelas = new Janelas())
+                {
+                    // the lotes of the period in the situations checked, filtered by the professional CRM 77777 SP
+                    using (var form = new FiltroRDespesasMedicasForm())
+                    {
+                        form.Show();
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquisarPorProfissional").Checked = true;
+                        EmissaoDaGuiaTests.Campo<ComboBox>(form, "cmbTipoProfissional").SelectedItem = "Profissional Executante";
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "sUFConselhoSiglaExec").EditValue = "35";
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "ConselhoExecLookUp").EditValue = "06";
+                        EmissaoDaGuiaTests.Campo<Control>(form, "sNumeroConselhoExec").Text = "77777";
+                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkFiltrarPorSituacaoLote").Checked = true;
+                        EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                    }
+                    Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
+                    Assert.Contains("MED 77777 " + sessao.Marca, janelas.Relatorios[0]);
+                    Assert.DoesNotContain("MED 88888 " + sessao.Marca, janelas.Relatorios[0]);
+                }
+            }
+            finally { bp.Delete(guia); }
+        }
+
+        [Fact]
         public void Despesas_sem_profissional_chegam_aos_relatorios_de_despesas_e_de_guias_digitadas()
         {
             using (var janelas = new Janelas())

@@ -236,7 +236,8 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
             if (IsCheckedTipoLote(LOTE_RESUMO_INTERNACAO))
             {
                 // No form-type code is passed here, so MontarFiltrosGuia adds no professional
-                // filter for inpatient summary or fee forms.
+                // filter for inpatient summary or fee forms; a fee form's professionals are matched
+                // per row by AddProcedimentosHonorarioInidividual.
                 foreach (var guia in BPMasterManter.Using<BPGuiaResumoInternacao_TISS_3_01_00>().GetFilterResult(MontarFiltrosGuia()))
                     AddProcedimentoGuiaResumoInternacao(guia);
             }
@@ -301,9 +302,10 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                         // because their Add methods build nothing but procedure rows.
                         if (filtroDespesasMedicas.bProcedimentos)
                         {
-                            // GUIA_RESUMO_DE_INTERNACAO is passed here. MontarFiltrosGuia has no
-                            // case for it, so fee forms get no professional filter.
-                            foreach (var guia in BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().GetFilterResult(MontarFiltrosGuia(GUIA_RESUMO_DE_INTERNACAO)))
+                            // A fee form names its professionals per procedure, not in the fields
+                            // MontarFiltrosGuia filters on: AddProcedimentosHonorarioInidividual
+                            // keeps only the chosen professional's rows.
+                            foreach (var guia in BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().GetFilterResult(MontarFiltrosGuia(GUIA_HONORARIO_INDIVIDUAL)))
                             {
                                 var p = BPMasterManter.Using<BPGuiaHonorarioIndividual_TISS_3_01_00>().FindWithRelationship(
                                 x => x.iControleGHI == guia.iControleGHI && x.sVersaoTISS == _Globais._sVersaoTISS,
@@ -507,6 +509,11 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                 {
                     foreach (var profissial in proc.GUIA_GHIPP_GuiaHonorarioIndividual_Procedimentos_Profissionais_TISS_3_02_00)
                     {
+                        // With one professional chosen, only that professional's rows are added.
+                        if (filtroDespesasMedicas.bPesquisarProfissional && !filtroDespesasMedicas.bProfessionalNaoDigitado
+                            && !(profissial.sUF == filtroDespesasMedicas.sUFProfissional && profissial.sConselhoProfissional == filtroDespesasMedicas.sCodigoConselhoProfissional
+                                 && profissial.sNumeroConselhoProfissional == filtroDespesasMedicas.sNumeroConselhoProfissional))
+                            continue;
                         procedimento = new ProcedimentoDTO();
                         procedimento.sNomeProfissionalExecutante = profissial.sNomeProfissional;
                         procedimento.sUfConselhoSigla = GetUF(profissial.sUF);
@@ -549,7 +556,8 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         /// <summary>
         /// Builds the AND-chained filter for one form type. The logged provider always applies. The
         /// version applies unless the global version is 2.02.03. The lot number applies unless it
-        /// is -1. The professional applies only for CON, SAD and ODON. The date range applies only
+        /// is -1. The professional applies only for CON, SAD and ODON (HON's are matched per row by
+        /// AddProcedimentosHonorarioInidividual). The date range applies only
         /// without a lot.
         /// </summary>
         private List<FilterDTO> MontarFiltrosGuia(string tipoGuia = "")
