@@ -384,6 +384,31 @@ namespace APCONTA.Odonto.Tests
         }
 
         [Fact]
+        public void Guia_impressa_dos_dados_entregues_lista_os_procedimentos_como_a_impressa_pelo_numero()
+        {
+            using (var caixas = new Caixas())
+            using (var form = NovaGuia())
+            {
+                Sessao.Preencher(form, "sNumeroCarteira", "C" + sessao.Marca);
+                form.btnGravar_ItemClick(null, null);
+                var gravada = BPMasterManter.Using<Business.BusinessProcess.BusinessProcess_TISS_3_01_00.BPGuiaOdontologia_TISS_3_01_00>().List(g => g.iControlePRT == sessao.Prestador.iControlePRT).FirstOrDefault();
+                Assert.True(gravada != null, string.Join(" | ", caixas.Textos));
+
+                // each version's report built by Start(guia, …), the path of a guia handed in whole (GetRelatorio(guia))
+                foreach (var tipo in new[] { typeof(APCONTA_.Forms.TISS_3_01_00.Relatorios.RGuiaOdontologia_TISS_3_01_00), typeof(APCONTA_.Forms.TISS_4_00_00.Relatorios.RGuiaOdontologia_TISS_4_00_00) })
+                    using (var preview = new Form())
+                    {
+                        var relatorio = (DevExpress.XtraReports.UI.XtraReport)Activator.CreateInstance(tipo, 0, null, "");
+                        tipo.GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(GUIA_GO_GuiaOdontologia_TISS_3_02_00), typeof(Form), typeof(string) }, null)
+                            .Invoke(relatorio, new object[] { gravada, preview, "Guia de Odontologia" });
+                        string texto = string.Join("\n", relatorio.GetDocumentLines());
+                        Assert.True(texto.Contains("BEN " + sessao.Marca), tipo.Name + " " + string.Join(" | ", caixas.Textos));
+                        Assert.True(texto.Contains("85100196"), tipo.Name);
+                    }
+            }
+        }
+
+        [Fact]
         public void Guia_de_total_com_mais_de_onze_caracteres_grava_e_so_avisa_que_os_totais_nao_sao_obrigatorios()
         {
             using (var caixas = new Caixas())

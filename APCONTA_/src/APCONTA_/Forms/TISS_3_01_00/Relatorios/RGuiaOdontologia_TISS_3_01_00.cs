@@ -234,8 +234,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         /// </summary>
         private void Start(GUIA_GO_GuiaOdontologia_TISS_3_02_00 guia, Form container = null, string nomeGuia = "")
         {
-            // Works like the key-based Start, but only the main sections are bound. No subreport
-            // source is set here.
+            // Works like the key-based Start, from the claim handed in.
             Tratamento.ExecuteWithTryCath(() =>
             {
                 InitializeComponent();
@@ -248,6 +247,12 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
                         container.Text = Utils.RI._RI.Mensagem("MSG06", Utils.RI._RI.Mensagem("MSG12") + nomeGuia, guiaLocal.sNumeroGuiaPrestador, guiaLocal.sNomeBeneficiario);
 
                     CorrigirUF(ref guiaLocal);
+
+                    if (guiaLocal.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00.Count > 0)
+                        xrsProcedimentos.ReportSource = new RGuiaOdontoProcedimentos_TISS_3_01_00(guiaLocal);
+
+                    if (guiaLocal.GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00.Count > 0)
+                        xrsDentes.ReportSource = new RGuiaOdontoDentes_TISS_3_01_00(guiaLocal);
 
                     bsOdontologia.DataSource = guiaLocal;
                     bsOdontologia.CurrencyManager.Refresh();

@@ -245,8 +245,13 @@ namespace APCONTA_.Forms.TISS_4_00_00.Relatorios
                     // values.
                     CorrigirUF(ref _guia);
 
-                    // This path binds only the claim fields and does not assign a source to either
-                    // subreport.
+                    // As in the key-based Start, each subreport gets a source only when its list
+                    // has items.
+                    if ( _guia.GUIA_GOPC_GuiaOdontologia_Procedimentos_TISS_3_02_00.Count > 0 )
+                        this.xrsProcedimentos.ReportSource = new RGuiaOdontoProcedimentos_TISS_4_00_00( _guia );
+                    if ( _guia.GUIA_GO_GuiaOdontologia_Dentes_TISS_3_02_00.Count > 0 )
+                        this.xrsDentes.ReportSource = new RGuiaOdontoDentes_TISS_4_00_00( _guia );
+
                     this.bsOdontologia.DataSource = _guia;
 
                     this.bsOdontologia.CurrencyManager.Refresh();
