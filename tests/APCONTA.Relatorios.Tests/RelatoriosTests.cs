@@ -359,7 +359,7 @@ namespace APCONTA.Relatorios.Tests
         }
 
         [Fact]
-        public void Despesas_medicas_3_filtradas_por_um_profissional_listam_do_honorario_so_as_linhas_desse_profissional()
+        public void Despesas_medicas_3_filtradas_por_um_profissional_listam_do_honorario_so_as_linhas_desse_profissional_e_nenhuma_com_o_honorario_desmarcado()
         {
             _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
             var lote = sessao.Lote("ENVIADO", "Guia de Honorário Individual");
@@ -376,21 +376,25 @@ namespace APCONTA.Relatorios.Tests
             {
                 using (var janelas = new Janelas())
                 {
-                    // the lotes of the period in the situations checked, filtered by the professional CRM 77777 SP
-                    using (var form = new FiltroRDespesasMedicasForm())
-                    {
-                        form.Show();
-                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquisarPorProfissional").Checked = true;
-                        EmissaoDaGuiaTests.Campo<ComboBox>(form, "cmbTipoProfissional").SelectedItem = "Profissional Executante";
-                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "sUFConselhoSiglaExec").EditValue = "35";
-                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "ConselhoExecLookUp").EditValue = "06";
-                        EmissaoDaGuiaTests.Campo<Control>(form, "sNumeroConselhoExec").Text = "77777";
-                        EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkFiltrarPorSituacaoLote").Checked = true;
-                        EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
-                    }
-                    Assert.True(janelas.Relatorios.Count == 1, string.Join(" | ", janelas.Textos));
+                    // the lotes of the period in the situations checked, filtered by the professional CRM 77777 SP: with
+                    // Honorário ticked (the box a professional filter leaves unticked and locked), then as the screen leaves it
+                    foreach (var honorarioMarcado in new[] { true, false })
+                        using (var form = new FiltroRDespesasMedicasForm())
+                        {
+                            form.Show();
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkPesquisarPorProfissional").Checked = true;
+                            EmissaoDaGuiaTests.Campo<ComboBox>(form, "cmbTipoProfissional").SelectedItem = "Profissional Executante";
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "sUFConselhoSiglaExec").EditValue = "35";
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.GridLookUpEdit>(form, "ConselhoExecLookUp").EditValue = "06";
+                            EmissaoDaGuiaTests.Campo<Control>(form, "sNumeroConselhoExec").Text = "77777";
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkFiltrarPorSituacaoLote").Checked = true;
+                            EmissaoDaGuiaTests.Campo<DevExpress.XtraEditors.CheckEdit>(form, "chkGuiasHONORARIOINDIVIDUAL").Checked = honorarioMarcado;
+                            EmissaoDaGuiaTests.Clicar(form, "ImprimirClick");
+                        }
+                    Assert.True(janelas.Relatorios.Count == 2, string.Join(" | ", janelas.Textos));
                     Assert.Contains("MED 77777 " + sessao.Marca, janelas.Relatorios[0]);
                     Assert.DoesNotContain("MED 88888 " + sessao.Marca, janelas.Relatorios[0]);
+                    Assert.DoesNotContain("MED 77777 " + sessao.Marca, janelas.Relatorios[1]);
                 }
             }
             finally { bp.Delete(guia); }

@@ -253,8 +253,8 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
             }
         }
         /// <summary>
-        /// Batch mode. Each matched lot is loaded by its own type, and its forms are filtered by
-        /// that lot's number.
+        /// Batch mode. Each matched lot of a checked form type is loaded by its own type, and its
+        /// forms are filtered by that lot's number.
         /// </summary>
         private void StartLote()
         {
@@ -262,6 +262,7 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
             Info(lotes);
             foreach (var lote in lotes)
             {
+                if (!IsCheckedTipoLote(lote.sTipoLote)) continue;
                 // This overwrites the shared filter so that MontarFiltrosGuia restricts the next
                 // query to this lot. After the loop it holds the last lot's number.
                 filtroDespesasMedicas.iNumeroLote = lote.iNumeroLote;
