@@ -47,11 +47,11 @@ namespace APCONTA.Importacao.Tests
             _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
         }
 
-        private string Linha(string sequencial, string guia, string beneficiario, string codigo, string valor)
+        private string Linha(string sequencial, string guia, string beneficiario, string codigo, string valor, string data = "2026-12-02")
         {
             return string.Join(";", sequencial, operadora.sCodFontePagadora, guia, "C" + guia, beneficiario,
                 "11222333000181", "CLINICA SOL", "MED SOL", "06", "12345", "35", "225125", "2026-12-01",
-                "1", "05", "9", "2026-12-02", "22", codigo, "PROC " + codigo, "1", valor, "");
+                "1", "05", "9", data, "22", codigo, "PROC " + codigo, "1", valor, "");
         }
 
         /// <summary>Writes the CSV, fills the form's path and presses Importar; returns the texts of the message boxes.</summary>
@@ -104,6 +104,20 @@ namespace APCONTA.Importacao.Tests
 
             Assert.Equal(new[] { "A guia de sequencial nº 7 não possui o nome do beneficiário!" }, textos);
             Assert.Empty(GuiasDoPrestador());
+        }
+
+        [Fact]
+        public void Linhas_do_mesmo_procedimento_em_datas_diferentes_importadas_todas()
+        {
+            var textos = Importar(
+                Linha("1", numero + "1", "BEN UM", "40301010", "50"),
+                Linha("1", numero + "1", "BEN UM", "40301010", "50", "2026-12-03"),
+                Linha("1", numero + "1", "BEN UM", "40302040", "30"));
+
+            Assert.Equal(new[] { "Arquivo importado com Sucesso!" }, textos);
+            var guia = Assert.Single(GuiasDoPrestador());
+            Assert.Equal(new[] { "40301010", "40301010", "40302040" }, guia.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.Select(p => p.sCodigoProcedimento).OrderBy(c => c));
+            Assert.Equal(130m, guia.cValorTotal_Geral);
         }
 
         public void Dispose()

@@ -116,10 +116,9 @@ namespace APCONTA_.Forms
                         guias.ForEach(g =>
                         {
                             // The other rows of the same Sequencial become that guide's
-                            // procedures. A row whose procedure code equals the header row's code
-                            // is left out here, because the header row itself is appended as a
-                            // procedure further down.
-                            g.Procedimentos = guiasLeitura.Where(a => a.Sequencial == g.Sequencial && a.CodigoProcedimentoExecutado != g.CodigoProcedimentoExecutado).ToList();
+                            // procedures, whatever their code. Only the header row itself is left
+                            // out here, because it is appended as a procedure further down.
+                            g.Procedimentos = guiasLeitura.Where(a => a.Sequencial == g.Sequencial && a != g).ToList();
                         });
 
                         foreach (var guia in guias)
