@@ -47,11 +47,11 @@ namespace APCONTA.Importacao.Tests
             _Globais.VersaoTiss = Dominio.Utils.VersaoTISS.TISS_3_02_00;
         }
 
-        private string Linha(string sequencial, string guia, string beneficiario, string codigo, string valor, string data = "2026-12-02")
+        private string Linha(string sequencial, string guia, string beneficiario, string codigo, string valor, string data = "2026-12-02", string tabela = "22")
         {
             return string.Join(";", sequencial, operadora.sCodFontePagadora, guia, "C" + guia, beneficiario,
                 "11222333000181", "CLINICA SOL", "MED SOL", "06", "12345", "35", "225125", "2026-12-01",
-                "1", "05", "9", data, "22", codigo, "PROC " + codigo, "1", valor, "");
+                "1", "05", "9", data, tabela, codigo, "PROC " + codigo, "1", valor, "");
         }
 
         /// <summary>Writes the CSV, fills the form's path and presses Importar; returns the texts of the message boxes.</summary>
@@ -120,6 +120,28 @@ namespace APCONTA.Importacao.Tests
             Assert.Equal(130m, guia.cValorTotal_Geral);
         }
 
+        [Fact]
+        public void Erro_numa_guia_desfaz_o_que_a_importacao_gravou_na_guia_existente_e_no_cadastro()
+        {
+            Importar(Linha("1", numero + "1", "BEN UM", "40301010", "50"));
+
+            var textos = Importar(
+                Linha("1", numero + "1", "BEN UM", "9" + numero, "30", tabela: "98"),
+                Linha("2", numero + "2", "", "40301010", "50"));
+
+            Assert.Equal(new[] { "A guia de sequencial nº 2 não possui o nome do beneficiário!" }, textos);
+            var guia = Assert.Single(GuiasDoPrestador());
+            Assert.Equal(new[] { "40301010" }, guia.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.Select(p => p.sCodigoProcedimento));
+            Assert.Equal(50m, guia.cValorTotal_Geral);
+            Assert.Empty(ProcedimentosCadastrados());
+        }
+
+        /// <summary>The procedures of the prestador's catalog (Cadastros › Procedimento), where the import registers the codes it meets.</summary>
+        private List<TSW_PRC_Procedimentos_TISS_3_02_00> ProcedimentosCadastrados()
+        {
+            return BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().List(p => p.iControlePRT == prestador.iControlePRT);
+        }
+
         public void Dispose()
         {
             File.Delete(arquivo);
@@ -129,6 +151,8 @@ namespace APCONTA.Importacao.Tests
                     BPMasterManter.Using<BPGuiaSPSADT_Procedimentos_TISS_3_01_00>().Delete(p);
                 BPMasterManter.Using<BPGuiaSPSADT_TISS_3_01_00>().Delete(g);
             }
+            foreach (var p in ProcedimentosCadastrados())
+                BPMasterManter.Using<BPProcedimentos_TISS_3_01_00>().Delete(p);
             BPMasterManter.Using<BPPrestador>().Delete(prestador);
             BPMasterManter.Using<BPOperadora>().Delete(operadora);
         }

@@ -70,6 +70,9 @@ namespace APCONTA_.Forms
         private void bteImportarArquivo_Click(object sender, EventArgs e)
         {
             List<GUIA_GSD_GuiaSADT_TISS_3_02_00> listaGuiaSADT = new List<GUIA_GSD_GuiaSADT_TISS_3_02_00>();
+            List<GUIA_GSD_GuiaSADT_TISS_3_02_00> listaGuiaExistente = new List<GUIA_GSD_GuiaSADT_TISS_3_02_00>();
+            List<GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00> listaProcedimentos = new List<GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00>();
+            List<TSW_PRC_Procedimentos_TISS_3_02_00> listaProcedimentosCadastro = new List<TSW_PRC_Procedimentos_TISS_3_02_00>();
             using (Conexao banco = new FactoryConnection().GetConnection())
             {
                 ((System.Data.Entity.Infrastructure.IObjectContextAdapter)banco).ObjectContext.Connection.Open();
@@ -169,8 +172,10 @@ namespace APCONTA_.Forms
                                 {
                                     // An existing guide keeps its saved header fields. No header
                                     // value from this file is validated or written to it; only the
-                                    // detail section runs.
+                                    // detail section runs. It is kept as loaded, so a failure can
+                                    // write its header, total included, back as it was.
                                     existeGuia = true;
+                                    listaGuiaExistente.Add(guiaExistente);
                                 }
 
                             }
@@ -552,9 +557,8 @@ namespace APCONTA_.Forms
                                 // insert.
                                 BPMasterManter.Using<BusinessProcess_TISS_3_01_00.BPGuiaSPSADT_TISS_3_01_00>().Insert(guiaExistente);
 
-                                // Only headers created in this run are tracked, so a failure
-                                // deletes only them and never touches guides that existed before
-                                // the import.
+                                // Headers created in this run are tracked, so a failure deletes
+                                // them; guides that existed before the import are never deleted.
                                 listaGuiaSADT.Add(guiaExistente);
                                 existeGuia = true;
                             }
@@ -688,6 +692,7 @@ namespace APCONTA_.Forms
                                             };
 
                                             BPMasterManter.Using<BusinessProcess_TISS_3_01_00.BPProcedimentos_TISS_3_01_00>().Insert(procedimento);
+                                            listaProcedimentosCadastro.Add(procedimento);
                                         }
                                     }
 
@@ -756,6 +761,7 @@ namespace APCONTA_.Forms
                                     // The procedure is inserted before its team member, because
                                     // the team member takes iControleGSPC from this procedure.
                                     BPMasterManter.Using<BusinessProcess_TISS_3_01_00.BPGuiaSPSADT_Procedimentos_TISS_3_01_00>().Insert(procedimentoGuia);
+                                    listaProcedimentos.Add(procedimentoGuia);
                                     // A team member is created only when the row has the executing
                                     // professional's council number. The checks inside then
                                     // require council type, UF, CBOS and document as well.
@@ -920,12 +926,25 @@ namespace APCONTA_.Forms
                     while (ex.InnerException != null)
                         ex = ex.InnerException;
 
-                    // Cleanup deletes the guide headers inserted in this run. Procedures added to
-                    // guides that already existed, and procedure catalog entries created along the
-                    // way, are not in this list.
+                    // Cleanup undoes what this run saved: the procedures it inserted (their team
+                    // members go with them), then the headers of guides that already existed are
+                    // written back as loaded, then the guide headers and the procedure catalog
+                    // entries it inserted are deleted.
+                    foreach (var p in listaProcedimentos)
+                    {
+                        BPMasterManter.Using<BusinessProcess_TISS_3_01_00.BPGuiaSPSADT_Procedimentos_TISS_3_01_00>().Delete(p);
+                    }
+                    foreach (var g in listaGuiaExistente)
+                    {
+                        BPMasterManter.Using<BusinessProcess_TISS_3_01_00.BPGuiaSPSADT_TISS_3_01_00>().Update(g);
+                    }
                     foreach (var g in listaGuiaSADT)
                     {
                         BPMasterManter.Using<BusinessProcess_TISS_3_01_00.BPGuiaSPSADT_TISS_3_01_00>().Delete(g);
+                    }
+                    foreach (var p in listaProcedimentosCadastro)
+                    {
+                        BPMasterManter.Using<BusinessProcess_TISS_3_01_00.BPProcedimentos_TISS_3_01_00>().Delete(p);
                     }
 
                     MessageBox.Show(ex.Message, "Erro inesperado.", MessageBoxButtons.OK, MessageBoxIcon.Hand);
