@@ -136,6 +136,18 @@ namespace APCONTA.Importacao.Tests
             Assert.Empty(ProcedimentosCadastrados());
         }
 
+        [Fact]
+        public void Procedimento_importado_numa_guia_existente_numerado_depois_dos_que_ela_tem()
+        {
+            Importar(Linha("1", numero + "1", "BEN UM", "40301010", "50"));
+
+            var textos = Importar(Linha("1", numero + "1", "BEN UM", "40302040", "30"));
+
+            Assert.Equal(new[] { "Arquivo importado com Sucesso!" }, textos);
+            var guia = Assert.Single(GuiasDoPrestador());
+            Assert.Equal(new int?[] { 1, 2 }, guia.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.OrderBy(p => p.sCodigoProcedimento).Select(p => p.iSequencialItem));
+        }
+
         /// <summary>The procedures of the prestador's catalog (Cadastros › Procedimento), where the import registers the codes it meets.</summary>
         private List<TSW_PRC_Procedimentos_TISS_3_02_00> ProcedimentosCadastrados()
         {

@@ -752,10 +752,11 @@ namespace APCONTA_.Forms
                                     c = Math.Round(c, 2);
                                     procedimentoGuia.cValorTotal = c;
 
-                                    // Items are numbered from 1 in list order. IndexOf finds the
-                                    // first match, so the number depends on how GuiaSADT_XLS
+                                    // Items are numbered in list order after the procedures the
+                                    // guide already holds (none for a new guide). IndexOf finds
+                                    // the first match, so the number depends on how GuiaSADT_XLS
                                     // compares for equality.
-                                    procedimentoGuia.iSequencialItem = guia.Procedimentos.IndexOf(_g) + 1;
+                                    procedimentoGuia.iSequencialItem = guiaExistente.GUIA_GSPC_GuiaSADT_Procedimentos_TISS_3_02_00.Count + guia.Procedimentos.IndexOf(_g) + 1;
 
 
                                     // The procedure is inserted before its team member, because
