@@ -338,9 +338,8 @@ namespace APCONTA_.Forms.TISS_3_01_00.Relatorios
         private void AddProcedimentosGuiaConsulta(GUIA_GCS_GuiaConsulta_TISS_3_02_00 guia)
         {
             var iQtdade = 1;
-            // This also checks the consultation form type, so in batch mode a consultation lot
-            // still yields nothing unless that form type is checked in the filter.
-            if (IsCheckedTipoLote(LOTE_CONSULTA) && filtroDespesasMedicas.bProcedimentos)
+            // Both callers pass only guias of a checked form type.
+            if (filtroDespesasMedicas.bProcedimentos)
             {
                 procedimento = new ProcedimentoDTO();
                 procedimento.sNomeProfissionalExecutante = guia.sNomeProfissionalExec;
